@@ -1,0 +1,354 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using System.Linq;
+
+namespace KennelMaster
+{
+    public partial class ArrivalsDepartures : Form
+    {
+        /// <summary>
+        /// Opens the charge that contains the selected booking (czo). A charge row holds up to four
+        /// bookings in Booking1ID..Booking4ID, so the match has to be found by scanning every slot.
+        /// </summary>
+        private void RefreshTabData()
+        {
+            if (StaticMethods.CheckDatabaseConnection(false))
+            {
+                var rows = from propcol in czz.ChargeObjects
+                           select propcol;
+
+                // The whole ChargeObjects table is loaded and searched in memory, and the first
+                // row with a matching slot wins.
+                List<ChargeObject> myRows = rows.ToList();
+
+                ChargeObject myRow = null;
+                int i = 0;
+                while (i < myRows.Count)
+                {
+                    if ((myRows[i].Booking1ID != null) && (myRows[i].Booking1ID == czo.BookingID))
+                    {
+                        myRow = myRows[i]; break;
+                    }
+                    else if ((myRows[i].Booking2ID != null) && (myRows[i].Booking2ID == czo.BookingID))
+                    {
+                        myRow = myRows[i]; break;
+                    }
+                    else if ((myRows[i].Booking3ID != null) && (myRows[i].Booking3ID == czo.BookingID))
+                    {
+                        myRow = myRows[i]; break;
+                    }
+                    else if ((myRows[i].Booking4ID != null) && (myRows[i].Booking4ID == czo.BookingID))
+                    {
+                        myRow = myRows[i]; break;
+                    }
+                    i++;
+                }
+
+                // bookingNo is zero-based: slot 1 gives 0, slot 4 gives 3. Slot 1 needs no test
+                // because it is the default. If no charge holds the booking, myRow stays null and
+                // the dereference below throws before the try block is reached.
+                int bookingNo = 0;
+                if ((myRow.Booking2ID != null) && (myRow.Booking2ID == czo.BookingID))
+                {
+                    bookingNo = 1;
+                }
+                else if ((myRow.Booking3ID != null) && (myRow.Booking3ID == czo.BookingID))
+                {
+                    bookingNo = 2;
+                }
+                else if ((myRow.Booking4ID != null) && (myRow.Booking4ID == czo.BookingID))
+                {
+                    bookingNo = 3;
+                }
+
+                try
+                {
+                    // The screen stays disabled while the charge form is open. CloseProcedure is
+                    // passed in as the callback that runs when that form closes.
+                    this.Enabled = false;
+                    Application.DoEvents();
+                    czs = new BookingChargeForm(this, CloseProcedure, czz, myRow.ChargeID, false, bookingNo);
+                    czs.MdiParent = Global.AppParentForm;
+                    // The form is shown off screen at y = -1000 and then moved into place, so
+                    // scaling and layout happen before it becomes visible.
+                    czs.Location = new Point(0, -1000);
+                    czs.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    czs.Show();
+                    czs.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                }
+                catch (Exception)
+                {
+                    try
+                    {
+                        MessageBox.Show("Sorry, there was a problem opening this charge, it will be opened again", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        // The retry is the same as the first attempt except that the fifth
+                        // constructor argument is true instead of false.
+                        czs = new BookingChargeForm(this, CloseProcedure, czz, myRow.ChargeID, true, bookingNo);
+                        czs.MdiParent = Global.AppParentForm;
+                        czs.Location = new Point(0, -1000);
+                        czs.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        czs.Show();
+                        czs.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("Sorry, it has not been possible to open this charge, you may need to restart the application", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        // If both attempts fail, the screen's controls are disabled and this
+                        // screen itself is left disabled.
+                        DisableControls();
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Builds arrival forms through a Word mail merge. If MailVersion is true and a booking is
+        /// selected, one form is made for that booking. Otherwise one document is made for every
+        /// booking in czm, the arrivals list.
+        /// </summary>
+        private void CloseProcedure(bool MailVersion)
+        {
+            string MergeWordTemplate;
+
+            // The custom template is used when it exists, otherwise the default one. string.Format
+            // has no format arguments here, so it returns the path unchanged.
+            MergeWordTemplate = string.Format(Path.Combine(Global.TemplateFolderPath, "Arrival Form Template.docx"));
+            if (!File.Exists(MergeWordTemplate))
+            {
+                MergeWordTemplate = string.Format(Path.Combine(Global.TemplateFolderPath, "Default Arrival Form Template.docx"));
+            }
+
+            if (MailVersion && czo != null)
+            {
+                Dictionary<string, string> MergeFields;
+                MergeFields = MailMergeAndImport.OutputArrivalFormMailmergeData(czo);
+
+                try
+                {
+                    MailMergeAndImport.MailMergeSingleWordDoc(MergeWordTemplate, "Arrival Form", MergeFields, true, true, null, 0, 2, false, false);
+                }
+                catch (Exception) { MessageBox.Show("Sorry, it has not been possible to produce the report, you may need to restart the application", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            }
+            else
+            {
+                // The entries follow czm order, so the merged pages come out in the same order as
+                // the arrivals list. If czm is empty, an empty list is passed to the merge.
+                List<Dictionary<string, string>> MergeFieldsList = new List<Dictionary<string, string>>();
+                int i = 0;
+                while (i < czm.Count)
+                {
+                    Dictionary<string, string> MergeFields;
+                    MergeFields = MailMergeAndImport.OutputArrivalFormMailmergeData(czm[i]);
+                    MergeFieldsList.Add(MergeFields);
+                    i++;
+                }
+
+                try
+                {
+                    MailMergeAndImport.MailMergeMultiWordDoc(MergeWordTemplate, "Arrival Report", MergeFieldsList, true, true, null, 0, 2);
+                }
+                catch (Exception) { MessageBox.Show("Sorry, it has not been possible to produce the report, you may need to restart the application", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            }
+        }
+
+        /// <summary>
+        /// This handler leaves the screen. czk is called with a destination before the screen
+        /// disposes itself: this same screen if the database can be reached, otherwise Home.
+        /// </summary>
+        private void picBack_Go(object Sender, System.EventArgs E)
+        {
+            this.Enabled = false;
+            Application.DoEvents();
+            if (StaticMethods.CheckDatabaseConnection(false))
+            {
+                czk(ServantFormTypes.ArrivalsDepartures, false, 0, "Arrival Report", null);
+            }
+            else
+            {
+                czk(ServantFormTypes.HomeButton, false, 0, "Home", null);
+            }
+            // These parent-form event handlers must be detached before Dispose, or the parent
+            // would keep calling into a disposed form.
+            Global.AppParentForm.Resize -= new EventHandler(ParentForm_Resize);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= returnToMainMenu_Click;
+            base.Dispose();
+        }
+
+        /// <summary>
+        /// Scrolls all the arrival columns together with the booking ID list, so that row N lines
+        /// up across every column. Exceptions are ignored, so a column with fewer items does not
+        /// stop the rest.
+        /// </summary>
+        public void arrBookingIDScrollEventListBox_Scroll(object Sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e)
+        {
+            try
+            {
+                cyo.TopIndex = e.Top;
+                cym.TopIndex = e.Top;
+                cyl.TopIndex = e.Top;
+                cyu.TopIndex = e.Top;
+                cyv.TopIndex = e.Top;
+                cyt.TopIndex = e.Top;
+                cyp.TopIndex = e.Top;
+                cyj.TopIndex = e.Top;
+            }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// This does the same for the departure columns.
+        /// </summary>
+        public void depBookingIDscrollEventListBox_Scroll(object Sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e)
+        {
+            try
+            {
+                ႰႰ.TopIndex = e.Top;
+                ႰႨ.TopIndex = e.Top;
+                czb.TopIndex = e.Top;
+                ႰႣ.TopIndex = e.Top;
+                ႰႷ.TopIndex = e.Top;
+                czh.TopIndex = e.Top;
+                ႰႤ.TopIndex = e.Top;
+                cza.TopIndex = e.Top;
+            }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// When an arrival is selected, the arrival and departure lists must stay index-aligned
+        /// with czm and czn, because the selected index is used to look up both the booking and the
+        /// status column.
+        /// </summary>
+        private void arrBookingIDScrollEventListBox_SelectedIndexChanged(object Sender, EventArgs E)
+        {
+            DateTime DateToCheck;
+            try
+            {
+                if (cyw.SelectedIndex >= 0)
+                {
+                    // If the booking has been deleted elsewhere, the lists are rebuilt instead of
+                    // loading stale data.
+                    if (!StaticMethods.CheckBookingStillExists(czm[cyw.SelectedIndex].BookingID))
+                    {
+                        MessageBox.Show("Sorry, this booking could not be found, the lists will be refreshed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        RefreshLists();
+                        return;
+                    }
+
+                    czo = czm[cyw.SelectedIndex];
+                    // This returns without loading anything when the archive-status check fails,
+                    // and czo has already been set by then.
+                    if (!StaticMethods.CheckBookingArchiveStatus(czz, czo.BookingID))
+                    {
+                        return;
+                    }
+
+                    LoadSelectedBooking();
+                    cxf.Visible = false;
+
+                    DateToCheck = cyg.Value;
+                    if (DateToCheck.Date == DateTime.Today.Date)
+                    {
+                        // The Arrive button is shown only for today's bookings whose status is
+                        // Booked or Confirmed. The code never hides it here, so hiding it is left
+                        // to other code.
+                        string status = cyp.Items[cyw.SelectedIndex].ToString();
+                        if (status == "Booked" || status == "Confirmed")
+                        {
+                            cxe.Visible = true;
+                        }
+                    }
+
+                    DateToCheck = cyg.Value;
+                    if (DateToCheck.Date != DateTime.Today.Date)
+                    {
+                        // ႨႣ is shown whenever the chosen date is not today.
+                        ႨႣ.Visible = true;
+                    }
+                    else
+                    {
+                        ႨႣ.Visible = false;
+                    }
+
+                    // Only one list may hold a selection. daa records which list is active: true
+                    // means arrivals.
+                    czi.ClearSelected();
+                    daa = true;
+                    ႨႭ.Enabled = true;
+                }
+            }
+            catch (Exception) { }
+        }
+
+        private void depBookingIDScrollEventListBox_SelectedIndexChanged(object Sender, EventArgs E)
+        {
+            DateTime DateToCheck;
+
+            try
+            {
+                if (czi.SelectedIndex >= 0)
+                {
+                    if (!StaticMethods.CheckBookingStillExists(czn[czi.SelectedIndex].BookingID))
+                    {
+                        MessageBox.Show("Sorry, this booking could not be found, the lists will be refreshed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        RefreshLists();
+                        return;
+                    }
+
+                    czo = czn[czi.SelectedIndex];
+                    if (!StaticMethods.CheckBookingArchiveStatus(czz, czo.BookingID))
+                    {
+                        return;
+                    }
+
+                    LoadSelectedBooking();
+                    cxe.Visible = false;
+
+                    DateToCheck = cyg.Value;
+                    if (DateToCheck.Date == DateTime.Today.Date)
+                    {
+                        // The Depart button is shown only for today's bookings whose status column
+                        // reads "Arrived".
+                        if (ႰႤ.Items[czi.SelectedIndex].ToString() == "Arrived")
+                        {
+                            cxf.Visible = true;
+                        }
+                    }
+
+                    DateToCheck = cyg.Value;
+                    if (DateToCheck.Date != DateTime.Today.Date)
+                    {
+                        ႨႣ.Visible = true;
+                    }
+                    else
+                    {
+                        ႨႣ.Visible = false;
+                    }
+
+                    cyw.ClearSelected();
+                    daa = false;
+                    ႨႭ.Enabled = false;
+                }
+            }
+            catch (Exception) { }
+        }
+
+        private void jumpComboBox_SelectedIndexChanged(object Sender, EventArgs E)
+        {
+            try
+            {
+                // Picking any entry enables cxq and turns its text dark red. Nothing here disables
+                // it again.
+                if (cxi.SelectedIndex >= 0)
+                {
+                    cxq.Enabled = true;
+                    cxq.ForeColor = Color.DarkRed;
+                }
+            }
+            catch (Exception) { }
+        }
+    }
+}

@@ -1,0 +1,426 @@
+using System;
+using System.Data.Linq;
+using System.Windows.Forms;
+using System.Drawing;
+using Excel = Microsoft.Office.Interop.Excel;
+using Word = Microsoft.Office.Interop.Word;
+using Outlook = Microsoft.Office.Interop.Outlook;
+
+
+namespace KennelMaster
+{
+    public partial class ArrivalsDepartures : Form
+    {
+        /// <summary>
+        /// Saves the edit panel's status, notes, contact number and staff code to the selected
+        /// booking, stamping check-in or check-out times when the status changes.
+        /// </summary>
+        private void checkInButton_Click(object sender, EventArgs e)
+        {
+            DialogResult doDepartureDocsResult;
+
+            try
+            {
+                if (StaticMethods.CheckDatabaseConnection(false) == false)
+                {
+                    return;
+                }
+
+                try
+                {
+                    if (daa)
+                    {
+                        // DateIn is stamped only on the move from Booked or Confirmed to Current;
+                        // choosing Current again on a booking that is already Current keeps the
+                        // first check-in time.
+                        if ((czo.Status == BookingStatus.Booked.ToString() ||
+                            czo.Status == BookingStatus.Confirmed.ToString()) &&
+                            cxi.SelectedItem.ToString() == BookingStatus.Current.ToString())
+                        {
+                            czo.DateIn = DateTime.Now;
+                        }
+                    }
+                    else if (czo.Status == BookingStatus.Current.ToString() &&
+                        cxi.SelectedItem.ToString() == BookingStatus.Complete.ToString())
+                    {
+                        czo.DateOut = DateTime.Now;
+                    }
+
+                    // The status is overwritten only after the old value has been compared above;
+                    // moving this assignment earlier would stop both time stamps from ever being
+                    // set.
+                    czo.Status = cxi.SelectedItem.ToString();
+                    czo.Notes = cxy.Text;
+                    czo.EmergencyContactNo = cyc.Text;
+                    czo.StaffCode = cyd.Text;
+                    czo.EditDate = DateTime.Now;
+
+                    // ContinueOnConflict tries every pending change and collects all conflicts
+                    // before throwing, so the catch below can resolve them together rather than
+                    // stopping at the first.
+                    czz.SubmitChanges(ConflictMode.ContinueOnConflict);
+                }
+                catch (ChangeConflictException)
+                {
+                    foreach (ObjectChangeConflict occ in czz.ChangeConflicts)
+                    {
+                        // KeepChanges keeps the values set on this screen and takes the database
+                        // values for every other column, so edits made elsewhere to untouched
+                        // fields are not overwritten.
+                        occ.Resolve(RefreshMode.KeepChanges);
+                    }
+
+                    // This second submit sits outside the inner try, so a further conflict or
+                    // error here is caught by the outer handler, which returns silently with no
+                    // message and no list refresh.
+                    czz.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception ex)
+                {
+                    // On any error other than a change conflict the form is reset and the bookings
+                    // list is not refreshed.
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ResetForm();
+
+                    return;
+                }
+
+                // This tests the status just saved, so the departure documents prompt appears for
+                // a booking now set to Current, not for one set to Complete.
+                if (czo.Status == BookingStatus.Current.ToString())
+                {
+                    doDepartureDocsResult = MessageBox.Show("Do Departure Documents?", "Check Out Customer", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                    if (doDepartureDocsResult == DialogResult.Yes)
+                    {
+                        // The report form is never shown; its print handler is called directly and
+                        // the form is disposed straight away, so printing happens without the form
+                        // appearing on screen.
+                        czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                            (int)ReportTypes.DepartureDocsReport,
+                            true, czo, DateTime.Today);
+
+                        czt.Landscape = false;
+
+                        czt.printButton_Click(this, new EventArgs());
+                        czt.Dispose();
+                    }
+                }
+
+                this.RefreshBookingsList();
+            }
+            catch (Exception)
+            {
+                return;
+            }
+        }
+
+        private void FindBookingDialog_FormClosing(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false)
+            {
+                return;
+            }
+
+            // The booking is checked again because it may have been removed by another user while
+            // the find dialog was open; opening the booking screen without this check would use a
+            // record that no longer exists.
+            if (!StaticMethods.CheckBookingStillExists(czo.BookingID))
+            {
+                MessageBox.Show("The booking could not be found.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.ReloadForm();
+
+                return;
+            }
+
+            this.Visible = false;
+            StaticMethods.MaintenanceCheck();
+
+            czr = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                czo.Animal.ClientID, czo.AnimalID, czo.BookingID);
+
+            czr.MdiParent = Global.AppParentForm;
+            // The child is placed off screen while it is scaled and shown, then moved into
+            // position, so it does not appear at its default place first.
+            czr.Location = new Point(0, -1000);
+
+            // set the new form objects scale so that controls display properly
+            StaticMethods.SetFormScale(czr, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+
+            czr.Show();
+
+            // Set form position on the screen
+            czr.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+        }
+
+        private void returnToMainMenu_Click(object sender, EventArgs e)
+        {
+            this.Visible = false;
+            StaticMethods.MaintenanceCheck();
+
+            // The home screen is requested before the handlers are unhooked and this form is
+            // disposed; once disposed this form cannot raise the call.
+            czk.Invoke(ServantFormTypes.HomeButton, false, 0, string.Empty, null);
+
+            // Both handlers are removed because the parent form outlives this one; without this
+            // the parent would keep calling into a disposed form.
+            Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
+
+            base.Dispose();
+        }
+
+        private void AppParentForm_Resize(object sender, EventArgs e)
+        {
+            int width, height;
+
+            this.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+
+            if (Global.AppParentForm.WindowState == FormWindowState.Normal)
+            {
+                // The fixed 9 and 70 pixels are added to the child size to give the parent's outer
+                // size; they are applied only when the parent is in the Normal state, so a
+                // maximised or minimised parent is left alone.
+                width = (int)Global.AppParentForm.ChildFormWidth + 9;
+                height = (int)Global.AppParentForm.ChildFormHeight + 70;
+
+                Global.AppParentForm.Bounds = new Rectangle(0, 0, width, height);
+            }
+        }
+
+        private void animalDetailsButton_Click(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false)
+            {
+                return;
+            }
+
+            if (czo != null)
+            {
+                try
+                {
+                    this.Visible = false;
+                    StaticMethods.MaintenanceCheck();
+
+                    czu = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                        czo.Animal.ClientID, czo.AnimalID);
+
+                    czu.MdiParent = Global.AppParentForm;
+                    czu.Location = new Point(0, -1000);
+
+                    // set the new form objects scale so that controls display properly
+                    StaticMethods.SetFormScale(czu, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+
+                    czu.Show();
+
+                    // Set form position on the screen
+                    czu.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+
+                    czu.ShowAnimalRecord(czo.AnimalID);
+                }
+                catch (Exception)
+                {
+                    ReloadForm();
+                }
+            }
+        }
+
+        private void servicesButton_Click(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false)
+            {
+                return;
+            }
+
+            try
+            {
+                // A Current booking uses one constructor; any other status uses the one with false
+                // as an extra argument. Both share the same data context czz, so changes made
+                // there are tracked with this screen's booking.
+                if (czo.Status == BookingStatus.Current.ToString())
+                {
+                    czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czo.BookingID,
+                        czz);
+                }
+                else
+                {
+                    czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                        czz, czo.BookingID, false, (int)TaskPanelContext.BookingTask);
+                }
+
+                // set the new form objects scale so that controls display properly
+                StaticMethods.SetFormScale(czw, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+
+                czw.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
+                    Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+
+                czw.Show(Global.AppParentForm);
+
+                cxw.Visible = false;
+                // This form stays disabled until the opened panel closes; if showing fails the
+                // catch enables it again so the screen does not stay locked.
+                this.Enabled = false;
+            }
+            catch (Exception)
+            {
+                this.Enabled = true;
+            }
+        }
+
+        private void medicationsButton_Click(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false)
+            {
+                return;
+            }
+
+            try
+            {
+                if (czo.Status == BookingStatus.Current.ToString())
+                {
+                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czo.BookingID, czz);
+                }
+                else
+                {
+                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czz, czo.BookingID, false, 0);
+                }
+
+                // set the new form objects scale so that controls display properly
+                StaticMethods.SetFormScale(czx, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+
+                czx.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
+                    Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+
+                czx.Show(Global.AppParentForm);
+
+                cxw.Visible = false;
+                this.Enabled = false;
+            }
+            catch (Exception)
+            {
+                this.Enabled = true;
+            }
+        }
+
+        private void editButton_Click(object sender, EventArgs e)
+        {
+            // These buttons are disabled while the edit panel is open, so another action cannot
+            // start with unsaved edits in the panel.
+            cyx.Enabled = false;
+            cxs.Enabled = false;
+            cyh.Enabled = false;
+            cyf.Enabled = false;
+            cye.Enabled = false;
+
+            cxw.Visible = true;
+            cxw.BringToFront();
+            cxy.Focus();
+        }
+
+        private void closeEditPanelButton_Click(object sender, EventArgs e)
+        {
+            cyx.Enabled = true;
+            cxs.Enabled = true;
+            cyh.Enabled = true;
+
+            // cyf is enabled again only when czl holds at least one item, and cye only when dab is
+            // true, rather than restoring both unconditionally.
+            if (czl.Count > 0)
+            {
+                cyf.Enabled = true;
+            }
+            else
+            {
+                cyf.Enabled = false;
+            }
+
+            if (dab)
+            {
+                cye.Enabled = true;
+            }
+            else
+            {
+                cye.Enabled = false;
+            }
+
+            cxq.Focus();
+            cxw.SendToBack();
+            cxw.Visible = false;
+        }
+
+        private void statusComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Any change to status or notes enables the save button and turns it dark red to show
+            // there are unsaved edits.
+            cxq.Enabled = true;
+            cxq.ForeColor = Color.DarkRed;
+        }
+
+        private void refreshButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                LoadBookings(true);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void notesTextBox_TextChanged(object sender, EventArgs e)
+        {
+            cxq.Enabled = true;
+            cxq.ForeColor = Color.DarkRed;
+        }
+
+        private void printButton_Click(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false)
+            {
+                return;
+            }
+
+            try
+            {
+                czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                    (int)ReportTypes.ArrivalsDeparturesReport, true, null, cyg.Value.Date);
+
+                czt.printButton_Click(this, new EventArgs());
+                czt.Dispose();
+            }
+            catch (Exception)
+            {
+                // If the constructor itself threw, czt still holds any earlier report form, so
+                // this call disposes that one instead.
+                czt.Dispose();
+            }
+        }
+
+        private void incidentsButton_Click(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false)
+            {
+                return;
+            }
+
+            try
+            {
+                czv = new ManageIncidents(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czz, czo.BookingID, false);
+
+                // set the new form objects scale so that controls display properly
+                StaticMethods.SetFormScale(czv, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+
+                czv.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
+                    Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+
+                czv.Show(Global.AppParentForm);
+
+                this.Enabled = false;
+            }
+            catch (Exception)
+            {
+                this.Enabled = true;
+            }
+        }
+    }
+}

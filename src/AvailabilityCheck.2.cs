@@ -1,0 +1,275 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Data.SqlClient;
+using System.Media;
+using KennelMaster.KMDataSetTableAdapters;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+
+namespace KennelMaster
+{
+    public partial class AvailabilityCheck : Form
+    {
+        #region  Constructors
+
+        //New Record From Pull Down List
+        public AvailabilityCheck(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
+        {
+            try
+            {
+                InitializeComponent();
+
+                //Linq To SQL Connection
+                amt = new KMLinqSQLDataContext();
+
+                //Set Variables
+                alz = parentForm;
+                aly = masterFormCallBack;
+
+                alu.Click += new EventHandler(txtLocationActionButton_Click);
+                alv.Click += new EventHandler(txtDateOutActionButton_Click);
+
+                //Controls
+                Functions();
+                // Unlike the other constructors, failures here are rethrown unchanged by the
+                // catch.
+                GetAnimalCharges();
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        //New Record From Animal Type Select Panel
+        public AvailabilityCheck(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int animalType)
+        {
+            InitializeComponent();
+
+            //Linq To SQL Connection
+            amt = new KMLinqSQLDataContext();
+
+            //Set Variables
+            alz = parentForm;
+            aly = masterFormCallBack;
+
+            alu.Click += new EventHandler(txtLocationActionButton_Click);
+            alv.Click += new EventHandler(txtDateOutActionButton_Click);
+
+            ami = animalType;
+
+            //Controls
+            Functions();
+            GetAnimalCharges();
+        }
+
+        //Update Record From Search Menu
+        public AvailabilityCheck(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, DateTime dateIn, DateTime dateOut, int animalType, int selectedbookingID, 
+            bool newRecord, bool sharedChecked, bool daycare, bool groupBooking, int animalCount)
+        {
+            // The animal type is set before InitializeComponent, unlike the other constructors.
+            ami = animalType;
+                                                                       
+            InitializeComponent();
+
+            //Linq To SQL Connection
+            amt = new KMLinqSQLDataContext();
+
+            //Set Variables
+            alz = parentForm;
+            aly = masterFormCallBack;
+
+            alu.Click += new EventHandler(txtLocationActionButton_Click);
+            alv.Click += new EventHandler(txtDateOutActionButton_Click);
+
+            amh = newRecord;
+            amn = sharedChecked;
+
+            amo = daycare;
+            amp = groupBooking;
+            amq = animalCount;
+
+            // Functions runs before the controls are locked below, so its enabling of the time
+            // boxes under per-24-hour charging is overridden for edited bookings.
+            Functions();
+
+            // A zero or negative ID leaves amg at its existing value.
+            if (selectedbookingID > 0)
+            {
+                amg = selectedbookingID;
+            }
+
+            amj = true;
+            akv.Value = dateIn.Date;
+            akv.Enabled = false;
+            akw.Value = dateOut.Date;
+            akw.Enabled = false;
+
+            // TimeSpan.ToString gives "hh:mm:ss", so the first five characters are "hh:mm", e.g.
+            // 09:30:00 becomes "09:30".
+            alu.Text = dateIn.TimeOfDay.ToString().Substring(0, 5);
+            alu.Enabled = false;
+            alv.Text = dateOut.TimeOfDay.ToString().Substring(0, 5);
+            alv.Enabled = false;
+
+            alf.Enabled = false;
+            alj.Enabled = false;
+            amm = true;
+            alt.Checked = daycare;
+            alt.Enabled = false;
+            akz.Enabled = false;
+        }
+
+        #endregion
+
+        #region Functions
+
+        /// <summary>
+        /// With neither per-24-hour nor per-night charging set, the time controls keep their
+        /// designer state.
+        /// </summary>
+        private void Functions()
+        {
+            if (Global.Per24hrCharging)
+            {
+                alk.Text = "Check In Time @ ";
+                ႷႰ.Enabled = true;
+                alu.Enabled = true;
+                ႷႷ.Enabled = true;
+                alv.Enabled = true;
+            }
+            else if (Global.PerNightCharging)
+            {
+                alk.Text = "Check In Time @ ";
+                ႷႰ.Enabled = false;
+                alu.Enabled = false;
+                ႷႷ.Enabled = false;
+                alv.Enabled = false;
+            }
+        }
+
+        private bool GetChargeObjects()
+        {
+            try
+            {
+                amr = akv.Value.Date;
+                ams = akw.Value.Date;
+
+                // Times are only added for per-24-hour charging on non-daycare bookings; otherwise
+                // both dates stay at midnight.
+                if (Global.Per24hrCharging && !amo)
+                {
+                    if (alu.Text == "SPACE")
+                    {
+                        throw new Exception();
+                    }
+
+                    // An unparsable time box throws here and the catch turns it into a false
+                    // return, so callers must check the result before using amr and ams.
+                    int checkInHour = Convert.ToDateTime(alu.Text).Hour;
+                    int checkInMin = Convert.ToDateTime(alu.Text).Minute;
+
+                    // The date part comes from the picker and the time from the text box, e.g.
+                    // 03/05 plus "14:30" gives 03/05 14:30.
+                    amr = amr.AddHours(checkInHour);
+                    amr = amr.AddMinutes(checkInMin);
+
+                    // This checks the check-in box again, after it has already been parsed, rather
+                    // than the check-out box.
+                    if (alu.Text == "  :")
+                    {
+                        throw new Exception();
+                    }
+
+                    int checkOutHour = Convert.ToDateTime(alv.Text).Hour;
+                    int checkOutMin = Convert.ToDateTime(alv.Text).Minute;
+
+                    ams = ams.AddHours(checkOutHour);
+                    ams = ams.AddMinutes(checkOutMin);
+                }
+
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        #endregion
+
+        #region Data Grid View Functions
+
+        private void PopulateKennelList(int entityRef)
+        {
+            #region Linq To SQL
+
+            List<Kennel> kennels = new List<Kennel>();
+
+            // Daycare bookings see in-service kennels, plus "UK" kennels when per-day charging
+            // disallows overlapping bookings; non-daycare bookings see only "UK" kennels.
+            if (amo)
+            {
+                if (Global.PerDayCharging && !Global.PerDayOverlapBookings)
+                {
+                    var query1 = from sk in amt.Kennels.Cast<Kennel>()
+                                    where sk.AnimalTypeID == entityRef &&
+                                          (sk.Status == "IS" || sk.Status == "UK")
+                                    orderby sk.KennelRef
+                                    select sk;
+
+                    kennels = query1.ToList();
+                }
+                else
+                {
+                    var query2 = from sk in amt.Kennels.Cast<Kennel>()
+                                    where sk.AnimalTypeID == entityRef &&
+                                          sk.Status == "IS"
+                                    orderby sk.KennelRef
+                                    select sk;
+
+                    kennels = query2.ToList();
+                }
+            }
+            else
+            {
+                var query3 = from sk in amt.Kennels.Cast<Kennel>()
+                                where sk.AnimalTypeID == entityRef &&
+                                      sk.Status == "UK"
+                                orderby sk.KennelRef
+                                select sk;
+
+                kennels = query3.ToList();
+            }
+
+            try
+            {
+                kennels.Sort(new KennelRefComparer());
+            }
+            catch (Exception)
+            {
+            }
+            
+            // Re-ordering by KennelRef after the comparer sort uses LINQ's ordinary string order,
+            // so the custom order from KennelRefComparer does not survive here.
+            var unsorted = from s in kennels
+                           orderby s.KennelRef ascending
+                           select s;
+
+            // The second orderby restarts the ordering on DescriptionSummary alone, so the final
+            // list is grouped by description and the KennelRef order only decides ties.
+            var sorted = from s in unsorted
+                         orderby s.DescriptionSummary ascending
+                         select s;
+
+
+            ama = sorted.ToList();
+
+            #endregion
+        }
+
+        #endregion
+    }
+}

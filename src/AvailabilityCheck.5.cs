@@ -1,0 +1,288 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+	public partial class AvailabilityCheck : Form
+	{
+
+		#region FormControlCode
+		//==========================================================
+
+		private void AvailabilityCheck_Leave(object sender, EventArgs e)
+		{
+			if (this.ala.SelectedIndex >= 0 && this.alz is BookingEditSuite)
+			{
+				this.alh.Visible = true;
+			}
+		}
+
+		private void Form_Leave(object sender, EventArgs e)
+		{
+			try
+			{
+				// Leaving the form while the kennel list is enabled is treated as confirming the
+				// current selection.
+				if (this.ala.Enabled) this.Ok_Click(this, new EventArgs());
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+
+
+		//==========================================================
+		#endregion
+
+		private void Form_Load(object sender, EventArgs e)
+		{
+			try
+			{
+				// Load the AnimalTypes data into the list box.
+				if (Global.ShowArchivedData)
+					this.alx.Fill(this.alr.AnimalTypes);
+				else
+					this.alx.FillByNonArchived(this.alr.AnimalTypes);
+
+				// Clearing the selection first makes the following assignment raise
+				// SelectedIndexChanged even when the same row is found again; Find returns -1 when
+				// the ID is absent, leaving nothing selected.
+				this.alf.SelectedIndex = -1;
+
+				// If we have been passed the ID of the Animal Type we're interested in, we select it, otherwise the default one.
+				if (ami < 1)
+				{
+					this.alf.SelectedIndex = this.alw.Find(this.alr.AnimalTypes.AnimalTypeIDColumn.ColumnName, Global.BCDefaultAnimalType);
+				}
+				else
+				{
+					this.alf.SelectedIndex = this.alw.Find(this.alr.AnimalTypes.AnimalTypeIDColumn.ColumnName, ami);
+				}
+
+				// The automatic check runs once on load and the flag is cleared so a later reload
+				// does not repeat it.
+				if (amm)
+				{
+					this.checkAvailabilityButton_Click(this, new EventArgs());
+					amm = false;
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void Ok_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (StaticMethods.CheckDatabaseConnection(false))
+				{
+					// If a kennel has been selected and we were called from the booking form...
+					if (this.ala.SelectedIndex >= 0 && this.alz is BookingEditSuite)
+					{
+						// Both Enter handlers are detached before the form is disposed, so focus
+						// changes during teardown cannot start another availability check.
+						this.alu.Enter -= new EventHandler(FewerTextBox_Enter);
+						this.alv.Enter -= new EventHandler(SplitAllAnimalsTextBox_Enter);
+
+						// ...we return the booking back to the calling form.
+						this.aly(ServantFormTypes.AvailabilityCheck, true, amc[this.ala.SelectedIndex].KennelID, ame[this.ala.SelectedIndex].ToString(), null);
+						// Disposing here is why Form_Leave swallows exceptions: after a successful
+						// hand-back this form is gone.
+						this.Dispose();
+					}
+				}
+			}
+
+			catch (Exception)
+			{
+			}
+
+		}
+
+		private void StartCalendar_ClosedUp(object sender, EventArgs e)
+		{
+			try
+			{
+				this.alq.Visible = false;
+				this.aln.Visible = false;
+				this.Check_Availability_And_Animal_Subtypes();
+				// The end date follows the start date only until the user has entered the quantity
+				// text box, which sets amj.
+				if (!amj)
+					this.akw.Value = this.akv.Value;
+				this.ReflectEventsInForms();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void EndCalendar_ClosedUp(object sender, EventArgs e)
+		{
+			try
+			{
+				this.alq.Visible = false;
+				this.aln.Visible = false;
+				this.Check_Availability_And_Animal_Subtypes();
+				this.ReflectEventsInForms();
+			}
+
+			catch (Exception)
+			{
+			}
+		}
+
+		private void SplitAvailabilityCheckButton_Click(object sender, EventArgs e)
+		{
+			if (!StaticMethods.CheckDatabaseConnection(false)) return;
+
+			if (amf != null)
+			{
+				try
+				{
+					// If quantity is greater than 0, use Split Manual routine:
+					if (amg > 0)
+					{
+						aml = new SplitAvailabilityCheck(
+							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), amr, ams, amf.AnimalTypeID, true, amg,
+							amh, amn, this.alt.Checked);
+					}
+						// Otherwise use the normal routine:
+					else
+					{
+						aml = new SplitAvailabilityCheck(
+							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), amr, ams, amf.AnimalTypeID, false, 0,
+							amh, amn, this.alt.Checked);
+					}
+
+					aml.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+
+					aml.Location = new Point(
+						Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
+						Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+					aml.Show(Global.AppParentForm);
+					this.Enabled = false;
+					// Showing the split form and disabling this one before DoEvents lets pending
+					// paint and layout messages run; readyToUse is set only after that pass.
+					System.Windows.Forms.Application.DoEvents();	// This is required otherwise the results don't display properly.
+					aml.readyToUse = true;
+				}
+				catch
+				{	// If the search fails, we make sure the form is enabled again.
+					// Any failure while building or showing the split form must leave this form
+					// enabled, because the split form's callback would otherwise be the only way
+					// back.
+					this.Enabled = true;
+				}
+			}
+		}
+
+		private void BookAllCheckBox_CheckedChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				amo = this.alt.Checked;
+
+				// Change the UI behaviour to suit the charging mode...
+				if (amo || Global.PerDayCharging)
+				{
+					this.alk.Text = Strings.YesNoDefinition;
+					this.ႷႰ.Enabled = false;
+					this.alu.Enabled = false;
+					this.ႷႷ.Enabled = false;
+					this.alv.Enabled = false;
+				}
+				else if (Global.Per24hrCharging)
+				{
+					this.alk.Text = Strings.QuantityCheckboxQuestionLabel;
+					this.ႷႰ.Enabled = true;
+					this.alu.Enabled = true;
+					this.ႷႷ.Enabled = true;
+					this.alv.Enabled = true;
+				}
+				else if (Global.PerNightCharging)
+				{
+					this.alk.Text = Strings.YesNoDefinition;
+					this.ႷႰ.Enabled = false;
+					this.alu.Enabled = false;
+					this.ႷႷ.Enabled = false;
+					this.alv.Enabled = false;
+				}
+
+				// These two controls are hidden whenever the inputs change, so results from an
+				// earlier check are not shown alongside new settings.
+				this.alq.Visible = false;
+				this.aln.Visible = false;
+
+				this.Check_Availability_And_Animal_Subtypes();
+				this.ReflectEventsInForms();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void VendingTextBox_Enter(object sender, EventArgs e)
+		{
+			try
+			{
+				this.alq.Visible = false;
+				this.aln.Visible = false;
+				this.Check_Availability_And_Animal_Subtypes();
+				amj = true;
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void FewerTextBox_Enter(object sender, EventArgs e)
+		{
+			try
+			{
+				this.alq.Visible = false;
+				this.aln.Visible = false;
+				this.Check_Availability_And_Animal_Subtypes();
+				this.ReflectEventsInForms();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void SplitAllAnimalsTextBox_Enter(object sender, EventArgs e)
+		{
+			try
+			{
+				this.alq.Visible = false;
+				this.aln.Visible = false;
+				this.Check_Availability_And_Animal_Subtypes();
+				this.ReflectEventsInForms();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void animalTypeListBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (this.alf.SelectedIndex >= 0)
+			{
+				try
+				{
+					// Find information about Animal Type from this form.
+					this.amf = amt.AnimalTypes.Single(at => at.AnimalTypeID == (int)this.alf.SelectedValue);
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
+
+	}
+}

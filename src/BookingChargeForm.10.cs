@@ -1,0 +1,444 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+
+namespace KennelMaster
+{
+    public partial class BookingChargeForm : Form
+    {
+        void azw_DiscountChanged(object sender, EventArgs e)
+        {
+            // While bft is set, control changes come from code loading values rather than the
+            // user, so nothing is written back to the booking and the form is not marked as
+            // changed.
+            if (bft) { return; }
+            // With no linked booking in this slot, the discount control changes nothing.
+            if (bfl != null)
+            {
+                try
+                {
+                    // The discount is stored on the linked booking object, and UpdateChargeObjects
+                    // runs afterwards so the totals are recalculated from the new value.
+                    bfl.LinkedBookingDiscount = azw.Value;
+
+                    UpdateChargeObjects();
+                    // Enabling awi marks the form as having unsaved edits; it is only enabled
+                    // after the charge objects have been updated.
+                    awi.Enabled = true;
+                }
+                catch (Exception ex) { }
+            }
+        }
+
+
+        void bcv_DiscountChanged(object sender, EventArgs e)
+        {
+            if (bft) { return; }
+            if (bfm != null)
+            {
+                try
+                {
+                    bfm.LinkedBookingDiscount = bcv.Value;
+
+                    UpdateChargeObjects();
+                    awi.Enabled = true;
+                }
+                catch (Exception ex) { }
+            }
+        }
+
+
+        void bdj_DiscountChanged(object sender, EventArgs e)
+        {
+            if (bft) { return; }
+            if (bfn != null)
+            {
+                try
+                {
+                    bfn.LinkedBookingDiscount = bdj.Value;
+
+                    UpdateChargeObjects();
+                    awi.Enabled = true;
+                }
+                catch (Exception ex) { }
+            }
+        }
+
+
+        void bdx_DiscountChanged(object sender, EventArgs e)
+        {
+            if (bft) { return; }
+            if (bfo != null)
+            {
+                try
+                {
+                    bfo.LinkedBookingDiscount = bdx.Value;
+
+                    UpdateChargeObjects();
+                    awi.Enabled = true;
+                }
+                catch (Exception ex) { }
+            }
+        }
+
+        void PositionForm(object sender, EventArgs e)
+        {
+            this.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+            if ((Global.AppParentForm.WindowState == FormWindowState.Normal))
+            {
+                // Only a parent in the normal window state is resized, since setting Bounds on a
+                // maximised or minimised window would not take effect as expected. The extra 9 and
+                // 70 pixels allow for the parent's border and the area above the child form.
+                Global.AppParentForm.Bounds = new Rectangle(0, 0, ((int)(Global.AppParentForm.ChildFormWidth + 9)), ((int)(Global.AppParentForm.ChildFormHeight + 70)));
+            }
+
+        }
+
+        void OpenGoodsServicesDialog(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false) { return; }
+            if (SaveCharge())
+            {
+                try
+                {
+
+                    // SaveCharge must succeed first, because the dialog is opened against
+                    // bfp.ChargeID and works from the stored charge rather than from unsaved edits
+                    // on this form.
+                    bfk = new GoodsServicesDialog(this, new CloseServantFormCallBackDelegate(CloseServantForm), bfp.ChargeID);
+                    bfk.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    // The dialog is offset 40 pixels from the child form origin, measured from the
+                    // parent window's position, so it sits over this form without covering it
+                    // exactly.
+                    bfk.Location = new Point((Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40), (Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40));
+                    bfk.Show(Global.AppParentForm);
+                    // This form stays disabled while the dialog is open; the dialog gets
+                    // CloseServantForm as its callback so it can hand control back.
+                    this.Enabled = false;
+                }
+
+                catch (Exception ex)
+                {
+                    // If building or showing the dialog fails, the form is re-enabled so the user
+                    // is not left with a locked window.
+                    this.Enabled = true;
+                }
+            }
+
+        }
+
+        void bbw_SurchargeChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!bft)
+                {
+                    // The surcharge is stored as a nullable decimal, but this control always
+                    // supplies a value, so a cleared field becomes zero rather than null.
+                    bfp.PaymentSurcharge = (decimal?)(bbw.Value);
+                    UpdateChargeObjects();
+                    awi.Enabled = true;
+                }
+
+            }
+            catch (Exception ex) { }
+
+        }
+
+        void bbt_WriteOffChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!bft)
+                {
+                    bfp.WriteOff = (decimal?)(bbt.Value);
+                    UpdateChargeObjects();
+                    awi.Enabled = true;
+                    // Each user edit of the write-off amount restamps the write-off date with the
+                    // current time, which replaces any date entered by hand.
+                    bby.Value = DateTime.Now;
+                }
+                // Visibility of bca is set outside the bft guard, so the write-off details follow
+                // the amount even while values are being loaded. They are shown only for a
+                // positive write-off.
+                if ((bbt.Value > 0m))
+                {
+                    bca.Visible = true;
+                }
+                else
+                {
+                    bca.Visible = false;
+                }
+
+            }
+            catch (Exception ex) { }
+
+        }
+
+        void ConfirmResetCharges(object sender, EventArgs e)
+        {
+            DialogResult result = default;
+            try
+            {
+                result = MessageBox.Show(KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102309977, 4), NetworkWizard.Ⴜ(882806132, 0), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                // Charges are reset only on an explicit Yes; No or closing the box leaves them as
+                // they were.
+                if ((result == DialogResult.Yes))
+                {
+                    ResetCharges();
+                    UpdateChargeObjects();
+                    awi.Enabled = true;
+                }
+
+            }
+            catch (Exception ex) { }
+
+        }
+
+        void aww_ResetIfBlank(object sender, EventArgs e)
+        {
+            // A numeric control whose text has been cleared keeps its last Value, so it is set
+            // back to zero to make the field match what the user sees. Every ResetIfBlank handler
+            // below applies the same rule to its own control.
+            if (string.IsNullOrEmpty(aww.Text))
+            {
+                aww.Value = new decimal(0);
+            }
+
+        }
+
+        void axe_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(axe.Text))
+            {
+                axe.Value = new decimal(0);
+            }
+
+        }
+
+        void axj_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(axj.Text))
+            {
+                axj.Value = new decimal(0);
+            }
+
+        }
+
+        void axq_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(axq.Text))
+            {
+                axq.Value = new decimal(0);
+            }
+
+        }
+
+        void axo_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(axo.Text))
+            {
+                axo.Value = new decimal(0);
+            }
+
+        }
+
+        void azw_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(azw.Text))
+            {
+                azw.Value = new decimal(0);
+            }
+
+        }
+
+        void awb_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(awb.Text))
+            {
+                awb.Value = new decimal(0);
+            }
+
+        }
+
+        void bdc_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdc.Text))
+            {
+                bdc.Value = new decimal(0);
+            }
+
+        }
+
+        void bcy_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bcy.Text))
+            {
+                bcy.Value = new decimal(0);
+            }
+
+        }
+
+        void bdb_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdb.Text))
+            {
+                bdb.Value = new decimal(0);
+            }
+
+        }
+
+        /// <summary>
+        /// This handler is deliberately empty, for events that must be wired to something but need
+        /// no response.
+        /// </summary>
+        void NoActionHandler(object sender, EventArgs e)
+        {
+        }
+
+        void bcv_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bcv.Text))
+            {
+                bcv.Value = new decimal(0);
+            }
+
+        }
+
+        void bda_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bda.Text))
+            {
+                bda.Value = new decimal(0);
+            }
+
+        }
+
+        void bdq_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdq.Text))
+            {
+                bdq.Value = new decimal(0);
+            }
+
+        }
+
+        void bdm_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdm.Text))
+            {
+                bdm.Value = new decimal(0);
+            }
+
+        }
+
+        void bdp_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdp.Text))
+            {
+                bdp.Value = new decimal(0);
+            }
+
+        }
+
+        void bdn_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdn.Text))
+            {
+                bdn.Value = new decimal(0);
+            }
+
+        }
+
+        void bdj_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdj.Text))
+            {
+                bdj.Value = new decimal(0);
+            }
+
+        }
+
+        void bdo_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdo.Text))
+            {
+                bdo.Value = new decimal(0);
+            }
+
+        }
+
+        void bee_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bee.Text))
+            {
+                bee.Value = new decimal(0);
+            }
+
+        }
+
+        void bea_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bea.Text))
+            {
+                bea.Value = new decimal(0);
+            }
+
+        }
+
+        void bed_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bed.Text))
+            {
+                bed.Value = new decimal(0);
+            }
+
+        }
+
+        void beb_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(beb.Text))
+            {
+                beb.Value = new decimal(0);
+            }
+
+        }
+
+        void bdx_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdx.Text))
+            {
+                bdx.Value = new decimal(0);
+            }
+
+        }
+
+        void bdo_ResetIfBlankAgain(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bdo.Text))
+            {
+                bdo.Value = new decimal(0);
+            }
+
+        }
+
+        void bbw_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bbw.Text))
+            {
+                bbw.Value = new decimal(0);
+            }
+
+        }
+
+        void bbt_ResetIfBlank(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(bbt.Text))
+            {
+                bbt.Value = new decimal(0);
+            }
+
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace KennelMaster.KMDataSetTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    public partial class GlobalConstantsTableAdapter : global::System.ComponentModel.Component {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(string KennelName, string Add1, string Add2, string Town, string CityRegion, string PostcodeZIP, string Country, string TelNo, string FaxNo, string Email, string Website, global::System.Nullable<int> BookingDepositPerc, global::System.Nullable<bool> FixedBkngDep, global::System.Nullable<bool> PercBkngDep, string BkngConfNotes, string InvoiceNotes, global::System.Nullable<bool> AutoBackup, global::System.Nullable<decimal> BookingDepositFixed, string SalesTax1Name, global::System.Nullable<decimal> SalesTax1Perc, string SalesTax2Name, global::System.Nullable<decimal> SalesTax2Perc, string SalesTax3Name, global::System.Nullable<decimal> SalesTax3Perc, global::System.Nullable<bool> LetterHead, global::System.Nullable<bool> MaintainPerf, global::System.Nullable<bool> PasswordLogin, string LogoFileName, global::System.Nullable<bool> PerDayCharging, global::System.Nullable<decimal> FinalDayDiscount, global::System.Nullable<bool> PerNightCharging, global::System.Nullable<bool> Per24hrCharging, global::System.Nullable<decimal> HalfDayDiscount, global::System.Nullable<int> ExtendedStayPeriod, global::System.Nullable<decimal> ExtendedStayDiscount, global::System.Nullable<bool> PerDayOverlapBooking, global::System.Nullable<decimal> LinkedBookingDiscount, global::System.Nullable<decimal> PeakPeriodSurcharge, global::System.Nullable<bool> GrossChargesDisplayed, global::System.Nullable<bool> TreatsChewsByDefault, global::System.Nullable<bool> DepositReqdToConfirm, global::System.Nullable<bool> ChargeByAnimalSize, global::System.Nullable<bool> GrossOtherChargesDisplayed, string Original_KennelName, string Original_Add1, string Original_Add2, string Original_Town, string Original_CityRegion, string Original_PostcodeZIP, string Original_Country, string Original_TelNo, string Original_FaxNo, string Original_Email, string Original_Website, global::System.Nullable<int> Original_BookingDepositPerc, global::System.Nullable<bool> Original_FixedBkngDep, global::System.Nullable<bool> Original_PercBkngDep, global::System.Nullable<bool> Original_AutoBackup, global::System.Nullable<decimal> Original_BookingDepositFixed, string Original_SalesTax1Name, global::System.Nullable<decimal> Original_SalesTax1Perc, string Original_SalesTax2Name, global::System.Nullable<decimal> Original_SalesTax2Perc, string Original_SalesTax3Name, global::System.Nullable<decimal> Original_SalesTax3Perc, global::System.Nullable<bool> Original_LetterHead, global::System.Nullable<bool> Original_MaintainPerf, int Original_ID, global::System.Nullable<bool> Original_PasswordLogin, string Original_LogoFileName, global::System.Nullable<bool> Original_PerDayCharging, global::System.Nullable<decimal> Original_FinalDayDiscount, global::System.Nullable<bool> Original_PerNightCharging, global::System.Nullable<bool> Original_Per24hrCharging, global::System.Nullable<decimal> Original_HalfDayDiscount, global::System.Nullable<int> Original_ExtendedStayPeriod, global::System.Nullable<decimal> Original_ExtendedStayDiscount, global::System.Nullable<bool> Original_PerDayOverlapBooking, global::System.Nullable<decimal> Original_LinkedBookingDiscount, global::System.Nullable<decimal> Original_PeakPeriodSurcharge, global::System.Nullable<bool> Original_GrossChargesDisplayed, global::System.Nullable<bool> Original_TreatsChewsByDefault, global::System.Nullable<bool> Original_DepositReqdToConfirm, global::System.Nullable<bool> Original_ChargeByAnimalSize, global::System.Nullable<bool> Original_GrossOtherChargesDisplayed) {
+            return this.Update(KennelName, Add1, Add2, Town, CityRegion, PostcodeZIP, Country, TelNo, FaxNo, Email, Website, BookingDepositPerc, FixedBkngDep, PercBkngDep, BkngConfNotes, InvoiceNotes, AutoBackup, BookingDepositFixed, SalesTax1Name, SalesTax1Perc, SalesTax2Name, SalesTax2Perc, SalesTax3Name, SalesTax3Perc, LetterHead, MaintainPerf, PasswordLogin, LogoFileName, PerDayCharging, FinalDayDiscount, PerNightCharging, Per24hrCharging, HalfDayDiscount, ExtendedStayPeriod, ExtendedStayDiscount, PerDayOverlapBooking, LinkedBookingDiscount, PeakPeriodSurcharge, GrossChargesDisplayed, TreatsChewsByDefault, DepositReqdToConfirm, ChargeByAnimalSize, GrossOtherChargesDisplayed, Original_KennelName, Original_Add1, Original_Add2, Original_Town, Original_CityRegion, Original_PostcodeZIP, Original_Country, Original_TelNo, Original_FaxNo, Original_Email, Original_Website, Original_BookingDepositPerc, Original_FixedBkngDep, Original_PercBkngDep, Original_AutoBackup, Original_BookingDepositFixed, Original_SalesTax1Name, Original_SalesTax1Perc, Original_SalesTax2Name, Original_SalesTax2Perc, Original_SalesTax3Name, Original_SalesTax3Perc, Original_LetterHead, Original_MaintainPerf, Original_ID, Original_PasswordLogin, Original_LogoFileName, Original_PerDayCharging, Original_FinalDayDiscount, Original_PerNightCharging, Original_Per24hrCharging, Original_HalfDayDiscount, Original_ExtendedStayPeriod, Original_ExtendedStayDiscount, Original_PerDayOverlapBooking, Original_LinkedBookingDiscount, Original_PeakPeriodSurcharge, Original_GrossChargesDisplayed, Original_TreatsChewsByDefault, Original_DepositReqdToConfirm, Original_ChargeByAnimalSize, Original_GrossOtherChargesDisplayed, Original_ID);
+        }
+        
+        static GlobalConstantsTableAdapter() {
+            MedicationRecordObjectsTableAdapter.RegisterResourceResolver();
+        }
+        
+        internal static global::System.DateTime AddDaysToDate(ref global::System.DateTime date, double days, int key1, int key2) {
+            return date.AddDays(days);
+        }
+        
+        internal static global::System.Linq.Expressions.ConstantExpression CreateConstantExpression(object value, global::System.Type type, int key1, int key2) {
+            return global::System.Linq.Expressions.Expression.Constant(value, type);
+        }
+        
+        internal static global::System.Globalization.CultureInfo GetTableLocale(global::System.Data.DataTable table, int key1, int key2) {
+            return table.Locale;
+        }
+        
+        internal static void OpenConnection(global::System.Data.Common.DbConnection connection, int key1, int key2) {
+            connection.Open();
+        }
+    }
+}

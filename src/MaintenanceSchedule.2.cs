@@ -1,0 +1,231 @@
+using KennelMaster.KMDataSetTableAdapters;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+    namespace KennelMaster
+    {
+        
+        public partial class MaintenanceSchedule : Form
+        {
+            public MaintenanceSchedule(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
+            {
+                InitializeComponent();
+
+                bqg = parentForm;
+                bqf = masterFormCallBack;
+
+                SetupRefreshTables();
+            }
+
+            public MaintenanceSchedule(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, DateTime startDate, DateTime endDate, int KennelID)
+            {
+                InitializeComponent();
+
+                bqg = parentForm;
+                bqf = masterFormCallBack;
+
+                SetupRefreshTables();
+                AddExistingMaintenancePeriod(startDate, endDate, KennelID);//we are redesigning an existing MP.
+            }
+
+            private void SetupRefreshTables()
+            {
+                bqs = new KMLinqSQLDataContext();
+
+                // Animal types must be loaded first because UpdateScreenList looks up type names
+                // in bqi.
+                PopKennelTypeComboBox(); //sets up the list of housing types and the combo box 
+                RefreshKennels();
+                UpdateScreenList();//sets up most of the list screens for this form
+
+                bqm = 0;
+                bqj = 0;
+
+                // Kennel and booking lists are only loaded when at least one animal type and one
+                // kennel exist; otherwise bqj stays 0 and the kennel list stays empty.
+                if (bqi.Count > 0 && bqh.Count > 0)
+                {
+                    // bqj must be set before RefreshKennelList and RefreshBookingsLists, since
+                    // both filter on it.
+                    bqj = bqi[0].AnimalTypeID; //set the default animal type as the first recognised animal type
+                    RefreshKennelList();
+                    RefreshBookingsLists(bqs);
+                    bpt.Enabled = true;
+                }
+
+                bpq.Enabled = false;
+                bql = null;
+                bqo = false;
+                UpdateButtons();
+                bpo.Enabled = false;
+                bpr.Enabled = false;
+                bpr.ForeColor = Color.DarkSlateGray;
+            }
+
+            /// <summary>
+            /// Selects the first period for this kennel that starts on or after startDate and ends
+            /// on or after endDate; the index is valid because bpd is filled in the same order as
+            /// bqk. If nothing matches, the selection is left unchanged.
+            /// </summary>
+            private void AddExistingMaintenancePeriod(DateTime startDate, DateTime endDate, int KennelID)
+            {
+                for (int i = 0; i < bqk.Count(); i++)
+                {
+                    MaintenancePeriod mp = bqk[i];
+
+                    int? entryKennelID = mp.KennelID;
+
+                    int qKennelID = KennelID;
+
+                    if (entryKennelID == qKennelID)//find the row in the scheduler for this kennel
+                    {
+                        if (mp.StartDate >= startDate)
+                        {
+                            if (mp.EndDate >= endDate)
+                            {
+                                bpd.SelectedIndex = i;
+                                return;
+                            }
+                        }
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Keeps periods that ended within the last seven days as well as current and future
+            /// ones, e.g. on the 10th a period ending on the 3rd is still listed.
+            /// </summary>
+            private void RefreshSchedulerTimes()//loads the ScheduledTimes variable by performing a query on the database
+            {
+                bqk = new List<MaintenancePeriod>();
+
+                IQueryable<MaintenancePeriod> mpq =
+                    from i in bqs.MaintenancePeriods
+                    where i.EndDate >= DateTime.Today.AddDays(-7) //ignore old maintenance periods.
+                    select i;
+
+                bqk = mpq.ToList();
+            }
+
+            /// <summary>
+            /// Every booking is read into memory and then filtered here, so the whole table is
+            /// loaded each time this runs.
+            /// </summary>
+            private void RefreshBookingsLists(KMLinqSQLDataContext appControl)
+            {
+                //select all bookings
+                IQueryable<BookingObject> bq = from i in bqs.BookingObjects
+                                       select i;
+                List<BookingObject> bookingList = bq.ToList();
+
+                bqq = new List<BookingObject>();
+                bqr = new List<SplitBookingObject>();
+
+                                       int bLC = 0;
+                                       while (bLC < bookingList.Count())
+                                       {
+                                           // Only bookings for the current animal type (bqj) are
+                                           // kept for overlap checks.
+                                           if (bookingList[bLC].Animal.TypeID == bqj)
+                                           {
+                                               // A KennelID of 0 marks a booking with no kennel
+                                               // allocated, which cannot overlap a maintenance
+                                               // period.
+                                               if (bookingList[bLC].KennelID != 0)//it might not be an allocated booking
+                                               {
+                                                   bqq.Add(bookingList[bLC]);//add the booking to the list for further analysis if it is a kennel of the type in which we are interested
+                                               }
+                                           }
+                                           bLC++;
+                                       }
+
+                //select split booking objects (which represent portions of an existing booking)
+                        IQueryable<SplitBookingObject> spbq = from i in appControl.SplitBookingObjects
+                                        where i.BookingObject.Animal.TypeID == bqj//filter for the type of the selected kennel
+                                        select i;
+                        bqr = spbq.ToList();//results in memory
+
+            }
+
+            /// <summary>
+            /// The four list boxes are filled in step so that the same index refers to one period
+            /// in all of them.
+            /// </summary>
+            private void UpdateScreenList()
+            {
+                RefreshSchedulerTimes();
+
+                bpd.Items.Clear();
+                bpx.Items.Clear();
+                bpf.Items.Clear();
+                bph.Items.Clear();
+                if (bqk.Count > 0)
+                foreach (MaintenancePeriod entry in bqk)
+                {
+                    // This label is shown when the kennel's animal type is not among the
+                    // non-archived types in bqi.
+                    string type = "Unallocated";
+
+                    bpd.Items.Add(entry.Kennel.KennelRef);
+
+                    foreach (AnimalType aT1 in bqi)
+                    {
+                        if (aT1.AnimalTypeID == entry.Kennel.AnimalTypeID)
+                        {
+                            type = aT1.AnimalTypeName;
+                            break;
+                        }
+                    }
+
+                    bpx.Items.Add(type);
+
+                    bpf.Items.Add(entry.StartDate);
+
+                    bph.Items.Add(entry.EndDate);
+                }
+            }
+
+            /// <summary>
+            /// Only non-archived animal types are offered. The cast assumes Archived is never null.
+            /// </summary>
+            private void RefreshAnimalTypeList()
+            {
+                bqi = new List<AnimalType>();
+
+                //select animal types
+                IQueryable<AnimalType> aTq = from i in bqs.AnimalTypes
+                                             where !(bool)i.Archived
+                                             select i;
+                bqi = aTq.ToList();
+            }
+
+            private void PopKennelTypeComboBox() //determines nature of animals allocated to which housing for booking filter
+            {
+                RefreshAnimalTypeList();
+ 
+                bpy.Items.Clear();
+                foreach (AnimalType aT in bqi)
+                {
+                    bpy.Items.Add(aT.AnimalTypeName);
+                }
+            }
+
+            /// <summary>
+            /// Lists only the kennels of the selected animal type, in the order of bqh.
+            /// </summary>
+            private void RefreshKennelList() //repopulates the kennel combo box - filtering by the selected animal type
+            {
+                bpj.Items.Clear();
+                foreach (Kennel ken in bqh)
+                {
+                    if (ken.AnimalTypeID == bqj)
+                    {
+                        bpj.Items.Add(ken.KennelRef);
+                    }
+                }
+            }
+        }
+    }

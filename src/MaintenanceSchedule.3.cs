@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.Linq;
+using Microsoft.Win32;
+
+namespace KennelMaster
+{
+    public partial class MaintenanceSchedule : Form
+    {
+        private void UpdateKennelLists()
+        {
+            var kennelListQuery = from k in dataContext.Kennels orderby k.KennelRef select k;
+
+            List<Kennel> kennelList = kennelListQuery.ToList();
+
+            try
+            {
+                // Re-sorts the reference-ordered list with KennelRefComparer; if the comparer
+                // throws, the order from the database query is kept.
+                kennelList.Sort(new KennelRefComparer());
+            }
+            catch (Exception)
+            {
+              
+            }
+
+            var sizeQuery = from s in dataContext.Sizes select s;
+
+            // Inner join: kennels whose KennelSize matches no SizeID are dropped from the final
+            // list.
+            var sizeKennels = from s in sizeQuery.ToList()
+                          join k in kennelList
+                          on s.SizeID equals k.KennelSize
+                          orderby s.Name
+                          select k;
+            var animalTypeQuery = from a in dataContext.AnimalTypes select a;
+
+            // Each join re-orders by its own key, so the last orderby (status name) wins and
+            // earlier orderings only affect ties where the sort is stable.
+            var animalKennels = from a in animalTypeQuery.ToList()
+                              join k in sizeKennels.ToList()
+                              on a.AnimalTypeID equals k.AnimalType
+                              orderby a.Name
+                              select k;
+
+            var kennelStatusQuery = from ks in dataContext.KennelStatus select ks;
+
+            var kennelStatusList = kennelStatusQuery.ToList();
+
+            // Joins on status name through KennelStatus1, so a kennel whose KennelStatus1 is null
+            // would throw here.
+            var statusKennels = from ks in kennelStatusList
+                      join k in animalKennels
+                      on ks.KennelStatusName equals k.KennelStatus1.Name
+                      orderby ks.KennelStatusName
+                      select k;
+
+            sortedKennels = statusKennels.ToList();
+
+
+        }
+
+        private void ClearFields()
+        {
+            textBoxDescription.Text = textBoxNotes.Text = null;
+
+            textBoxStart.Text = textBoxEnd.Text = null;
+
+            dropDownKennel.Text = dropDownCleaner.Text = null;
+        }
+
+        private void UpdateLog()
+        {
+            MaintenancePeriod period = new MaintenancePeriod();
+
+            period.KennelID = selectedKennelID;
+            // DateTime.Parse throws FormatException on empty or unparsable text; nothing is
+            // inserted then.
+            period.StartDate = DateTime.Parse(textBoxStart.Text);
+            period.EndDate = DateTime.Parse(textBoxEnd.Text);
+
+            // Only queued; the row is written when SubmitChanges runs on dataContext.
+            dataContext.MaintenancePeriods.InsertOnSubmit(period);
+        }
+
+        private void UpdatePeriod()
+        {
+            period.StartDate = DateTime.Parse(textBoxStart.Text);
+            period.EndDate = DateTime.Parse(textBoxEnd.Text);
+        }
+    }
+}

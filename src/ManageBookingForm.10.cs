@@ -1,0 +1,325 @@
+using System;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using System.Data.Linq;
+using System.Drawing;
+using System.Windows;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace KennelMaster
+{
+    public partial class ManageBookingForm : Form
+    {
+        #region private event handlers
+
+        private void DogTasksButton_Click(Object sender, EventArgs e)
+        {
+            // Every task and medication handler first requires a database connection and returns
+            // silently when it is missing.
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+            try
+            {
+                // The panel opens only when the archive check returns true. An exception from the
+                // check falls to the catch below and opens nothing.
+                if (StaticMethods.CheckBookingArchiveStatus(oe, nn.BookingID))
+                {
+                    // The comparison is exact and case-sensitive. Only the lowercase "cancelled"
+                    // status selects the shorter constructor, which takes no nr and no trailing 0.
+                    if (nn.Status == "cancelled")
+                    {
+                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, nn.BookingID, oe);
+                    }
+                    else
+                    {
+                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, nn.BookingID, nr, 0);
+                    }
+                    ng.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    // The panel is placed 40 pixels right of and below the parent's child-form
+                    // origin, measured from the parent's screen position. For example, with the
+                    // parent at (100, 50) and child coords (10, 20), the panel lands at (150,
+                    // 110).
+                    ng.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                    ng.Show(Global.AppParentForm);
+                    // The booking form is hidden only after the panel has been shown. If anything
+                    // above throws, the catch makes the form visible again, so the user is never
+                    // left with neither window on screen.
+                    this.Visible = false;
+                }
+                
+            }
+            catch (Exception ex)
+            {;
+                this.Visible = true;
+            }
+            return;
+        }
+
+        private void CatteryTasksButton_Click(Object sender, EventArgs e)
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+            try
+            {
+                if (StaticMethods.CheckBookingArchiveStatus(oe, no.BookingID))
+                {
+                    if (no.Status == "cancelled")
+                    {
+                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, no.BookingID, oe);
+                    }
+                    else
+                    {
+                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, no.BookingID, nr, 0);
+                    }
+                    ng.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    ng.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                    ng.Show(Global.AppParentForm);
+                    this.Visible = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                this.Visible = true;
+            }
+            return;
+        }
+
+        private void RetailTasksButton_Click(Object sender, EventArgs e)
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+            try
+            {
+                if (StaticMethods.CheckBookingArchiveStatus(oe, np.BookingID))
+                {
+                    if (np.Status == "cancelled")
+                    {
+                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, np.BookingID, oe);
+                    }
+                    else
+                    {
+                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, np.BookingID, nr, 0);
+                    }
+                    ng.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    ng.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                    ng.Show(Global.AppParentForm);
+                    this.Visible = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                this.Visible = true;
+            }
+
+            return;
+        }
+
+        private void ServantMedsButton_Click(Object sender, EventArgs e)
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+            try
+            {
+                // An exception from the archive check is swallowed here, so the dialog still
+                // opens. Only an explicit false result stops it.
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, nm.BookingID))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
+                if (nm.Status == "cancelled")
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, nm.BookingID, oe);
+                }
+                else
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, nm.BookingID, nr, 0);
+                }
+                ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                ni.Show(Global.AppParentForm);
+                // Unlike the task panels, the booking form stays on screen and is only disabled
+                // while the medication dialog is open. The catch re-enables it if building or
+                // showing the dialog fails.
+                this.Enabled = false;
+            }
+            catch (Exception ex)
+            {
+                this.Enabled = true;
+            }
+            return;
+        }
+
+        private void BoardMedsButton_Click(Object sender, EventArgs e)
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+            try
+            {
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, nn.BookingID))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
+                if (nn.Status == "cancelled")
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, nn.BookingID, oe);
+                }
+                else
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, nn.BookingID, nr, 0);
+                }
+                ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                ni.Show(Global.AppParentForm);
+                this.Enabled = false;
+            }
+            catch (Exception ex)
+            {
+                this.Enabled = true;
+            }
+            return;
+        }
+
+        private void CatteryMedsButton_Click(Object sender, EventArgs e)
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+            try
+            {
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, no.BookingID))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
+                if (no.Status == "cancelled")
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, no.BookingID, oe);
+                }
+                else
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, no.BookingID, nr, 0);
+                }
+                ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                ni.Show(Global.AppParentForm);
+                this.Enabled = false;
+            }
+            catch (Exception ex)
+            {
+                this.Enabled = true;
+            }
+            return;
+        }
+
+        private void RetailMedsButton_Click(Object sender, EventArgs e)
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+            try
+            {
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, np.BookingID))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
+                if (np.Status == "cancelled")
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, np.BookingID, oe);
+                }
+                else
+                {
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, np.BookingID, nr, 0);
+                }
+                ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                ni.Show(Global.AppParentForm);
+                this.Enabled = false;
+            }
+            catch (Exception ex)
+            {
+                this.Enabled = true;
+            }
+            return;
+        }
+
+        private void PrintBoardSheetButton_Click(Object sender, EventArgs e)
+        {
+            // This handler does not print. It moves this form to the parent's child-form origin
+            // and, further down, resizes the parent.
+            this.Location = new System.Drawing.Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+            // The parent's bounds are reset only in the Normal window state. A maximized or
+            // minimized parent keeps its bounds.
+            if (Global.AppParentForm.WindowState == FormWindowState.Normal)
+            {
+                // The parent is sized to the child area plus a fixed margin and moved to the
+                // screen origin. For example, a child area of 1000 by 700 gives parent bounds (0,
+                // 0, 1009, 770).
+                int l = Global.AppParentForm.ChildFormWidth + 9;
+                int h = Global.AppParentForm.ChildFormHeight + 70;
+                Global.AppParentForm.Bounds = new Rectangle(0, 0, l, h);
+            }
+           
+            return;
+        }
+
+        private void PrintWVisitSheetButton_Click(Object sender, EventArgs e)
+        {
+            // Nothing is attempted without a database connection. The false argument is passed the
+            // same way in every handler of this form.
+            if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
+
+            try
+            {
+                // nw selects which booking part is printed: 0 for nm, 1 for nn, 2 for no and 3 for
+                // np. The report is built only if that part exists.
+                if (nw == 0 && nm != null)
+                {
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, nm, "With Visit");
+                }
+                else if (nw == 1 && nn != null)
+                {
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, nn, "With Visit");
+                }
+                else if (nw == 2 && no != null)
+                {
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, no, "With Visit");
+                }
+                else if (nw == 3 && np != null)
+                {
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, np, "With Visit");
+                }
+                // When no branch above matches, nh is not reassigned, and any exception from here
+                // on is swallowed by the empty catch.
+                nh.Landscape = false;
+                // The report is printed portrait through its print handler without ever being
+                // shown, and is disposed straight after printing.
+                nh.printButton_Click(this, new System.EventArgs());
+                nh.Dispose();
+            }
+            catch (Exception)
+            {
+            }
+            return;
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,187 @@
+using System;
+using System.Data.Linq;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class ManageKennelsDialog : Form
+    {
+        private void DeleteKennelButton_Click(object sender, EventArgs e)
+        {
+            DialogResult result = default(DialogResult);
+
+            try
+            {
+
+                if (!StaticMethods.CheckDatabaseConnection(false)) return;
+
+
+                // The check runs before the confirmation so staff are never asked to confirm a
+                // delete that would be refused.
+                if (!CanDeleteKennel(cqa.KennelID))
+                {
+                    MessageBox.Show(
+                        ChargeObjects.DeleteOnConfirmMessage(), S.Warning(479146935615, 7),
+                        MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
+
+                result = MessageBox.Show(
+                        S.Delete(21120043414, 21), S.Confirm(534970003617, 0),
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                // Only an explicit No stops here; any other result carries on to the delete.
+                if (result == DialogResult.No) return;
+
+                try
+                {
+                    cqd.Kennels.DeleteOnSubmit(cqa);
+                    // ContinueOnConflict attempts every change before throwing, so all conflicts
+                    // are collected in ChangeConflicts for resolution below.
+                    cqd.SubmitChanges(ConflictMode.ContinueOnConflict);
+                }
+                catch (ChangeConflictException)
+                {
+                    foreach (var conflict in cqd.ChangeConflicts)
+                    {
+                        try
+                        {
+                            // KeepChanges keeps this delete pending while refreshing other values
+                            // from the database; if the row no longer exists, Resolve throws and
+                            // the handler below runs.
+                            conflict.Resolve(RefreshMode.KeepChanges);
+                        }
+                        catch (InvalidOperationException)
+                        {
+                            // The selection is cleared and the list reloaded so the dialog no
+                            // longer points at a kennel that could not be resolved.
+                            MessageBox.Show(
+                                BookingInformation.DeleteErrorMessage(), S.Kennel(222442161610, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            cqa = null;
+                            LoadKennels();
+                            DisplayKennels();
+                            coy.Enabled = false;
+                            return;
+                        }
+                    }
+                    // The retry uses FailOnFirstConflict, so a second conflict throws and goes to
+                    // the generic handler instead of looping.
+                    cqd.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(S.Conflict(575147947430, 0), S.Kennel(222442161610, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
+                // Reloading before clearing the selection rebuilds the list without the deleted
+                // kennel, and disabling coy blocks another delete until a new kennel is picked.
+                LoadKennels();
+                DisplayKennels();
+                coy.Enabled = false;
+                cqa = null;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void KennelDetails_Changed(object sender, EventArgs e)
+        {
+            coz.Enabled = true;
+            coz.ForeColor = Color.DarkRed;
+        }
+
+        private void SizeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A negative index means the box is being cleared or filled, not edited, so the save
+            // button stays as it is.
+            if (cot.SelectedIndex < 0) return;
+            coz.Enabled = true;
+            coz.ForeColor = Color.DarkRed;
+        }
+
+        private void AnimalTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cou.SelectedIndex < 0) return;
+            coz.Enabled = true;
+            coz.ForeColor = Color.DarkRed;
+        }
+
+        private void KennelOptionComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cov.SelectedIndex < 0) return;
+            coz.Enabled = true;
+            coz.ForeColor = Color.DarkRed;
+        }
+
+        private void StatusComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cpt.SelectedIndex < 0) return;
+            coz.Enabled = true;
+            coz.ForeColor = Color.DarkRed;
+        }
+
+        private void KennelListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // SelectedIndex is -1 while the list is cleared or reloaded, which would index outside
+            // cpy.
+            if (coj.SelectedIndex < 0) return;
+
+            ShowKennelDetails(coj.SelectedIndex);
+            // Showing details fires the change handlers, so the save button is reset afterwards to
+            // show no unsaved edits.
+            coz.Enabled = false;
+            coz.ForeColor = SystemColors.ControlText;
+            cqa = cpy[coj.SelectedIndex];
+        }
+
+        private void MaintenanceButton_Click(object sender, EventArgs e)
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false)) return;
+
+            try
+            {
+                var form = new MaintenanceSchedule(this, ServantFormClosed);
+                // This dialog is hidden while the schedule is open; ServantFormClosed is passed so
+                // the schedule can report back when it closes.
+                this.Visible = false;
+
+                form.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                form.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
+                                                Global.AppParentForm.Location.Y +
+                                                Global.AppParentForm.ChildFormYCoord + 40);
+                form.Show(Global.AppParentForm);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void FinishButton_Click(object sender, EventArgs e)
+        {
+            // The flag and code (true/1, true/2, false/0) tell the caller which button closed this
+            // dialog.
+            cpv(ServantFormTypes.ManageKennelForm, true, 1, S.kMForm(369475569192, 0), null);
+            Dispose();
+        }
+
+        private void FinishAlternateButton_Click(object sender, EventArgs e)
+        {
+            cpv(ServantFormTypes.ManageKennelForm, true, 2, S.kMForm(369475569189, 9), null);
+            Dispose();
+        }
+
+        private void CancelKennelsButton_Click(object sender, EventArgs e)
+        {
+            cpv(ServantFormTypes.ManageKennelForm, false, 0, S.kMForm(369475569181, 1), null);
+            GC.Collect();
+            Dispose();
+        }
+
+        void KennelField_Changed(object sender, EventArgs e)
+        {
+            coz.Enabled = true;
+            coz.ForeColor = Color.DarkRed;
+        }
+    }
+}
