@@ -18,7 +18,7 @@ namespace KennelMaster {
                         return ((string)(global::com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.GetRowValue(this, this.Ⴃ.MedicationNotesColumn, 139, 218)));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(MaintenanceSchedule.DecodeString(260610779, 1), e);
+                        throw new global::System.Data.StrongTypingException(MaintenanceSchedule.DecodeText(260610779, 1), e);
                     }
                 }
                 set {
@@ -67,7 +67,7 @@ namespace KennelMaster {
                         return ((global::System.DateTime)(global::com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.GetRowValue(this, this.Ⴃ.EndDateColumn, 779, 858)));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeString(1200443395, 1), e);
+                        throw new global::System.Data.StrongTypingException(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringC(1200443395, 1), e);
                     }
                 }
                 set {
@@ -98,7 +98,7 @@ namespace KennelMaster {
                         return ((string)(global::com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.GetRowValue(this, this.Ⴃ.TimeColumn, 517, 596)));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(MaintenanceSchedule.DecodeString(260610823, 2), e);
+                        throw new global::System.Data.StrongTypingException(MaintenanceSchedule.DecodeText(260610823, 2), e);
                     }
                 }
                 set {
@@ -112,10 +112,10 @@ namespace KennelMaster {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public KMDataSet.BookingObjectsRow BookingObjectsRow {
                 get {
-                    return ((global::KennelMaster.KMDataSet.BookingObjectsRow)(this.GetParentRow(KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 454, 490), 897, 901)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeString(1200445486, 0)])));
+                    return ((global::KennelMaster.KMDataSet.BookingObjectsRow)(this.GetParentRow(KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 454, 490), 897, 901)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringC(1200445486, 0)])));
                 }
                 set {
-                    this.SetParentRow(value, KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 75, 103), 357, 353)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeString(1200445478, 8)]);
+                    this.SetParentRow(value, KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 75, 103), 357, 353)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringC(1200445478, 8)]);
                 }
             }
             
@@ -430,10 +430,10 @@ namespace KennelMaster {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public KMDataSet.BookingObjectsRow BookingObjectsRow {
                 get {
-                    return ((global::KennelMaster.KMDataSet.BookingObjectsRow)(this.GetParentRow(KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 1015, 987), 731, 735)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeText(818188613, 5)])));
+                    return ((global::KennelMaster.KMDataSet.BookingObjectsRow)(this.GetParentRow(KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 1015, 987), 731, 735)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringA(818188613, 5)])));
                 }
                 set {
-                    this.SetParentRow(value, KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 962, 1006), 161, 165)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeText(818188608, 0)]);
+                    this.SetParentRow(value, KennelMaster.KMDataSetTableAdapters.PeakPeriodsTableAdapter.GetParentRelations(MainForm.GetRowTable(this, 962, 1006), 161, 165)[global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringA(818188608, 0)]);
                 }
             }
             
@@ -558,7 +558,7 @@ namespace KennelMaster {
                         return ((string)(global::com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.GetRowValue(this, this.tableTaskObjects.NotesColumn, 988, 909)));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeString(1200443637, 8), e);
+                        throw new global::System.Data.StrongTypingException(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringC(1200443637, 8), e);
                     }
                 }
                 set {
@@ -594,7 +594,7 @@ namespace KennelMaster {
                         return ((int)(global::com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.GetRowValue(this, this.tableTaskObjects.OccurrencesColumn, 571, 618)));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(MaintenanceSchedule.DecodeString(260611000, 1), e);
+                        throw new global::System.Data.StrongTypingException(MaintenanceSchedule.DecodeText(260611000, 1), e);
                     }
                 }
                 set {

@@ -13,7 +13,7 @@ namespace KennelMaster {
         public partial class AnimalsDataTable : global::System.Data.TypedTableBase<AnimalsRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitializeColumns() {
-                this.clientIdColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeString(260614951, 0), typeof(int), null, global::System.Data.MappingType.Element);
+                this.clientIdColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeText(260614951, 0), typeof(int), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.clientIdColumn);
                 this.animalNameColumn = new global::System.Data.DataColumn(ManageKennelsDialog.DecodeString(1754884199, 4), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.animalNameColumn);
@@ -25,7 +25,7 @@ namespace KennelMaster {
                 this.Columns.Add(this.sexColumn);
                 this.neuteredSpayedColumn = new global::System.Data.DataColumn(ManageKennelsDialog.DecodeString(1754882058, 8), typeof(bool), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.neuteredSpayedColumn);
-                this.bitesColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeStringB(832478914, 5), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.bitesColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeString(832478914, 5), typeof(bool), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.bitesColumn);
                 this.shareKennelColumn = new global::System.Data.DataColumn(global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringA(818186966, 5), typeof(bool), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.shareKennelColumn);
@@ -35,7 +35,7 @@ namespace KennelMaster {
                 this.Columns.Add(this.animalNotesColumn);
                 this.food1TypeColumn = new global::System.Data.DataColumn(ManageKennelsDialog.DecodeString(1754882067, 6), typeof(int), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.food1TypeColumn);
-                this.food1FreqColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeStringB(832478942, 1), typeof(string), null, global::System.Data.MappingType.Element);
+                this.food1FreqColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeString(832478942, 1), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.food1FreqColumn);
                 this.food1AmountColumn = new global::System.Data.DataColumn(global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringA(818186945, 0), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.food1AmountColumn);
@@ -45,7 +45,7 @@ namespace KennelMaster {
                 this.Columns.Add(this.ageColumn);
                 this.dateOfBirthColumn = new global::System.Data.DataColumn(ManageKennelsDialog.DecodeString(1754882148, 5), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.dateOfBirthColumn);
-                this.foodNotesColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeStringB(832478883, 8), typeof(string), null, global::System.Data.MappingType.Element);
+                this.foodNotesColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeString(832478883, 8), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.foodNotesColumn);
                 this.imageColumn = new global::System.Data.DataColumn(global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringA(818186956, 3), typeof(byte[]), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.imageColumn);
@@ -55,7 +55,7 @@ namespace KennelMaster {
                 this.Columns.Add(this.tagRefColumn);
                 this.food2TypeColumn = new global::System.Data.DataColumn(ManageKennelsDialog.DecodeString(1754882157, 2), typeof(int), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.food2TypeColumn);
-                this.food2FreqColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeStringB(832478895, 8), typeof(string), null, global::System.Data.MappingType.Element);
+                this.food2FreqColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeString(832478895, 8), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.food2FreqColumn);
                 this.food2AmountColumn = new global::System.Data.DataColumn(global::KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecodeStringA(818186994, 5), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.food2AmountColumn);
@@ -69,7 +69,7 @@ namespace KennelMaster {
                 this.Columns.Add(this.animalIdColumn);
                 this.dailyChargeColumn = new global::System.Data.DataColumn(ManageKennelsDialog.DecodeString(1754882205, 6), typeof(decimal), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.dailyChargeColumn);
-                this.statusColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeStringB(832479020, 6), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.statusColumn = new global::System.Data.DataColumn(MaintenanceSchedule.DecodeString(832479020, 6), typeof(decimal), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.statusColumn);
                 this.notesColumn = new global::System.Data.DataColumn(global::KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.DecodeString(886230690, 4), typeof(bool), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.notesColumn);

@@ -138,7 +138,7 @@ namespace KennelMaster {
                 global::Utilities.DelegateCombiner.AddRelationsChangedHandler(this.Relations, s1, 889, 810);
                 return;
             }
-            string s = ((string)(FindClientDialog.GetSerializationValue(info, MaintenanceSchedule.DecodeString(260611056, 0), typeof(string), 561, 558)));
+            string s = ((string)(FindClientDialog.GetSerializationValue(info, MaintenanceSchedule.DecodeText(260611056, 0), typeof(string), 561, 558)));
             if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
                 global::System.Data.DataSet dsTemp = new global::System.Data.DataSet();
                 ManageBookingForm.ReadSchema(dsTemp, new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(s)), 140, 186);
@@ -229,8 +229,8 @@ namespace KennelMaster {
                 if ((dsTemp.Tables[BookingPopUp.DecodeString(180401054, 8)] != null)) {
                     base.Tables.Add(new global::KennelMaster.KMDataSet.TaskTypesDataTable(dsTemp.Tables[BookingPopUp.DecodeString(180401046, 0)]));
                 }
-                if ((dsTemp.Tables[MaintenanceSchedule.DecodeString(260614956, 3)] != null)) {
-                    base.Tables.Add(new global::KennelMaster.KMDataSet.TitleDataTable(dsTemp.Tables[MaintenanceSchedule.DecodeString(260614957, 2)]));
+                if ((dsTemp.Tables[MaintenanceSchedule.DecodeText(260614956, 3)] != null)) {
+                    base.Tables.Add(new global::KennelMaster.KMDataSet.TitleDataTable(dsTemp.Tables[MaintenanceSchedule.DecodeText(260614957, 2)]));
                 }
                 if ((dsTemp.Tables[BookingPopUp.DecodeString(180401059, 1)] != null)) {
                     base.Tables.Add(new global::KennelMaster.KMDataSet.UserLoginsDataTable(dsTemp.Tables[BookingPopUp.DecodeString(180401060, 6)]));
