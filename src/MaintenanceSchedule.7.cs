@@ -4,6 +4,28 @@ namespace KennelMaster
 {
     public partial class MaintenanceSchedule : Form
     {
+        // The encoded tables of both key ranges are not in the project: the data tables are
+        // zero-filled, long enough for every offset the callers reach, and the caches start empty,
+        // so every string decodes as "".
+        private static readonly char[] ႤႤ = new char[14592];
+        private static readonly string[] ႤႣ = new string[1];
+        private static readonly char[] ႤႰ = new char[0];
+        private static readonly char[] ႤႠ = new char[33685];
+        private static readonly string[] ႤႼ = new string[1];
+        private static readonly char[] ႤႥ = new char[0];
+
+        internal static string ႤႨ(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string DecodeStringA(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string ReturnTranslation(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string DecryptString(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string RM(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string title(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string ႤႳ(int key1, int key2) { return DecodeText(key1, key2); }
+        internal static string DecodeStringB(int key1, int key2) { return DecodeText(key1, key2); }
+        internal static string DecryptText(int key1, int key2) { return DecodeText(key1, key2); }
+        internal static string GetString(int key1, int key2) { return DecodeText(key1, key2); }
+        internal static string text(int key1, int key2) { return DecodeText(key1, key2); }
+
         internal static string DecodeString(int index, int key)
         {
             // The index and key are XORed with a constant, so a call must pass the pair that lands

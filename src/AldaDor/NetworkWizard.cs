@@ -3,10 +3,21 @@ using System.Windows.Forms;
 using System.Data.Linq;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.VisualBasic.PowerPacks;
-namespace AldaDor
+namespace KennelMaster
 {
     public partial class NetworkWizard : System.Windows.Forms.Form
     {
+        // The encoded table is not in the project: the data table is zero-filled, long enough for
+        // every offset the callers reach, and the cache starts empty, so every string decodes as "".
+        private static readonly char[] ႣႣ = new char[13487];
+        private static readonly string[] ႣႠ = new string[1];
+        private static readonly char[] ႣႨ = new char[0];
+
+        internal static string Ⴜ(int key1, int key2) { return DecryptString(key1, key2); }
+        internal static string DecodeString(int key1, int key2) { return DecryptString(key1, key2); }
+        internal static string GetString(int key1, int key2) { return DecryptString(key1, key2); }
+        internal static string RM(int key1, int key2) { return DecryptString(key1, key2); }
+
         /// <summary>
         /// Caches each decoded string by the slot read at the start of its record, so later calls
         /// for the same pair skip the decode.

@@ -1,6 +1,38 @@
 namespace KennelMaster.KMDataSetTableAdapters {
     public partial class ChargeObjectsTableAdapter : global::System.ComponentModel.Component {
         
+        // The encoded tables are not in the project: each data table is zero-filled, long enough
+        // for every offset its callers reach, and each cache starts empty, so every string
+        // decodes as "".
+        private static readonly char[] EncodedDataA = new char[16577];
+        private static readonly char[] EncodedDataB = new char[23121];
+        private static readonly char[] EncodedDataC = new char[23029];
+        private static readonly char[] SeparatorsOne = new char[0];
+        private static readonly char[] SeparatorsThree = new char[0];
+        private static readonly char[] SeparatorsFive = new char[0];
+        private static readonly string[] PatternsOne = new string[1];
+        private static readonly string[] PatternsTwo = new string[1];
+        private static readonly string[] PatternsThree = new string[1];
+
+        internal static string Ⴄ(int key1, int key2) { return DecodeStringA(key1, key2); }
+        internal static string DecodeLabel(int key1, int key2) { return DecodeStringA(key1, key2); }
+        internal static string DecryptText(int key1, int key2) { return DecodeStringA(key1, key2); }
+        internal static string RS(int key1, int key2) { return DecodeStringA(key1, key2); }
+        internal static string text(int key1, int key2) { return DecodeStringA(key1, key2); }
+        internal static string ႨႥ(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string DecodeString(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string DecryptString(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string RF(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string ReturnTranslation(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string GetString(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string DecodeName(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string title(int key1, int key2) { return DecodeStringB(key1, key2); }
+        internal static string ႰႷ(int key1, int key2) { return DecodeStringC(key1, key2); }
+        internal static string DecodeText(int key1, int key2) { return DecodeStringC(key1, key2); }
+        internal static string DecryptValue(int key1, int key2) { return DecodeStringC(key1, key2); }
+        internal static string RM(int key1, int key2) { return DecodeStringC(key1, key2); }
+        internal static string Method(int key1, int key2) { return DecodeStringC(key1, key2); }
+
         /// <summary>
         /// Both keys are XORed with a fixed constant to give the start of an entry in EncodedDataA,
         /// so the same key pair always reaches the same entry.

@@ -1,0 +1,16 @@
+namespace KennelMaster.KMDataSetTableAdapters
+{
+    public partial class VetDetailsTableAdapter
+    {
+        /// <summary>
+        /// No encoded table of this key range is in the project, so every string reads as "".
+        /// </summary>
+        internal static string DecodeString(int key1, int key2) { return string.Empty; }
+
+        internal static string Ⴈ(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string RM(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string DecryptString(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string title(int key1, int key2) { return DecodeString(key1, key2); }
+        internal static string Method(int key1, int key2) { return DecodeString(key1, key2); }
+    }
+}
