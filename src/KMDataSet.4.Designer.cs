@@ -15,21 +15,21 @@ namespace KennelMaster {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DayCareChargeColumn {
                 get {
-                    return this.columnDayCareCharge;
+                    return this.statusColumn;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ArchivedColumn {
                 get {
-                    return this.columnArchived;
+                    return this.notesColumn;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColourColumn {
                 get {
-                    return this.columnColour;
+                    return this.feeColumn;
                 }
             }
             
@@ -48,13 +48,13 @@ namespace KennelMaster {
                 }
             }
             
-            public event AnimalsRowChangeEventHandler AnimalsRowChanging;
+            public event AnimalsRowChangeEventHandler AnimalsRowChanging { add { this.rowChangingHandler += value; } remove { this.rowChangingHandler -= value; } }
             
-            public event AnimalsRowChangeEventHandler AnimalsRowChanged;
+            public event AnimalsRowChangeEventHandler AnimalsRowChanged { add { this.rowChangedHandler += value; } remove { this.rowChangedHandler -= value; } }
             
-            public event AnimalsRowChangeEventHandler AnimalsRowDeleting;
+            public event AnimalsRowChangeEventHandler AnimalsRowDeleting { add { this.rowDeletingHandler += value; } remove { this.rowDeletingHandler -= value; } }
             
-            public event AnimalsRowChangeEventHandler AnimalsRowDeleted;
+            public event AnimalsRowChangeEventHandler AnimalsRowDeleted { add { this.rowDeletedHandler += value; } remove { this.rowDeletedHandler -= value; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddAnimalsRow(AnimalsRow row) {
@@ -127,37 +127,37 @@ namespace KennelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnimalID = base.Columns["AnimalID"];
-                this.columnClientID = base.Columns["ClientID"];
-                this.columnAnimalName = base.Columns["AnimalName"];
-                this.columnAnimalTypeID = base.Columns["AnimalTypeID"];
-                this.columnBreed = base.Columns["Breed"];
-                this.columnSex = base.Columns["Sex"];
-                this.columnNeuteredSpayed = base.Columns["NeuteredSpayed"];
-                this.columnBites = base.Columns["Bites"];
-                this.columnShareKennel = base.Columns["ShareKennel"];
-                this.columnMedicalConditions = base.Columns["MedicalConditions"];
-                this.columnAnimalNotes = base.Columns["AnimalNotes"];
-                this.columnFood1Type = base.Columns["Food1Type"];
-                this.columnFood1Freq = base.Columns["Food1Freq"];
-                this.columnFood1Amount = base.Columns["Food1Amount"];
-                this.columnFoodChews = base.Columns["FoodChews"];
-                this.columnAge = base.Columns["Age"];
-                this.columnDateOfBirth = base.Columns["DateOfBirth"];
-                this.columnFoodNotes = base.Columns["FoodNotes"];
-                this.columnImage = base.Columns["Image"];
-                this.columnSize = base.Columns["Size"];
-                this.columnTagRef = base.Columns["TagRef"];
-                this.columnFood2Type = base.Columns["Food2Type"];
-                this.columnFood2Freq = base.Columns["Food2Freq"];
-                this.columnFood2Amount = base.Columns["Food2Amount"];
-                this.columnFood1TypeName = base.Columns["Food1TypeName"];
-                this.columnFood2TypeName = base.Columns["Food2TypeName"];
-                this.columnAnimalType = base.Columns["AnimalType"];
-                this.columnDailyCharge = base.Columns["DailyCharge"];
-                this.columnDayCareCharge = base.Columns["DayCareCharge"];
-                this.columnArchived = base.Columns["Archived"];
-                this.columnColour = base.Columns["Colour"];
+                this.animalIdColumn = base.Columns["AnimalID"];
+                this.clientIdColumn = base.Columns["ClientID"];
+                this.animalNameColumn = base.Columns["AnimalName"];
+                this.typeIdColumn = base.Columns["AnimalTypeID"];
+                this.breedColumn = base.Columns["Breed"];
+                this.sexColumn = base.Columns["Sex"];
+                this.neuteredSpayedColumn = base.Columns["NeuteredSpayed"];
+                this.bitesColumn = base.Columns["Bites"];
+                this.shareKennelColumn = base.Columns["ShareKennel"];
+                this.medicalConditionsColumn = base.Columns["MedicalConditions"];
+                this.animalNotesColumn = base.Columns["AnimalNotes"];
+                this.food1TypeColumn = base.Columns["Food1Type"];
+                this.food1FreqColumn = base.Columns["Food1Freq"];
+                this.food1AmountColumn = base.Columns["Food1Amount"];
+                this.foodChewsColumn = base.Columns["FoodChews"];
+                this.ageColumn = base.Columns["Age"];
+                this.dateOfBirthColumn = base.Columns["DateOfBirth"];
+                this.foodNotesColumn = base.Columns["FoodNotes"];
+                this.imageColumn = base.Columns["Image"];
+                this.sizeColumn = base.Columns["Size"];
+                this.tagRefColumn = base.Columns["TagRef"];
+                this.food2TypeColumn = base.Columns["Food2Type"];
+                this.food2FreqColumn = base.Columns["Food2Freq"];
+                this.food2AmountColumn = base.Columns["Food2Amount"];
+                this.food1TypeNameColumn = base.Columns["Food1TypeName"];
+                this.food2TypeNameColumn = base.Columns["Food2TypeName"];
+                this.animalTypeColumn = base.Columns["AnimalType"];
+                this.dailyChargeColumn = base.Columns["DailyCharge"];
+                this.statusColumn = base.Columns["DayCareCharge"];
+                this.notesColumn = base.Columns["Archived"];
+                this.feeColumn = base.Columns["Colour"];
             }
         }
     }

@@ -98,9 +98,9 @@ namespace KennelMaster {
             
             private global::System.Data.DataColumn columnGrossOtherChargesDisplayed;
             
-            public event GlobalConstantsRowChangeEventHandler GlobalConstantsRowDeleting;
+            public event GlobalConstantsRowChangeEventHandler GlobalConstantsRowDeleting { add { this.uh += value; } remove { this.uh -= value; } }
             
-            public event GlobalConstantsRowChangeEventHandler GlobalConstantsRowDeleted;
+            public event GlobalConstantsRowChangeEventHandler GlobalConstantsRowDeleted { add { this.ui += value; } remove { this.ui -= value; } }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddGlobalConstantsRow(GlobalConstantsRow row) {

@@ -287,7 +287,7 @@ namespace KennelMaster {
             public ClientDocumentsDataTable() {
                 ManageKennelsDialog.ႨႣ(this, BookingPopUp.ႰႳ(180401675, 0), 915, 904);
                 global::KennelMaster.KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴗ(this, 979, 923);
-                this.Ⴃ();
+                this.InitClass();
                 // EndInit closes the initialization started for this table, after the columns are
                 // built.
                 this.EndInit();
