@@ -18,7 +18,7 @@ namespace KennelMaster.KMDataSetTableAdapters
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public class MaintenancePeriodsTableAdapter : global::System.ComponentModel.Component
+    public partial class MaintenancePeriodsTableAdapter : global::System.ComponentModel.Component
     {
         
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;

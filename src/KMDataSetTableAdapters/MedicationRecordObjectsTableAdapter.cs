@@ -20,5 +20,7 @@ namespace KennelMaster.KMDataSetTableAdapters
         }
 
         internal static void ႥႨ() { RegisterResourceResolver(); }
+
+        internal static void EnsureInitialized() { RegisterResourceResolver(); }
     }
 }
