@@ -722,5 +722,16 @@ namespace KennelMaster
             this.masterFormCallBack(ServantFormTypes.AccountTypesDialog, true, CloseServantFormCallBack.GoForward, "", null);
             this.Dispose();
         }
+
+        /// <summary>
+        /// Step numbers passed back through the close callback; ParentForm shows the previous
+        /// setup step for 1 and the next for 2.
+        /// </summary>
+        private static class CloseServantFormCallBack
+        {
+            internal const int CloseForm = 0;
+            internal const int GoBack = 1;
+            internal const int GoForward = 2;
+        }
     }
 }

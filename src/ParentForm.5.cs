@@ -352,6 +352,14 @@ namespace KennelMaster
         }
 
         /// <summary>
+        /// The same, as the close callback of the setup dialogs opened from the menus.
+        /// </summary>
+        private void CloseServantForm(ServantFormTypes TypeOfServantForm, bool ListMode, int ListModeIndicator, string FilePath, System.Collections.Generic.List<ReturnObject> UpdateTable)
+        {
+            CloseServantForm(this, EventArgs.Empty);
+        }
+
+        /// <summary>
         /// Will center the child form in the middle of any space to the right of the lhs menu
         /// </summary>
         private void CenterChildForm()

@@ -1,7 +1,11 @@
 using System.Windows.Forms;
 
+namespace KennelMaster
+{
 public partial class ScrollEventListBox : System.Windows.Forms.ListBox
 {
+    public delegate void ScrollEventListBoxScrollDelegate(object sender, ScrollEventListBoxScrollArgs e);
+
     public event ScrollEventListBoxScrollDelegate Scroll;
     private const int WmVScroll = 277;
 
@@ -27,7 +31,7 @@ public partial class ScrollEventListBox : System.Windows.Forms.ListBox
         }
     }
 
-    public class ScrollEventListBoxScrollArgs
+    public partial class ScrollEventListBoxScrollArgs
     {
         private int _top;
         private bool _tracking;
@@ -48,4 +52,5 @@ public partial class ScrollEventListBox : System.Windows.Forms.ListBox
             _tracking = tracking;
         }
     }
+}
 }

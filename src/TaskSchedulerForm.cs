@@ -10,7 +10,7 @@ using KennelMaster.KMDataSetTableAdapters;
 namespace KennelMaster
 {
     //delegate for adding a task to the list being created
-    delegate void TaskListAddMethodDelegate(BookingObject Booking, string Inventory, string OutInventory, string ClientAlert, string TaskName, string TaskTypeName, string Vet,
+    public delegate void TaskListAddMethodDelegate(BookingObject Booking, string Inventory, string OutInventory, string ClientAlert, string TaskName, string TaskTypeName, string Vet,
         string AnimalInstructions, string Medication);
 
     /// <summary>

@@ -1,0 +1,13 @@
+namespace KennelMaster.KMDataSetTableAdapters
+{
+    public partial class AnimalChargesTableAdapter
+    {
+        internal static string GetDatabaseName() { return "KennelMaster"; }
+
+        /// <summary>
+        /// The message texts are not in the project, so every one reads as "", like the hidden
+        /// strings.
+        /// </summary>
+        internal static string GetMessageText(int index) { return string.Empty; }
+    }
+}
