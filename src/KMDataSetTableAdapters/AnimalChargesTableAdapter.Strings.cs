@@ -9,5 +9,10 @@ namespace KennelMaster.KMDataSetTableAdapters
         /// strings.
         /// </summary>
         internal static string GetMessageText(int index) { return string.Empty; }
+
+        /// <summary>
+        /// The charge rule texts are not in the project either, so every one reads as "".
+        /// </summary>
+        internal static string GetChargeRulesDescription(int index) { return string.Empty; }
     }
 }

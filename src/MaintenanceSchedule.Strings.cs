@@ -1,0 +1,7 @@
+namespace KennelMaster
+{
+    public partial class MaintenanceSchedule
+    {
+        internal const string Maintenance = "Maintenance";
+    }
+}
