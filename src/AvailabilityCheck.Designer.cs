@@ -32,15 +32,10 @@ namespace KennelMaster
         private KMDataSet kmDataSet;
         private NonScrollBarListBox sizeListBox;
         private System.Windows.Forms.CheckBox sharingCheckBox;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.BindingSource animalTypesBindingSource;
-        private KennelMaster.KMDataSetTableAdapters.AnimalTypesTableAdapter animalTypesTableAdapter;
 
         private CloseServantFormCallBackDelegate closeCallBack;
         private System.Windows.Forms.Form callingForm;

@@ -11,7 +11,7 @@ using System.Reflection.Emit;
 
 namespace KennelMaster
 {
-    public static class MailMergeAndImport
+    public static partial class MailMergeAndImport
     {
         /// <summary>
         /// Returns template tag names mapped to display text for one booking. Dictionary.Add throws

@@ -4,7 +4,7 @@ using KennelMaster.KMDataSetTableAdapters;
 
 namespace KennelMaster
 {
-    public static class MailMergeAndImport
+    public static partial class MailMergeAndImport
     {
         /// <summary>
         /// Builds the merge-field map for one invoice. Up to four stays are filled from bookingA to

@@ -8,7 +8,7 @@ using MsWord = Microsoft.Office.Interop.Word;
 
 namespace KennelMaster
 {
-    public static class MailMergeAndImport
+    public static partial class MailMergeAndImport
     {
         public static Dictionary<string, string> OutputBookingConfMailmergeData(ChargeObject myCharge, BookingObject bookingA, BookingObject bookingB, BookingObject bookingC, BookingObject bookingD)
         {

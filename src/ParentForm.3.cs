@@ -11,9 +11,6 @@ namespace KennelMaster
 {
     public partial class ParentForm : System.Windows.Forms.Form
     {
-        [DllImport("user32.dll")]
-        static extern int ShowScrollBar(IntPtr hWnd, int wBar, int bShow);
-
         /// <summary>
         /// Overwrites the application database with the bundled DatabaseSetup.bak from the template
         /// folder. Returns true only when the restore finished; every failure shows a message,
