@@ -16,6 +16,8 @@ namespace KennelMaster.Tests
             Assert.Equal("", ChargeObjectsTableAdapter.DecodeStringA(818185609, 0));
             Assert.Equal("", ChargeObjectsTableAdapter.ႨႥ(653669766, 5));
             Assert.Equal("", ChargeObjectsTableAdapter.DecodeStringC(1200453467, 0));
+            Assert.Equal("", BookingPopUp.ႰႳ(180409204, 8));
+            Assert.Equal("", NetworkWizard.Ⴜ(882804680, 6));
         }
     }
 }
