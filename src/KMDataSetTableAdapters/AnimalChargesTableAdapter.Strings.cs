@@ -1,0 +1,18 @@
+namespace KennelMaster.KMDataSetTableAdapters
+{
+    public partial class AnimalChargesTableAdapter
+    {
+        internal static string GetDatabaseName() { return "KennelMaster"; }
+
+        /// <summary>
+        /// The message texts are not in the project, so every one reads as "", like the hidden
+        /// strings.
+        /// </summary>
+        internal static string GetMessageText(int index) { return string.Empty; }
+
+        /// <summary>
+        /// The charge rule texts are not in the project either, so every one reads as "".
+        /// </summary>
+        internal static string GetChargeRulesDescription(int index) { return string.Empty; }
+    }
+}
