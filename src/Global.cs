@@ -10,7 +10,7 @@ namespace KennelMaster
     /// Holds process-wide static settings; every form reads and writes the same values, so a change
     /// made anywhere is seen everywhere.
     /// </summary>
-    public sealed class Global
+    public sealed partial class Global
     {
         public static ParentForm AppParentForm;
         public static bool NetworkClient { get; set; }

@@ -37,7 +37,7 @@ namespace KennelMaster
     /// Orders bookings by the KennelRef of the kennel each booking points to, using
     /// StringLogicalComparer, so "K2" sorts before "K10".
     /// </summary>
-    public class BookingKennelRefComparer : IComparer<BookingObject>
+    public partial class BookingKennelRefComparer : IComparer<BookingObject>
     {
         KMLinqSQLDataContext db = new KMLinqSQLDataContext();
 

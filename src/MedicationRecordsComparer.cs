@@ -10,7 +10,7 @@ namespace KennelMaster
 	/// Orders medication records by their MedicationType text using a natural (logical) string
 	/// comparison, so embedded numbers compare by value rather than character by character.
 	/// </summary>
-	public class MedicationRecordsComparer : IComparer<MedicationRecordObject>
+	public partial class MedicationRecordsComparer : IComparer<MedicationRecordObject>
 	{
 		/// <summary>
 		/// Every access to this type first runs the table adapter's resolver registration, once per

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 //   NonScrollBarListBox
 //===========================
 
-public class NonScrollBarListBox : ListBox
+public partial class NonScrollBarListBox : ListBox
 {
     private const int WS_VSCROLL = 0x00200000;
     private bool showScrollbar;

@@ -4,7 +4,7 @@ namespace KennelMaster
 {
     /// This class is used to link bookings to picturebox positions
     /// on the calendar view.
-    public class PictureBoxZone
+    public partial class PictureBoxZone
     {
         public BookingBlock Block { get; private set; }
         /// <summary>

@@ -27,7 +27,7 @@ public partial class ScrollEventListBox : System.Windows.Forms.ListBox
         }
     }
 
-    public class ScrollEventListBoxScrollArgs
+    public partial class ScrollEventListBoxScrollArgs
     {
         private int _top;
         private bool _tracking;

@@ -13,7 +13,7 @@ using System.Drawing.Printing;
 
 namespace KennelMaster
 {
-    public static class StaticMethods
+    public static partial class StaticMethods
     {
         /// <summary>
         /// Returns true only if a booking with this ID is in the table. In every other case,

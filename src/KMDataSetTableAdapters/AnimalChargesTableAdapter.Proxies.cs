@@ -1,0 +1,8 @@
+namespace KennelMaster.KMDataSetTableAdapters {
+    public partial class AnimalChargesTableAdapter {
+        internal static void ႣႨ(global::System.Windows.Forms.Control control, bool enabled, int key1, int key2) { control.Enabled = enabled; }
+        internal static void ႣႷ(global::System.Windows.Forms.ListControl list, int index, int key1, int key2) { list.SelectedIndex = index; }
+        internal static void FillByAnimalChargeStatusName(global::System.Windows.Forms.Control control, bool enabled, int key1, int key2) { control.Enabled = enabled; }
+        internal static void SetSelectedIndex(global::System.Windows.Forms.ListControl list, int index, int key1, int key2) { list.SelectedIndex = index; }
+    }
+}

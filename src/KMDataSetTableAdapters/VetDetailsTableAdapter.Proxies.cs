@@ -1,0 +1,6 @@
+namespace KennelMaster.KMDataSetTableAdapters {
+    public partial class VetDetailsTableAdapter {
+        internal static int ႨႰ(global::Microsoft.VisualBasic.PowerPacks.LineShape line, int key1, int key2) { return line.X2; }
+        internal static void ႭႤ(global::System.Windows.Forms.Control control, int key1, int key2) { control.Show(); }
+    }
+}
