@@ -34,8 +34,8 @@ namespace KennelMaster
         private int selectedYear;
         private DateTime selectedDate;
         private DateTime endDate;
-        private List<Ⴀ.Ⴃ> firstItemList;
-        private List<Ⴀ.Ⴃ> secondItemList;
+        private List<global::Ⴀ.Ⴃ> firstItemList;
+        private List<global::Ⴀ.Ⴃ> secondItemList;
         private List<string[]> reportRows;
         private List<string[]> summaryRows;
         private List<string[]> exportRows;

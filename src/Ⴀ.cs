@@ -57,7 +57,7 @@ namespace Ⴀ
         internal static Color Ⴐ(int red, int green, int blue, int key1, int key2) { return Color.FromArgb(red, green, blue); }
     }
 
-    internal static partial class Ⴍ
+    internal partial class Ⴍ
     {
         internal static bool ႣႣ(string left, string right, int key1, int key2) { return left == right; }
         internal static void ႣႤ(Control control, Padding margin, int key1, int key2) { control.Margin = margin; }
