@@ -15,5 +15,11 @@ namespace KennelMaster
         /// </summary>
         internal const string NOSERVICE = GlobalConstantsTableAdapter.FREQUENCY_WEEKLY;
         internal const string NOCHARGE = GlobalConstantsTableAdapter.FREQUENCY_WEEKDAYS;
+
+        /// <summary>
+        /// The text ManageBookingForm passes up with a Home close. Its name says no text, so it is
+        /// empty.
+        /// </summary>
+        internal const string Developer_Phone_403_Updated = "";
     }
 }

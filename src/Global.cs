@@ -80,6 +80,89 @@ namespace KennelMaster
         public static bool DepositReqdToConfirm { get; set; }
         public static bool TreatsChewsByDefault { get; set; }
         public static bool ChargeByAnimalSize { get; set; }
+        public static string SpecialFilePath { get; set; }
+        public static System.Globalization.CultureInfo CultureDetails { get; set; }
+        public static System.Collections.Generic.List<Vettitle> Vettitles { get; set; } = new System.Collections.Generic.List<Vettitle>();
+
+        #region Texts
+        public const string QueueText = "Queue";
+        public const string MultipleText = "Multiple";
+        // The task button caption frames the task count as the medication and incident captions
+        // beside it do, and those are hidden texts, so both parts are empty.
+        public const string ViewOutstandingTasksText = "";
+        public const string TasksText = "";
+        public const string AccountTypeTitle = "Account Type";
+        public const string DateChanged = "Date changed";
+        public const string SystemUpdateFailed = "System update failed";
+        public const string DeleteAccount = "Delete account";
+        public const string ProceedWithDelete = "Proceed with delete";
+        public const string DeleteFoodTypeFailure = "Delete food type failure";
+        public const string Kennel = "Kennel";
+        // The task name of a collection or delivery, as ArrivalsDepartures checks departures.
+        public const string CheckInDeliver = "Delivery";
+        #endregion
+
+        /// <summary>
+        /// The account types other code finds by name (TaskPanel and AnimalDetailsForm), so
+        /// ManageAccountTypes does not let them be renamed or deleted.
+        /// </summary>
+        public static readonly string[] lockedAccountTypes = { "Tasks", "LineVaccine" };
+
+        /// <summary>
+        /// The font family reports draw their text in.
+        /// </summary>
+        public static string DefaultFont { get { return System.Drawing.SystemFonts.DefaultFont.Name; } }
+
+        /// <summary>
+        /// The shared DataSet, made on first use.
+        /// </summary>
+        public static KMDataSet dsKM
+        {
+            get
+            {
+                if (kmDataSet == null)
+                {
+                    kmDataSet = new KMDataSet();
+                }
+                return kmDataSet;
+            }
+        }
+        private static KMDataSet kmDataSet;
+
+        /// <summary>
+        /// The common resource texts are not in the project, so every one reads as "", like the
+        /// hidden strings.
+        /// </summary>
+        public static readonly CommonResourceTexts CommonResources = new CommonResourceTexts();
+
+        public sealed class CommonResourceTexts
+        {
+            public string GetString(string name, System.Globalization.CultureInfo culture)
+            {
+                return string.Empty;
+            }
+        }
+
+        public static bool EmailIsValid(string email)
+        {
+            try
+            {
+                return new System.Net.Mail.MailAddress(email).Address == email;
+            }
+            catch (System.Exception)
+            {
+                // A null, empty or malformed address.
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// False when address line 1 repeats the kennel name, so letterheads do not print it twice.
+        /// </summary>
+        public static bool IsKennelNameDistinctFromAddress1()
+        {
+            return !string.Equals(KennelName, Add1, System.StringComparison.OrdinalIgnoreCase);
+        }
 
         public static byte[] ConvertImageToByteArray(System.Drawing.Image imageIn)
         {

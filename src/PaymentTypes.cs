@@ -3,13 +3,14 @@ using System.Windows.Forms.VisualStyles;
 namespace KennelMaster
 {
     /// <summary>
-    /// Values count from zero in declared order, Cash = 0 through Transfer = 3.
+    /// Values count from zero in declared order, Cash = 0 through Refund = 4.
     /// </summary>
     public enum PaymentTypes
     {
         Cash,
         Cheque,
         Card,
-        Transfer
+        Transfer,
+        Refund
     }
 }

@@ -64,7 +64,10 @@ namespace KennelMaster
         ClientDocDialog,
         ChargeMatrixDialog,
         AccountTypesDialog,
-        ManageGoodsTasksInventoryDialog
+        ManageGoodsTasksInventoryDialog,
+        BookingConfirmedF,
+        PrintOrEmailChargePaymentReceipt,
+        PrintOrEmailChargeTaxInvoice
 
     }
 

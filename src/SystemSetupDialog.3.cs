@@ -4,6 +4,7 @@ namespace KennelMaster
     using System.Linq;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
+    using KennelMaster.Properties;
 
     public partial class SystemSetupDialog : Form
     {

@@ -15,5 +15,15 @@ namespace KennelMaster.KMDataSetTableAdapters
         /// strings.
         /// </summary>
         internal static string GetMessageText(int index) { return string.Empty; }
+
+        /// <summary>
+        /// Messages ManageKennelsDialog shows when a kennel cannot be saved. Only the locked record
+        /// message has a name that says its text; the others are empty.
+        /// </summary>
+        internal static string GetNoRecordsModification() { return string.Empty; }
+
+        internal static string GetRecordLocked() { return "Record locked"; }
+
+        internal static string GetNoCommitCorrupt() { return string.Empty; }
     }
 }

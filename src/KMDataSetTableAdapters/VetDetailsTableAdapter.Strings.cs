@@ -14,5 +14,25 @@ namespace KennelMaster.KMDataSetTableAdapters
         /// strings.
         /// </summary>
         internal static string GetMessageText(int index) { return string.Empty; }
+
+        /// <summary>
+        /// Captions and messages of ManageKennelsDialog.
+        /// </summary>
+        internal static KennelMessageTexts GetData() { return new KennelMessageTexts(); }
+
+        /// <summary>
+        /// Members whose names say no text (the messages and the in-use caption) are empty.
+        /// </summary>
+        internal sealed class KennelMessageTexts
+        {
+            internal string TopInvalidRequired { get { return string.Empty; } }
+            internal string TopAddDuplicateName { get { return string.Empty; } }
+            internal string AdminSetInactiveInUse { get { return string.Empty; } }
+            internal string DiversifyTitle { get { return string.Empty; } }
+            internal string BoardingKennelCaption { get { return "Boarding Kennel"; } }
+            internal string Announcement { get { return "Announcement"; } }
+            internal string Warning { get { return "Warning"; } }
+            internal string Request { get { return "Request"; } }
+        }
     }
 }

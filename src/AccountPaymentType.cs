@@ -1,0 +1,13 @@
+namespace KennelMaster
+{
+    /// <summary>
+    /// Kinds of payment FinancialReports tells apart by name, comparing ToString() with the
+    /// stored payment type.
+    /// </summary>
+    public enum AccountPaymentType
+    {
+        Payment,
+        Credit,
+        Matrix
+    }
+}
