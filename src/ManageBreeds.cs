@@ -12,7 +12,7 @@ namespace KennelMaster
     /// This dialog lists, adds, renames and deletes the breeds for one animal type. It reports back
     /// through the callback given to the constructor.
     /// </summary>
-    public class ManageBreeds : Form
+    public partial class ManageBreeds : Form
     {
         #region Class Variables
 

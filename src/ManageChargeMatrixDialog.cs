@@ -15,7 +15,7 @@ namespace KennelMaster
     /// The read-only columns show every size, and the editable boxes show the selected size. The
     /// extra-animal discount columns are used only when Global.ChargeByAnimalSize is false.
     /// </summary>
-    public class ManageChargeMatrixDialog : Form
+    public partial class ManageChargeMatrixDialog : Form
     {
         private IContainer components;
         private Button btnClose;

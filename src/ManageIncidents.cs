@@ -10,7 +10,7 @@ using System.Data.Linq;
 
 namespace KennelMaster
 {
-	public class ManageIncidents : Form
+	public partial class ManageIncidents : Form
 	{
 		#region Constructor
 		public ManageIncidents(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack,

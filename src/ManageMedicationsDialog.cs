@@ -17,7 +17,7 @@ namespace KennelMaster
     /// Servant form for one booking's medications. All reads and writes go through the data context
     /// passed in by the parent, and the parent is told through the callback when the form closes.
     /// </summary>
-    public class ManageMedicationsDialog : System.Windows.Forms.Form
+    public partial class ManageMedicationsDialog : System.Windows.Forms.Form
     {
 
         //----------------------------------SERVANT FORM STUFF---------------------------------//

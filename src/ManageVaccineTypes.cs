@@ -15,7 +15,7 @@ namespace KennelMaster
     /// written straight to the database. With the wizard flag it also shows the Done button to move
     /// to the next setup step.
     /// </summary>
-    public class ManageVaccineTypes : Form
+    public partial class ManageVaccineTypes : Form
     {
         private CloseServantFormCallBackDelegate masterFormCallBackDelegate;
         private bool newVacType;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace KennelMaster
 {
-    public class PrintvsEmailDialog : Form
+    public partial class PrintvsEmailDialog : Form
     {
         private System.ComponentModel.IContainer components = null;
 

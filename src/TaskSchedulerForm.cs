@@ -18,7 +18,7 @@ namespace KennelMaster
     /// lists. Row i of every list and tsBookingList[i] describe the same booking, so every add or
     /// clear must touch all of them together.
     /// </summary>
-    public class TaskSchedulerForm : Form
+    public partial class TaskSchedulerForm : Form
     {
         //parentform
         Form parentForm;

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class ManageAccountTypes
+    {
+        internal static void ႰႣ(BindingSource bindingSource, int key1, int key2) { bindingSource.EndEdit(); }
+    }
+}

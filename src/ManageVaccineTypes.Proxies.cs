@@ -1,0 +1,14 @@
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class ManageVaccineTypes
+    {
+        internal static Color ႠႥ(int key1, int key2) { return Color.Gray; }
+        internal static Color GetColor(int key1, int key2) { return Color.Gray; }
+        internal static bool ႠႰ(Control control, int key1, int key2) { return control.Focus(); }
+        internal static DataColumnCollection AddColumnTarget(DataTable table, int key1, int key2) { return table.Columns; }
+    }
+}

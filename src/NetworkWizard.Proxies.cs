@@ -1,0 +1,13 @@
+using System.Data.Linq;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class NetworkWizard
+    {
+        internal static void ႠႨ(string keys, int key1, int key2) { SendKeys.Send(keys); }
+        internal static void ႣႳ(ObjectChangeConflict conflict, RefreshMode mode, int key1, int key2) { conflict.Resolve(mode); }
+        internal static Color GetColor(int key1, int key2) { return Color.Teal; }
+    }
+}

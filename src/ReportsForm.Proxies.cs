@@ -1,0 +1,11 @@
+using System;
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class ReportsForm
+    {
+        internal static void ႠႥ(BindingSource bindingSource, int key1, int key2) { bindingSource.RemoveCurrent(); }
+        internal static DateTime ႠႰ(int key1, int key2) { return DateTime.Now; }
+    }
+}

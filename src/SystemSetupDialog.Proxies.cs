@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class SystemSetupDialog
+    {
+        internal static void ႤႰ(Control control, bool enabled, int key1, int key2) { control.Enabled = enabled; }
+        internal static void OpenSystemSetupForm(Control control, bool enabled, int key1, int key2) { control.Enabled = enabled; }
+
+        private void Ⴃ() { ResetEmptyValues(); }
+        private bool Ⴅ() { return HasAdminUser(); }
+        private bool Ⴓ() { return SaveSettings(); }
+    }
+}
