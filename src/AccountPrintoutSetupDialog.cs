@@ -9,7 +9,7 @@ namespace KennelMaster
     using System.Linq;
     using System.Windows.Forms;
 
-    public class AccountPrintoutSetupDialog : Form
+    public partial class AccountPrintoutSetupDialog : Form
     {
         private IContainer components;
         private Button btnBrowseImage;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace KennelMaster
 {
 
-    public class ClientImportDialog : System.Windows.Forms.Form
+    public partial class ClientImportDialog : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.OpenFileDialog openFileDialog;

@@ -14,7 +14,7 @@ namespace KennelMaster
     /// Dialog that searches clients by surname, phone and postcode and hands the chosen ClientID
     /// back to the parent through the callback.
     /// </summary>
-    public class FindClientDialog : Form
+    public partial class FindClientDialog : Form
     {
         private IContainer components;        
         private TextBox tbLastName;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace KennelMaster
 {
-    public class GoodsServicesDialog : Form
+    public partial class GoodsServicesDialog : Form
     {
         #region Fields
 

@@ -1,0 +1,14 @@
+using System;
+using System.Drawing;
+
+namespace KennelMaster
+{
+    public partial class AvailabilityCheck
+    {
+        internal static string ႤႤ(string text, int key1, int key2) { return text.ToLower(); }
+        internal static Color ႤႰ(int key1, int key2) { return Color.Black; }
+
+        private void Ⴀ(DateTime dateIn, DateTime dateOut) { CheckAllRooms(dateIn, dateOut); }
+        private bool Ⴅ() { return GetChargeObjects(); }
+    }
+}

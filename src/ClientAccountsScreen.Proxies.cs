@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class ClientAccountsScreen
+    {
+        internal static void ႭႠ(FileDialog dialog, bool value, int key1, int key2) { dialog.RestoreDirectory = value; }
+        internal static string ႭႨ(string format, string value, int key1, int key2) { return string.Format(format, value); }
+        internal static Cursor ႭႭ(int key1, int key2) { return Cursors.No; }
+        internal static ListBox.ObjectCollection ႭႳ(ListBox listBox, int key1, int key2) { return listBox.Items; }
+        internal static void WritePaymentRecordsToDatabase(FileDialog dialog, bool value, int key1, int key2) { dialog.RestoreDirectory = value; }
+
+        private void Ⴀ(bool editMode, bool skipChargeCheck) { OpenAccount(editMode, skipChargeCheck); }
+        private void Ⴅ() { PopulateClient(); }
+        private void Ⴈ(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e) { ChargesScroller_Scroll(sender, e); }
+        private void Ⴓ() { RefreshForm(); }
+        private void Ⴗ() { UpdateAccountBalance(); }
+        private void Ⴗ(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e) { PaymentsScroller_Scroll(sender, e); }
+        private void Ⴗ(ServantFormTypes formType, bool success, int id, string text, List<ReturnObject> returnObjects) { ExitForm(formType, success, id, text, returnObjects); }
+        private void Ⴜ() { ResetChargePaymentList(); }
+        private void ႣႥ(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e) { ChargeDetailsScroller_Scroll(sender, e); }
+        private void ႳႣ() { ClearUpdateCharge(); }
+        private void ႳႤ() { UpdateChargesList(); }
+        private void ႳႥ() { UpdateAccountList(); }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Data;
+
+namespace KennelMaster
+{
+    public partial class GraphForm
+    {
+        internal static void SetRowValue(DataRow row, DataColumn column, object value, int key1, int key2) { row[column] = value; }
+    }
+}
