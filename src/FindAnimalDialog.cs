@@ -42,7 +42,6 @@ namespace KennelMaster
 
         internal static bool StrIList(string first, string second, int key1, int key2) { return ႰႰ(first, second, key1, key2); }
 
-        internal static bool CompareStrings(string first, string second, int key1, int key2) { return ႰႰ(first, second, key1, key2); }
 
         private void ClearLists()
         {

@@ -82,7 +82,7 @@ namespace KennelMaster
         public static bool ChargeByAnimalSize { get; set; }
         public static string SpecialFilePath { get; set; }
         public static System.Globalization.CultureInfo CultureDetails { get; set; }
-        public static System.Collections.Generic.List<Vettitle> Vettitles { get; set; } = new System.Collections.Generic.List<Vettitle>();
+        public static System.Collections.Generic.List<Title> Vettitles { get; set; } = new System.Collections.Generic.List<Title>();
 
         #region Texts
         public const string QueueText = "Queue";

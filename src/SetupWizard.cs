@@ -27,7 +27,6 @@ namespace KennelMaster
             this.masterFormCallBack = masterFormCallBack;
         }
 
-        internal static System.Drawing.Color GetColor(int key1, int key2) { return Ⴀ(key1, key2); }
 
         private void startButton_Click(object sender, EventArgs e)
         {

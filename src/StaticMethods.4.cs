@@ -202,7 +202,7 @@ namespace KennelMaster
                 // The client's own title is used only if it matches a known title, ignoring case.
                 // Anything else, or no title at all, falls back to the default title from
                 // settings.
-                if (Global.Vettitles.Find(delegate(Vettitle t) { return string.Equals(t.Title1, detail.Title, StringComparison.OrdinalIgnoreCase); }) != null)
+                if (Global.Vettitles.Find(delegate(Title t) { return string.Equals(t.Title1, detail.Title, StringComparison.OrdinalIgnoreCase); }) != null)
                     title = detail.Title;
             }
 

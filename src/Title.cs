@@ -11,13 +11,37 @@ namespace KennelMaster
 
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+        private string _Title1;
+
         #region Extensibility Method Definitions
         partial void OnCreated();
+        partial void OnTitle1Changing(string value);
+        partial void OnTitle1Changed();
         #endregion
 
         public Title()
         {
             OnCreated();
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Name="Title", Storage="_Title1")]
+        public string Title1
+        {
+            get
+            {
+                return this._Title1;
+            }
+            set
+            {
+                if ((this._Title1 != value))
+                {
+                    this.OnTitle1Changing(value);
+                    this.SendPropertyChanging();
+                    this._Title1 = value;
+                    this.SendPropertyChanged("Title1");
+                    this.OnTitle1Changed();
+                }
+            }
         }
 
         public event PropertyChangingEventHandler PropertyChanging;
