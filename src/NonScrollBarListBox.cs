@@ -6,6 +6,8 @@ using System.Windows.Forms;
 //   NonScrollBarListBox
 //===========================
 
+namespace KennelMaster
+{
 public partial class NonScrollBarListBox : ListBox
 {
     private const int WS_VSCROLL = 0x00200000;
@@ -43,4 +45,5 @@ public partial class NonScrollBarListBox : ListBox
             }         
         }
     }
+}
 }
