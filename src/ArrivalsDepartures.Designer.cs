@@ -101,7 +101,7 @@ namespace KennelMaster
             titleLabel.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671169, 0), 30F, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0);
             titleLabel.Location = new Point(661, 9);
             titleLabel.Name = AnimalChargesTableAdapter.DecodeString(1102284519, 5);
-            titleLabel.Size = new Size(325, 35);
+            titleLabel.Size = new System.Drawing.Size(325, 35);
             titleLabel.TabIndex = 70;
             titleLabel.Text = ChargeObjectsTableAdapter.DecodeText(1200439978, 6);
 
@@ -118,7 +118,7 @@ namespace KennelMaster
             this.popupPanel.ForeColor = AvailabilityCheck.GetColor(312, 371);
             this.popupPanel.Location = new Point(206, 260);
             this.popupPanel.Name = MaintenanceSchedule.DecodeString(832478705, 1);
-            this.popupPanel.Size = new Size(562, 329);
+            this.popupPanel.Size = new System.Drawing.Size(562, 329);
             this.popupPanel.TabIndex = 90;
             this.popupPanel.Visible = false;
 
@@ -127,7 +127,7 @@ namespace KennelMaster
             this.popupTitleLabel.ForeColor = ReturnObject.GetColor(326, 300);
             this.popupTitleLabel.Location = new Point(16, 11);
             this.popupTitleLabel.Name = NetworkWizard.DecodeString(882812758, 7);
-            this.popupTitleLabel.Size = new Size(327, 19);
+            this.popupTitleLabel.Size = new System.Drawing.Size(327, 19);
             this.popupTitleLabel.TabIndex = 88;
             this.popupTitleLabel.Text = ManageKennelsDialog.DecodeString(1754889096, 6);
 
@@ -136,7 +136,7 @@ namespace KennelMaster
             this.popupNoteLabel.ForeColor = AvailabilityCheck.GetColor(805, 878);
             this.popupNoteLabel.Location = new Point(17, 255);
             this.popupNoteLabel.Name = ChargeObjectsTableAdapter.DecodeString(653667203, 5);
-            this.popupNoteLabel.Size = new Size(151, 16);
+            this.popupNoteLabel.Size = new System.Drawing.Size(151, 16);
             this.popupNoteLabel.TabIndex = 70;
             this.popupNoteLabel.Text = MaintenanceSchedule.DecodeText(260618233, 7);
 
@@ -145,7 +145,7 @@ namespace KennelMaster
             this.popupTextBox.ForeColor = AvailabilityCheck.GetColor(471, 412);
             this.popupTextBox.Location = new Point(20, 276);
             this.popupTextBox.Name = BookingPopUp.DecodeString(180401726, 1);
-            this.popupTextBox.Size = new Size(306, 22);
+            this.popupTextBox.Size = new System.Drawing.Size(306, 22);
             this.popupTextBox.TabIndex = 69;
             this.popupTextBox.TextChanged += new System.EventHandler(this.popupTextBox_TextChanged);
 
@@ -154,7 +154,7 @@ namespace KennelMaster
             this.popupBodyLabel.ForeColor = AvailabilityCheck.GetColor(160, 235);
             this.popupBodyLabel.Location = new Point(16, 45);
             this.popupBodyLabel.Name = MaintenanceSchedule.DecodeString(832473000, 7);
-            this.popupBodyLabel.Size = new Size(97, 16);
+            this.popupBodyLabel.Size = new System.Drawing.Size(97, 16);
             this.popupBodyLabel.TabIndex = 68;
             this.popupBodyLabel.Text = BookingPopUp.DecodeString(180401883, 2);
 
@@ -164,7 +164,7 @@ namespace KennelMaster
             this.popupBodyTextBox.Location = new Point(19, 67);
             this.popupBodyTextBox.Multiline = true;
             this.popupBodyTextBox.Name = AnimalChargesTableAdapter.DecodeString(1102294942, 7);
-            this.popupBodyTextBox.Size = new Size(524, 163);
+            this.popupBodyTextBox.Size = new System.Drawing.Size(524, 163);
             this.popupBodyTextBox.TabIndex = 49;
             this.popupBodyTextBox.TextChanged += new System.EventHandler(this.popupBodyTextBox_TextChanged);
 
@@ -173,7 +173,7 @@ namespace KennelMaster
             this.popupOkButton.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671173, 4), 11F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.popupOkButton.Location = new Point(468, 290);
             this.popupOkButton.Name = VetDetailsTableAdapter.DecodeString(886229824, 2);
-            this.popupOkButton.Size = new Size(75, 25);
+            this.popupOkButton.Size = new System.Drawing.Size(75, 25);
             this.popupOkButton.TabIndex = 48;
             this.popupOkButton.Text = MaintenanceSchedule.DecodeString(832476169, 1);
             this.popupOkButton.UseVisualStyleBackColor = true;
@@ -182,7 +182,7 @@ namespace KennelMaster
             this.popupStatusLabel.AutoSize = true;
             this.popupStatusLabel.Location = new Point(10, 196);
             this.popupStatusLabel.Name = VetDetailsTableAdapter.DecodeString(886233956, 0);
-            this.popupStatusLabel.Size = new Size(0, 15);
+            this.popupStatusLabel.Size = new System.Drawing.Size(0, 15);
             this.popupStatusLabel.TabIndex = 46;
 
             this.closeButton.BackColor = SplitAvailabilityCheck.GetColor(987, 926);
@@ -192,7 +192,7 @@ namespace KennelMaster
             this.closeButton.Location = new Point(884, 626);
             this.closeButton.Margin = new Padding(2, 3, 2, 3);
             this.closeButton.Name = ChargeObjectsTableAdapter.DecodeLabel(818184756, 5);
-            this.closeButton.Size = new Size(120, 26);
+            this.closeButton.Size = new System.Drawing.Size(120, 26);
             this.closeButton.TabIndex = 5;
             this.closeButton.Text = BookingPopUp.DecodeString(180392451, 8);
             this.closeButton.UseVisualStyleBackColor = false;
@@ -203,7 +203,7 @@ namespace KennelMaster
             this.headerLabel.ForeColor = SplitAvailabilityCheck.GetColor(817, 884);
             this.headerLabel.Location = new Point(31, 48);
             this.headerLabel.Name = MaintenanceSchedule.DecodeText(260614223, 8);
-            this.headerLabel.Size = new Size(468, 19);
+            this.headerLabel.Size = new System.Drawing.Size(468, 19);
             this.headerLabel.TabIndex = 86;
             this.headerLabel.Text = AnimalChargesTableAdapter.DecodeString(1102284541, 5);
 
@@ -212,7 +212,7 @@ namespace KennelMaster
             this.infoLabel.ForeColor = NetworkWizard.GetColor(620, 624);
             this.infoLabel.Location = new Point(781, 522);
             this.infoLabel.Name = ChargeObjectsTableAdapter.DecodeLabel(818187354, 6);
-            this.infoLabel.Size = new Size(205, 48);
+            this.infoLabel.Size = new System.Drawing.Size(205, 48);
             this.infoLabel.TabIndex = 87;
             this.infoLabel.Text = AnimalChargesTableAdapter.DecodeString(1102284466, 8);
             this.infoLabel.Visible = false;
@@ -222,7 +222,7 @@ namespace KennelMaster
             this.secondInfoLabel.ForeColor = NetworkWizard.GetColor(84, 72);
             this.secondInfoLabel.Location = new Point(780, 522);
             this.secondInfoLabel.Name = AnimalChargesTableAdapter.DecodeString(1102284406, 6);
-            this.secondInfoLabel.Size = new Size(209, 48);
+            this.secondInfoLabel.Size = new System.Drawing.Size(209, 48);
             this.secondInfoLabel.TabIndex = 88;
             this.secondInfoLabel.Text = NetworkWizard.DecodeString(882812764, 3);
             this.secondInfoLabel.Visible = false;
@@ -234,7 +234,7 @@ namespace KennelMaster
             this.iconButton.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671169, 0), 10F, FontStyle.Bold);
             this.iconButton.Location = new Point(847, 626);
             this.iconButton.Name = VetDetailsTableAdapter.DecodeString(886230755, 6);
-            this.iconButton.Size = new Size(32, 27);
+            this.iconButton.Size = new System.Drawing.Size(32, 27);
             this.iconButton.TabIndex = 4;
             this.iconButton.TextAlign = ContentAlignment.MiddleLeft;
             this.iconButton.UseVisualStyleBackColor = false;
@@ -245,7 +245,7 @@ namespace KennelMaster
             this.firstFieldLabel.ForeColor = ManageVaccineTypes.GetColor(88, 14);
             this.firstFieldLabel.Location = new Point(22, 26);
             this.firstFieldLabel.Name = MaintenanceSchedule.DecodeText(260615858, 0);
-            this.firstFieldLabel.Size = new Size(81, 16);
+            this.firstFieldLabel.Size = new System.Drawing.Size(81, 16);
             this.firstFieldLabel.TabIndex = 80;
             this.firstFieldLabel.Text = VetDetailsTableAdapter.DecodeString(886229159, 6);
 
@@ -257,7 +257,7 @@ namespace KennelMaster
             this.optionComboBox.FormattingEnabled = true;
             this.optionComboBox.Location = new Point(552, 35);
             this.optionComboBox.Name = BookingPopUp.DecodeString(180401900, 4);
-            this.optionComboBox.Size = new Size(111, 24);
+            this.optionComboBox.Size = new System.Drawing.Size(111, 24);
             this.optionComboBox.TabIndex = 7;
             this.optionComboBox.SelectedIndexChanged += new System.EventHandler(this.optionComboBox_SelectedIndexChanged);
 
@@ -267,7 +267,7 @@ namespace KennelMaster
             this.firstFieldTextBox.Location = new Point(126, 23);
             this.firstFieldTextBox.Name = MaintenanceSchedule.DecodeString(832473023, 6);
             this.firstFieldTextBox.ReadOnly = true;
-            this.firstFieldTextBox.Size = new Size(43, 22);
+            this.firstFieldTextBox.Size = new System.Drawing.Size(43, 22);
             this.firstFieldTextBox.TabIndex = 79;
             this.firstFieldTextBox.TabStop = false;
 
@@ -277,7 +277,7 @@ namespace KennelMaster
             this.secondFieldTextBox.Location = new Point(126, 51);
             this.secondFieldTextBox.Name = ChargeObjectsTableAdapter.DecodeString(653667216, 0);
             this.secondFieldTextBox.ReadOnly = true;
-            this.secondFieldTextBox.Size = new Size(118, 22);
+            this.secondFieldTextBox.Size = new System.Drawing.Size(118, 22);
             this.secondFieldTextBox.TabIndex = 82;
             this.secondFieldTextBox.TabStop = false;
 
@@ -287,7 +287,7 @@ namespace KennelMaster
             this.thirdFieldTextBox.Location = new Point(126, 79);
             this.thirdFieldTextBox.Name = NetworkWizard.DecodeString(882812717, 5);
             this.thirdFieldTextBox.ReadOnly = true;
-            this.thirdFieldTextBox.Size = new Size(118, 22);
+            this.thirdFieldTextBox.Size = new System.Drawing.Size(118, 22);
             this.thirdFieldTextBox.TabIndex = 83;
             this.thirdFieldTextBox.TabStop = false;
 
@@ -296,7 +296,7 @@ namespace KennelMaster
             this.secondFieldLabel.ForeColor = ManageVaccineTypes.GetColor(929, 1015);
             this.secondFieldLabel.Location = new Point(22, 54);
             this.secondFieldLabel.Name = VetDetailsTableAdapter.DecodeString(886230516, 3);
-            this.secondFieldLabel.Size = new Size(98, 16);
+            this.secondFieldLabel.Size = new System.Drawing.Size(98, 16);
             this.secondFieldLabel.TabIndex = 84;
             this.secondFieldLabel.Text = NetworkWizard.DecodeString(882813895, 2);
 
@@ -305,7 +305,7 @@ namespace KennelMaster
             this.thirdFieldLabel.ForeColor = ManageVaccineTypes.GetColor(355, 309);
             this.thirdFieldLabel.Location = new Point(22, 82);
             this.thirdFieldLabel.Name = VetDetailsTableAdapter.DecodeString(886229443, 3);
-            this.thirdFieldLabel.Size = new Size(91, 16);
+            this.thirdFieldLabel.Size = new System.Drawing.Size(91, 16);
             this.thirdFieldLabel.TabIndex = 85;
             this.thirdFieldLabel.Text = ManageKennelsDialog.DecodeString(1754884564, 2);
 
@@ -314,7 +314,7 @@ namespace KennelMaster
             this.optionLabel.ForeColor = ManageVaccineTypes.GetColor(3, 85);
             this.optionLabel.Location = new Point(549, 17);
             this.optionLabel.Name = MaintenanceSchedule.DecodeString(832472965, 7);
-            this.optionLabel.Size = new Size(51, 16);
+            this.optionLabel.Size = new System.Drawing.Size(51, 16);
             this.optionLabel.TabIndex = 86;
             this.optionLabel.Text = ManageKennelsDialog.DecodeString(1754884559, 3);
 
@@ -326,7 +326,7 @@ namespace KennelMaster
             this.leftActionButton.ForeColor = SplitAvailabilityCheck.GetColor(153, 220);
             this.leftActionButton.Location = new Point(25, 109);
             this.leftActionButton.Name = MaintenanceSchedule.DecodeText(260618210, 6);
-            this.leftActionButton.Size = new Size(170, 26);
+            this.leftActionButton.Size = new System.Drawing.Size(170, 26);
             this.leftActionButton.TabIndex = 0;
             this.leftActionButton.Text = NetworkWizard.DecodeString(882812868, 2);
             this.leftActionButton.UseVisualStyleBackColor = false;
@@ -339,7 +339,7 @@ namespace KennelMaster
             this.rightActionButton.ForeColor = SplitAvailabilityCheck.GetColor(777, 844);
             this.rightActionButton.Location = new Point(552, 109);
             this.rightActionButton.Name = AnimalChargesTableAdapter.DecodeString(1102284352, 2);
-            this.rightActionButton.Size = new Size(172, 26);
+            this.rightActionButton.Size = new System.Drawing.Size(172, 26);
             this.rightActionButton.TabIndex = 9;
             this.rightActionButton.Text = NetworkWizard.DecodeString(882812881, 8);
             this.rightActionButton.UseVisualStyleBackColor = true;
@@ -353,7 +353,7 @@ namespace KennelMaster
             this.firstActionButton.ForeColor = SplitAvailabilityCheck.GetColor(999, 930);
             this.firstActionButton.Location = new Point(265, 21);
             this.firstActionButton.Name = BookingPopUp.DecodeString(180392183, 5);
-            this.firstActionButton.Size = new Size(120, 26);
+            this.firstActionButton.Size = new System.Drawing.Size(120, 26);
             this.firstActionButton.TabIndex = 1;
             this.firstActionButton.Text = ManageKennelsDialog.DecodeString(1754889211, 3);
             this.firstActionButton.UseVisualStyleBackColor = false;
@@ -380,7 +380,7 @@ namespace KennelMaster
             this.bookingGroupBox.ForeColor = ReturnObject.GetColor(11, 97);
             this.bookingGroupBox.Location = new Point(28, 498);
             this.bookingGroupBox.Name = ChargeObjectsTableAdapter.DecodeLabel(818185496, 6);
-            this.bookingGroupBox.Size = new Size(747, 147);
+            this.bookingGroupBox.Size = new System.Drawing.Size(747, 147);
             this.bookingGroupBox.TabIndex = 3;
             this.bookingGroupBox.TabStop = false;
             this.bookingGroupBox.Text = NetworkWizard.DecodeString(882812916, 5);
@@ -393,7 +393,7 @@ namespace KennelMaster
             this.fourthActionButton.ForeColor = SplitAvailabilityCheck.GetColor(637, 568);
             this.fourthActionButton.Location = new Point(396, 55);
             this.fourthActionButton.Name = MaintenanceSchedule.DecodeText(260618191, 5);
-            this.fourthActionButton.Size = new Size(120, 26);
+            this.fourthActionButton.Size = new System.Drawing.Size(120, 26);
             this.fourthActionButton.TabIndex = 4;
             this.fourthActionButton.Text = ChargeObjectsTableAdapter.DecodeText(1200443230, 5);
             this.fourthActionButton.UseVisualStyleBackColor = false;
@@ -404,7 +404,7 @@ namespace KennelMaster
             this.referenceLabel.ForeColor = ManageVaccineTypes.GetColor(408, 462);
             this.referenceLabel.Location = new Point(549, 64);
             this.referenceLabel.Name = MaintenanceSchedule.DecodeString(832475509, 7);
-            this.referenceLabel.Size = new Size(158, 16);
+            this.referenceLabel.Size = new System.Drawing.Size(158, 16);
             this.referenceLabel.TabIndex = 91;
             this.referenceLabel.Text = MaintenanceSchedule.DecodeText(260606015, 7);
 
@@ -414,7 +414,7 @@ namespace KennelMaster
             this.referenceTextBox.Location = new Point(552, 82);
             this.referenceTextBox.MaxLength = 12;
             this.referenceTextBox.Name = ChargeObjectsTableAdapter.DecodeLabel(818187341, 0);
-            this.referenceTextBox.Size = new Size(108, 22);
+            this.referenceTextBox.Size = new System.Drawing.Size(108, 22);
             this.referenceTextBox.TabIndex = 8;
             this.referenceTextBox.TabStop = false;
 
@@ -426,7 +426,7 @@ namespace KennelMaster
             this.fifthActionButton.ForeColor = SplitAvailabilityCheck.GetColor(338, 279);
             this.fifthActionButton.Location = new Point(292, 92);
             this.fifthActionButton.Name = MaintenanceSchedule.DecodeText(260605989, 4);
-            this.fifthActionButton.Size = new Size(191, 42);
+            this.fifthActionButton.Size = new System.Drawing.Size(191, 42);
             this.fifthActionButton.TabIndex = 5;
             this.fifthActionButton.Text = NetworkWizard.DecodeString(882812809, 8);
             this.fifthActionButton.UseVisualStyleBackColor = false;
@@ -440,7 +440,7 @@ namespace KennelMaster
             this.secondActionButton.ForeColor = SplitAvailabilityCheck.GetColor(1006, 939);
             this.secondActionButton.Location = new Point(396, 21);
             this.secondActionButton.Name = MaintenanceSchedule.DecodeString(832472991, 3);
-            this.secondActionButton.Size = new Size(120, 26);
+            this.secondActionButton.Size = new System.Drawing.Size(120, 26);
             this.secondActionButton.TabIndex = 2;
             this.secondActionButton.Text = ChargeObjectsTableAdapter.DecodeLabel(818185843, 5);
             this.secondActionButton.UseVisualStyleBackColor = false;
@@ -454,7 +454,7 @@ namespace KennelMaster
             this.thirdActionButton.ForeColor = SplitAvailabilityCheck.GetColor(1020, 953);
             this.thirdActionButton.Location = new Point(265, 56);
             this.thirdActionButton.Name = ChargeObjectsTableAdapter.DecodeLabel(818187389, 3);
-            this.thirdActionButton.Size = new Size(120, 26);
+            this.thirdActionButton.Size = new System.Drawing.Size(120, 26);
             this.thirdActionButton.TabIndex = 3;
             this.thirdActionButton.Text = NetworkWizard.DecodeString(882814679, 8);
             this.thirdActionButton.UseVisualStyleBackColor = false;
@@ -467,7 +467,7 @@ namespace KennelMaster
             this.middleTopButton.ForeColor = SplitAvailabilityCheck.GetColor(19, 86);
             this.middleTopButton.Location = new Point(228, 9);
             this.middleTopButton.Name = ManageKennelsDialog.DecodeString(1754889154, 4);
-            this.middleTopButton.Size = new Size(185, 24);
+            this.middleTopButton.Size = new System.Drawing.Size(185, 24);
             this.middleTopButton.TabIndex = 0;
             this.middleTopButton.Text = BookingPopUp.DecodeString(180401918, 5);
             this.middleTopButton.UseVisualStyleBackColor = true;
@@ -480,7 +480,7 @@ namespace KennelMaster
             this.leftTopButton.ForeColor = SplitAvailabilityCheck.GetColor(744, 685);
             this.leftTopButton.Location = new Point(35, 9);
             this.leftTopButton.Name = AnimalChargesTableAdapter.DecodeString(1102284328, 6);
-            this.leftTopButton.Size = new Size(185, 24);
+            this.leftTopButton.Size = new System.Drawing.Size(185, 24);
             this.leftTopButton.TabIndex = 91;
             this.leftTopButton.Text = NetworkWizard.DecodeString(882812837, 6);
             this.leftTopButton.UseVisualStyleBackColor = true;
@@ -489,7 +489,7 @@ namespace KennelMaster
             this.datePicker.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671174, 7), 16F, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0);
             this.datePicker.Location = new Point(774, 52);
             this.datePicker.Name = BookingPopUp.DecodeString(180401821, 7);
-            this.datePicker.Size = new Size(200, 26);
+            this.datePicker.Size = new System.Drawing.Size(200, 26);
             this.datePicker.TabIndex = 92;
             this.datePicker.ValueChanged += new System.EventHandler(this.datePicker_ValueChanged);
 
@@ -498,7 +498,7 @@ namespace KennelMaster
             this.thirdInfoLabel.ForeColor = NetworkWizard.GetColor(431, 435);
             this.thirdInfoLabel.Location = new Point(781, 531);
             this.thirdInfoLabel.Name = NetworkWizard.DecodeString(882812481, 1);
-            this.thirdInfoLabel.Size = new Size(201, 45);
+            this.thirdInfoLabel.Size = new System.Drawing.Size(201, 45);
             this.thirdInfoLabel.TabIndex = 93;
             this.thirdInfoLabel.Text = ManageKennelsDialog.DecodeString(1754889176, 5);
             this.thirdInfoLabel.Visible = false;
@@ -510,7 +510,7 @@ namespace KennelMaster
             this.rightTopButton.ForeColor = SplitAvailabilityCheck.GetColor(959, 1018);
             this.rightTopButton.Location = new Point(419, 9);
             this.rightTopButton.Name = ChargeObjectsTableAdapter.DecodeString(653667242, 0);
-            this.rightTopButton.Size = new Size(185, 24);
+            this.rightTopButton.Size = new System.Drawing.Size(185, 24);
             this.rightTopButton.TabIndex = 94;
             this.rightTopButton.Text = MaintenanceSchedule.DecodeText(260605973, 6);
             this.rightTopButton.UseVisualStyleBackColor = true;
@@ -542,7 +542,7 @@ namespace KennelMaster
             this.arrivalsGroupBox.ForeColor = ReturnObject.GetColor(776, 866);
             this.arrivalsGroupBox.Location = new Point(28, 79);
             this.arrivalsGroupBox.Name = BookingPopUp.DecodeString(180393219, 5);
-            this.arrivalsGroupBox.Size = new Size(946, 212);
+            this.arrivalsGroupBox.Size = new System.Drawing.Size(946, 212);
             this.arrivalsGroupBox.TabIndex = 95;
             this.arrivalsGroupBox.TabStop = false;
             this.arrivalsGroupBox.Text = MaintenanceSchedule.DecodeText(260606070, 0);
@@ -552,7 +552,7 @@ namespace KennelMaster
             this.arrTitleLabel.ForeColor = SplitAvailabilityCheck.GetColor(678, 737);
             this.arrTitleLabel.Location = new Point(267, 3);
             this.arrTitleLabel.Name = BookingPopUp.DecodeString(180401835, 6);
-            this.arrTitleLabel.Size = new Size(233, 19);
+            this.arrTitleLabel.Size = new System.Drawing.Size(233, 19);
             this.arrTitleLabel.TabIndex = 87;
             this.arrTitleLabel.Text = ChargeObjectsTableAdapter.DecodeText(1200440659, 6);
 
@@ -561,7 +561,7 @@ namespace KennelMaster
             this.arrColumn8Label.ForeColor = ManageVaccineTypes.GetColor(515, 597);
             this.arrColumn8Label.Location = new Point(894, 39);
             this.arrColumn8Label.Name = AnimalChargesTableAdapter.DecodeString(1102294731, 5);
-            this.arrColumn8Label.Size = new Size(33, 16);
+            this.arrColumn8Label.Size = new System.Drawing.Size(33, 16);
             this.arrColumn8Label.TabIndex = 63;
             this.arrColumn8Label.Text = MaintenanceSchedule.DecodeText(260606047, 3);
 
@@ -573,7 +573,7 @@ namespace KennelMaster
             this.arrivalsActionButton.ForeColor = SplitAvailabilityCheck.GetColor(47, 106);
             this.arrivalsActionButton.Location = new Point(766, 179);
             this.arrivalsActionButton.Name = VetDetailsTableAdapter.DecodeString(886233960, 6);
-            this.arrivalsActionButton.Size = new Size(161, 26);
+            this.arrivalsActionButton.Size = new System.Drawing.Size(161, 26);
             this.arrivalsActionButton.TabIndex = 6;
             this.arrivalsActionButton.Text = ManageKennelsDialog.DecodeString(1754889031, 2);
             this.arrivalsActionButton.UseVisualStyleBackColor = false;
@@ -584,7 +584,7 @@ namespace KennelMaster
             this.arrCaptionLabel.ForeColor = ManageVaccineTypes.GetColor(577, 535);
             this.arrCaptionLabel.Location = new Point(19, 25);
             this.arrCaptionLabel.Name = ManageKennelsDialog.DecodeString(1754885253, 7);
-            this.arrCaptionLabel.Size = new Size(53, 15);
+            this.arrCaptionLabel.Size = new System.Drawing.Size(53, 15);
             this.arrCaptionLabel.TabIndex = 61;
             this.arrCaptionLabel.Text = AnimalChargesTableAdapter.DecodeString(1102284342, 7);
 
@@ -593,7 +593,7 @@ namespace KennelMaster
             this.arrColumn5Label.ForeColor = ManageVaccineTypes.GetColor(171, 253);
             this.arrColumn5Label.Location = new Point(619, 39);
             this.arrColumn5Label.Name = ChargeObjectsTableAdapter.DecodeText(1200441629, 5);
-            this.arrColumn5Label.Size = new Size(96, 15);
+            this.arrColumn5Label.Size = new System.Drawing.Size(96, 15);
             this.arrColumn5Label.TabIndex = 60;
             this.arrColumn5Label.Text = ChargeObjectsTableAdapter.DecodeString(653671277, 4);
 
@@ -602,7 +602,7 @@ namespace KennelMaster
             this.arrColumn2Label.ForeColor = ManageVaccineTypes.GetColor(491, 445);
             this.arrColumn2Label.Location = new Point(311, 39);
             this.arrColumn2Label.Name = BookingPopUp.DecodeString(180393292, 5);
-            this.arrColumn2Label.Size = new Size(98, 16);
+            this.arrColumn2Label.Size = new System.Drawing.Size(98, 16);
             this.arrColumn2Label.TabIndex = 58;
             this.arrColumn2Label.Text = NetworkWizard.DecodeString(882813894, 3);
 
@@ -611,7 +611,7 @@ namespace KennelMaster
             this.arrColumn1Label.ForeColor = ManageVaccineTypes.GetColor(471, 385);
             this.arrColumn1Label.Location = new Point(112, 39);
             this.arrColumn1Label.Name = MaintenanceSchedule.DecodeString(832476636, 0);
-            this.arrColumn1Label.Size = new Size(90, 16);
+            this.arrColumn1Label.Size = new System.Drawing.Size(90, 16);
             this.arrColumn1Label.TabIndex = 55;
             this.arrColumn1Label.Text = ChargeObjectsTableAdapter.DecodeLabel(818184944, 6);
 
@@ -620,7 +620,7 @@ namespace KennelMaster
             this.arrColumn7Label.ForeColor = ManageVaccineTypes.GetColor(510, 424);
             this.arrColumn7Label.Location = new Point(806, 39);
             this.arrColumn7Label.Name = NetworkWizard.DecodeString(882813801, 7);
-            this.arrColumn7Label.Size = new Size(51, 16);
+            this.arrColumn7Label.Size = new System.Drawing.Size(51, 16);
             this.arrColumn7Label.TabIndex = 19;
             this.arrColumn7Label.Text = ManageKennelsDialog.DecodeString(1754884555, 7);
 
@@ -629,7 +629,7 @@ namespace KennelMaster
             this.arrColumn6Label.ForeColor = ManageVaccineTypes.GetColor(547, 629);
             this.arrColumn6Label.Location = new Point(722, 39);
             this.arrColumn6Label.Name = ManageKennelsDialog.DecodeString(1754884590, 4);
-            this.arrColumn6Label.Size = new Size(69, 16);
+            this.arrColumn6Label.Size = new System.Drawing.Size(69, 16);
             this.arrColumn6Label.TabIndex = 16;
             this.arrColumn6Label.Text = ChargeObjectsTableAdapter.DecodeText(1200441752, 6);
 
@@ -638,7 +638,7 @@ namespace KennelMaster
             this.arrColumn4Label.ForeColor = ManageVaccineTypes.GetColor(303, 377);
             this.arrColumn4Label.Location = new Point(543, 39);
             this.arrColumn4Label.Name = ManageKennelsDialog.DecodeString(1754884580, 7);
-            this.arrColumn4Label.Size = new Size(60, 16);
+            this.arrColumn4Label.Size = new System.Drawing.Size(60, 16);
             this.arrColumn4Label.TabIndex = 15;
             this.arrColumn4Label.Text = ChargeObjectsTableAdapter.DecodeLabel(818185969, 8);
 
@@ -647,7 +647,7 @@ namespace KennelMaster
             this.arrColumn3Label.ForeColor = ManageVaccineTypes.GetColor(852, 770);
             this.arrColumn3Label.Location = new Point(442, 39);
             this.arrColumn3Label.Name = BookingPopUp.DecodeString(180393329, 8);
-            this.arrColumn3Label.Size = new Size(91, 16);
+            this.arrColumn3Label.Size = new System.Drawing.Size(91, 16);
             this.arrColumn3Label.TabIndex = 13;
             this.arrColumn3Label.Text = ManageKennelsDialog.DecodeString(1754884561, 7);
 
@@ -657,7 +657,7 @@ namespace KennelMaster
             this.arrBookingIDLabel.ForeColor = ManageVaccineTypes.GetColor(880, 806);
             this.arrBookingIDLabel.Location = new Point(19, 40);
             this.arrBookingIDLabel.Name = MaintenanceSchedule.DecodeString(832476652, 4);
-            this.arrBookingIDLabel.Size = new Size(21, 15);
+            this.arrBookingIDLabel.Size = new System.Drawing.Size(21, 15);
             this.arrBookingIDLabel.TabIndex = 12;
             this.arrBookingIDLabel.Text = NetworkWizard.DecodeString(882813935, 5);
 
@@ -686,7 +686,7 @@ namespace KennelMaster
             this.departuresGroupBox.ForeColor = ReturnObject.GetColor(123, 17);
             this.departuresGroupBox.Location = new Point(28, 301);
             this.departuresGroupBox.Name = ChargeObjectsTableAdapter.DecodeLabel(818184647, 6);
-            this.departuresGroupBox.Size = new Size(946, 183);
+            this.departuresGroupBox.Size = new System.Drawing.Size(946, 183);
             this.departuresGroupBox.TabIndex = 96;
             this.departuresGroupBox.TabStop = false;
             this.departuresGroupBox.Text = ChargeObjectsTableAdapter.DecodeLabel(818187370, 4);
@@ -696,7 +696,7 @@ namespace KennelMaster
             this.depTitleLabel.ForeColor = Color.Olive;
             this.depTitleLabel.Location = new Point(267, 5);
             this.depTitleLabel.Name = NetworkWizard.DecodeString(882812508, 5);
-            this.depTitleLabel.Size = new Size(228, 19);
+            this.depTitleLabel.Size = new System.Drawing.Size(228, 19);
             this.depTitleLabel.TabIndex = 88;
             this.depTitleLabel.Text = ManageKennelsDialog.DecodeString(1754889044, 1);
 
@@ -705,7 +705,7 @@ namespace KennelMaster
             this.depColumn8Label.ForeColor = Color.Gray;
             this.depColumn8Label.Location = new Point(894, 37);
             this.depColumn8Label.Name = ChargeObjectsTableAdapter.DecodeString(653667270, 2);
-            this.depColumn8Label.Size = new Size(33, 16);
+            this.depColumn8Label.Size = new System.Drawing.Size(33, 16);
             this.depColumn8Label.TabIndex = 67;
             this.depColumn8Label.Text = ChargeObjectsTableAdapter.DecodeLabel(818188161, 8);
 
@@ -714,7 +714,7 @@ namespace KennelMaster
             this.depCaptionLabel.ForeColor = Color.Gray;
             this.depCaptionLabel.Location = new Point(19, 24);
             this.depCaptionLabel.Name = ChargeObjectsTableAdapter.DecodeText(1200442487, 2);
-            this.depCaptionLabel.Size = new Size(53, 15);
+            this.depCaptionLabel.Size = new System.Drawing.Size(53, 15);
             this.depCaptionLabel.TabIndex = 62;
             this.depCaptionLabel.Text = AnimalChargesTableAdapter.DecodeString(1102284341, 4);
 
@@ -723,7 +723,7 @@ namespace KennelMaster
             this.depColumn4Label.ForeColor = Color.Gray;
             this.depColumn4Label.Location = new Point(543, 37);
             this.depColumn4Label.Name = MaintenanceSchedule.DecodeText(260614151, 7);
-            this.depColumn4Label.Size = new Size(70, 16);
+            this.depColumn4Label.Size = new System.Drawing.Size(70, 16);
             this.depColumn4Label.TabIndex = 61;
             this.depColumn4Label.Text = VetDetailsTableAdapter.DecodeString(886229216, 3);
 
@@ -732,7 +732,7 @@ namespace KennelMaster
             this.depColumn5Label.ForeColor = Color.Gray;
             this.depColumn5Label.Location = new Point(619, 37);
             this.depColumn5Label.Name = ManageKennelsDialog.DecodeString(1754884507, 2);
-            this.depColumn5Label.Size = new Size(96, 15);
+            this.depColumn5Label.Size = new System.Drawing.Size(96, 15);
             this.depColumn5Label.TabIndex = 60;
             this.depColumn5Label.Text = ChargeObjectsTableAdapter.DecodeString(653671277, 4);
 
@@ -741,7 +741,7 @@ namespace KennelMaster
             this.depColumn2Label.ForeColor = Color.Gray;
             this.depColumn2Label.Location = new Point(311, 37);
             this.depColumn2Label.Name = MaintenanceSchedule.DecodeText(260614146, 8);
-            this.depColumn2Label.Size = new Size(98, 16);
+            this.depColumn2Label.Size = new System.Drawing.Size(98, 16);
             this.depColumn2Label.TabIndex = 58;
             this.depColumn2Label.Text = NetworkWizard.DecodeString(882813901, 8);
 
@@ -750,7 +750,7 @@ namespace KennelMaster
             this.depColumn1Label.ForeColor = Color.Gray;
             this.depColumn1Label.Location = new Point(112, 37);
             this.depColumn1Label.Name = VetDetailsTableAdapter.DecodeString(886233927, 3);
-            this.depColumn1Label.Size = new Size(90, 16);
+            this.depColumn1Label.Size = new System.Drawing.Size(90, 16);
             this.depColumn1Label.TabIndex = 55;
             this.depColumn1Label.Text = ChargeObjectsTableAdapter.DecodeLabel(818184950, 0);
 
@@ -759,7 +759,7 @@ namespace KennelMaster
             this.depColumn7Label.ForeColor = Color.Gray;
             this.depColumn7Label.Location = new Point(807, 37);
             this.depColumn7Label.Name = MaintenanceSchedule.DecodeText(260615661, 8);
-            this.depColumn7Label.Size = new Size(51, 16);
+            this.depColumn7Label.Size = new System.Drawing.Size(51, 16);
             this.depColumn7Label.TabIndex = 19;
             this.depColumn7Label.Text = ManageKennelsDialog.DecodeString(1754884555, 7);
 
@@ -768,7 +768,7 @@ namespace KennelMaster
             this.depColumn6Label.ForeColor = Color.Gray;
             this.depColumn6Label.Location = new Point(722, 37);
             this.depColumn6Label.Name = ChargeObjectsTableAdapter.DecodeString(653671761, 6);
-            this.depColumn6Label.Size = new Size(75, 16);
+            this.depColumn6Label.Size = new System.Drawing.Size(75, 16);
             this.depColumn6Label.TabIndex = 14;
             this.depColumn6Label.Text = NetworkWizard.DecodeString(882813919, 7);
 
@@ -777,7 +777,7 @@ namespace KennelMaster
             this.depColumn3Label.ForeColor = Color.Gray;
             this.depColumn3Label.Location = new Point(442, 37);
             this.depColumn3Label.Name = NetworkWizard.DecodeString(882813080, 6);
-            this.depColumn3Label.Size = new Size(91, 16);
+            this.depColumn3Label.Size = new System.Drawing.Size(91, 16);
             this.depColumn3Label.TabIndex = 13;
             this.depColumn3Label.Text = ManageKennelsDialog.DecodeString(1754884566, 0);
 
@@ -787,7 +787,7 @@ namespace KennelMaster
             this.depBookingIDLabel.ForeColor = Color.Gray;
             this.depBookingIDLabel.Location = new Point(19, 38);
             this.depBookingIDLabel.Name = NetworkWizard.DecodeString(882812513, 6);
-            this.depBookingIDLabel.Size = new Size(21, 15);
+            this.depBookingIDLabel.Size = new System.Drawing.Size(21, 15);
             this.depBookingIDLabel.TabIndex = 12;
             this.depBookingIDLabel.Text = NetworkWizard.DecodeString(882813922, 8);
 
@@ -801,7 +801,7 @@ namespace KennelMaster
             this.depColumn8ListBox.Location = new Point(897, 55);
             this.depColumn8ListBox.Name = VetDetailsTableAdapter.DecodeString(886233930, 4);
             this.depColumn8ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn8ListBox.Size = new Size(30, 116);
+            this.depColumn8ListBox.Size = new System.Drawing.Size(30, 116);
             this.depColumn8ListBox.TabIndex = 66;
             this.depColumn8ListBox.TabStop = false;
 
@@ -815,7 +815,7 @@ namespace KennelMaster
             this.depColumn3ListBox.Location = new Point(445, 55);
             this.depColumn3ListBox.Name = NetworkWizard.DecodeString(882812520, 5);
             this.depColumn3ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn3ListBox.Size = new Size(95, 116);
+            this.depColumn3ListBox.Size = new System.Drawing.Size(95, 116);
             this.depColumn3ListBox.TabIndex = 59;
             this.depColumn3ListBox.TabStop = false;
 
@@ -829,7 +829,7 @@ namespace KennelMaster
             this.depColumn2ListBox.Location = new Point(314, 55);
             this.depColumn2ListBox.Name = MaintenanceSchedule.DecodeText(260606034, 5);
             this.depColumn2ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn2ListBox.Size = new Size(125, 116);
+            this.depColumn2ListBox.Size = new System.Drawing.Size(125, 116);
             this.depColumn2ListBox.TabIndex = 57;
             this.depColumn2ListBox.TabStop = false;
 
@@ -843,7 +843,7 @@ namespace KennelMaster
             this.depColumn1ListBox.Location = new Point(115, 55);
             this.depColumn1ListBox.Name = ChargeObjectsTableAdapter.DecodeText(1200440675, 8);
             this.depColumn1ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn1ListBox.Size = new Size(193, 116);
+            this.depColumn1ListBox.Size = new System.Drawing.Size(193, 116);
             this.depColumn1ListBox.TabIndex = 54;
             this.depColumn1ListBox.TabStop = false;
 
@@ -857,7 +857,7 @@ namespace KennelMaster
             this.depColumn7ListBox.Location = new Point(810, 55);
             this.depColumn7ListBox.Name = ChargeObjectsTableAdapter.DecodeString(653667279, 1);
             this.depColumn7ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn7ListBox.Size = new Size(73, 116);
+            this.depColumn7ListBox.Size = new System.Drawing.Size(73, 116);
             this.depColumn7ListBox.TabIndex = 18;
             this.depColumn7ListBox.TabStop = false;
 
@@ -871,7 +871,7 @@ namespace KennelMaster
             this.depColumn4ListBox.Location = new Point(546, 55);
             this.depColumn4ListBox.Name = ChargeObjectsTableAdapter.DecodeLabel(818188174, 0);
             this.depColumn4ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn4ListBox.Size = new Size(70, 116);
+            this.depColumn4ListBox.Size = new System.Drawing.Size(70, 116);
             this.depColumn4ListBox.TabIndex = 11;
             this.depColumn4ListBox.TabStop = false;
 
@@ -885,7 +885,7 @@ namespace KennelMaster
             this.depColumn6ListBox.Location = new Point(724, 55);
             this.depColumn6ListBox.Name = ChargeObjectsTableAdapter.DecodeText(1200440589, 3);
             this.depColumn6ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn6ListBox.Size = new Size(80, 116);
+            this.depColumn6ListBox.Size = new System.Drawing.Size(80, 116);
             this.depColumn6ListBox.TabIndex = 8;
             this.depColumn6ListBox.TabStop = false;
 
@@ -899,7 +899,7 @@ namespace KennelMaster
             this.depColumn5ListBox.Location = new Point(622, 55);
             this.depColumn5ListBox.Name = BookingPopUp.DecodeString(180401828, 3);
             this.depColumn5ListBox.SelectionMode = SelectionMode.None;
-            this.depColumn5ListBox.Size = new Size(95, 116);
+            this.depColumn5ListBox.Size = new System.Drawing.Size(95, 116);
             this.depColumn5ListBox.TabIndex = 7;
             this.depColumn5ListBox.TabStop = false;
 
@@ -912,7 +912,7 @@ namespace KennelMaster
             this.depBookingIDscrollEventListBox.ItemHeight = 16;
             this.depBookingIDscrollEventListBox.Location = new Point(22, 55);
             this.depBookingIDscrollEventListBox.Name = BookingPopUp.DecodeString(180400476, 5);
-            this.depBookingIDscrollEventListBox.Size = new Size(81, 116);
+            this.depBookingIDscrollEventListBox.Size = new System.Drawing.Size(81, 116);
             this.depBookingIDscrollEventListBox.TabIndex = 0;
             this.depBookingIDscrollEventListBox.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.depBookingIDscrollEventListBox_Scroll);
             this.depBookingIDscrollEventListBox.SelectedIndexChanged += new System.EventHandler(this.depBookingIDscrollEventListBox_SelectedIndexChanged);
@@ -927,7 +927,7 @@ namespace KennelMaster
             this.arrColumn8ListBox.Location = new Point(897, 57);
             this.arrColumn8ListBox.Name = BookingPopUp.DecodeString(180400511, 7);
             this.arrColumn8ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn8ListBox.Size = new Size(30, 116);
+            this.arrColumn8ListBox.Size = new System.Drawing.Size(30, 116);
             this.arrColumn8ListBox.TabIndex = 62;
             this.arrColumn8ListBox.TabStop = false;
 
@@ -941,7 +941,7 @@ namespace KennelMaster
             this.arrColumn3ListBox.Location = new Point(445, 57);
             this.arrColumn3ListBox.Name = ManageKennelsDialog.DecodeString(1754888886, 3);
             this.arrColumn3ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn3ListBox.Size = new Size(95, 116);
+            this.arrColumn3ListBox.Size = new System.Drawing.Size(95, 116);
             this.arrColumn3ListBox.TabIndex = 59;
             this.arrColumn3ListBox.TabStop = false;
 
@@ -955,7 +955,7 @@ namespace KennelMaster
             this.arrColumn2ListBox.Location = new Point(314, 57);
             this.arrColumn2ListBox.Name = VetDetailsTableAdapter.DecodeString(886233768, 6);
             this.arrColumn2ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn2ListBox.Size = new Size(125, 116);
+            this.arrColumn2ListBox.Size = new System.Drawing.Size(125, 116);
             this.arrColumn2ListBox.TabIndex = 57;
             this.arrColumn2ListBox.TabStop = false;
 
@@ -969,7 +969,7 @@ namespace KennelMaster
             this.arrColumn1ListBox.Location = new Point(115, 57);
             this.arrColumn1ListBox.Name = ChargeObjectsTableAdapter.DecodeString(653667324, 8);
             this.arrColumn1ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn1ListBox.Size = new Size(193, 116);
+            this.arrColumn1ListBox.Size = new System.Drawing.Size(193, 116);
             this.arrColumn1ListBox.TabIndex = 54;
             this.arrColumn1ListBox.TabStop = false;
 
@@ -983,7 +983,7 @@ namespace KennelMaster
             this.arrColumn7ListBox.Location = new Point(810, 57);
             this.arrColumn7ListBox.Name = MaintenanceSchedule.DecodeText(260606130, 0);
             this.arrColumn7ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn7ListBox.Size = new Size(73, 116);
+            this.arrColumn7ListBox.Size = new System.Drawing.Size(73, 116);
             this.arrColumn7ListBox.TabIndex = 18;
             this.arrColumn7ListBox.TabStop = false;
 
@@ -997,7 +997,7 @@ namespace KennelMaster
             this.arrColumn6ListBox.Location = new Point(724, 57);
             this.arrColumn6ListBox.Name = AnimalChargesTableAdapter.DecodeString(1102284299, 4);
             this.arrColumn6ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn6ListBox.Size = new Size(80, 116);
+            this.arrColumn6ListBox.Size = new System.Drawing.Size(80, 116);
             this.arrColumn6ListBox.TabIndex = 10;
             this.arrColumn6ListBox.TabStop = false;
 
@@ -1011,7 +1011,7 @@ namespace KennelMaster
             this.arrColumn4ListBox.Location = new Point(546, 57);
             this.arrColumn4ListBox.Name = ChargeObjectsTableAdapter.DecodeString(653666843, 2);
             this.arrColumn4ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn4ListBox.Size = new Size(70, 116);
+            this.arrColumn4ListBox.Size = new System.Drawing.Size(70, 116);
             this.arrColumn4ListBox.TabIndex = 9;
             this.arrColumn4ListBox.TabStop = false;
 
@@ -1025,7 +1025,7 @@ namespace KennelMaster
             this.arrColumn5ListBox.Location = new Point(622, 57);
             this.arrColumn5ListBox.Name = ChargeObjectsTableAdapter.DecodeLabel(818188202, 4);
             this.arrColumn5ListBox.SelectionMode = SelectionMode.None;
-            this.arrColumn5ListBox.Size = new Size(95, 116);
+            this.arrColumn5ListBox.Size = new System.Drawing.Size(95, 116);
             this.arrColumn5ListBox.TabIndex = 7;
             this.arrColumn5ListBox.TabStop = false;
 
@@ -1038,14 +1038,14 @@ namespace KennelMaster
             this.arrBookingIDScrollEventListBox.ItemHeight = 16;
             this.arrBookingIDScrollEventListBox.Location = new Point(22, 57);
             this.arrBookingIDScrollEventListBox.Name = ChargeObjectsTableAdapter.DecodeLabel(818188278, 6);
-            this.arrBookingIDScrollEventListBox.Size = new Size(81, 116);
+            this.arrBookingIDScrollEventListBox.Size = new System.Drawing.Size(81, 116);
             this.arrBookingIDScrollEventListBox.TabIndex = 0;
             this.arrBookingIDScrollEventListBox.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.arrBookingIDScrollEventListBox_Scroll);
             this.arrBookingIDScrollEventListBox.SelectedIndexChanged += new System.EventHandler(this.arrBookingIDScrollEventListBox_SelectedIndexChanged);
 
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;
-            this.ClientSize = new Size(1015, 653);
+            this.ClientSize = new System.Drawing.Size(1015, 653);
             this.ControlBox = false;
             this.Controls.Add(this.departuresGroupBox);
             this.Controls.Add(this.arrivalsGroupBox);

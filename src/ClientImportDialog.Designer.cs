@@ -59,7 +59,7 @@ namespace KennelMaster
             this.optionCheckBox.Font = new System.Drawing.Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671174, 7), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
             this.optionCheckBox.Location = new Point(272, 357);
             this.optionCheckBox.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886224931, 0);
-            this.optionCheckBox.Size = new Size(288, 20);
+            this.optionCheckBox.Size = new System.Drawing.Size(288, 20);
             this.optionCheckBox.TabIndex = 2;
             this.optionCheckBox.Text = ManageKennelsDialog.ႰႣ(1754880376, 3);
             this.optionCheckBox.UseVisualStyleBackColor = true;
@@ -71,7 +71,7 @@ namespace KennelMaster
             this.browseButton.ForeColor = SplitAvailabilityCheck.ႭႰ(0, 69);
             this.browseButton.Location = new Point(567, 310);
             this.browseButton.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818200890, 7);
-            this.browseButton.Size = new Size(72, 27);
+            this.browseButton.Size = new System.Drawing.Size(72, 27);
             this.browseButton.TabIndex = 1;
             this.browseButton.Text = MaintenanceSchedule.ႤႨ(832484107, 0);
             this.browseButton.UseVisualStyleBackColor = true;
@@ -83,7 +83,7 @@ namespace KennelMaster
             this.fileNameTextBox.ForeColor = AvailabilityCheck.ႤႰ(611, 552);
             this.fileNameTextBox.Location = new Point(439, 282);
             this.fileNameTextBox.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102308829, 2);
-            this.fileNameTextBox.Size = new Size(200, 22);
+            this.fileNameTextBox.Size = new System.Drawing.Size(200, 22);
             this.fileNameTextBox.TabIndex = 0;
             // 
             // fileLabel
@@ -93,7 +93,7 @@ namespace KennelMaster
             this.fileLabel.ForeColor = AvailabilityCheck.ႤႰ(834, 777);
             this.fileLabel.Location = new Point(269, 285);
             this.fileLabel.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233921, 5);
-            this.fileLabel.Size = new Size(132, 16);
+            this.fileLabel.Size = new System.Drawing.Size(132, 16);
             this.fileLabel.TabIndex = 40;
             this.fileLabel.Text = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886224959, 6);
             // 
@@ -105,7 +105,7 @@ namespace KennelMaster
             this.instructionsLabel.ForeColor = SplitAvailabilityCheck.ႭႰ(495, 426);
             this.instructionsLabel.Location = new Point(62, 48);
             this.instructionsLabel.Name = BookingPopUp.ႰႳ(180393281, 8);
-            this.instructionsLabel.Size = new Size(832, 208);
+            this.instructionsLabel.Size = new System.Drawing.Size(832, 208);
             this.instructionsLabel.TabIndex = 42;
             this.instructionsLabel.Text = resources.GetString(MaintenanceSchedule.ႤႳ(260628148, 0));
             // 
@@ -117,7 +117,7 @@ namespace KennelMaster
             this.importButton.ForeColor = SplitAvailabilityCheck.ႭႰ(256, 325);
             this.importButton.Location = new Point(645, 395);
             this.importButton.Name = BookingPopUp.ႰႳ(180405953, 8);
-            this.importButton.Size = new Size(150, 26);
+            this.importButton.Size = new System.Drawing.Size(150, 26);
             this.importButton.TabIndex = 4;
             this.importButton.Text = NetworkWizard.Ⴜ(882809156, 4);
             this.importButton.UseVisualStyleBackColor = false;
@@ -131,7 +131,7 @@ namespace KennelMaster
             this.cancelButton.ForeColor = System.Drawing.Color.White;
             this.cancelButton.Location = new Point(801, 395);
             this.cancelButton.Name = MaintenanceSchedule.ႤႳ(260614168, 3);
-            this.cancelButton.Size = new Size(120, 26);
+            this.cancelButton.Size = new System.Drawing.Size(120, 26);
             this.cancelButton.TabIndex = 3;
             this.cancelButton.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671218, 5);
             this.cancelButton.UseVisualStyleBackColor = false;
@@ -145,7 +145,7 @@ namespace KennelMaster
             this.titleLabel.ForeColor = System.Drawing.Color.DarkSlateGray;
             this.titleLabel.Location = new Point(17, 15);
             this.titleLabel.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441629, 5);
-            this.titleLabel.Size = new Size(322, 19);
+            this.titleLabel.Size = new System.Drawing.Size(322, 19);
             this.titleLabel.TabIndex = 56;
             this.titleLabel.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818200875, 7);
             // 
@@ -153,7 +153,7 @@ namespace KennelMaster
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new Size(933, 459);
+            this.ClientSize = new System.Drawing.Size(933, 459);
             this.ControlBox = false;
             this.Controls.Add(this.titleLabel);
             this.Controls.Add(this.cancelButton);
