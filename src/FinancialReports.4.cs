@@ -33,7 +33,7 @@ namespace KennelMaster
             try
             {
                 // Show the print/email options before doing anything
-                this.ccu = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(CloseChildForm), 3, -1);
+                this.ccu = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(CloseChildForm), 3, string.Empty);
                 ccu.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 ccu.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 80, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
                 ccu.Show(Global.AppParentForm);

@@ -86,7 +86,7 @@ namespace KennelMaster
         private Button button10;
         private Label label45;
         private Button button11;
-        private ComboBox debtorsComboBox;
+        private ComboBox debtorsComboBox { get { return ced; } }
         private Label label46;
         private Label label47;
         private GroupBox groupBox3;
