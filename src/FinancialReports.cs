@@ -98,7 +98,7 @@ namespace KennelMaster
             InitializeComponent();
             dataContext = new KMLinqSQLDataContext();
             LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(ႨႷ), 543, 520);
-			global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(Ⴃ), 594, 637);
+			global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(returnToMainMenu_Click), 594, 637);
 			callingForm = parentForm;
 			masterCallBack = masterFormCallBack;
 			Ⴓ();

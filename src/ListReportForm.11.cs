@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using ReportColumn = global::Ⴀ.Ⴃ;
 
 namespace KennelMaster
 {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
+using ReportColumn = global::Ⴀ.Ⴃ;
 
 namespace KennelMaster
 {

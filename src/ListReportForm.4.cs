@@ -61,7 +61,7 @@ namespace KennelMaster
                         {
                             // Find returns null when no vet matches, and the vet rows below are
                             // then left blank.
-                            vet = vetDetailList.Find(v => v.VetDetailsID == booking.VetDetailsID);
+                            vet = vetDetailList.Find(v => v.ID == booking.Animal.ClientDetail.VetSurgeryID);
                         }
                         catch (Exception)
                         {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
+using ReportColumn = global::Ⴀ.Ⴃ;
 
 namespace KennelMaster
 {
@@ -170,7 +171,7 @@ namespace KennelMaster
         private void loadData()
         {
             ail = "Top 50 Clients By Animals Checked In Today";
-            aim = String.Format("{0:" + ReportForm.DateFormat + "}", DateTime.Now.Date);
+            aim = String.Format("{0:" + DateFormat + "}", DateTime.Now.Date);
 
             // define the report columns
             aib = new List<ReportColumn>();

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using Microsoft.Office.Interop;
+using ReportColumn = global::Ⴀ.Ⴃ;
 
 namespace KennelMaster
 {

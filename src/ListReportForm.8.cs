@@ -3,17 +3,18 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using ColumnHeader = global::Ⴀ.Ⴃ;
 
 namespace KennelMaster
 {
     public partial class ListReportForm : Form
     {
-        private KMLinqSQLDataContext myDB;
+        private KMLinqSQLDataContext myDB { get { return aht; } }
 
-        private DateTime aDate;
-        private List<ColumnHeader> OverallHdr;
-        private List<ColumnHeader> TotalHdr;
-        private List<string[]> TotalData;
+        private DateTime aDate { get { return aia; } }
+        private List<ColumnHeader> OverallHdr { get { return aib; } set { aib = value; } }
+        private List<ColumnHeader> TotalHdr { get { return aic; } set { aic = value; } }
+        private List<string[]> TotalData { get { return aid; } set { aid = value; } }
 
         private string CurrFileName;
         private string AcctTypeNames;

@@ -89,7 +89,7 @@ namespace KennelMaster
             this.Landscape = true;
             this.dataContext = new KMLinqSQLDataContext();
             Global.AppParentForm.Resize += new EventHandler(this.AppParentForm_Resize);
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(this.ReturnToMainMenu_Click);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(this.Global_HomeClicked);
             // The scale factor is read once here, so later changes to the parent's
             // ChildScaleFactor are not picked up by this form.
             this.scaleFactor = Global.AppParentForm.ChildScaleFactor;
@@ -144,6 +144,10 @@ namespace KennelMaster
                 this.exportButton.Visible = true;
                 this.labelInfo.Visible = true;
             }
+        }
+
+        public ListReportForm(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int version, bool printOnly, BookingObject booking, string description) : this(parentForm, masterFormCallBack, version, printOnly, booking, DateTime.Today)
+        {
         }
 
         private void InitializeComponent()

@@ -18,7 +18,7 @@ namespace KennelMaster
         /// matching value in mailMergeData. Word is always closed on failure and the exception
         /// rethrown; it is left open only when visible is true.
         /// </summary>
-        public static void MailMergeSingleWordDoc(string wordDocpath, string wordDocDestination, Dictionary<string, string> mailMergeData, bool visible, bool letterHead, List<string[]>[] tableContentsArray, int numBookings, int docType, bool save, bool logo)
+        public static void MailMergeSingleWordDoc(string wordDocpath, string wordDocDestination, Dictionary<string, string> mailMergeData, bool visible, bool letterHead, List<string[]>[] tableContentsArray = null, int numBookings = 0, int docType = 0, bool save = true, bool logo = true)
         {
             object missing = System.Reflection.Missing.Value;
             object isVisible = true;

@@ -13,8 +13,8 @@ namespace KennelMaster
         {
             InitializeComponent();
             cls = new KMLinqSQLDataContext();
-            LoginDialog.OpenLoginForm(Global.AppParentForm, new System.EventHandler(LoggedInUserLabel_Click), 41, 62);
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new System.EventHandler(returnToMainMenuToolStripMenuItem_Click);
+            LoginDialog.OpenLoginForm(Global.AppParentForm, new System.EventHandler(AppParentForm_Resize), 41, 62);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new System.EventHandler(CloseReports);
             clq = parentForm;
             clr = masterFormCallBack;
             SystemSetup();

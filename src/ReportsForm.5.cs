@@ -17,10 +17,10 @@ namespace KennelMaster
             global::Ⴀ.Ⴀ.Ⴈ(this, false, 247, 227);
             MaintenancePeriodsTableAdapter.ႤႤ(545, 545);
             clr(ServantFormTypes.ReportsForm, false, 0, BookingPopUp.ႰႳ(180393330, 2), null);
-            FindAnimalDialog.ႰႳ(Global.AppParentForm, ႣႼ, 143, 162);
+            FindAnimalDialog.ႰႳ(Global.AppParentForm, AppParentForm_Resize, 143, 162);
             // Removing this handler stops the parent menu item from calling back into a form that
             // is about to be disposed, and stops the parent holding a reference to it.
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= ႠႭ;
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= CloseReports;
             // Dispose comes last so that every step above still runs against a live form.
             Dispose();
         }

@@ -351,8 +351,8 @@ namespace KennelMaster
 
 			// The main window is made slightly larger than the child area. For example, a child
 			// area of 800 by 600 gives a window of 809 by 670.
-			width = Global.AppParentForm.ChildFormWidth + 9;
-			height = Global.AppParentForm.ChildFormHeight + 70;
+			width = (int)Global.AppParentForm.ChildFormWidth + 9;
+			height = (int)Global.AppParentForm.ChildFormHeight + 70;
 			// The main window is always moved to the top-left corner of the screen as well as
 			// resized.
 			Global.AppParentForm.Bounds = new System.Drawing.Rectangle(0, 0, width, height);

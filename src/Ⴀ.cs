@@ -23,6 +23,14 @@ namespace Ⴀ
     {
         internal string Ⴍ { get; set; }
         internal int Ⴅ { get; set; }
+        internal string Name { get { return Ⴍ; } set { Ⴍ = value; } }
+        internal string Text { get { return Ⴍ; } set { Ⴍ = value; } }
+        internal string text { get { return Ⴍ; } set { Ⴍ = value; } }
+        internal string Title { get { return Ⴍ; } set { Ⴍ = value; } }
+        internal string Heading { get { return Ⴍ; } set { Ⴍ = value; } }
+        internal string HeaderText { get { return Ⴍ; } set { Ⴍ = value; } }
+        internal int Width { get { return Ⴅ; } set { Ⴅ = value; } }
+        internal int colWidth { get { return Ⴅ; } set { Ⴅ = value; } }
 
         internal static void ajc(ProcessStartInfo startInfo, string fileName, int key1, int key2) { startInfo.FileName = fileName; }
     }
