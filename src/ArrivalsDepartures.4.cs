@@ -172,7 +172,7 @@ namespace KennelMaster
             }
             // These parent-form event handlers must be detached before Dispose, or the parent
             // would keep calling into a disposed form.
-            Global.AppParentForm.Resize -= new EventHandler(ParentForm_Resize);
+            Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= returnToMainMenu_Click;
             base.Dispose();
         }

@@ -6,7 +6,7 @@ namespace KennelMaster
 {
     public partial class ArrivalsDepartures : Form
     {
-        private DateTimePicker dtpDate;
+        private DateTimePicker dtpDate { get { return datePicker; } }
         private ListReportForm frmALDReport;
         private int LastBookingID;
 

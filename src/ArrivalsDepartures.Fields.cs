@@ -91,5 +91,89 @@ namespace KennelMaster
         internal NonScrollBarListBox arrColumn4ListBox;
         internal NonScrollBarListBox arrColumn5ListBox;
         internal ScrollEventListBox arrBookingIDScrollEventListBox;
+        internal List<Kennel> allKennels;
+        internal bool hasCollectDeliver;
+        internal BookingObject czo;
+        internal CloseServantFormCallBackDelegate czk;
+        internal bool daa;
+        internal ManageBookingForm czr;
+        internal BookingChargeForm czs;
+        internal AnimalDetailsForm czu;
+        internal ManageIncidents czv;
+        internal TaskPanel czw;
+        internal ManageMedicationsDialog czx;
+        private KMLinqSQLDataContext czz { get { return dataContext; } set { dataContext = value; } }
+        private List<Kennel> czp { get { return allKennels; } set { allKennels = value; } }
+        private List<BookingObject> czl { get { return allPendingBookings; } }
+        private List<BookingObject> czm { get { return pendingArrivals; } }
+        private List<BookingObject> czn { get { return pendingDepartures; } }
+        private bool dab { get { return hasCollectDeliver; } }
+        private int czy { get { return LastBookingID; } set { LastBookingID = value; } }
+        private ListReportForm czt { get { return frmALDReport; } set { frmALDReport = value; } }
+        private DateTimePicker cal { get { return datePicker; } }
+        private DateTimePicker cyg { get { return datePicker; } }
+        private Panel cxw { get { return popupPanel; } }
+        private TextBox cxy { get { return popupBodyTextBox; } }
+        private TextBox cyc { get { return popupTextBox; } }
+        private Label cxe { get { return infoLabel; } }
+        private Label cxf { get { return secondInfoLabel; } }
+        private Label ႨႣ { get { return thirdInfoLabel; } }
+        private ComboBox cxi { get { return optionComboBox; } }
+        private TextBox cxj { get { return firstFieldTextBox; } }
+        private TextBox cxk { get { return secondFieldTextBox; } }
+        private TextBox cxl { get { return thirdFieldTextBox; } }
+        private TextBox cyd { get { return referenceTextBox; } }
+        private Button cxp { get { return leftActionButton; } }
+        private Button cxr { get { return rightActionButton; } }
+        private Button cxt { get { return firstActionButton; } }
+        private Button cxu { get { return secondActionButton; } }
+        private Button ႨႰ { get { return thirdActionButton; } }
+        private Button cxv { get { return fourthActionButton; } }
+        private Button cxq { get { return fifthActionButton; } }
+        private Button ႨႭ { get { return arrivalsActionButton; } }
+        private Button btnPrint { get { return leftTopButton; } }
+        private Button btnSetArrivalKennel { get { return middleTopButton; } }
+        private Button btnCollectDeliver { get { return rightTopButton; } }
+        private Button cyf { get { return leftTopButton; } }
+        private Button cyh { get { return middleTopButton; } }
+        private Button cye { get { return rightTopButton; } }
+        private Button cxs { get { return closeButton; } }
+        private Button cyx { get { return iconButton; } }
+        private ScrollEventListBox cyw { get { return arrBookingIDScrollEventListBox; } }
+        private NonScrollBarListBox cyo { get { return arrColumn1ListBox; } }
+        private NonScrollBarListBox cym { get { return arrColumn2ListBox; } }
+        private NonScrollBarListBox cyl { get { return arrColumn3ListBox; } }
+        private NonScrollBarListBox cyu { get { return arrColumn4ListBox; } }
+        private NonScrollBarListBox cyv { get { return arrColumn5ListBox; } }
+        private NonScrollBarListBox cyt { get { return arrColumn6ListBox; } }
+        private NonScrollBarListBox cyp { get { return arrColumn7ListBox; } }
+        private NonScrollBarListBox cyj { get { return arrColumn8ListBox; } }
+        private ScrollEventListBox czi { get { return depBookingIDscrollEventListBox; } }
+        private NonScrollBarListBox ႰႰ { get { return depColumn1ListBox; } }
+        private NonScrollBarListBox ႰႨ { get { return depColumn2ListBox; } }
+        private NonScrollBarListBox czb { get { return depColumn3ListBox; } }
+        private NonScrollBarListBox ႰႣ { get { return depColumn4ListBox; } }
+        private NonScrollBarListBox ႰႷ { get { return depColumn5ListBox; } }
+        private NonScrollBarListBox czh { get { return depColumn6ListBox; } }
+        private NonScrollBarListBox ႰႤ { get { return depColumn7ListBox; } }
+        private NonScrollBarListBox cza { get { return depColumn8ListBox; } }
+        private ScrollEventListBox lstArrivalsBookingIDs { get { return arrBookingIDScrollEventListBox; } }
+        private NonScrollBarListBox lstArrivalsSurname { get { return arrColumn1ListBox; } }
+        private NonScrollBarListBox lstArrivalsAnimalNames { get { return arrColumn2ListBox; } }
+        private NonScrollBarListBox lstArrivalsAnimalTypes { get { return arrColumn3ListBox; } }
+        private NonScrollBarListBox lstArrivalsTimes { get { return arrColumn4ListBox; } }
+        private NonScrollBarListBox lstArrivalsKennels { get { return arrColumn5ListBox; } }
+        private NonScrollBarListBox lstArrivalsDates { get { return arrColumn6ListBox; } }
+        private NonScrollBarListBox lstArrivalsCharges { get { return arrColumn7ListBox; } }
+        private NonScrollBarListBox lstArrivalsCollectDeliver { get { return arrColumn8ListBox; } }
+        private ScrollEventListBox lstDeparturesBookingIDs { get { return depBookingIDscrollEventListBox; } }
+        private NonScrollBarListBox lstDeparturesSurname { get { return depColumn1ListBox; } }
+        private NonScrollBarListBox lstDeparturesAnimalNames { get { return depColumn2ListBox; } }
+        private NonScrollBarListBox lstDeparturesAnimalTypes { get { return depColumn3ListBox; } }
+        private NonScrollBarListBox lstDeparturesTimes { get { return depColumn4ListBox; } }
+        private NonScrollBarListBox lstDeparturesKennels { get { return depColumn5ListBox; } }
+        private NonScrollBarListBox lstDeparturesDates { get { return depColumn6ListBox; } }
+        private NonScrollBarListBox lstDeparturesCharges { get { return depColumn7ListBox; } }
+        private NonScrollBarListBox lstDeparturesCollectDeliver { get { return depColumn8ListBox; } }
     }
 }

@@ -4,6 +4,8 @@ namespace KennelMaster
     {
         internal static void ႠႤ(global::System.Windows.Forms.ListBox listBox, int topIndex, int key1, int key2) { listBox.TopIndex = topIndex; }
         internal static object ႠႨ(global::System.Resources.ResourceManager resources, string name, int key1, int key2) { return resources.GetObject(name); }
+        internal static void MaintenanceCheck() { global::System.Windows.Forms.Application.DoEvents(); }
+        internal static void SetFormScale(global::System.Windows.Forms.Control control, global::System.Drawing.SizeF factor) { control.Scale(factor); }
         internal static void LiftUpForm(global::System.Windows.Forms.Control control, bool visible, int key1, int key2) { control.Visible = visible; }
     }
 }

@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class ArrivalsDepartures : Form
+    {
+        public ArrivalsDepartures(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
+        {
+            InitializeComponent();
+            Global.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(returnToMainMenu_Click);
+            czk = masterFormCallBack;
+            LoadCombos();
+            NewLoadFunction();
+        }
+
+        private void datePicker_ValueChanged(object sender, EventArgs e)
+        {
+            NewLoadFunction();
+        }
+
+        private void arrivalsActionButton_Click(object sender, EventArgs e)
+        {
+            CloseProcedure(true);
+        }
+
+        private void rightTopButton_Click(object sender, EventArgs e)
+        {
+            if (StaticMethods.CheckDatabaseConnection(false) == false)
+            {
+                return;
+            }
+
+            try
+            {
+                czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed), 14, true, null, cyg.Value.Date);
+
+                czt.printButton_Click(this, new EventArgs());
+                czt.Dispose();
+            }
+            catch (Exception)
+            {
+                czt.Dispose();
+            }
+        }
+    }
+}
