@@ -13,6 +13,11 @@ namespace KennelMaster
             MedicationRecordObjectsTableAdapter.ႥႨ();
         }
 
+        public ParentForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Makes this form the MDI container, opened maximised.
         /// </summary>

@@ -52,5 +52,26 @@ namespace KennelMaster
         internal System.Windows.Forms.SaveFileDialog byk;
         internal System.Windows.Forms.StatusStrip byl;
         internal System.Windows.Forms.FolderBrowserDialog bym;
+        internal ClientImportDialog bxi;
+        internal KMLinqSQLDataContext bxt;
+        internal int bxr;
+        internal int bxs;
+        internal bool bxv;
+        internal MdiClient mdiClient;
+        public float ChildScaleFactor;
+        public float ChildFormWidth;
+        public float ChildFormHeight;
+        public int ChildFormXCoord;
+        public int ChildFormYCoord;
+
+        internal MenuStrip ParentMenuStrip { get { return bxy; } }
+        internal ManageKennelsDialog KennelsServant { get { return bxd; } set { bxd = value; } }
+        internal ManageAnimalTypePeakPeriodDialog PeakPeriodServant { get { return bxe; } set { bxe = value; } }
+        internal ManageVaccineTypes VaccineTypesServant { get { return bxf; } set { bxf = value; } }
+        internal CompanyInfoDialog CompanyInfoServant { get { return bxg; } set { bxg = value; } }
+        internal SystemSetupDialog SystemSetupServant { get { return bxh; } set { bxh = value; } }
+        internal AccountPrintoutSetupDialog AccountPrintoutSetupServant { get { return bxk; } set { bxk = value; } }
+        internal ManageAccountTypes AccountTypesServant { get { return bxp; } set { bxp = value; } }
+        internal ManageGoodsTasksInventory GoodsTasksInventoryServant { get { return bxq; } set { bxq = value; } }
     }
 }

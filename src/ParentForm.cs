@@ -65,7 +65,7 @@ namespace KennelMaster
                 Global.FixedBkngDep = (bool) globalData.Single().FixedBkngDep;
                 Global.PercBkngDep = (bool) globalData.Single().PercBkngDep;
                 Global.BookingDpstRqdFixed = (decimal) globalData.Single().BookingDepositFixed;
-                Global.BookingDpstRqdPerc = (decimal) globalData.Single().BookingDepositPerc;
+                Global.BookingDpstRqdPerc = (int) globalData.Single().BookingDepositPerc;
                 Global.SalesTax1Perc = (decimal) globalData.Single().SalesTax1Perc;
                 Global.SalesTax1Name = globalData.Single().SalesTax1Name;
                 Global.SalesTax2Perc = (decimal) globalData.Single().SalesTax2Perc;

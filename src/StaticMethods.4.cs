@@ -286,7 +286,7 @@ namespace KennelMaster
 
             try
             {
-                MailMergeAndImport.MailMergeSingleWordDoc(mergeTemplateFilename, pdffilename, dictionary, visible, letterHead);
+                MailMergeAndImport.MailMergeSingleWordDoc(mergeTemplateFilename, pdffilename, dictionary, visible, letterHead, null, 0, 2, true, true);
                 // The returned path is the same one handed to the merge.
                 return pdffilename;
             }

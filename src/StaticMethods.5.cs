@@ -141,8 +141,8 @@ namespace KennelMaster
                 if (invoicesUnOrdered[i].ClientID == selectedClient.ClientID)
                 {
                     // only due or overpaid invoices
-                    if (invoicesUnOrdered[i].PaymentStatus == (int)PaymentStatus.Due ||
-                        invoicesUnOrdered[i].PaymentStatus == (int)PaymentStatus.Overpaid)
+                    if (invoicesUnOrdered[i].PaymentStatus == PaymentStatus.Due.ToString() ||
+                        invoicesUnOrdered[i].PaymentStatus == PaymentStatus.Overpaid.ToString())
                         invoices.Add(invoicesUnOrdered[i]);
                 }
             }
@@ -197,7 +197,7 @@ namespace KennelMaster
             // path.
             try
             {
-                MailMergeAndImport.MailMergeSingleWordDoc(templateFile, outputFile, mergeFieldList, visible, letterHead, repeatsList);
+                MailMergeAndImport.MailMergeSingleWordDoc(templateFile, outputFile, mergeFieldList, visible, letterHead, repeatsList, 0, 2, true, true);
                 return outputFile;
             }
             catch

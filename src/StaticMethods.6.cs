@@ -123,6 +123,16 @@ namespace KennelMaster
             return Locked;
         }
 
+        public static bool checkFileExists(string filename)
+        {
+            return File.Exists(filename);
+        }
+
+        public static string YearMonthDateSimple(this DateTime date)
+        {
+            return date.ToString("yyyy-MM-dd");
+        }
+
         public static System.Drawing.Image SizeImageForContainer(System.Drawing.Image myImage, int containerWidth, int containerHeight)
         {
             double widthRatio = (double)containerWidth / myImage.Width;

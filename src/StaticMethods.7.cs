@@ -90,11 +90,11 @@ namespace KennelMaster
 			var AnimalTypeQuery = from o in context.AnimalTypes where o.Archived == false select o;
 
 			// Bookings whose animal type is archived or has no matching type are dropped. The
-			// final order is the type's SortOrder, then animal name. Because LINQ ordering is
+			// final order is the type's ID, then animal name. Because LINQ ordering is
 			// stable, any remaining ties keep kennel order.
 			var JoinedList = (from booking in JoinList
 					join animaltype in AnimalTypeQuery on booking.Animal.AnimalType equals animaltype.AnimalTypeName
-					orderby animaltype.SortOrder, booking.Animal.AnimalName                  
+					orderby animaltype.AnimalTypeID, booking.Animal.AnimalName                  
 					select booking).ToList();
 			
 			// get free text tasks 

@@ -23,6 +23,11 @@ namespace Microsoft.SqlServer.Management.Common
             get { return connection.State == ConnectionState.Open; }
         }
 
+        public void Connect()
+        {
+            connection.Open();
+        }
+
         public void Disconnect()
         {
             connection.Close();
