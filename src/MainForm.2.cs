@@ -61,7 +61,7 @@ namespace KennelMaster
                         // name with no separator added, so each part must carry its own slashes.
                         string fileLocDOC = Global.SpecialFilePath + TEMPLATELOC + ExcelDoc;
 
-                        MailMergeAndImport.CreateExcelMailMergeDoc(fileLocDOC, emails, ClientInfo);
+                        MailMergeAndImport.CreateExcelMailMergeDoc(fileLocDOC, ExcelDoc, ClientInfo);
                     }
                     else
                     {

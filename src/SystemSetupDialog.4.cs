@@ -24,7 +24,7 @@ namespace KennelMaster
             {
                 // The callback runs before Dispose so the owner can react while this dialog still
                 // exists.
-                bvw(ServantFormTypes.SystemSetupDialog, true, new decimal(2), BookingPopUp.ႰႳ(180393328, 0), null);
+                bvw(ServantFormTypes.SystemSetupDialog, true, 2, BookingPopUp.ႰႳ(180393328, 0), null);
                 this.Dispose(); //OK to leave as this object is not referenced anywhere
             }
         }
