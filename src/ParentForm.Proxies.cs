@@ -94,7 +94,7 @@ namespace KennelMaster
         private void Ⴐ(object sender, EventArgs e) { CompanyDetails(sender, e); }
         private void ႠႷ(object sender, EventArgs e) { backupBeforeRelocation_Click(sender, e); }
         private void Ⴓ(object sender, EventArgs e) { CompanyDetails(sender, e); }
-        private void ႳႠ(object sender, EventArgs e) { CompanyInfo(sender, e); }
+        private void ႳႠ(object sender, EventArgs e) { ManageKennels(sender, e); }
         private void ႳႳ(object sender, EventArgs e) { setupMenuItem_Click(sender, e); }
         private void Ⴗ(object sender, EventArgs e) { manageTaskGoodsToolStripBtn_Click(sender, e); }
         private void ႠႼ(object sender, EventArgs e) { manageTaskGoodsToolStripBtn_Click(sender, e); }

@@ -319,7 +319,7 @@ namespace KennelMaster
             this.ႥႷ.Visible = false;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(1040, 580);
+            this.ClientSize = new System.Drawing.Size(1140, 580);
             this.ControlBox = false;
             this.Controls.Add(this.bus);
             this.Controls.Add(this.bvu);
