@@ -271,8 +271,8 @@ namespace KennelMaster
                 // The parent is sized to the child area plus a fixed margin and moved to the
                 // screen origin. For example, a child area of 1000 by 700 gives parent bounds (0,
                 // 0, 1009, 770).
-                int l = Global.AppParentForm.ChildFormWidth + 9;
-                int h = Global.AppParentForm.ChildFormHeight + 70;
+                int l = (int)Global.AppParentForm.ChildFormWidth + 9;
+                int h = (int)Global.AppParentForm.ChildFormHeight + 70;
                 Global.AppParentForm.Bounds = new Rectangle(0, 0, l, h);
             }
            

@@ -10,7 +10,7 @@ namespace KennelMaster
 {
     public partial class ManageBookingForm : Form
     {
-        private ChargeObject currentCharge;
+        private ChargeObject currentCharge { get { return ny; } }
 
         internal static System.Data.Linq.ChangeConflictCollection GetChangeConflicts(System.Data.Linq.DataContext context, int keyA, int keyB)
         {

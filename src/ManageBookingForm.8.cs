@@ -202,10 +202,10 @@ namespace KennelMaster
                 nk(ServantFormTypes.ManageBooking, false, 0, BookingPopUp.ႰႳ(180393332, 4), null);
             }
 
-            FindAnimalDialog.ႰႳ(Global.AppParentForm, new EventHandler(ႠႨ), 255, 210);
+            FindAnimalDialog.ႰႳ(Global.AppParentForm, new EventHandler(SaveDataFiles), 255, 210);
             // Detach the menu handler before disposing so the main menu no longer calls into this
             // disposed form.
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(ႰႤ);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(btn_DocumentsFormClosed);
             base.Dispose();
         }
 

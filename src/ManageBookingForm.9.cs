@@ -27,7 +27,7 @@ public partial class ManageBookingForm : Form
                     // in memory here.
                     blnChargeAlreadyExists = true;
                     myManagedCharge.ClientID = cldManagedClient.ClientID;
-                    myManagedCharge.PaymentStatus = (int)PaymentStatus.Void;
+                    myManagedCharge.PaymentStatus = PaymentStatus.Void.ToString();
                     // All four booking links are zero, so this charge is tied to no booking.
                     myManagedCharge.Booking1ID = 0;
                     myManagedCharge.Booking2ID =0;
@@ -363,7 +363,7 @@ public partial class ManageBookingForm : Form
         myDelegate.Invoke(ServantFormTypes.HomeButton, false, 0, ApplicationStrings.BookingObjectTableAdapter.ConnectionString, null);
         // Both handlers must be removed before Dispose. Otherwise the parent keeps firing events
         // into a disposed form.
-        Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
+        Global.AppParentForm.Resize -= new EventHandler(SaveDataFiles);
         Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(btn_DocumentsFormClosed);
         this.Dispose();
     }

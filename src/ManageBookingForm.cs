@@ -18,7 +18,7 @@ namespace KennelMaster
             oe = new KMLinqSQLDataContext();
 
             LoginDialog.SecureCallMethodWithDependancies(Global.AppParentForm, new EventHandler(SaveDataFiles), 266, 285);
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.SecureAddEventHandler(new EventHandler(GetBookingList), 1003, 964);
+            global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(btn_DocumentsFormClosed), 1003, 964);
 
             nj = parentForm;
             nk = masterFormCallBack;
@@ -58,7 +58,7 @@ namespace KennelMaster
             this.oe = new KMLinqSQLDataContext();
 
             LoginDialog.SecureCallMethodWithDependancies(Global.AppParentForm, new EventHandler(SaveDataFiles), 694, 673);
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.SecureAddEventHandler(new EventHandler(GetBookingList), 241, 222);
+            global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(btn_DocumentsFormClosed), 241, 222);
 
             nx = Global.AppParentForm.ChildScaleFactor;
 
