@@ -157,7 +157,7 @@ namespace KennelMaster
             btnClose.ForeColor = StringLogicalComparer.Ⴍ(602, 614);
             btnClose.Location = new Point(689, 596);
             btnClose.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185413, 2);
-            btnClose.Size = new Size(120, 26);
+            btnClose.Size = new System.Drawing.Size(120, 26);
             btnClose.TabIndex = 4;
             btnClose.Text = MaintenanceSchedule.ႤႨ(832476170, 2);
             btnClose.UseVisualStyleBackColor = false;
@@ -187,7 +187,7 @@ namespace KennelMaster
             gbDayCare.Font = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671175, 6), 18F, FontStyle.Regular, GraphicsUnit.Pixel);
             gbDayCare.Location = new Point(197, 315);
             gbDayCare.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425009, 8);
-            gbDayCare.Size = new Size(584, 236);
+            gbDayCare.Size = new System.Drawing.Size(584, 236);
             gbDayCare.TabIndex = 2;
             gbDayCare.TabStop = false;
             gbDayCare.Text = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886215637, 6);
@@ -201,7 +201,7 @@ namespace KennelMaster
             lblDayCareDiscounts.ForeColor = SplitAvailabilityCheck.ႭႰ(122, 63);
             lblDayCareDiscounts.Location = new Point(370, 21);
             lblDayCareDiscounts.Name = MaintenanceSchedule.ႤႨ(832483748, 1);
-            lblDayCareDiscounts.Size = new Size(139, 16);
+            lblDayCareDiscounts.Size = new System.Drawing.Size(139, 16);
             lblDayCareDiscounts.TabIndex = 208;
             lblDayCareDiscounts.Text = MaintenanceSchedule.ႤႳ(260621859, 2);
             // 
@@ -215,7 +215,7 @@ namespace KennelMaster
             numDayCare4thDisc.Location = new Point(486, 189);
             numDayCare4thDisc.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numDayCare4thDisc.Name = ManageKennelsDialog.ႰႣ(1754887407, 0);
-            numDayCare4thDisc.Size = new Size(79, 21);
+            numDayCare4thDisc.Size = new System.Drawing.Size(79, 21);
             numDayCare4thDisc.TabIndex = 5;
             numDayCare4thDisc.ValueChanged += new EventHandler(charge_ValueChanged);
             numDayCare4thDisc.Leave += new EventHandler(numDayCare4thDisc_Leave);
@@ -230,7 +230,7 @@ namespace KennelMaster
             numDayCare3rdDisc.Location = new Point(400, 189);
             numDayCare3rdDisc.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numDayCare3rdDisc.Name = BookingPopUp.ႰႳ(180409247, 0);
-            numDayCare3rdDisc.Size = new Size(79, 21);
+            numDayCare3rdDisc.Size = new System.Drawing.Size(79, 21);
             numDayCare3rdDisc.TabIndex = 4;
             numDayCare3rdDisc.ValueChanged += new EventHandler(charge_ValueChanged);
             numDayCare3rdDisc.Leave += new EventHandler(numDayCare3rdDisc_Leave);
@@ -245,7 +245,7 @@ namespace KennelMaster
             numDayCare2ndDisc.Location = new Point(314, 189);
             numDayCare2ndDisc.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numDayCare2ndDisc.Name = MaintenanceSchedule.ႤႨ(832483712, 0);
-            numDayCare2ndDisc.Size = new Size(79, 21);
+            numDayCare2ndDisc.Size = new System.Drawing.Size(79, 21);
             numDayCare2ndDisc.TabIndex = 3;
             numDayCare2ndDisc.ValueChanged += new EventHandler(charge_ValueChanged);
             numDayCare2ndDisc.Leave += new EventHandler(numDayCare2ndDisc_Leave);
@@ -260,7 +260,7 @@ namespace KennelMaster
             numDayCarePeakSur.Location = new Point(194, 189);
             numDayCarePeakSur.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numDayCarePeakSur.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200424998, 0);
-            numDayCarePeakSur.Size = new Size(79, 21);
+            numDayCarePeakSur.Size = new System.Drawing.Size(79, 21);
             numDayCarePeakSur.TabIndex = 2;
             numDayCarePeakSur.ValueChanged += new EventHandler(charge_ValueChanged);
             numDayCarePeakSur.Leave += new EventHandler(numDayCarePeakSur_Leave);
@@ -275,7 +275,7 @@ namespace KennelMaster
             numDayCareUnitSur.Location = new Point(108, 189);
             numDayCareUnitSur.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numDayCareUnitSur.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194810, 0);
-            numDayCareUnitSur.Size = new Size(79, 21);
+            numDayCareUnitSur.Size = new System.Drawing.Size(79, 21);
             numDayCareUnitSur.TabIndex = 1;
             numDayCareUnitSur.ValueChanged += new EventHandler(charge_ValueChanged);
             numDayCareUnitSur.Leave += new EventHandler(numDayCareUnitSur_Leave);
@@ -290,7 +290,7 @@ namespace KennelMaster
             numDayCareCharge.Location = new Point(22, 189);
             numDayCareCharge.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numDayCareCharge.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653687077, 8);
-            numDayCareCharge.Size = new Size(79, 21);
+            numDayCareCharge.Size = new System.Drawing.Size(79, 21);
             numDayCareCharge.TabIndex = 0;
             numDayCareCharge.ValueChanged += new EventHandler(charge_ValueChanged);
             numDayCareCharge.Leave += new EventHandler(numDayCareCharge_Leave);
@@ -304,7 +304,7 @@ namespace KennelMaster
             lblDayCare4thDisc.ForeColor = Color.DimGray;
             lblDayCare4thDisc.Location = new Point(483, 46);
             lblDayCare4thDisc.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287532, 7);
-            lblDayCare4thDisc.Size = new Size(67, 30);
+            lblDayCare4thDisc.Size = new System.Drawing.Size(67, 30);
             lblDayCare4thDisc.TabIndex = 201;
             lblDayCare4thDisc.Text = NetworkWizard.Ⴜ(882805357, 3);
             // 
@@ -317,7 +317,7 @@ namespace KennelMaster
             lblDayCare3rdDisc.ForeColor = Color.DimGray;
             lblDayCare3rdDisc.Location = new Point(397, 47);
             lblDayCare3rdDisc.Name = BookingPopUp.ႰႳ(180409264, 3);
-            lblDayCare3rdDisc.Size = new Size(68, 30);
+            lblDayCare3rdDisc.Size = new System.Drawing.Size(68, 30);
             lblDayCare3rdDisc.TabIndex = 200;
             lblDayCare3rdDisc.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425160, 8);
             // 
@@ -332,10 +332,10 @@ namespace KennelMaster
             lbDayCare4thDisc.IntegralHeight = false;
             lbDayCare4thDisc.ItemHeight = 15;
             lbDayCare4thDisc.Location = new Point(486, 80);
-            lbDayCare4thDisc.MinimumSize = new Size(0, 100);
+            lbDayCare4thDisc.MinimumSize = new System.Drawing.Size(0, 100);
             lbDayCare4thDisc.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287543, 4);
             lbDayCare4thDisc.SelectionMode = SelectionMode.None;
-            lbDayCare4thDisc.Size = new Size(80, 100);
+            lbDayCare4thDisc.Size = new System.Drawing.Size(80, 100);
             lbDayCare4thDisc.TabIndex = 199;
             lbDayCare4thDisc.TabStop = false;
             lbDayCare4thDisc.UseTabStops = false;
@@ -351,10 +351,10 @@ namespace KennelMaster
             lbDayCare3rdDisc.IntegralHeight = false;
             lbDayCare3rdDisc.ItemHeight = 15;
             lbDayCare3rdDisc.Location = new Point(400, 80);
-            lbDayCare3rdDisc.MinimumSize = new Size(0, 100);
+            lbDayCare3rdDisc.MinimumSize = new System.Drawing.Size(0, 100);
             lbDayCare3rdDisc.Name = BookingPopUp.ႰႳ(180408922, 1);
             lbDayCare3rdDisc.SelectionMode = SelectionMode.None;
-            lbDayCare3rdDisc.Size = new Size(80, 100);
+            lbDayCare3rdDisc.Size = new System.Drawing.Size(80, 100);
             lbDayCare3rdDisc.TabIndex = 198;
             lbDayCare3rdDisc.TabStop = false;
             lbDayCare3rdDisc.UseTabStops = false;
@@ -368,7 +368,7 @@ namespace KennelMaster
             lblDayCare2ndDisc.ForeColor = Color.DimGray;
             lblDayCare2ndDisc.Location = new Point(311, 47);
             lblDayCare2ndDisc.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287469, 4);
-            lblDayCare2ndDisc.Size = new Size(70, 30);
+            lblDayCare2ndDisc.Size = new System.Drawing.Size(70, 30);
             lblDayCare2ndDisc.TabIndex = 197;
             lblDayCare2ndDisc.Text = NetworkWizard.Ⴜ(882805255, 1);
             // 
@@ -383,10 +383,10 @@ namespace KennelMaster
             lbDayCare2ndDisc.IntegralHeight = false;
             lbDayCare2ndDisc.ItemHeight = 15;
             lbDayCare2ndDisc.Location = new Point(314, 80);
-            lbDayCare2ndDisc.MinimumSize = new Size(0, 100);
+            lbDayCare2ndDisc.MinimumSize = new System.Drawing.Size(0, 100);
             lbDayCare2ndDisc.Name = BookingPopUp.ႰႳ(180408948, 1);
             lbDayCare2ndDisc.SelectionMode = SelectionMode.None;
-            lbDayCare2ndDisc.Size = new Size(80, 100);
+            lbDayCare2ndDisc.Size = new System.Drawing.Size(80, 100);
             lbDayCare2ndDisc.TabIndex = 196;
             lbDayCare2ndDisc.TabStop = false;
             lbDayCare2ndDisc.UseTabStops = false;
@@ -399,7 +399,7 @@ namespace KennelMaster
             lblDayCarePeakSur.ForeColor = Color.DimGray;
             lblDayCarePeakSur.Location = new Point(191, 45);
             lblDayCarePeakSur.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233923, 7);
-            lblDayCarePeakSur.Size = new Size(86, 32);
+            lblDayCarePeakSur.Size = new System.Drawing.Size(86, 32);
             lblDayCarePeakSur.TabIndex = 195;
             lblDayCarePeakSur.Text = MaintenanceSchedule.ႤႳ(260621835, 5);
             // 
@@ -413,10 +413,10 @@ namespace KennelMaster
             lbDayCarePeakSur.IntegralHeight = false;
             lbDayCarePeakSur.ItemHeight = 15;
             lbDayCarePeakSur.Location = new Point(194, 80);
-            lbDayCarePeakSur.MinimumSize = new Size(0, 100);
+            lbDayCarePeakSur.MinimumSize = new System.Drawing.Size(0, 100);
             lbDayCarePeakSur.Name = NetworkWizard.Ⴜ(882805276, 2);
             lbDayCarePeakSur.SelectionMode = SelectionMode.None;
-            lbDayCarePeakSur.Size = new Size(80, 100);
+            lbDayCarePeakSur.Size = new System.Drawing.Size(80, 100);
             lbDayCarePeakSur.TabIndex = 194;
             lbDayCarePeakSur.TabStop = false;
             lbDayCarePeakSur.UseTabStops = false;
@@ -429,7 +429,7 @@ namespace KennelMaster
             lblDayCareUnitSur.ForeColor = Color.DimGray;
             lblDayCareUnitSur.Location = new Point(105, 45);
             lblDayCareUnitSur.Name = MaintenanceSchedule.ႤႳ(260615857, 3);
-            lblDayCareUnitSur.Size = new Size(78, 32);
+            lblDayCareUnitSur.Size = new System.Drawing.Size(78, 32);
             lblDayCareUnitSur.TabIndex = 193;
             lblDayCareUnitSur.Text = ManageKennelsDialog.ႰႣ(1754887382, 5);
             // 
@@ -443,10 +443,10 @@ namespace KennelMaster
             lbDayCareUnitSur.IntegralHeight = false;
             lbDayCareUnitSur.ItemHeight = 15;
             lbDayCareUnitSur.Location = new Point(108, 80);
-            lbDayCareUnitSur.MinimumSize = new Size(0, 100);
+            lbDayCareUnitSur.MinimumSize = new System.Drawing.Size(0, 100);
             lbDayCareUnitSur.Name = NetworkWizard.Ⴜ(882805444, 6);
             lbDayCareUnitSur.SelectionMode = SelectionMode.None;
-            lbDayCareUnitSur.Size = new Size(80, 100);
+            lbDayCareUnitSur.Size = new System.Drawing.Size(80, 100);
             lbDayCareUnitSur.TabIndex = 192;
             lbDayCareUnitSur.TabStop = false;
             lbDayCareUnitSur.UseTabStops = false;
@@ -459,7 +459,7 @@ namespace KennelMaster
             lblDayCareCharge.ForeColor = Color.Black;
             lblDayCareCharge.Location = new Point(19, 46);
             lblDayCareCharge.Name = ManageKennelsDialog.ႰႣ(1754885254, 4);
-            lblDayCareCharge.Size = new Size(60, 32);
+            lblDayCareCharge.Size = new System.Drawing.Size(60, 32);
             lblDayCareCharge.TabIndex = 191;
             lblDayCareCharge.Text = BookingPopUp.ႰႳ(180408872, 7);
             // 
@@ -473,10 +473,10 @@ namespace KennelMaster
             lbDayCareCharge.IntegralHeight = false;
             lbDayCareCharge.ItemHeight = 15;
             lbDayCareCharge.Location = new Point(22, 80);
-            lbDayCareCharge.MinimumSize = new Size(0, 100);
+            lbDayCareCharge.MinimumSize = new System.Drawing.Size(0, 100);
             lbDayCareCharge.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886215472, 2);
             lbDayCareCharge.SelectionMode = SelectionMode.None;
-            lbDayCareCharge.Size = new Size(80, 100);
+            lbDayCareCharge.Size = new System.Drawing.Size(80, 100);
             lbDayCareCharge.TabIndex = 190;
             lbDayCareCharge.TabStop = false;
             lbDayCareCharge.UseTabStops = false;
@@ -505,7 +505,7 @@ namespace KennelMaster
             gbBoarding.Font = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671169, 0), 18F, FontStyle.Regular, GraphicsUnit.Pixel);
             gbBoarding.Location = new Point(197, 56);
             gbBoarding.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287476, 5);
-            gbBoarding.Size = new Size(584, 236);
+            gbBoarding.Size = new System.Drawing.Size(584, 236);
             gbBoarding.TabIndex = 1;
             gbBoarding.TabStop = false;
             gbBoarding.Text = MaintenanceSchedule.ႤႨ(832483692, 8);
@@ -519,7 +519,7 @@ namespace KennelMaster
             lblBoardingDiscounts.ForeColor = SplitAvailabilityCheck.ႭႰ(567, 626);
             lblBoardingDiscounts.Location = new Point(370, 20);
             lblBoardingDiscounts.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653687116, 4);
-            lblBoardingDiscounts.Size = new Size(139, 16);
+            lblBoardingDiscounts.Size = new System.Drawing.Size(139, 16);
             lblBoardingDiscounts.TabIndex = 208;
             lblBoardingDiscounts.Text = MaintenanceSchedule.ႤႳ(260621858, 3);
             // 
@@ -533,7 +533,7 @@ namespace KennelMaster
             numBoarding4thDisc.Location = new Point(486, 188);
             numBoarding4thDisc.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numBoarding4thDisc.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287455, 0);
-            numBoarding4thDisc.Size = new Size(79, 21);
+            numBoarding4thDisc.Size = new System.Drawing.Size(79, 21);
             numBoarding4thDisc.TabIndex = 5;
             numBoarding4thDisc.ValueChanged += new EventHandler(charge_ValueChanged);
             numBoarding4thDisc.Leave += new EventHandler(numBoarding4thDisc_Leave);
@@ -548,7 +548,7 @@ namespace KennelMaster
             numBoarding3rdDisc.Location = new Point(400, 188);
             numBoarding3rdDisc.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numBoarding3rdDisc.Name = ManageKennelsDialog.ႰႣ(1754887213, 6);
-            numBoarding3rdDisc.Size = new Size(79, 21);
+            numBoarding3rdDisc.Size = new System.Drawing.Size(79, 21);
             numBoarding3rdDisc.TabIndex = 4;
             numBoarding3rdDisc.ValueChanged += new EventHandler(charge_ValueChanged);
             numBoarding3rdDisc.Leave += new EventHandler(numBoarding3rdDisc_Leave);
@@ -563,7 +563,7 @@ namespace KennelMaster
             numBoarding2ndDisc.Location = new Point(314, 188);
             numBoarding2ndDisc.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numBoarding2ndDisc.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194586, 6);
-            numBoarding2ndDisc.Size = new Size(79, 21);
+            numBoarding2ndDisc.Size = new System.Drawing.Size(79, 21);
             numBoarding2ndDisc.TabIndex = 3;
             numBoarding2ndDisc.ValueChanged += new EventHandler(charge_ValueChanged);
             numBoarding2ndDisc.Leave += new EventHandler(numBoarding2ndDisc_Leave);
@@ -578,7 +578,7 @@ namespace KennelMaster
             numBoardingPeakSur.Location = new Point(194, 188);
             numBoardingPeakSur.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numBoardingPeakSur.Name = NetworkWizard.Ⴜ(882805474, 8);
-            numBoardingPeakSur.Size = new Size(79, 21);
+            numBoardingPeakSur.Size = new System.Drawing.Size(79, 21);
             numBoardingPeakSur.TabIndex = 2;
             numBoardingPeakSur.ValueChanged += new EventHandler(charge_ValueChanged);
             numBoardingPeakSur.Leave += new EventHandler(numBoardingPeakSur_Leave);
@@ -593,7 +593,7 @@ namespace KennelMaster
             numBoardingUnitSur.Location = new Point(108, 188);
             numBoardingUnitSur.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numBoardingUnitSur.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886215440, 5);
-            numBoardingUnitSur.Size = new Size(79, 21);
+            numBoardingUnitSur.Size = new System.Drawing.Size(79, 21);
             numBoardingUnitSur.TabIndex = 1;
             numBoardingUnitSur.ValueChanged += new EventHandler(charge_ValueChanged);
             numBoardingUnitSur.Leave += new EventHandler(numBoardingUnitSur_Leave);
@@ -608,7 +608,7 @@ namespace KennelMaster
             numBoardingCharge.Location = new Point(22, 188);
             numBoardingCharge.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             numBoardingCharge.Name = ManageKennelsDialog.ႰႣ(1754887176, 6);
-            numBoardingCharge.Size = new Size(79, 21);
+            numBoardingCharge.Size = new System.Drawing.Size(79, 21);
             numBoardingCharge.TabIndex = 0;
             numBoardingCharge.ValueChanged += new EventHandler(charge_ValueChanged);
             numBoardingCharge.Leave += new EventHandler(numBoardingCharge_Leave);
@@ -622,7 +622,7 @@ namespace KennelMaster
             lblBoarding4thDisc.ForeColor = Color.DimGray;
             lblBoarding4thDisc.Location = new Point(483, 45);
             lblBoarding4thDisc.Name = BookingPopUp.ႰႳ(180408888, 8);
-            lblBoarding4thDisc.Size = new Size(67, 30);
+            lblBoarding4thDisc.Size = new System.Drawing.Size(67, 30);
             lblBoarding4thDisc.TabIndex = 201;
             lblBoarding4thDisc.Text = NetworkWizard.Ⴜ(882805356, 2);
             // 
@@ -635,7 +635,7 @@ namespace KennelMaster
             lblBoarding3rdDisc.ForeColor = Color.DimGray;
             lblBoarding3rdDisc.Location = new Point(397, 46);
             lblBoarding3rdDisc.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287409, 1);
-            lblBoarding3rdDisc.Size = new Size(68, 30);
+            lblBoarding3rdDisc.Size = new System.Drawing.Size(68, 30);
             lblBoarding3rdDisc.TabIndex = 200;
             lblBoarding3rdDisc.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425152, 0);
             // 
@@ -650,10 +650,10 @@ namespace KennelMaster
             lbBoarding4thDisc.IntegralHeight = false;
             lbBoarding4thDisc.ItemHeight = 15;
             lbBoarding4thDisc.Location = new Point(486, 79);
-            lbBoarding4thDisc.MinimumSize = new Size(0, 100);
+            lbBoarding4thDisc.MinimumSize = new System.Drawing.Size(0, 100);
             lbBoarding4thDisc.Name = BookingPopUp.ႰႳ(180409048, 3);
             lbBoarding4thDisc.SelectionMode = SelectionMode.None;
-            lbBoarding4thDisc.Size = new Size(80, 100);
+            lbBoarding4thDisc.Size = new System.Drawing.Size(80, 100);
             lbBoarding4thDisc.TabIndex = 199;
             lbBoarding4thDisc.TabStop = false;
             lbBoarding4thDisc.UseTabStops = false;
@@ -669,10 +669,10 @@ namespace KennelMaster
             lbBoarding3rdDisc.IntegralHeight = false;
             lbBoarding3rdDisc.ItemHeight = 15;
             lbBoarding3rdDisc.Location = new Point(400, 79);
-            lbBoarding3rdDisc.MinimumSize = new Size(0, 100);
+            lbBoarding3rdDisc.MinimumSize = new System.Drawing.Size(0, 100);
             lbBoarding3rdDisc.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287377, 8);
             lbBoarding3rdDisc.SelectionMode = SelectionMode.None;
-            lbBoarding3rdDisc.Size = new Size(80, 100);
+            lbBoarding3rdDisc.Size = new System.Drawing.Size(80, 100);
             lbBoarding3rdDisc.TabIndex = 198;
             lbBoarding3rdDisc.TabStop = false;
             lbBoarding3rdDisc.UseTabStops = false;
@@ -686,7 +686,7 @@ namespace KennelMaster
             lblBoarding2ndDisc.ForeColor = Color.DimGray;
             lblBoarding2ndDisc.Location = new Point(311, 46);
             lblBoarding2ndDisc.Name = BookingPopUp.ႰႳ(180409072, 4);
-            lblBoarding2ndDisc.Size = new Size(70, 30);
+            lblBoarding2ndDisc.Size = new System.Drawing.Size(70, 30);
             lblBoarding2ndDisc.TabIndex = 197;
             lblBoarding2ndDisc.Text = NetworkWizard.Ⴜ(882805253, 3);
             // 
@@ -701,10 +701,10 @@ namespace KennelMaster
             lbBoarding2ndDisc.IntegralHeight = false;
             lbBoarding2ndDisc.ItemHeight = 15;
             lbBoarding2ndDisc.Location = new Point(314, 79);
-            lbBoarding2ndDisc.MinimumSize = new Size(0, 100);
+            lbBoarding2ndDisc.MinimumSize = new System.Drawing.Size(0, 100);
             lbBoarding2ndDisc.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287858, 6);
             lbBoarding2ndDisc.SelectionMode = SelectionMode.None;
-            lbBoarding2ndDisc.Size = new Size(80, 100);
+            lbBoarding2ndDisc.Size = new System.Drawing.Size(80, 100);
             lbBoarding2ndDisc.TabIndex = 196;
             lbBoarding2ndDisc.TabStop = false;
             lbBoarding2ndDisc.UseTabStops = false;
@@ -717,7 +717,7 @@ namespace KennelMaster
             lblBoardingPeakSur.ForeColor = Color.DimGray;
             lblBoardingPeakSur.Location = new Point(191, 44);
             lblBoardingPeakSur.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653667268, 0);
-            lblBoardingPeakSur.Size = new Size(86, 32);
+            lblBoardingPeakSur.Size = new System.Drawing.Size(86, 32);
             lblBoardingPeakSur.TabIndex = 195;
             lblBoardingPeakSur.Text = MaintenanceSchedule.ႤႳ(260621838, 0);
             // 
@@ -731,10 +731,10 @@ namespace KennelMaster
             lbBoardingPeakSur.IntegralHeight = false;
             lbBoardingPeakSur.ItemHeight = 15;
             lbBoardingPeakSur.Location = new Point(194, 79);
-            lbBoardingPeakSur.MinimumSize = new Size(0, 100);
+            lbBoardingPeakSur.MinimumSize = new System.Drawing.Size(0, 100);
             lbBoardingPeakSur.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425196, 4);
             lbBoardingPeakSur.SelectionMode = SelectionMode.None;
-            lbBoardingPeakSur.Size = new Size(80, 100);
+            lbBoardingPeakSur.Size = new System.Drawing.Size(80, 100);
             lbBoardingPeakSur.TabIndex = 194;
             lbBoardingPeakSur.TabStop = false;
             lbBoardingPeakSur.UseTabStops = false;
@@ -747,7 +747,7 @@ namespace KennelMaster
             lblBoardingUnitSur.ForeColor = Color.DimGray;
             lblBoardingUnitSur.Location = new Point(105, 44);
             lblBoardingUnitSur.Name = MaintenanceSchedule.ႤႨ(832472965, 7);
-            lblBoardingUnitSur.Size = new Size(78, 32);
+            lblBoardingUnitSur.Size = new System.Drawing.Size(78, 32);
             lblBoardingUnitSur.TabIndex = 193;
             lblBoardingUnitSur.Text = ManageKennelsDialog.ႰႣ(1754887378, 1);
             // 
@@ -761,10 +761,10 @@ namespace KennelMaster
             lbBoardingUnitSur.IntegralHeight = false;
             lbBoardingUnitSur.ItemHeight = 15;
             lbBoardingUnitSur.Location = new Point(108, 79);
-            lbBoardingUnitSur.MinimumSize = new Size(0, 100);
+            lbBoardingUnitSur.MinimumSize = new System.Drawing.Size(0, 100);
             lbBoardingUnitSur.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425101, 0);
             lbBoardingUnitSur.SelectionMode = SelectionMode.None;
-            lbBoardingUnitSur.Size = new Size(80, 100);
+            lbBoardingUnitSur.Size = new System.Drawing.Size(80, 100);
             lbBoardingUnitSur.TabIndex = 192;
             lbBoardingUnitSur.TabStop = false;
             lbBoardingUnitSur.UseTabStops = false;
@@ -777,7 +777,7 @@ namespace KennelMaster
             lblBoardingCharge.ForeColor = Color.Black;
             lblBoardingCharge.Location = new Point(19, 45);
             lblBoardingCharge.Name = MaintenanceSchedule.ႤႳ(260614150, 6);
-            lblBoardingCharge.Size = new Size(66, 32);
+            lblBoardingCharge.Size = new System.Drawing.Size(66, 32);
             lblBoardingCharge.TabIndex = 191;
             lblBoardingCharge.Text = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287783, 4);
             // 
@@ -791,10 +791,10 @@ namespace KennelMaster
             lbBoardingCharge.IntegralHeight = false;
             lbBoardingCharge.ItemHeight = 15;
             lbBoardingCharge.Location = new Point(22, 79);
-            lbBoardingCharge.MinimumSize = new Size(0, 100);
+            lbBoardingCharge.MinimumSize = new System.Drawing.Size(0, 100);
             lbBoardingCharge.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194597, 6);
             lbBoardingCharge.SelectionMode = SelectionMode.None;
-            lbBoardingCharge.Size = new Size(80, 100);
+            lbBoardingCharge.Size = new System.Drawing.Size(80, 100);
             lbBoardingCharge.TabIndex = 190;
             lbBoardingCharge.TabStop = false;
             lbBoardingCharge.UseTabStops = false;
@@ -808,7 +808,7 @@ namespace KennelMaster
             btnSave.ForeColor = Color.DarkSlateGray;
             btnSave.Location = new Point(53, 571);
             btnSave.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886215544, 0);
-            btnSave.Size = new Size(175, 39);
+            btnSave.Size = new System.Drawing.Size(175, 39);
             btnSave.TabIndex = 3;
             btnSave.Text = ManageKennelsDialog.ႰႣ(1754887268, 8);
             btnSave.UseVisualStyleBackColor = true;
@@ -822,7 +822,7 @@ namespace KennelMaster
             lblTitle.ForeColor = Color.DarkOliveGreen;
             lblTitle.Location = new Point(12, 9);
             lblTitle.Name = MaintenanceSchedule.ႤႨ(832476636, 0);
-            lblTitle.Size = new Size(332, 24);
+            lblTitle.Size = new System.Drawing.Size(332, 24);
             lblTitle.TabIndex = 194;
             lblTitle.Text = NetworkWizard.Ⴜ(882805378, 7);
             // 
@@ -834,7 +834,7 @@ namespace KennelMaster
             lblAnimalSize.ForeColor = Color.DimGray;
             lblAnimalSize.Location = new Point(49, 112);
             lblAnimalSize.Name = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287798, 1);
-            lblAnimalSize.Size = new Size(104, 19);
+            lblAnimalSize.Size = new System.Drawing.Size(104, 19);
             lblAnimalSize.TabIndex = 196;
             lblAnimalSize.Text = NetworkWizard.Ⴜ(882805421, 4);
             // 
@@ -846,7 +846,7 @@ namespace KennelMaster
             lblAnimalSizeNote.ForeColor = Color.DarkSlateGray;
             lblAnimalSizeNote.Location = new Point(49, 237);
             lblAnimalSizeNote.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886215513, 8);
-            lblAnimalSizeNote.Size = new Size(115, 28);
+            lblAnimalSizeNote.Size = new System.Drawing.Size(115, 28);
             lblAnimalSizeNote.TabIndex = 195;
             lblAnimalSizeNote.Text = BookingPopUp.ႰႳ(180408991, 0);
             // 
@@ -858,7 +858,7 @@ namespace KennelMaster
             lblAnimalTypeName.ForeColor = Color.DarkOliveGreen;
             lblAnimalTypeName.Location = new Point(350, 9);
             lblAnimalTypeName.Name = MaintenanceSchedule.ႤႳ(260634089, 7);
-            lblAnimalTypeName.Size = new Size(79, 24);
+            lblAnimalTypeName.Size = new System.Drawing.Size(79, 24);
             lblAnimalTypeName.TabIndex = 200;
             lblAnimalTypeName.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194631, 0);
             // 
@@ -871,10 +871,10 @@ namespace KennelMaster
             lbDayCareAnimalSizes.IntegralHeight = false;
             lbDayCareAnimalSizes.ItemHeight = 15;
             lbDayCareAnimalSizes.Location = new Point(52, 395);
-            lbDayCareAnimalSizes.MinimumSize = new Size(0, 100);
+            lbDayCareAnimalSizes.MinimumSize = new System.Drawing.Size(0, 100);
             lbDayCareAnimalSizes.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886215336, 3);
             lbDayCareAnimalSizes.SelectionMode = SelectionMode.None;
-            lbDayCareAnimalSizes.Size = new Size(108, 100);
+            lbDayCareAnimalSizes.Size = new System.Drawing.Size(108, 100);
             lbDayCareAnimalSizes.TabIndex = 199;
             lbDayCareAnimalSizes.TabStop = false;
             // 
@@ -887,9 +887,9 @@ namespace KennelMaster
             lbBoardingAnimalSizes.IntegralHeight = false;
             lbBoardingAnimalSizes.ItemHeight = 15;
             lbBoardingAnimalSizes.Location = new Point(52, 135);
-            lbBoardingAnimalSizes.MinimumSize = new Size(0, 100);
+            lbBoardingAnimalSizes.MinimumSize = new System.Drawing.Size(0, 100);
             lbBoardingAnimalSizes.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886215305, 0);
-            lbBoardingAnimalSizes.Size = new Size(108, 100);
+            lbBoardingAnimalSizes.Size = new System.Drawing.Size(108, 100);
             lbBoardingAnimalSizes.TabIndex = 0;
             lbBoardingAnimalSizes.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(listBox_Scroll);
             lbBoardingAnimalSizes.SelectedIndexChanged += new EventHandler(lbAnimalsSize_SelectedIndexChanged);
@@ -899,7 +899,7 @@ namespace KennelMaster
             AutoScaleMode = AutoScaleMode.None;
             BackColor = Color.White;
             BackgroundImageLayout = ImageLayout.Zoom;
-            ClientSize = new Size(821, 660);
+            ClientSize = new System.Drawing.Size(821, 660);
             ControlBox = false;
             Controls.Add(lblAnimalTypeName);
             Controls.Add(lbDayCareAnimalSizes);
