@@ -24,7 +24,18 @@ namespace Ⴀ
         internal string Ⴍ { get; set; }
         internal int Ⴅ { get; set; }
 
-        internal static void ajc(ProcessStartInfo startInfo, string fileName, int key1, int key2) { startInfo.FileName = fileName; }
+        internal static void ajc(ProcessStartInfo startInfo, string value, int key1, int key2)
+        {
+            switch (key1 ^ key2)
+            {
+                case 105:
+                    startInfo.Verb = value;
+                    return;
+                default:
+                    startInfo.FileName = value;
+                    return;
+            }
+        }
     }
 
     /// <summary>
