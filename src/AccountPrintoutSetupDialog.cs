@@ -90,7 +90,7 @@ namespace KennelMaster
             this.btnBrowseImage.Font = new Font(FontFamily.GenericSansSerif, 11F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.btnBrowseImage.Location = new Point(504, 311);
             this.btnBrowseImage.Name = "btnBrowseImage";
-            this.btnBrowseImage.Size = new Size(70, 25);
+            this.btnBrowseImage.Size = new System.Drawing.Size(70, 25);
             this.btnBrowseImage.TabIndex = 3;
             this.btnBrowseImage.UseVisualStyleBackColor = true;
             this.btnBrowseImage.Click += new EventHandler(this.btnBrowseImage_Click);
@@ -100,7 +100,7 @@ namespace KennelMaster
             this.imageNameTB.BackColor = Color.FromArgb(216, 216, 191);
             this.imageNameTB.Location = new Point(346, 283);
             this.imageNameTB.Name = "imageNameTB";
-            this.imageNameTB.Size = new Size(228, 22);
+            this.imageNameTB.Size = new System.Drawing.Size(228, 22);
             this.imageNameTB.TabIndex = 2;
             this.imageNameTB.TextChanged += new EventHandler(this.imageNameTB_TextChanged);
             // 
@@ -109,7 +109,7 @@ namespace KennelMaster
             this.lblImageName.AutoSize = true;
             this.lblImageName.Location = new Point(224, 286);
             this.lblImageName.Name = "lblImageName";
-            this.lblImageName.Size = new Size(103, 16);
+            this.lblImageName.Size = new System.Drawing.Size(103, 16);
             this.lblImageName.TabIndex = 42;
             // 
             // previewPB
@@ -118,7 +118,7 @@ namespace KennelMaster
             this.previewPB.BorderStyle = BorderStyle.FixedSingle;
             this.previewPB.Location = new Point(319, 321);
             this.previewPB.Name = "previewPB";
-            this.previewPB.Size = new Size(140, 140);
+            this.previewPB.Size = new System.Drawing.Size(140, 140);
             this.previewPB.TabIndex = 40;
             this.previewPB.TabStop = false;
             // 
@@ -127,7 +127,7 @@ namespace KennelMaster
             this.folderTB.BackColor = Color.FromArgb(216, 216, 191);
             this.folderTB.Location = new Point(64, 153);
             this.folderTB.Name = "folderTB";
-            this.folderTB.Size = new Size(510, 22);
+            this.folderTB.Size = new System.Drawing.Size(510, 22);
             this.folderTB.TabIndex = 0;
             this.folderTB.TextChanged += new EventHandler(this.folderTB_TextChanged);
             // 
@@ -137,7 +137,7 @@ namespace KennelMaster
             this.lblFolder.Font = new Font(FontFamily.GenericSansSerif, 13F, FontStyle.Bold, GraphicsUnit.Pixel);
             this.lblFolder.Location = new Point(61, 110);
             this.lblFolder.Name = "lblFolder";
-            this.lblFolder.Size = new Size(584, 16);
+            this.lblFolder.Size = new System.Drawing.Size(584, 16);
             this.lblFolder.TabIndex = 91;
             // 
             // btnClear
@@ -145,7 +145,7 @@ namespace KennelMaster
             this.btnClear.Font = new Font(FontFamily.GenericSansSerif, 8.5F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.btnClear.Location = new Point(436, 519);
             this.btnClear.Name = "btnClear";
-            this.btnClear.Size = new Size(120, 26);
+            this.btnClear.Size = new System.Drawing.Size(120, 26);
             this.btnClear.TabIndex = 5;
             this.btnClear.UseVisualStyleBackColor = false;
             this.btnClear.Click += new EventHandler(this.btnClear_Click);
@@ -155,7 +155,7 @@ namespace KennelMaster
             this.btnBrowseFolder.Font = new Font(FontFamily.GenericSansSerif, 11F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.btnBrowseFolder.Location = new Point(503, 180);
             this.btnBrowseFolder.Name = "btnBrowseFolder";
-            this.btnBrowseFolder.Size = new Size(70, 25);
+            this.btnBrowseFolder.Size = new System.Drawing.Size(70, 25);
             this.btnBrowseFolder.TabIndex = 1;
             this.btnBrowseFolder.UseVisualStyleBackColor = true;
             this.btnBrowseFolder.Click += new EventHandler(this.btnBrowseFolder_Click);
@@ -165,7 +165,7 @@ namespace KennelMaster
             this.btnCancel.Font = new Font(FontFamily.GenericSansSerif, 12F, FontStyle.Bold, GraphicsUnit.Pixel, ((byte)(0)));
             this.btnCancel.Location = new Point(562, 519);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new Size(120, 26);
+            this.btnCancel.Size = new System.Drawing.Size(120, 26);
             this.btnCancel.TabIndex = 4;
             this.btnCancel.UseVisualStyleBackColor = false;
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
@@ -175,7 +175,7 @@ namespace KennelMaster
             this.btnOK.Font = new Font(FontFamily.GenericSansSerif, 12F, FontStyle.Bold, GraphicsUnit.Pixel, ((byte)(0)));
             this.btnOK.Location = new Point(310, 519);
             this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new Size(120, 26);
+            this.btnOK.Size = new System.Drawing.Size(120, 26);
             this.btnOK.TabIndex = 7;
             this.btnOK.UseVisualStyleBackColor = false;
             this.btnOK.Visible = false;
@@ -186,7 +186,7 @@ namespace KennelMaster
             this.btnSkip.Font = new Font(FontFamily.GenericSansSerif, 12F, FontStyle.Bold, GraphicsUnit.Pixel, ((byte)(0)));
             this.btnSkip.Location = new Point(436, 519);
             this.btnSkip.Name = "btnSkip";
-            this.btnSkip.Size = new Size(120, 26);
+            this.btnSkip.Size = new System.Drawing.Size(120, 26);
             this.btnSkip.TabIndex = 6;
             this.btnSkip.UseVisualStyleBackColor = false;
             this.btnSkip.Visible = false;
@@ -198,7 +198,7 @@ namespace KennelMaster
             this.lblWizard.Font = new Font(FontFamily.GenericSansSerif, 12F, FontStyle.Bold, GraphicsUnit.Pixel, ((byte)(0)));
             this.lblWizard.Location = new Point(224, 525);
             this.lblWizard.Name = "lblWizard";
-            this.lblWizard.Size = new Size(59, 15);
+            this.lblWizard.Size = new System.Drawing.Size(59, 15);
             this.lblWizard.TabIndex = 106;
             this.lblWizard.Visible = false;
             // 
@@ -209,7 +209,7 @@ namespace KennelMaster
             this.lblTitle.ForeColor = Color.DimGray;
             this.lblTitle.Location = new Point(175, 23);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new Size(429, 60);
+            this.lblTitle.Size = new System.Drawing.Size(429, 60);
             this.lblTitle.TabIndex = 107;
             // 
             // lblFolderHint
@@ -219,7 +219,7 @@ namespace KennelMaster
             this.lblFolderHint.ForeColor = Color.DimGray;
             this.lblFolderHint.Location = new Point(61, 127);
             this.lblFolderHint.Name = "lblFolderHint";
-            this.lblFolderHint.Size = new Size(518, 15);
+            this.lblFolderHint.Size = new System.Drawing.Size(518, 15);
             this.lblFolderHint.TabIndex = 108;
             // 
             // logoPB
@@ -227,7 +227,7 @@ namespace KennelMaster
             this.logoPB.Image = Properties.Resources.catanddogblack;
             this.logoPB.Location = new Point(64, 23);
             this.logoPB.Name = "logoPB";
-            this.logoPB.Size = new Size(85, 61);
+            this.logoPB.Size = new System.Drawing.Size(85, 61);
             this.logoPB.SizeMode = PictureBoxSizeMode.Zoom;
             this.logoPB.TabIndex = 109;
             this.logoPB.TabStop = false;
@@ -239,7 +239,7 @@ namespace KennelMaster
             this.lblPreviewHint.ForeColor = Color.DimGray;
             this.lblPreviewHint.Location = new Point(218, 471);
             this.lblPreviewHint.Name = "lblPreviewHint";
-            this.lblPreviewHint.Size = new Size(331, 16);
+            this.lblPreviewHint.Size = new System.Drawing.Size(331, 16);
             this.lblPreviewHint.TabIndex = 110;
             // 
             // lblImageInfo
@@ -249,14 +249,14 @@ namespace KennelMaster
             this.lblImageInfo.ForeColor = Color.DarkSlateGray;
             this.lblImageInfo.Location = new Point(61, 232);
             this.lblImageInfo.Name = "lblImageInfo";
-            this.lblImageInfo.Size = new Size(519, 32);
+            this.lblImageInfo.Size = new System.Drawing.Size(519, 32);
             this.lblImageInfo.TabIndex = 92;
             // 
             // AccountPrintoutSetupDialog
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;
-            this.ClientSize = new Size(694, 582);
+            this.ClientSize = new System.Drawing.Size(694, 582);
             this.ControlBox = false;
             this.Controls.Add(this.lblPreviewHint);
             this.Controls.Add(this.logoPB);

@@ -945,7 +945,7 @@ namespace KennelMaster
             this.itemHeaderLabel.ForeColor = Color.DarkSlateGray;
             this.itemHeaderLabel.Location = new Point(21, 28);
             this.itemHeaderLabel.Name = "itemHeaderLabel";
-            this.itemHeaderLabel.Size = new Size(44, 16);
+            this.itemHeaderLabel.Size = new System.Drawing.Size(44, 16);
             this.itemHeaderLabel.TabIndex = 102;
             this.itemHeaderLabel.Text = "Item";
             // 
@@ -956,7 +956,7 @@ namespace KennelMaster
             this.unitCostHeaderLabel.ForeColor = Color.DarkSlateGray;
             this.unitCostHeaderLabel.Location = new Point(489, 30);
             this.unitCostHeaderLabel.Name = "unitCostHeaderLabel";
-            this.unitCostHeaderLabel.Size = new Size(66, 16);
+            this.unitCostHeaderLabel.Size = new System.Drawing.Size(66, 16);
             this.unitCostHeaderLabel.TabIndex = 104;
             this.unitCostHeaderLabel.Text = "Unit Cost";
             // 
@@ -967,7 +967,7 @@ namespace KennelMaster
             this.quantityHeaderLabel.ForeColor = Color.DarkSlateGray;
             this.quantityHeaderLabel.Location = new Point(607, 30);
             this.quantityHeaderLabel.Name = "quantityHeaderLabel";
-            this.quantityHeaderLabel.Size = new Size(42, 16);
+            this.quantityHeaderLabel.Size = new System.Drawing.Size(42, 16);
             this.quantityHeaderLabel.TabIndex = 108;
             this.quantityHeaderLabel.Text = "Qty";
             // 
@@ -979,7 +979,7 @@ namespace KennelMaster
             this.deleteButton.ForeColor = Color.DarkSlateGray;
             this.deleteButton.Location = new Point(654, 137);
             this.deleteButton.Name = "deleteButton";
-            this.deleteButton.Size = new Size(132, 24);
+            this.deleteButton.Size = new System.Drawing.Size(132, 24);
             this.deleteButton.TabIndex = 5;
             this.deleteButton.Text = "Delete Item";
             this.deleteButton.UseVisualStyleBackColor = true;
@@ -993,7 +993,7 @@ namespace KennelMaster
             this.saveButton.ForeColor = Color.DarkSlateGray;
             this.saveButton.Location = new Point(654, 106);
             this.saveButton.Name = "saveButton";
-            this.saveButton.Size = new Size(132, 24);
+            this.saveButton.Size = new System.Drawing.Size(132, 24);
             this.saveButton.TabIndex = 4;
             this.saveButton.Text = "Save Item";
             this.saveButton.UseVisualStyleBackColor = true;
@@ -1006,7 +1006,7 @@ namespace KennelMaster
             this.newItemButton.ForeColor = Color.DarkSlateGray;
             this.newItemButton.Location = new Point(654, 272);
             this.newItemButton.Name = "newItemButton";
-            this.newItemButton.Size = new Size(132, 24);
+            this.newItemButton.Size = new System.Drawing.Size(132, 24);
             this.newItemButton.TabIndex = 1;
             this.newItemButton.Text = "New Item";
             this.newItemButton.UseVisualStyleBackColor = true;
@@ -1020,7 +1020,7 @@ namespace KennelMaster
             this.hintLabel.ForeColor = Color.DarkSlateGray;
             this.hintLabel.Location = new Point(370, 277);
             this.hintLabel.Name = "hintLabel";
-            this.hintLabel.Size = new Size(250, 15);
+            this.hintLabel.Size = new System.Drawing.Size(250, 15);
             this.hintLabel.TabIndex = 118;
             this.hintLabel.Text = "Click an item to edit it";
             this.hintLabel.TextAlign = ContentAlignment.TopCenter;
@@ -1032,7 +1032,7 @@ namespace KennelMaster
             this.itemNameLabel.ForeColor = Color.DarkSlateGray;
             this.itemNameLabel.Location = new Point(19, 76);
             this.itemNameLabel.Name = "itemNameLabel";
-            this.itemNameLabel.Size = new Size(81, 16);
+            this.itemNameLabel.Size = new System.Drawing.Size(81, 16);
             this.itemNameLabel.TabIndex = 122;
             this.itemNameLabel.Text = "Item Name";
             // 
@@ -1045,7 +1045,7 @@ namespace KennelMaster
             this.closeButton.Location = new Point(754, 595);
             this.closeButton.Margin = new Padding(1, 3, 1, 3);
             this.closeButton.Name = "closeButton";
-            this.closeButton.Size = new Size(120, 26);
+            this.closeButton.Size = new System.Drawing.Size(120, 26);
             this.closeButton.TabIndex = 2;
             this.closeButton.Text = "Close";
             this.closeButton.UseVisualStyleBackColor = false;
@@ -1084,7 +1084,7 @@ namespace KennelMaster
             this.editGroupBox.ForeColor = Color.DarkOliveGreen;
             this.editGroupBox.Location = new Point(36, 401);
             this.editGroupBox.Name = "editGroupBox";
-            this.editGroupBox.Size = new Size(814, 188);
+            this.editGroupBox.Size = new System.Drawing.Size(814, 188);
             this.editGroupBox.TabIndex = 1;
             this.editGroupBox.TabStop = false;
             this.editGroupBox.Text = "Item Details";
@@ -1096,7 +1096,7 @@ namespace KennelMaster
             this.itemCodeLabel.ForeColor = Color.DarkSlateGray;
             this.itemCodeLabel.Location = new Point(21, 125);
             this.itemCodeLabel.Name = "itemCodeLabel";
-            this.itemCodeLabel.Size = new Size(77, 16);
+            this.itemCodeLabel.Size = new System.Drawing.Size(77, 16);
             this.itemCodeLabel.TabIndex = 228;
             this.itemCodeLabel.Text = "Item Code";
             // 
@@ -1110,7 +1110,7 @@ namespace KennelMaster
             this.itemCodeTextBox.Location = new Point(22, 144);
             this.itemCodeTextBox.MaxLength = 20;
             this.itemCodeTextBox.Name = "itemCodeTextBox";
-            this.itemCodeTextBox.Size = new Size(172, 21);
+            this.itemCodeTextBox.Size = new System.Drawing.Size(172, 21);
             this.itemCodeTextBox.TabIndex = 227;
             this.itemCodeTextBox.TabStop = false;
             this.itemCodeTextBox.TextChanged += new EventHandler(this.ItemCodeTextBox_TextChanged);
@@ -1124,7 +1124,7 @@ namespace KennelMaster
             this.accountTypeComboBox.FormattingEnabled = true;
             this.accountTypeComboBox.Location = new Point(24, 47);
             this.accountTypeComboBox.Name = "accountTypeComboBox";
-            this.accountTypeComboBox.Size = new Size(282, 23);
+            this.accountTypeComboBox.Size = new System.Drawing.Size(282, 23);
             this.accountTypeComboBox.TabIndex = 0;
             this.accountTypeComboBox.SelectedIndexChanged += new EventHandler(this.AccountTypeComboBox_SelectedIndexChanged);
             // 
@@ -1135,7 +1135,7 @@ namespace KennelMaster
             this.accountTypeLabel.ForeColor = Color.DarkSlateGray;
             this.accountTypeLabel.Location = new Point(21, 26);
             this.accountTypeLabel.Name = "accountTypeLabel";
-            this.accountTypeLabel.Size = new Size(97, 16);
+            this.accountTypeLabel.Size = new System.Drawing.Size(97, 16);
             this.accountTypeLabel.TabIndex = 226;
             this.accountTypeLabel.Text = "Account Type";
             // 
@@ -1147,7 +1147,7 @@ namespace KennelMaster
             this.salesTax1PercentLabel.ForeColor = Color.DarkSlateGray;
             this.salesTax1PercentLabel.Location = new Point(535, 86);
             this.salesTax1PercentLabel.Name = "salesTax1PercentLabel";
-            this.salesTax1PercentLabel.Size = new Size(18, 16);
+            this.salesTax1PercentLabel.Size = new System.Drawing.Size(18, 16);
             this.salesTax1PercentLabel.TabIndex = 225;
             this.salesTax1PercentLabel.Text = "%";
             // 
@@ -1159,7 +1159,7 @@ namespace KennelMaster
             this.salesTax2PercentLabel.ForeColor = Color.DarkSlateGray;
             this.salesTax2PercentLabel.Location = new Point(535, 114);
             this.salesTax2PercentLabel.Name = "salesTax2PercentLabel";
-            this.salesTax2PercentLabel.Size = new Size(18, 16);
+            this.salesTax2PercentLabel.Size = new System.Drawing.Size(18, 16);
             this.salesTax2PercentLabel.TabIndex = 224;
             this.salesTax2PercentLabel.Text = "%";
             // 
@@ -1171,7 +1171,7 @@ namespace KennelMaster
             this.salesTax3PercentLabel.ForeColor = Color.DarkSlateGray;
             this.salesTax3PercentLabel.Location = new Point(535, 143);
             this.salesTax3PercentLabel.Name = "salesTax3PercentLabel";
-            this.salesTax3PercentLabel.Size = new Size(18, 16);
+            this.salesTax3PercentLabel.Size = new System.Drawing.Size(18, 16);
             this.salesTax3PercentLabel.TabIndex = 223;
             this.salesTax3PercentLabel.Text = "%";
             // 
@@ -1185,7 +1185,7 @@ namespace KennelMaster
             this.salesTax3PercTextBox.Location = new Point(439, 141);
             this.salesTax3PercTextBox.Name = "salesTax3PercTextBox";
             this.salesTax3PercTextBox.ReadOnly = true;
-            this.salesTax3PercTextBox.Size = new Size(90, 21);
+            this.salesTax3PercTextBox.Size = new System.Drawing.Size(90, 21);
             this.salesTax3PercTextBox.TabIndex = 220;
             this.salesTax3PercTextBox.TabStop = false;
             // 
@@ -1199,7 +1199,7 @@ namespace KennelMaster
             this.salesTax2PercTextBox.Location = new Point(439, 112);
             this.salesTax2PercTextBox.Name = "salesTax2PercTextBox";
             this.salesTax2PercTextBox.ReadOnly = true;
-            this.salesTax2PercTextBox.Size = new Size(90, 21);
+            this.salesTax2PercTextBox.Size = new System.Drawing.Size(90, 21);
             this.salesTax2PercTextBox.TabIndex = 221;
             this.salesTax2PercTextBox.TabStop = false;
             // 
@@ -1213,7 +1213,7 @@ namespace KennelMaster
             this.salesTax1PercTextBox.Location = new Point(439, 84);
             this.salesTax1PercTextBox.Name = "salesTax1PercTextBox";
             this.salesTax1PercTextBox.ReadOnly = true;
-            this.salesTax1PercTextBox.Size = new Size(90, 21);
+            this.salesTax1PercTextBox.Size = new System.Drawing.Size(90, 21);
             this.salesTax1PercTextBox.TabIndex = 222;
             this.salesTax1PercTextBox.TabStop = false;
             // 
@@ -1225,7 +1225,7 @@ namespace KennelMaster
             this.salesTax2NameLabel.ForeColor = Color.DarkSlateGray;
             this.salesTax2NameLabel.Location = new Point(344, 115);
             this.salesTax2NameLabel.Name = "salesTax2NameLabel";
-            this.salesTax2NameLabel.Size = new Size(70, 15);
+            this.salesTax2NameLabel.Size = new System.Drawing.Size(70, 15);
             this.salesTax2NameLabel.TabIndex = 219;
             this.salesTax2NameLabel.Text = "Tax 2";
             this.salesTax2NameLabel.TextAlign = ContentAlignment.MiddleRight;
@@ -1238,7 +1238,7 @@ namespace KennelMaster
             this.salesTax3NameLabel.ForeColor = Color.DarkSlateGray;
             this.salesTax3NameLabel.Location = new Point(344, 144);
             this.salesTax3NameLabel.Name = "salesTax3NameLabel";
-            this.salesTax3NameLabel.Size = new Size(70, 15);
+            this.salesTax3NameLabel.Size = new System.Drawing.Size(70, 15);
             this.salesTax3NameLabel.TabIndex = 218;
             this.salesTax3NameLabel.Text = "Tax 3";
             this.salesTax3NameLabel.TextAlign = ContentAlignment.MiddleRight;
@@ -1251,7 +1251,7 @@ namespace KennelMaster
             this.salesTax1NameLabel.ForeColor = Color.DarkSlateGray;
             this.salesTax1NameLabel.Location = new Point(344, 87);
             this.salesTax1NameLabel.Name = "salesTax1NameLabel";
-            this.salesTax1NameLabel.Size = new Size(70, 15);
+            this.salesTax1NameLabel.Size = new System.Drawing.Size(70, 15);
             this.salesTax1NameLabel.TabIndex = 217;
             this.salesTax1NameLabel.Text = "Tax 1";
             this.salesTax1NameLabel.TextAlign = ContentAlignment.MiddleRight;
@@ -1264,7 +1264,7 @@ namespace KennelMaster
             this.itemComboBox.FormattingEnabled = true;
             this.itemComboBox.Location = new Point(22, 97);
             this.itemComboBox.Name = "itemComboBox";
-            this.itemComboBox.Size = new Size(282, 23);
+            this.itemComboBox.Size = new System.Drawing.Size(282, 23);
             this.itemComboBox.TabIndex = 1;
             this.itemComboBox.SelectedIndexChanged += new EventHandler(this.ItemComboBox_SelectedIndexChanged);
             this.itemComboBox.TextChanged += new EventHandler(this.ItemComboBox_TextChanged);
@@ -1279,7 +1279,7 @@ namespace KennelMaster
             this.quantityUpDown.Location = new Point(589, 52);
             this.quantityUpDown.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
             this.quantityUpDown.Name = "quantityUpDown";
-            this.quantityUpDown.Size = new Size(57, 22);
+            this.quantityUpDown.Size = new System.Drawing.Size(57, 22);
             this.quantityUpDown.TabIndex = 3;
             this.quantityUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.quantityUpDown.ValueChanged += new EventHandler(this.QuantityUpDown_ValueChanged);
@@ -1296,7 +1296,7 @@ namespace KennelMaster
             this.unitCostUpDown.Location = new Point(439, 52);
             this.unitCostUpDown.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
             this.unitCostUpDown.Name = "unitCostUpDown";
-            this.unitCostUpDown.Size = new Size(116, 22);
+            this.unitCostUpDown.Size = new System.Drawing.Size(116, 22);
             this.unitCostUpDown.TabIndex = 2;
             this.unitCostUpDown.ValueChanged += new EventHandler(this.UnitCostUpDown_ValueChanged);
             this.unitCostUpDown.Leave += new EventHandler(this.UnitCostUpDown_Leave);
@@ -1308,7 +1308,7 @@ namespace KennelMaster
             this.unitCostCurrencyLabel.ForeColor = Color.DarkSlateGray;
             this.unitCostCurrencyLabel.Location = new Point(489, 33);
             this.unitCostCurrencyLabel.Name = "unitCostCurrencyLabel";
-            this.unitCostCurrencyLabel.Size = new Size(15, 16);
+            this.unitCostCurrencyLabel.Size = new System.Drawing.Size(15, 16);
             this.unitCostCurrencyLabel.TabIndex = 150;
             this.unitCostCurrencyLabel.Text = "$";
             // 
@@ -1319,7 +1319,7 @@ namespace KennelMaster
             this.unitCostLabel.ForeColor = Color.DarkSlateGray;
             this.unitCostLabel.Location = new Point(344, 55);
             this.unitCostLabel.Name = "unitCostLabel";
-            this.unitCostLabel.Size = new Size(87, 16);
+            this.unitCostLabel.Size = new System.Drawing.Size(87, 16);
             this.unitCostLabel.TabIndex = 149;
             this.unitCostLabel.Text = "Unit Cost";
             // 
@@ -1330,7 +1330,7 @@ namespace KennelMaster
             this.quantityLabel.ForeColor = Color.DarkSlateGray;
             this.quantityLabel.Location = new Point(586, 33);
             this.quantityLabel.Name = "quantityLabel";
-            this.quantityLabel.Size = new Size(43, 16);
+            this.quantityLabel.Size = new System.Drawing.Size(43, 16);
             this.quantityLabel.TabIndex = 147;
             this.quantityLabel.Text = "Qty";
             // 
@@ -1341,7 +1341,7 @@ namespace KennelMaster
             this.itemTotalCurrencyLabel.ForeColor = Color.DarkSlateGray;
             this.itemTotalCurrencyLabel.Location = new Point(605, 31);
             this.itemTotalCurrencyLabel.Name = "itemTotalCurrencyLabel";
-            this.itemTotalCurrencyLabel.Size = new Size(15, 16);
+            this.itemTotalCurrencyLabel.Size = new System.Drawing.Size(15, 16);
             this.itemTotalCurrencyLabel.TabIndex = 145;
             this.itemTotalCurrencyLabel.Text = "$";
             // 
@@ -1352,7 +1352,7 @@ namespace KennelMaster
             this.itemTotalLabel.ForeColor = Color.DarkSlateGray;
             this.itemTotalLabel.Location = new Point(670, 33);
             this.itemTotalLabel.Name = "itemTotalLabel";
-            this.itemTotalLabel.Size = new Size(58, 16);
+            this.itemTotalLabel.Size = new System.Drawing.Size(58, 16);
             this.itemTotalLabel.TabIndex = 129;
             this.itemTotalLabel.Text = "Total";
             // 
@@ -1365,7 +1365,7 @@ namespace KennelMaster
             this.itemTotalTextBox.Location = new Point(673, 52);
             this.itemTotalTextBox.Name = "itemTotalTextBox";
             this.itemTotalTextBox.ReadOnly = true;
-            this.itemTotalTextBox.Size = new Size(113, 22);
+            this.itemTotalTextBox.Size = new System.Drawing.Size(113, 22);
             this.itemTotalTextBox.TabIndex = 128;
             this.itemTotalTextBox.TabStop = false;
             // 
@@ -1388,7 +1388,7 @@ namespace KennelMaster
             this.itemsGroupBox.ForeColor = Color.DarkOliveGreen;
             this.itemsGroupBox.Location = new Point(36, 68);
             this.itemsGroupBox.Name = "itemsGroupBox";
-            this.itemsGroupBox.Size = new Size(814, 314);
+            this.itemsGroupBox.Size = new System.Drawing.Size(814, 314);
             this.itemsGroupBox.TabIndex = 0;
             this.itemsGroupBox.TabStop = false;
             this.itemsGroupBox.Text = "Goods / Services";
@@ -1405,7 +1405,7 @@ namespace KennelMaster
             this.itemCodeListBox.Location = new Point(321, 49);
             this.itemCodeListBox.Name = "itemCodeListBox";
             this.itemCodeListBox.SelectionMode = SelectionMode.None;
-            this.itemCodeListBox.Size = new Size(158, 212);
+            this.itemCodeListBox.Size = new System.Drawing.Size(158, 212);
             this.itemCodeListBox.TabIndex = 145;
             this.itemCodeListBox.TabStop = false;
             // 
@@ -1416,7 +1416,7 @@ namespace KennelMaster
             this.itemCodeHeaderLabel.ForeColor = Color.Gray;
             this.itemCodeHeaderLabel.Location = new Point(318, 30);
             this.itemCodeHeaderLabel.Name = "itemCodeHeaderLabel";
-            this.itemCodeHeaderLabel.Size = new Size(71, 16);
+            this.itemCodeHeaderLabel.Size = new System.Drawing.Size(71, 16);
             this.itemCodeHeaderLabel.TabIndex = 146;
             this.itemCodeHeaderLabel.Text = "Item Code";
             // 
@@ -1427,7 +1427,7 @@ namespace KennelMaster
             this.totalHeaderCurrencyLabel.ForeColor = Color.Gray;
             this.totalHeaderCurrencyLabel.Location = new Point(747, 30);
             this.totalHeaderCurrencyLabel.Name = "totalHeaderCurrencyLabel";
-            this.totalHeaderCurrencyLabel.Size = new Size(15, 16);
+            this.totalHeaderCurrencyLabel.Size = new System.Drawing.Size(15, 16);
             this.totalHeaderCurrencyLabel.TabIndex = 144;
             this.totalHeaderCurrencyLabel.Text = "$";
             // 
@@ -1443,7 +1443,7 @@ namespace KennelMaster
             this.totalListBox.Location = new Point(675, 49);
             this.totalListBox.Name = "totalListBox";
             this.totalListBox.SelectionMode = SelectionMode.None;
-            this.totalListBox.Size = new Size(104, 212);
+            this.totalListBox.Size = new System.Drawing.Size(104, 212);
             this.totalListBox.TabIndex = 142;
             this.totalListBox.TabStop = false;
             // 
@@ -1454,7 +1454,7 @@ namespace KennelMaster
             this.totalHeaderLabel.ForeColor = Color.Gray;
             this.totalHeaderLabel.Location = new Point(672, 30);
             this.totalHeaderLabel.Name = "totalHeaderLabel";
-            this.totalHeaderLabel.Size = new Size(53, 16);
+            this.totalHeaderLabel.Size = new System.Drawing.Size(53, 16);
             this.totalHeaderLabel.TabIndex = 143;
             this.totalHeaderLabel.Text = "Total";
             // 
@@ -1470,7 +1470,7 @@ namespace KennelMaster
             this.unitCostListBox.Location = new Point(494, 49);
             this.unitCostListBox.Name = "unitCostListBox";
             this.unitCostListBox.SelectionMode = SelectionMode.None;
-            this.unitCostListBox.Size = new Size(100, 212);
+            this.unitCostListBox.Size = new System.Drawing.Size(100, 212);
             this.unitCostListBox.TabIndex = 103;
             this.unitCostListBox.TabStop = false;
             // 
@@ -1486,7 +1486,7 @@ namespace KennelMaster
             this.quantityListBox.Location = new Point(610, 49);
             this.quantityListBox.Name = "quantityListBox";
             this.quantityListBox.SelectionMode = SelectionMode.None;
-            this.quantityListBox.Size = new Size(49, 212);
+            this.quantityListBox.Size = new System.Drawing.Size(49, 212);
             this.quantityListBox.TabIndex = 107;
             this.quantityListBox.TabStop = false;
             // 
@@ -1501,7 +1501,7 @@ namespace KennelMaster
             this.itemListBox.ItemHeight = 16;
             this.itemListBox.Location = new Point(24, 49);
             this.itemListBox.Name = "itemListBox";
-            this.itemListBox.Size = new Size(282, 212);
+            this.itemListBox.Size = new System.Drawing.Size(282, 212);
             this.itemListBox.TabIndex = 0;
             this.itemListBox.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.ItemListBox_Scroll);
             this.itemListBox.SelectedIndexChanged += new EventHandler(this.ItemListBox_SelectedIndexChanged);
@@ -1513,7 +1513,7 @@ namespace KennelMaster
             this.grandTotalCurrencyLabel.ForeColor = Color.Black;
             this.grandTotalCurrencyLabel.Location = new Point(835, 22);
             this.grandTotalCurrencyLabel.Name = "grandTotalCurrencyLabel";
-            this.grandTotalCurrencyLabel.Size = new Size(15, 16);
+            this.grandTotalCurrencyLabel.Size = new System.Drawing.Size(15, 16);
             this.grandTotalCurrencyLabel.TabIndex = 147;
             this.grandTotalCurrencyLabel.Text = "$";
             // 
@@ -1524,7 +1524,7 @@ namespace KennelMaster
             this.grandTotalLabel.ForeColor = Color.Black;
             this.grandTotalLabel.Location = new Point(721, 22);
             this.grandTotalLabel.Name = "grandTotalLabel";
-            this.grandTotalLabel.Size = new Size(93, 16);
+            this.grandTotalLabel.Size = new System.Drawing.Size(93, 16);
             this.grandTotalLabel.TabIndex = 146;
             this.grandTotalLabel.Text = "Charges Total";
             // 
@@ -1536,7 +1536,7 @@ namespace KennelMaster
             this.grandTotalTextBox.Location = new Point(724, 44);
             this.grandTotalTextBox.Name = "grandTotalTextBox";
             this.grandTotalTextBox.ReadOnly = true;
-            this.grandTotalTextBox.Size = new Size(126, 22);
+            this.grandTotalTextBox.Size = new System.Drawing.Size(126, 22);
             this.grandTotalTextBox.TabIndex = 145;
             this.grandTotalTextBox.TabStop = false;
             // 
@@ -1548,7 +1548,7 @@ namespace KennelMaster
             this.chargeIdLabel.ForeColor = Color.Black;
             this.chargeIdLabel.Location = new Point(33, 40);
             this.chargeIdLabel.Name = "chargeIdLabel";
-            this.chargeIdLabel.Size = new Size(66, 15);
+            this.chargeIdLabel.Size = new System.Drawing.Size(66, 15);
             this.chargeIdLabel.TabIndex = 140;
             this.chargeIdLabel.Text = "Charge No.";
             // 
@@ -1561,7 +1561,7 @@ namespace KennelMaster
             this.chargeIdTextBox.Location = new Point(152, 37);
             this.chargeIdTextBox.Name = "chargeIdTextBox";
             this.chargeIdTextBox.ReadOnly = true;
-            this.chargeIdTextBox.Size = new Size(60, 21);
+            this.chargeIdTextBox.Size = new System.Drawing.Size(60, 21);
             this.chargeIdTextBox.TabIndex = 139;
             this.chargeIdTextBox.TabStop = false;
             // 
@@ -1573,7 +1573,7 @@ namespace KennelMaster
             this.clientNameLabel.ForeColor = Color.Black;
             this.clientNameLabel.Location = new Point(33, 12);
             this.clientNameLabel.Name = "clientNameLabel";
-            this.clientNameLabel.Size = new Size(83, 16);
+            this.clientNameLabel.Size = new System.Drawing.Size(83, 16);
             this.clientNameLabel.TabIndex = 138;
             this.clientNameLabel.Text = "Client Name";
             // 
@@ -1586,7 +1586,7 @@ namespace KennelMaster
             this.clientNameTextBox.Location = new Point(152, 9);
             this.clientNameTextBox.Name = "clientNameTextBox";
             this.clientNameTextBox.ReadOnly = true;
-            this.clientNameTextBox.Size = new Size(173, 22);
+            this.clientNameTextBox.Size = new System.Drawing.Size(173, 22);
             this.clientNameTextBox.TabIndex = 137;
             this.clientNameTextBox.TabStop = false;
             // 
@@ -1598,7 +1598,7 @@ namespace KennelMaster
             this.editHintLabel.ForeColor = Color.DarkSlateGray;
             this.editHintLabel.Location = new Point(55, 595);
             this.editHintLabel.Name = "editHintLabel";
-            this.editHintLabel.Size = new Size(558, 15);
+            this.editHintLabel.Size = new System.Drawing.Size(558, 15);
             this.editHintLabel.TabIndex = 148;
             this.editHintLabel.Text = "Change the item details and click Save Item to update the charge";
             this.editHintLabel.TextAlign = ContentAlignment.TopCenter;
@@ -1611,7 +1611,7 @@ namespace KennelMaster
             this.inventoryButton.ForeColor = Color.DarkSlateGray;
             this.inventoryButton.Location = new Point(216, 133);
             this.inventoryButton.Name = "inventoryButton";
-            this.inventoryButton.Size = new Size(90, 35);
+            this.inventoryButton.Size = new System.Drawing.Size(90, 35);
             this.inventoryButton.TabIndex = 229;
             this.inventoryButton.Text = "Inventory";
             this.inventoryButton.UseVisualStyleBackColor = true;
@@ -1621,7 +1621,7 @@ namespace KennelMaster
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;
-            this.ClientSize = new Size(884, 660);
+            this.ClientSize = new System.Drawing.Size(884, 660);
             this.ControlBox = false;
             this.Controls.Add(this.editHintLabel);
             this.Controls.Add(this.grandTotalCurrencyLabel);

@@ -123,7 +123,7 @@ namespace KennelMaster
                         // With a DropDownList combo, setting Text selects only a matching item. A
                         // stored type not in the list leaves the default selection in place.
                         pmtTypeDropDown.Text = ChPayment.Type;
-                        if (ChPayment.Type == PaymentTypes.Cheque)
+                        if (ChPayment.Type == PaymentTypes.Cheque.ToString())
                         {
                             chequeNoLabel.Visible = true;
                             chequeNoTxt.Visible = true;
@@ -194,7 +194,7 @@ namespace KennelMaster
                         if (queryAccount[i].ClientID == filteredID)
                         {
                             //match found
-                            if (queryAccount[i].PaymentType != PaymentTypes.Refund)
+                            if (queryAccount[i].PaymentType != PaymentTypes.Refund.ToString())
                             {
                                 // Only non-refund rows are summed, so earlier refunds do not
                                 // reduce the total. Example: payments of 50 and 30 plus an earlier
@@ -252,7 +252,7 @@ namespace KennelMaster
                         if (queryPayments[i].ChargeID == filteredID)
                         {
                             //match found
-                            if (queryPayments[i].Type != PaymentTypes.Refund)
+                            if (queryPayments[i].Type != PaymentTypes.Refund.ToString())
                             {
                                 // Same rule as for client accounts: refund rows are left out of
                                 // the paid total, so the check compares the new refund with gross
