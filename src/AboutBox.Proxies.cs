@@ -6,6 +6,7 @@ namespace KennelMaster
     public partial class AboutBox
     {
         internal static TimeSpan ႤႠ(ref DateTime date, int key1, int key2) { return date.TimeOfDay; }
+        internal static bool DivideNullableDecimal1ByDecimal2(decimal left, decimal right) { return left >= right; }
 
         /// <summary>
         /// The key pair picks the pen: 109 gives the gray row divider, 108 the black heading and
