@@ -291,6 +291,18 @@ namespace KennelMaster
             this.bbi = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
             this.bcc = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
             this.bez = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
+            foreach (global::System.Windows.Forms.NumericUpDown upDown in new global::System.Windows.Forms.NumericUpDown[] {
+                this.awb, this.aww, this.axe, this.axj, this.axo, this.axq, this.azw, this.bbt,
+                this.bbw, this.bci, this.bck, this.bcv, this.bcy, this.bcz, this.bda, this.bdb,
+                this.bdc, this.bdd, this.bdj, this.bdm, this.bdn, this.bdo, this.bdp, this.bdq,
+                this.bdr, this.bdx, this.bea, this.beb, this.bed, this.bee, this.bef, this.beg,
+                this.beh, this.bei, this.bej, this.bek, this.bel, this.bem, this.ben, this.beo,
+                this.bep, this.beq, this.ber, this.bes, this.bet, this.beu, this.bev, this.bew,
+                this.bex, this.bey, this.chargeUpDown })
+            {
+                upDown.DecimalPlaces = 2;
+                upDown.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            }
             for (int slot = 0; slot < 4; slot++)
             {
                 this.axv.TabPages.Add(new global::System.Windows.Forms.TabPage());

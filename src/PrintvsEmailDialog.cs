@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+
+namespace KennelMaster
+{
+    public partial class PrintvsEmailDialog
+    {
+        /// <summary>
+        /// Opens the dialog for a kind of printout named by its servant form type; the type's
+        /// number is the version handed back to the caller.
+        /// </summary>
+        public PrintvsEmailDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, ServantFormTypes version, string header)
+            : this(parentForm, masterFormCallBack, (int)version, header)
+        {
+        }
+
+        /// <summary>
+        /// Opens the dialog with no header; accountID is not shown.
+        /// </summary>
+        public PrintvsEmailDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int version, int accountID)
+            : this(parentForm, masterFormCallBack, version, string.Empty)
+        {
+        }
+    }
+}
