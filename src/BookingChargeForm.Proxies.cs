@@ -13,6 +13,7 @@ namespace KennelMaster
         private void ႥႣ(object sender, EventArgs e) { PositionForm(sender, e); }
         private void ႣႣ() { CalculateCharges(); }
         private void UpdateChargeObjects() { CalculateCharges(); }
+        private new void Update() { CalculateCharges(); }
         private void CalculateDayStayCharge() { CalculateCharges(); }
         private decimal CalcAnimalTypePeakCharge(BookingObject booking) { return CountPeakPeriodDays(booking); }
         private bool BookingHasTasks(int bookingID) { return HasTasksForBooking(bookingID); }
