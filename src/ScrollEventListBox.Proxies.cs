@@ -1,7 +1,18 @@
+namespace KennelMaster
+{
 public partial class ScrollEventListBox
 {
     internal static void AddTablesChangedHandler(global::System.Data.DataTableCollection tables, global::System.ComponentModel.CollectionChangeEventHandler handler, int key1, int key2) { tables.CollectionChanged += handler; }
-    internal static int Ⴄ(ref global::System.DateTime date, int key1, int key2) { return date.Minute; }
+    internal static int Ⴄ(ref global::System.DateTime date, int key1, int key2)
+    {
+        switch (key1 ^ key2)
+        {
+            case 35:
+                return date.Month;
+            default:
+                return date.Minute;
+        }
+    }
     internal static void Ⴅ(global::System.Windows.Forms.Control control, global::System.EventHandler handler, int key1, int key2) { control.Click -= handler; }
     internal static int Ⴍ(global::Microsoft.VisualBasic.PowerPacks.LineShape line, int key1, int key2) { return line.X1; }
     public partial class ScrollEventListBoxScrollArgs
@@ -16,4 +27,5 @@ public partial class ScrollEventListBox
         internal static void Scroll2(global::System.Windows.Forms.Control control, global::System.Drawing.Point location, int key1, int key2) { control.Location = location; }
         internal static void ScrollToPoint(global::System.Windows.Forms.Control control, global::System.Drawing.Point location, int key1, int key2) { control.Location = location; }
     }
+}
 }
