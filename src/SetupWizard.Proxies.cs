@@ -5,6 +5,7 @@ namespace KennelMaster
 {
     public partial class SetupWizard
     {
+        internal static Brush ႰႰ(int key1, int key2) { return Brushes.Plum; }
         internal static Color Ⴀ(int key1, int key2) { return Color.Transparent; }
         internal static Color GetColor(int key1, int key2) { return Color.Transparent; }
         internal static void Ⴅ(Control control, ImageLayout layout, int key1, int key2) { control.BackgroundImageLayout = layout; }
