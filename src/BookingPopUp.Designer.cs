@@ -288,7 +288,7 @@ namespace KennelMaster
             this.cmdBook.Size = new System.Drawing.Size(44, 41);
             this.cmdBook.TabIndex = 21;
             this.cmdBook.UseVisualStyleBackColor = false;
-            this.cmdBook.Click += new System.EventHandler(this.cmdBook_Click);
+            this.cmdBook.Click += new System.EventHandler(this.OnClickRefreshButton);
             //
             //lblEndDate
             //
@@ -415,13 +415,13 @@ namespace KennelMaster
             this.cmdClose.TabIndex = 32;
             this.cmdClose.Text = DecryptString(180392463, 4);
             this.cmdClose.UseVisualStyleBackColor = false;
-            this.cmdClose.Click += new System.EventHandler(this.cmdClose_Click);
+            this.cmdClose.Click += new System.EventHandler(this.onClickCloseButton);
             //
             //BookingPopUp
             //
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;
-            this.ClientSize = new Size(377, 520);
+            this.ClientSize = new System.Drawing.Size(377, 520);
             this.ControlBox = false;
             this.Controls.Add(this.cmdClose);
             this.Controls.Add(this.txtCharges);
@@ -466,8 +466,8 @@ namespace KennelMaster
             this.SizeGripStyle = SizeGripStyle.Hide;
             this.StartPosition = FormStartPosition.Manual;
             this.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.DecryptText(818195236, 6);
-            this.MouseLeave += new System.EventHandler(this.BookingPopUp_MouseLeave);
-            this.MouseMove += new MouseEventHandler(this.BookingPopUp_MouseMove);
+            this.MouseLeave += new System.EventHandler(this.OnBackColorChange);
+            this.MouseMove += new MouseEventHandler(this.OnMouseMove);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

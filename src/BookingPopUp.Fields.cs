@@ -40,5 +40,34 @@ namespace KennelMaster
         internal TextBox txtCharges;
         internal Label lblCharges;
         internal Button cmdClose;
+
+        private TextBox aru = new TextBox();
+        private TextBox arv { get { return txtName; } }
+        private TextBox arw { get { return txtEndDate; } }
+        private Label ary = new Label();
+        private Label arz = new Label();
+        private Label asb = new Label();
+        private TextBox asd { get { return txtStartDate; } }
+        private TextBox ase = new TextBox();
+        private TextBox asf { get { return txtKennel; } }
+        private TextBox asg = new TextBox();
+        private TextBox ash = new TextBox();
+        private Label asi = new Label();
+        private TextBox asj { get { return txtOwner; } }
+        private TextBox ask { get { return txtDays; } }
+        private BookingObject asn;
+        private CloseServantFormCallBackDelegate aso;
+        private Point asp;
+        private KMLinqSQLDataContext asq;
+        private int asr;
+        private Rectangle ass;
+        private Label ႣႤ = new Label();
+        private Label ႣႥ = new Label();
+        private Label ႣႳ = new Label();
+        private TextBox ႤႤ = new TextBox();
+        private Label ႤႰ = new Label();
+        private TextBox ႤႳ = new TextBox();
+        private TextBox ႤႷ { get { return txtNotes; } }
+        private Label Ⴅ = new Label();
     }
 }
