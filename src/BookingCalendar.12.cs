@@ -64,8 +64,8 @@ namespace KennelMaster
                 this.bzy(ServantFormTypes.BookingCalendar, false, 0, "Error", null);
                 // Unhooks both handlers so the parent form keeps no references to this disposed
                 // instance.
-                Global.AppParentForm.Resize -= this.ParentForm_Resize;
-                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= this.ReturnToMainMenuToolStrip_Click;
+                Global.AppParentForm.Resize -= this.AppParentForm_Resize;
+                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= this.ReturnToMainMenu_Click;
                 this.Dispose();
             }
         }

@@ -44,8 +44,8 @@ namespace KennelMaster
                     cba = 1.0f;
                 }
 
-                LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(ႠႰ), 110, 121);
-                global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(ႠႣ), 697, 662);
+                LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(AppParentForm_Resize), 110, 121);
+                global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(ReturnToMainMenu_Click), 697, 662);
                 bzx = parentForm;
                 bzy = (CloseServantFormCallBackDelegate)global::Ⴀ.Ⴀ.Ⴃ(bzy, masterFormCallBack, 494, 448);
                 DateTime yearSource = ReportsForm.ႠႰ(978, 909);

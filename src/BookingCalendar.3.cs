@@ -231,7 +231,7 @@ namespace KennelMaster
                 }
                 else
                 {
-                    this.DrawKennelBookings(graphics, this.weekBookings, group[i].KennelID, y + 1);
+                    this.DrawKennelBookings(graphics, this.weekBookingBlocks, group[i].KennelID, y + 1);
                 }
                 graphics.DrawLine(Pens.Gray, new Point(left, y + 16), new Point(right, y + 16));
                 y += 16;

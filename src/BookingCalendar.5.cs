@@ -147,7 +147,7 @@ namespace KennelMaster
 
                     // This expects every maintained kennel to be in cac. If it is not, Find
                     // returns null and reading Status throws.
-                    string kennelStatus = cac.Find(k => k.ID == maintenanceBooking.KennelID).Status;
+                    string kennelStatus = cac.Find(k => k.KennelID == maintenanceBooking.KennelID).Status;
                     if (kennelStatus == AnimalChargesTableAdapter.Ⴈ(1102292956, 4))
                     {
                         maintenanceBooking.DayCare = true;

@@ -22,7 +22,8 @@ namespace KennelMaster
         /// </summary>
         private void BuildBookingBlocks()
         {
-            bookingBlocks = new System.Collections.Generic.List<BookingBlock>();
+            List<BookingObject> bookings = weekBookings;
+            weekBookingBlocks = new System.Collections.Generic.List<BookingBlock>();
 
             for (int i = 0; i < kennels.Count; i++)
             {
@@ -371,7 +372,7 @@ namespace KennelMaster
 
                         // Argument order is booking, left, right, vertical offset, height.
                         BookingBlock block1 = new BookingBlock(bookings[j], l, v, w, t, kennels[i].KennelRef, label, linkedBooking);
-                        bookingBlocks.Add(block1);
+                        weekBookingBlocks.Add(block1);
                     }
                 }
             }
