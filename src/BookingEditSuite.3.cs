@@ -27,7 +27,7 @@ namespace KennelMaster
             {}
             // OrderBy on the in-memory list is a stable sort, so kennels with equal Ref keep the
             // order KennelRefComparer left them in.
-            var OrderedList = from Kennel2 in k orderby Kennel2.Ref select Kennel2;
+            var OrderedList = from Kennel2 in k orderby Kennel2.KennelRef select Kennel2;
             ciq = OrderedList.ToList<Kennel>();
         }
     }

@@ -102,8 +102,8 @@ namespace KennelMaster
         private KMLinqSQLDataContext _dataContext;
         private bool _dateActive;
         private int _countAnimalSelection;
-        private DateTime _dateRestrictionFrom;
-        private DateTime _dateRestrictionTo;
+        private DateTime cjl;
+        private DateTime cjm;
         private int _savedValue;
 
 

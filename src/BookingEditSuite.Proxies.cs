@@ -20,5 +20,19 @@ namespace KennelMaster
         private void Ⴓ() { LoadKennelList(); }
         private decimal Ⴓ(DateTime startDate, DateTime endDate) { return CalculateNumberUnits(startDate, endDate); }
         private bool Ⴓ(Kennel kennel) { return IsBookedKennel(kennel); }
+        private bool Ⴓ(int kennelID, int bookingID, DateTime dateIn, DateTime dateOut, bool shared) { return VerifyKennelSharing(kennelID, bookingID, dateIn, dateOut, shared); }
+
+        private void LoadKennels() { LoadKennelList(); }
+        private void BookingObjectFname() { LoadKennelList(); }
+        private int BookingEditAnimalSelectKennelNumberInitial(int bookingID, DateTime dateIn, DateTime dateOut, bool shareKennel, int animalTypeID) { return FindSuitableKennel(bookingID, dateIn, dateOut, shareKennel, animalTypeID); }
+        private bool BreedsAndKennelsCheck(Animal animal, DateTime dateIn, DateTime dateOut) { return CheckBookingOverlap(animal, dateIn, dateOut); }
+        private bool BreedsAndKennelsCheck(DateTime dateIn, DateTime dateOut) { return DatesAvailable(dateIn, dateOut); }
+        private bool CheckAgainstOutsideKennelsDates(DateTime fromDate, DateTime toDate) { return DecideToContinue(fromDate, toDate); }
+        private bool CheckKennelAvailability(int kennelID, int bookingID, DateTime dateIn, DateTime dateOut, bool shared) { return VerifyKennelSharing(kennelID, bookingID, dateIn, dateOut, shared); }
+        private void ConfirmCorrectBooking() { Check(); }
+        private int CreateBookingForAnimal(Animal animal, int kennelID, bool shared) { return saveBooking(animal, kennelID, shared); }
+        private void EditSuiteCancelButton_Click(object sender, EventArgs e) { OnFormClosed(sender, e); }
+        private bool PeakCheck(DateTime dateOut) { return VaccinationCheck(dateOut); }
+        private void SaveBookingChanges(int kennelID, bool fullUpdate) { SaveBooking(kennelID, fullUpdate); }
     }
 }
