@@ -16,6 +16,7 @@ namespace KennelMaster
         private void Ⴈ() { LoadWeekBookings(); }
         private void Ⴈ(BookingBlock block, Graphics graphics, int yOffset) { DrawBookingBlock(block, graphics, yOffset); }
         private void Ⴐ() { UpdateScrollBars(); }
+        private void Ⴍ() { InitializeComponent(); }
         private void Ⴜ() { BuildBookingBlocks(); }
         private void ႥႨ(object sender, EventArgs e) { BookingCalendar_Load(sender, e); }
 
