@@ -7,42 +7,42 @@ namespace KennelMaster
 {
     partial class BookingEditSuite
     {
-        private TextBox cgl;
-        private ComboBox cgm;
-        private TextBox cgn;
-        private ComboBox cgo;
-        private CheckBox cgp;
-        private Label cgq;
-        private Label cgs;
-        private Label cgu;
-        private ComboBox cgv;
-        private Button cgw;
-        private Label cgy;
-        private TextBox chd;
-        private TextBox chf;
-        private KMDataSet chg;
-        private KennelMaster.KMDataSetTableAdapters.SizesTableAdapter chi;
-        private TextBox chj;
-        private Label chk;
-        private Label chl;
-        private Button chm;
-        private ComboBox cho;
-        private Label chp;
-        private Label chr;
-        private Label chs;
-        private TextBox cht;
-        private TextBox chu;
-        private Label chv;
-        private Label chx;
-        private TextBox chy;
-        private Button chz;
-        private ComboBox cia;
-        private ListBox cib;
-        private TextBox cic;
-        private DateTimePicker cid;
-        private DateTimePicker cie;
-        private CheckBox cif;
-        private CheckBox cig;
+        private TextBox cgl { get { return textBoxHeading; } }
+        private TextBox cgm { get { return textBoxAnimals; } }
+        private TextBox cgn { get { return textBoxClient; } }
+        private ComboBox cgo { get { return cobAnimals; } }
+        private CheckBox cgp { get { return checkBoxDateDefined; } }
+        private Label cgq { get { return label1; } }
+        private Label cgs { get { return labelClient; } }
+        private Button cgu { get { return _buttonAssignClient; } }
+        private ComboBox cgv { get { return cobAnimalType; } }
+        private Button cgw { get { return _buttonAssignAnimal; } }
+        private Panel cgy { get { return _panelDisplayAnimal; } }
+        private TextBox chd { get { return _textBoxFrom; } }
+        private TextBox chf { get { return textBoxTo; } }
+        private KMDataSet chg { get { return kMDataSet; } }
+        private KennelMaster.KMDataSetTableAdapters.SizesTableAdapter chi { get { return sizesTableAdapter; } }
+        private TextBox chj { get { return _textBoxMarkings; } }
+        private Label chk { get { return labelMarkings; } }
+        private Label chl { get { return labelName; } }
+        private Panel chm { get { return panelDesc; } }
+        private ComboBox cho { get { return comboBoxSex; } }
+        private Label chp { get { return label8; } }
+        private Label chr { get { return labelBedsRequired; } }
+        private Label chs { get { return labelCost; } }
+        private Label cht { get { return labelLatest; } }
+        private Label chu { get { return labelEarliest; } }
+        private TextBox chv { get { return textBoxNumberOfBeds; } }
+        private Label chx { get { return labelVariance; } }
+        private Label chy { get { return labelCostWeek2; } }
+        private Label chz { get { return labelCostWeek1; } }
+        private ComboBox cia { get { return cobKennelAssociation; } }
+        private ListBox cib { get { return _listBoxKennels; } }
+        private TextBox cic { get { return textBoxCommonBeds; } }
+        private DateTimePicker cid { get { return _dateTimePickerStart; } }
+        private DateTimePicker cie { get { return _dateTimePickerEnd; } }
+        private CheckBox cif { get { return checkBoxOwnDiscount; } }
+        private CheckBox cig { get { return checkBoxOwnPrice; } }
         private Label ႥႰ;
         private Label ႥႼ;
         private Label ႰႠ;
@@ -101,12 +101,12 @@ namespace KennelMaster
         private int selectedKennelID { get { return _numberOfAnimalsRequired; } set { _numberOfAnimalsRequired = value; } }
         private CloseServantFormCallBackDelegate servantCallback { get { return _methodHandle; } }
         private int bookingsCreated { get { return _savedValue; } set { _savedValue = value; } }
-        private TextBox EditSuiteArrivalDateTextBox { get { return chy; } }
+        private Label EditSuiteArrivalDateTextBox { get { return chy; } }
         private DateTimePicker EditSuiteArrivalTimePicker { get { return cie; } }
-        private TextBox EditSuiteDepartureDateTextBox { get { return cht; } }
+        private Label EditSuiteDepartureDateTextBox { get { return cht; } }
         private DateTimePicker EditSuiteDepartureTimePicker { get { return cid; } }
         private ComboBox EditSuiteLocationComboBox { get { return cgv; } }
-        private ComboBox EditSuiteKennelComboBox { get { return cgm; } }
+        private TextBox EditSuiteKennelComboBox { get { return cgm; } }
         private CheckBox EditSuiteOverrideCheckBox { get { return cgp; } }
         private bool datesChanged;
         private bool additionalAnimal;

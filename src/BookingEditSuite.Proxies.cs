@@ -11,6 +11,7 @@ namespace KennelMaster
         internal static void SetOrUnsetFocus(Control control, bool visible, int key1, int key2) { control.Visible = visible; }
 
         private void Ⴀ() { UpdateChargeControls(); }
+        private void Ⴐ() { InitializeComponent(); }
         private void Ⴃ() { HighlightReloadButton(); }
         private void ႣႼ(object sender, EventArgs e) { OnFormClosed(sender, e); }
         private int Ⴄ(int bookingID, int kennelID, DateTime dateFrom, DateTime dateTo, bool dayCare, bool cancelled) { return AssignKennel(bookingID, kennelID, dateFrom, dateTo, dayCare, cancelled); }
