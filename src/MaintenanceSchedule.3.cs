@@ -32,7 +32,7 @@ namespace KennelMaster
             // list.
             var sizeKennels = from s in sizeQuery.ToList()
                           join k in kennelList
-                          on s.SizeID equals k.KennelSize
+                          on s.ID equals k.KennelSize
                           orderby s.Name
                           select k;
             var animalTypeQuery = from a in dataContext.AnimalTypes select a;

@@ -98,7 +98,7 @@ namespace KennelMaster
             this.lblItemName.ForeColor = Color.Gray;
             this.lblItemName.Location = new Point(15, 462);
             this.lblItemName.Name = "lblItemName";
-            this.lblItemName.Size = new Size(109, 16);
+            this.lblItemName.Size = new System.Drawing.Size(109, 16);
             this.lblItemName.TabIndex = 86;
             this.lblItemName.Text = "ITEM NAME";
 
@@ -109,7 +109,7 @@ namespace KennelMaster
             this.button3.ForeColor = Color.White;
             this.button3.Location = new Point(817, 574);
             this.button3.Name = "button3";
-            this.button3.Size = new Size(120, 26);
+            this.button3.Size = new System.Drawing.Size(120, 26);
             this.button3.TabIndex = 3;
             this.button3.Text = "CLOSE";
             this.button3.UseVisualStyleBackColor = false;
@@ -122,7 +122,7 @@ namespace KennelMaster
             this.btnDelete.ForeColor = Color.DarkSlateGray;
             this.btnDelete.Location = new Point(776, 446);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Size = new Size(132, 25);
+            this.btnDelete.Size = new System.Drawing.Size(132, 25);
             this.btnDelete.TabIndex = 6;
             this.btnDelete.Text = "DELETE";
             this.btnDelete.UseVisualStyleBackColor = true;
@@ -135,7 +135,7 @@ namespace KennelMaster
             this.btnSave.ForeColor = Color.DarkSlateGray;
             this.btnSave.Location = new Point(776, 477);
             this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new Size(132, 25);
+            this.btnSave.Size = new System.Drawing.Size(132, 25);
             this.btnSave.TabIndex = 7;
             this.btnSave.Text = "SAVE";
             this.btnSave.UseVisualStyleBackColor = true;
@@ -148,7 +148,7 @@ namespace KennelMaster
             this.btnAdd.ForeColor = Color.DarkSlateGray;
             this.btnAdd.Location = new Point(776, 142);
             this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Size = new Size(132, 26);
+            this.btnAdd.Size = new System.Drawing.Size(132, 26);
             this.btnAdd.TabIndex = 1;
             this.btnAdd.Text = "ADD";
             this.btnAdd.UseVisualStyleBackColor = true;
@@ -161,7 +161,7 @@ namespace KennelMaster
             this.label2.ForeColor = Color.DarkSlateGray;
             this.label2.Location = new Point(791, 63);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(104, 64);
+            this.label2.Size = new System.Drawing.Size(104, 64);
             this.label2.TabIndex = 81;
             this.label2.Text = "ADD A NEW\r\nTASK OR\r\nINVENTORY\r\nITEM";
             this.label2.TextAlign = ContentAlignment.TopCenter;
@@ -175,7 +175,7 @@ namespace KennelMaster
             this.textItemName.Location = new Point(18, 481);
             this.textItemName.MaxLength = 45;
             this.textItemName.Name = "textItemName";
-            this.textItemName.Size = new Size(298, 22);
+            this.textItemName.Size = new System.Drawing.Size(298, 22);
             this.textItemName.TabIndex = 2;
             this.textItemName.TextChanged += new EventHandler(this.textItemName_TextChanged);
 
@@ -185,7 +185,7 @@ namespace KennelMaster
             this.lblWizard.ForeColor = Color.DarkSlateGray;
             this.lblWizard.Location = new Point(465, 580);
             this.lblWizard.Name = "lblWizard";
-            this.lblWizard.Size = new Size(59, 15);
+            this.lblWizard.Size = new System.Drawing.Size(59, 15);
             this.lblWizard.TabIndex = 121;
             this.lblWizard.Text = "WIZARD";
             this.lblWizard.Visible = false;
@@ -197,7 +197,7 @@ namespace KennelMaster
             this.button2.ForeColor = Color.DarkSlateGray;
             this.button2.Location = new Point(552, 574);
             this.button2.Name = "button2";
-            this.button2.Size = new Size(120, 26);
+            this.button2.Size = new System.Drawing.Size(120, 26);
             this.button2.TabIndex = 1;
             this.button2.Text = "BACK";
             this.button2.UseVisualStyleBackColor = false;
@@ -233,7 +233,7 @@ namespace KennelMaster
             this.gbInventory.ForeColor = Color.Black;
             this.gbInventory.Location = new Point(12, 15);
             this.gbInventory.Name = "gbInventory";
-            this.gbInventory.Size = new Size(925, 553);
+            this.gbInventory.Size = new System.Drawing.Size(925, 553);
             this.gbInventory.TabIndex = 0;
             this.gbInventory.TabStop = false;
             this.gbInventory.Text = "INVENTORY ITEMS";
@@ -245,7 +245,7 @@ namespace KennelMaster
             this.label3.ForeColor = Color.DarkSlateGray;
             this.label3.Location = new Point(15, 518);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(586, 16);
+            this.label3.Size = new System.Drawing.Size(586, 16);
             this.label3.TabIndex = 105;
             this.label3.Text = "SELECT AN ITEM FROM THE LIST TO EDIT OR DELETE IT";
             this.label3.TextAlign = ContentAlignment.TopCenter;
@@ -256,7 +256,7 @@ namespace KennelMaster
             this.lblSupplier2.ForeColor = Color.Gray;
             this.lblSupplier2.Location = new Point(335, 35);
             this.lblSupplier2.Name = "lblSupplier2";
-            this.lblSupplier2.Size = new Size(97, 16);
+            this.lblSupplier2.Size = new System.Drawing.Size(97, 16);
             this.lblSupplier2.TabIndex = 104;
             this.lblSupplier2.Text = "ITEM SUPPLIER";
 
@@ -266,7 +266,7 @@ namespace KennelMaster
             this.lblItemCode.ForeColor = Color.Gray;
             this.lblItemCode.Location = new Point(501, 34);
             this.lblItemCode.Name = "lblItemCode";
-            this.lblItemCode.Size = new Size(77, 16);
+            this.lblItemCode.Size = new System.Drawing.Size(77, 16);
             this.lblItemCode.TabIndex = 103;
             this.lblItemCode.Text = "ITEM CODE";
 
@@ -278,7 +278,7 @@ namespace KennelMaster
             this.listItemTypes.ItemHeight = 16;
             this.listItemTypes.Location = new Point(504, 54);
             this.listItemTypes.Name = "listItemTypes";
-            this.listItemTypes.Size = new Size(133, 388);
+            this.listItemTypes.Size = new System.Drawing.Size(133, 388);
             this.listItemTypes.TabIndex = 100;
             this.listItemTypes.TabStop = false;
 
@@ -288,7 +288,7 @@ namespace KennelMaster
             this.label2_2.ForeColor = Color.Gray;
             this.label2_2.Location = new Point(501, 462);
             this.label2_2.Name = "label2_2";
-            this.label2_2.Size = new Size(105, 16);
+            this.label2_2.Size = new System.Drawing.Size(105, 16);
             this.label2_2.TabIndex = 102;
             this.label2_2.Text = "ITEM CODE";
 
@@ -301,7 +301,7 @@ namespace KennelMaster
             this.textTypeName.Location = new Point(504, 481);
             this.textTypeName.MaxLength = 20;
             this.textTypeName.Name = "textTypeName";
-            this.textTypeName.Size = new Size(133, 22);
+            this.textTypeName.Size = new System.Drawing.Size(133, 22);
             this.textTypeName.TabIndex = 4;
             this.textTypeName.TextChanged += new EventHandler(this.textTypeName_TextChanged);
 
@@ -311,7 +311,7 @@ namespace KennelMaster
             this.label4.ForeColor = Color.Gray;
             this.label4.Location = new Point(535, 56);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(97, 16);
+            this.label4.Size = new System.Drawing.Size(97, 16);
             this.label4.TabIndex = 99;
             this.label4.Text = "ITEM CODE";
 
@@ -323,7 +323,7 @@ namespace KennelMaster
             this.udItemPrice.Location = new Point(644, 481);
             this.udItemPrice.Maximum = new decimal(new int[] { 10000000, 0, 0, 0 });
             this.udItemPrice.Name = "udItemPrice";
-            this.udItemPrice.Size = new Size(102, 21);
+            this.udItemPrice.Size = new System.Drawing.Size(102, 21);
             this.udItemPrice.TabIndex = 5;
             this.udItemPrice.ValueChanged += new EventHandler(this.udItemPrice_Changed);
             this.udItemPrice.Leave += new EventHandler(this.udItemPrice_Leave);
@@ -334,7 +334,7 @@ namespace KennelMaster
             this.label8.ForeColor = Color.Gray;
             this.label8.Location = new Point(335, 462);
             this.label8.Name = "label8";
-            this.label8.Size = new Size(97, 16);
+            this.label8.Size = new System.Drawing.Size(97, 16);
             this.label8.TabIndex = 97;
             this.label8.Text = "ITEM SUPPLIER";
 
@@ -346,7 +346,7 @@ namespace KennelMaster
             this.cbSuppliers.FormattingEnabled = true;
             this.cbSuppliers.Location = new Point(338, 480);
             this.cbSuppliers.Name = "cbSuppliers";
-            this.cbSuppliers.Size = new Size(160, 23);
+            this.cbSuppliers.Size = new System.Drawing.Size(160, 23);
             this.cbSuppliers.TabIndex = 3;
             this.cbSuppliers.SelectedIndexChanged += new EventHandler(this.cbSuppliers_SelectedIndexChanged);
 
@@ -360,7 +360,7 @@ namespace KennelMaster
             this.listItemSupplier.Location = new Point(338, 54);
             this.listItemSupplier.Name = "listItemSupplier";
             this.listItemSupplier.SelectionMode = SelectionMode.None;
-            this.listItemSupplier.Size = new Size(160, 388);
+            this.listItemSupplier.Size = new System.Drawing.Size(160, 388);
             this.listItemSupplier.TabIndex = 95;
             this.listItemSupplier.TabStop = false;
 
@@ -374,7 +374,7 @@ namespace KennelMaster
             this.listItemPrice.Location = new Point(643, 54);
             this.listItemPrice.Name = "listItemPrice";
             this.listItemPrice.SelectionMode = SelectionMode.None;
-            this.listItemPrice.Size = new Size(102, 388);
+            this.listItemPrice.Size = new System.Drawing.Size(102, 388);
             this.listItemPrice.TabIndex = 94;
             this.listItemPrice.TabStop = false;
 
@@ -384,7 +384,7 @@ namespace KennelMaster
             this.lblSupplier.ForeColor = Color.Gray;
             this.lblSupplier.Location = new Point(683, 18);
             this.lblSupplier.Name = "lblSupplier";
-            this.lblSupplier.Size = new Size(15, 16);
+            this.lblSupplier.Size = new System.Drawing.Size(15, 16);
             this.lblSupplier.TabIndex = 92;
             this.lblSupplier.Text = "$";
 
@@ -394,7 +394,7 @@ namespace KennelMaster
             this.label12.ForeColor = Color.Gray;
             this.label12.Location = new Point(641, 34);
             this.label12.Name = "label12";
-            this.label12.Size = new Size(87, 16);
+            this.label12.Size = new System.Drawing.Size(87, 16);
             this.label12.TabIndex = 91;
             this.label12.Text = "ITEM PRICE";
 
@@ -404,7 +404,7 @@ namespace KennelMaster
             this.label1.ForeColor = Color.Gray;
             this.label1.Location = new Point(15, 35);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(40, 16);
+            this.label1.Size = new System.Drawing.Size(40, 16);
             this.label1.TabIndex = 90;
             this.label1.Text = "NAME";
 
@@ -414,7 +414,7 @@ namespace KennelMaster
             this.label6.ForeColor = Color.Gray;
             this.label6.Location = new Point(641, 462);
             this.label6.Name = "label6";
-            this.label6.Size = new Size(87, 16);
+            this.label6.Size = new System.Drawing.Size(87, 16);
             this.label6.TabIndex = 89;
             this.label6.Text = "ITEM PRICE";
 
@@ -426,7 +426,7 @@ namespace KennelMaster
             this.listItemsName.ItemHeight = 16;
             this.listItemsName.Location = new Point(17, 54);
             this.listItemsName.Name = "listItemsName";
-            this.listItemsName.Size = new Size(315, 388);
+            this.listItemsName.Size = new System.Drawing.Size(315, 388);
             this.listItemsName.TabIndex = 0;
             this.listItemsName.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.listItemsName_Scroll);
             this.listItemsName.SelectedIndexChanged += new EventHandler(this.listItemsName_SelectedIndexChanged);
@@ -438,7 +438,7 @@ namespace KennelMaster
             this.btnHelp.ForeColor = Color.DarkSlateGray;
             this.btnHelp.Location = new Point(678, 574);
             this.btnHelp.Name = "btnHelp";
-            this.btnHelp.Size = new Size(120, 26);
+            this.btnHelp.Size = new System.Drawing.Size(120, 26);
             this.btnHelp.TabIndex = 2;
             this.btnHelp.Text = "HELP";
             this.btnHelp.UseVisualStyleBackColor = false;
@@ -449,7 +449,7 @@ namespace KennelMaster
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;
             this.BackgroundImageLayout = ImageLayout.Zoom;
-            this.ClientSize = new Size(949, 640);
+            this.ClientSize = new System.Drawing.Size(949, 640);
             this.ControlBox = false;
             this.Controls.Add(this.btnHelp);
             this.Controls.Add(this.lblWizard);

@@ -984,7 +984,7 @@ namespace KennelMaster {
             KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.closeButton, new Point(702, 588), 811, 816);
             global::Ⴀ.Ⴍ.ႣႤ(this.closeButton, new Padding(2, 3, 2, 3), 836, 875);
             BookingKennelRefComparer.Ⴗ(this.closeButton, MaintenanceSchedule.ႤႳ(260614163, 8), 146, 240);
-            SplitBookingTransfers.Ⴜ(this.closeButton, new Size(120, 26), 189, 199);
+            SplitBookingTransfers.Ⴜ(this.closeButton, new System.Drawing.Size(120, 26), 189, 199);
             TaskSchedulerForm.ႣႠ(this.closeButton, 6, 999, 931);
             com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.closeButton, KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671223, 0), 603, 599);
             global::Ⴀ.Ⴍ.ႣႳ(this.closeButton, false, 333, 295);
@@ -1000,7 +1000,7 @@ namespace KennelMaster {
             KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.okButton, new Point(548, 588), 1015, 1004);
             global::Ⴀ.Ⴍ.ႣႤ(this.okButton, new Padding(2, 3, 2, 3), 631, 600);
             BookingKennelRefComparer.Ⴗ(this.okButton, BookingPopUp.ႰႳ(180393324, 4), 973, 943);
-            SplitBookingTransfers.Ⴜ(this.okButton, new Size(150, 26), 599, 557);
+            SplitBookingTransfers.Ⴜ(this.okButton, new System.Drawing.Size(150, 26), 599, 557);
             TaskSchedulerForm.ႣႠ(this.okButton, 7, 65, 5);
             com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.okButton, MaintenanceSchedule.ႤႨ(832476616, 0), 620, 608);
             global::Ⴀ.Ⴍ.ႣႳ(this.okButton, false, 864, 778);
@@ -1015,7 +1015,7 @@ namespace KennelMaster {
             global::Ⴀ.Ⴍ.ႣႤ(this.tabControl, new Padding(2, 3, 2, 3), 907, 932);
             BookingKennelRefComparer.Ⴗ(this.tabControl, MaintenanceSchedule.ႤႨ(832477635, 0), 57, 91);
             SplitBookingTransfers.ႳႳ(this.tabControl, 0, 78, 12);
-            SplitBookingTransfers.Ⴜ(this.tabControl, new Size(807, 571), 94, 36);
+            SplitBookingTransfers.Ⴜ(this.tabControl, new System.Drawing.Size(807, 571), 94, 36);
             TaskSchedulerForm.ႣႠ(this.tabControl, 8, 217, 157);
             // 
             // kennelsTabPage
@@ -1035,7 +1035,7 @@ namespace KennelMaster {
             global::Ⴀ.Ⴍ.ႣႤ(this.kennelsTabPage, new Padding(2, 3, 2, 3), 746, 709);
             BookingKennelRefComparer.Ⴗ(this.kennelsTabPage, KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292865, 5), 662, 756);
             ArrivalsDepartures.ႭႭ(this.kennelsTabPage, new Padding(2, 3, 2, 3), 488, 407);
-            SplitBookingTransfers.Ⴜ(this.kennelsTabPage, new Size(799, 542), 574, 580);
+            SplitBookingTransfers.Ⴜ(this.kennelsTabPage, new System.Drawing.Size(799, 542), 574, 580);
             KMDataSetTableAdapters.TaskObjectsTableAdapter.ႥႣ(this.kennelsTabPage, 0, 494, 394);
             com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.kennelsTabPage, ManageKennelsDialog.ႰႣ(1754882911, 2), 679, 683);
             ClientDetailForm.ႠႤ(this.kennelsTabPage, true, 179, 234);
@@ -1047,7 +1047,7 @@ namespace KennelMaster {
             KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.cornerLabel, AnimalDetailsForm.ႥႣ(453, 487), 846, 873);
             KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.cornerLabel, new Point(5, 8), 787, 776);
             BookingKennelRefComparer.Ⴗ(this.cornerLabel, BookingPopUp.ႰႳ(180393281, 8), 266, 360);
-            SplitBookingTransfers.Ⴜ(this.cornerLabel, new Size(57, 32), 783, 885);
+            SplitBookingTransfers.Ⴜ(this.cornerLabel, new System.Drawing.Size(57, 32), 783, 885);
             TaskSchedulerForm.ႣႠ(this.cornerLabel, 8, 889, 829);
             com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.cornerLabel, ManageKennelsDialog.ႰႣ(1754882797, 0), 150, 154);
             // 
@@ -1056,7 +1056,7 @@ namespace KennelMaster {
             KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.pictureKennels, Color.WhiteSmoke, 298, 371);
             KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.pictureKennels, new Point(0, 43), 457, 466);
             BookingKennelRefComparer.Ⴗ(this.pictureKennels, BookingPopUp.ႰႳ(180388202, 3), 866, 768);
-            SplitBookingTransfers.Ⴜ(this.pictureKennels, new Size(92, 466), 1000, 914);
+            SplitBookingTransfers.Ⴜ(this.pictureKennels, new System.Drawing.Size(92, 466), 1000, 914);
             KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴗ(this.pictureKennels, 7, 393, 510);
             Global.ႳႤ(this.pictureKennels, false, 97, 104);
             KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴄ(this.pictureKennels, new PaintEventHandler(this.pictureKennels_Paint), 268, 367);
@@ -1066,7 +1066,7 @@ namespace KennelMaster {
             KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.pictureTimeline, Color.WhiteSmoke, 77, 20);
             KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.pictureTimeline, new Point(91, 0), 244, 239);
             BookingKennelRefComparer.Ⴗ(this.pictureTimeline, MaintenanceSchedule.ႤႨ(832477651, 2), 592, 562);
-            SplitBookingTransfers.Ⴜ(this.pictureTimeline, new Size(681, 45), 527, 629);
+            SplitBookingTransfers.Ⴜ(this.pictureTimeline, new System.Drawing.Size(681, 45), 527, 629);
             KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴗ(this.pictureTimeline, 6, 623, 536);
             Global.ႳႤ(this.pictureTimeline, false, 562, 571);
             KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴄ(this.pictureTimeline, new PaintEventHandler(this.pictureTimeline_Paint), 869, 774);
@@ -1077,7 +1077,7 @@ namespace KennelMaster {
             KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.hScrollBar, new Point(91, 512), 286, 261);
             KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.hScrollBar, 110, 129, 135);
             BookingKennelRefComparer.Ⴗ(this.hScrollBar, KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292882, 1), 484, 390);
-            SplitBookingTransfers.Ⴜ(this.hScrollBar, new Size(681, 17), 976, 938);
+            SplitBookingTransfers.Ⴜ(this.hScrollBar, new System.Drawing.Size(681, 17), 976, 938);
             TaskSchedulerForm.ႣႠ(this.hScrollBar, 5, 314, 382);
             MedicationRecordsComparer.Ⴅ(this.hScrollBar, new ScrollEventHandler(this.hScrollBar_Scroll), 114, 6);
             // 
@@ -1087,7 +1087,7 @@ namespace KennelMaster {
             KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.vScrollBar, new Point(776, 43), 595, 584);
             KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.vScrollBar, 112, 525, 523);
             BookingKennelRefComparer.Ⴗ(this.vScrollBar, NetworkWizard.Ⴜ(882811441, 8), 190, 220);
-            SplitBookingTransfers.Ⴜ(this.vScrollBar, new Size(17, 466), 117, 15);
+            SplitBookingTransfers.Ⴜ(this.vScrollBar, new System.Drawing.Size(17, 466), 117, 15);
             KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.vScrollBar, 5, 702, 697);
             this.vScrollBar.TabIndex = 4;
             this.vScrollBar.Scroll += new ScrollEventHandler(this.vScrollBar_Scroll);
@@ -1097,7 +1097,7 @@ namespace KennelMaster {
             this.vScrollBarSpare.Enabled = false;
             this.vScrollBarSpare.Location = new Point(874, 46);
             this.vScrollBarSpare.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233351, 1);
-            this.vScrollBarSpare.Size = new Size(17, 288);
+            this.vScrollBarSpare.Size = new System.Drawing.Size(17, 288);
             this.vScrollBarSpare.SmallChange = 5;
             this.vScrollBarSpare.TabIndex = 3;
             // 
@@ -1108,7 +1108,7 @@ namespace KennelMaster {
             this.pictureMain.Location = new Point(91, 43);
             this.pictureMain.Margin = new Padding(2, 3, 2, 3);
             this.pictureMain.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185782, 2);
-            this.pictureMain.Size = new Size(683, 466);
+            this.pictureMain.Size = new System.Drawing.Size(683, 466);
             this.pictureMain.TabIndex = 2;
             this.pictureMain.TabStop = false;
             this.pictureMain.MouseLeave += new EventHandler(this.pictureMain_MouseLeave);
@@ -1121,7 +1121,7 @@ namespace KennelMaster {
             this.pictureMagnifier.BorderStyle = BorderStyle.FixedSingle;
             this.pictureMagnifier.Location = new Point(22, 493);
             this.pictureMagnifier.Name = MaintenanceSchedule.ႤႳ(260618407, 6);
-            this.pictureMagnifier.Size = new Size(86, 81);
+            this.pictureMagnifier.Size = new System.Drawing.Size(86, 81);
             this.pictureMagnifier.SizeMode = PictureBoxSizeMode.Zoom;
             this.pictureMagnifier.TabIndex = 9;
             this.pictureMagnifier.TabStop = false;
@@ -1137,7 +1137,7 @@ namespace KennelMaster {
             this.checkBoxOption.ForeColor = Color.DarkSlateGray;
             this.checkBoxOption.Location = new Point(19, 593);
             this.checkBoxOption.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233362, 6);
-            this.checkBoxOption.Size = new Size(93, 20);
+            this.checkBoxOption.Size = new System.Drawing.Size(93, 20);
             this.checkBoxOption.TabIndex = 60;
             this.checkBoxOption.Text = NetworkWizard.Ⴜ(882811599, 5);
             this.checkBoxOption.UseVisualStyleBackColor = true;
@@ -1146,7 +1146,7 @@ namespace KennelMaster {
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;
-            this.ClientSize = new Size(833, 649);
+            this.ClientSize = new System.Drawing.Size(833, 649);
             this.ControlBox = false;
             this.Controls.Add(this.checkBoxOption);
             this.Controls.Add(this.pictureMagnifier);
