@@ -261,7 +261,7 @@ namespace KennelMaster
             // The second orderby restarts the ordering on DescriptionSummary alone, so the final
             // list is grouped by description and the KennelRef order only decides ties.
             var sorted = from s in unsorted
-                         orderby s.DescriptionSummary ascending
+                         orderby s.Size ascending
                          select s;
 
 
