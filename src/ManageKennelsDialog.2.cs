@@ -109,8 +109,8 @@ namespace KennelMaster
             // keeping their prior order, so each join re-sorts by its key while preserving the
             // earlier order within equal keys. Kennels with no matching size row are dropped.
             var join = from x in sizes
-                          join k in kennels on x.SizeRef equals k.Size
-                          orderby x.SortOrder
+                          join k in kennels on x.Size1 equals k.Size
+                          orderby x.ID
                           select k;
 
             List<Kennel> data = join.ToList();
@@ -122,8 +122,8 @@ namespace KennelMaster
             // Second stable regroup: by status name, then by size order, then by reference.
             // Kennels whose status has no row are dropped.
             var statQuery = from ks in statuses
-                            join k in data on ks.KennelStatusRef equals k.Status
-                            orderby ks.StatusName
+                            join k in data on ks.KennelStatus1 equals k.Status
+                            orderby ks.KennelStatus1
                             select k;
 
             data = statQuery.ToList();
@@ -135,7 +135,7 @@ namespace KennelMaster
             // Last regroup puts animal type outermost, so all kennels of one type are contiguous,
             // which TabulateKennels relies on to insert separator rows.
             var ttQuery = from t in types
-                            join k in data on t.AnimalTypeID equals k.AnimalType
+                            join k in data on t.AnimalTypeID equals k.AnimalTypeID
                             orderby t.AnimalTypeName
                             select k;
 
@@ -179,7 +179,7 @@ namespace KennelMaster
                 // entirely, keeping all lists aligned.
                 try
                 {
-                    type = cqb.Find(animalType => animalType.AnimalTypeID == kennel.AnimalType).AnimalTypeName;
+                    type = cqb.Find(animalType => animalType.AnimalTypeID == kennel.AnimalTypeID).AnimalTypeName;
 
                     coj.Items.Add(kennel.KennelRef);
                     cok.Items.Add(type);
@@ -239,7 +239,7 @@ namespace KennelMaster
 
             // Unlike TabulateKennels, no catch here; a missing type throws, though any kennel
             // listed already matched cqb.
-            type = cqb.Find(animalType => animalType.AnimalTypeID == cpy[selectedIndex].AnimalType).AnimalTypeName;
+            type = cqb.Find(animalType => animalType.AnimalTypeID == cpy[selectedIndex].AnimalTypeID).AnimalTypeName;
 
             cos.Text = cpy[selectedIndex].KennelRef;            
             cot.Text = type;

@@ -15,5 +15,19 @@ namespace KennelMaster
         {
             internal static string DeleteErrorMessage() { return string.Empty; }
         }
+
+        /// <summary>
+        /// Hidden strings of the delete and close handlers. Their keys lie in no decoder's range
+        /// and no table of theirs is in the project, so every one reads as "".
+        /// </summary>
+        private static class S
+        {
+            internal static string Warning(long key1, int key2) { return string.Empty; }
+            internal static string Delete(long key1, int key2) { return string.Empty; }
+            internal static string Confirm(long key1, int key2) { return string.Empty; }
+            internal static string Kennel(long key1, int key2) { return string.Empty; }
+            internal static string Conflict(long key1, int key2) { return string.Empty; }
+            internal static string kMForm(long key1, int key2) { return string.Empty; }
+        }
     }
 }

@@ -6,6 +6,7 @@ namespace KennelMaster
     {
         internal static void ႤႰ(Control control, bool enabled, int key1, int key2) { control.Enabled = enabled; }
         internal static void OpenSystemSetupForm(Control control, bool enabled, int key1, int key2) { control.Enabled = enabled; }
+        internal static void ShowSystemSetupDialog(Control control, bool visible) { control.Visible = visible; }
 
         private void Ⴃ() { ResetEmptyValues(); }
         private bool Ⴅ() { return HasAdminUser(); }

@@ -4,5 +4,7 @@ namespace KennelMaster.KMDataSetTableAdapters {
         internal static void ႣႷ(global::System.Windows.Forms.ListControl list, int index, int key1, int key2) { list.SelectedIndex = index; }
         internal static void FillByAnimalChargeStatusName(global::System.Windows.Forms.Control control, bool enabled, int key1, int key2) { control.Enabled = enabled; }
         internal static void SetSelectedIndex(global::System.Windows.Forms.ListControl list, int index, int key1, int key2) { list.SelectedIndex = index; }
+        internal static void SetControlEnabled(global::System.Windows.Forms.Control control, bool enabled) { control.Enabled = enabled; }
+        internal static bool CheckBlankField(global::System.Windows.Forms.Control control) { return string.IsNullOrEmpty(control.Text); }
     }
 }
