@@ -32,8 +32,8 @@ namespace KennelMaster
             // list.
             var sizeKennels = from s in sizeQuery.ToList()
                           join k in kennelList
-                          on s.ID equals k.KennelSize
-                          orderby s.Name
+                          on s.Size1 equals k.Size
+                          orderby s.Size1
                           select k;
             var animalTypeQuery = from a in dataContext.AnimalTypes select a;
 
@@ -41,8 +41,8 @@ namespace KennelMaster
             // earlier orderings only affect ties where the sort is stable.
             var animalKennels = from a in animalTypeQuery.ToList()
                               join k in sizeKennels.ToList()
-                              on a.AnimalTypeID equals k.AnimalType
-                              orderby a.Name
+                              on a.AnimalTypeID equals k.AnimalTypeID
+                              orderby a.AnimalTypeName
                               select k;
 
             var kennelStatusQuery = from ks in dataContext.KennelStatus select ks;
@@ -53,8 +53,8 @@ namespace KennelMaster
             // would throw here.
             var statusKennels = from ks in kennelStatusList
                       join k in animalKennels
-                      on ks.KennelStatusName equals k.KennelStatus1.Name
-                      orderby ks.KennelStatusName
+                      on ks.KennelStatus1 equals k.Status
+                      orderby ks.KennelStatus1
                       select k;
 
             sortedKennels = statusKennels.ToList();
