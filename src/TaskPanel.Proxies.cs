@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+
 namespace KennelMaster
 {
     public partial class TaskPanel
@@ -5,5 +8,10 @@ namespace KennelMaster
         internal static string ႨႨ(string format, object[] args, int key1, int key2) { return string.Format(format, args); }
 
         private void ႷႤ() { CalcOccurrence(); }
+        private void Ⴍ() { TaskPanel_LoadTasks(); }
+        private void Ⴈ() { TaskPanel_LoadInventoryItemsList(); }
+        private void Ⴐ() { TaskPanel_EnableControls(); }
+        private void Ⴀ(ServantFormTypes formType, bool refresh, int id, string name, List<ReturnObject> returnObjects) { TaskPanel_ServantFormCallBack(formType, refresh, id, name, returnObjects); }
+        private void TaskPanel_Close(object sender, EventArgs e) { btnOk_Click(sender, e); }
     }
 }
