@@ -7,6 +7,7 @@ namespace KennelMaster
     public partial class TaskSchedulerForm
     {
         internal static void ႣႠ(Control control, int tabIndex, int key1, int key2) { control.TabIndex = tabIndex; }
+        internal static System.Drawing.Brush ႣႨ(int key1, int key2) { return System.Drawing.Brushes.Gray; }
         internal static void ႣႳ(XmlSchema schema, Stream stream, int key1, int key2) { schema.Write(stream); }
     }
 }
