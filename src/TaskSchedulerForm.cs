@@ -465,7 +465,7 @@ namespace KennelMaster
             // The parent window is only resized when it is not maximised; the +9 and +70 add room
             // for its frame and menu around the child area.
             if (Global.AppParentForm.WindowState == FormWindowState.Normal)
-                Global.AppParentForm.Bounds = new Rectangle(0, 0, Global.AppParentForm.ChildFormWidth + 9, Global.AppParentForm.ChildFormHeight + 70);
+                Global.AppParentForm.Bounds = new Rectangle(0, 0, (int)Global.AppParentForm.ChildFormWidth + 9, (int)Global.AppParentForm.ChildFormHeight + 70);
         }
 
         protected override void Dispose(bool disposing)
