@@ -11,5 +11,10 @@ namespace KennelMaster
         internal static void SetNumericText(global::System.Windows.Forms.NumericUpDown numericUpDown, int value) { numericUpDown.Value = value; }
         internal static bool TextComboMatch(string text, string value) { return text == value; }
         internal static bool CompareStatus(string newStatus, string oldStatus) { return string.Compare(newStatus, oldStatus) != 0; }
+
+        /// <summary>
+        /// Hidden text looked up by its key pair; its table is not in the project, so it reads "".
+        /// </summary>
+        internal static string GetDictionaryTranslation(int key1, int key2) { return string.Empty; }
     }
 }
