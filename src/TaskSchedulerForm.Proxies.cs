@@ -8,7 +8,6 @@ namespace KennelMaster
     {
         internal static System.Drawing.Brush ႣႨ(int key1, int key2) { return System.Drawing.Brushes.DimGray; }
         internal static void ႣႠ(Control control, int tabIndex, int key1, int key2) { control.TabIndex = tabIndex; }
-        internal static System.Drawing.Brush ႣႨ(int key1, int key2) { return System.Drawing.Brushes.Gray; }
         internal static void ႣႳ(XmlSchema schema, Stream stream, int key1, int key2) { schema.Write(stream); }
     }
 }
