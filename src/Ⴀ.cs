@@ -32,7 +32,18 @@ namespace Ⴀ
         internal int Width { get { return Ⴅ; } set { Ⴅ = value; } }
         internal int colWidth { get { return Ⴅ; } set { Ⴅ = value; } }
 
-        internal static void ajc(ProcessStartInfo startInfo, string fileName, int key1, int key2) { startInfo.FileName = fileName; }
+        internal static void ajc(ProcessStartInfo startInfo, string value, int key1, int key2)
+        {
+            switch (key1 ^ key2)
+            {
+                case 105:
+                    startInfo.Verb = value;
+                    return;
+                default:
+                    startInfo.FileName = value;
+                    return;
+            }
+        }
     }
 
     /// <summary>
