@@ -18,7 +18,7 @@ namespace KennelMaster
 				cth = new ChargeObject();
 				ChargeObject chargeObject = cth;
 				chargeObject.ClientID = ctb.ClientID;
-				chargeObject.PaymentStatus = Convert.ToInt32(PaymentStatus.Void);
+				chargeObject.PaymentStatus = PaymentStatus.Void.ToString();
 				chargeObject.OtherTaxable = 0m;
 				chargeObject.Misc = 0m;
 				ctl.ChargeObjects.InsertOnSubmit(cth);
@@ -33,7 +33,7 @@ namespace KennelMaster
 		private void FinanceSummaryButton_Click(object sender, EventArgs e)
 		{
 			Visible = false;
-            StaticMethods.SetMaintenancePeriods();
+            Application.DoEvents();
 
 			if (ctb != null)
 			{
@@ -208,7 +208,7 @@ namespace KennelMaster
 		private void ReturnToMainMenu_Click(object sender, EventArgs e)
 		{
 			Visible = false;
-			StaticMethods.SetMaintenancePeriods();
+			Application.DoEvents();
 			csy(ServantFormTypes.HomeButton, false, 0, "Main Menu", null);
 			Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
 			Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(ReturnToMainMenu_Click);
@@ -287,7 +287,7 @@ namespace KennelMaster
 				try
 				{
 					Visible = false;
-					StaticMethods.SetMaintenancePeriods();
+					Application.DoEvents();
 					cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(Ⴗ), ctl, activeTimer, false, 0);
 					cta.MdiParent = Global.AppParentForm;
 					// The form is shown off screen first, then scaled, shown and moved into the
@@ -321,7 +321,7 @@ namespace KennelMaster
 			if (!StaticMethods.CheckDatabaseConnection(false)) return;
 			try
 			{
-				ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴗ), ServantFormTypes.PrintOrEmailChargePaymentReceipt, "Payment Receipt");
+				ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴗ), (int)ServantFormTypes.PrintOrEmailChargePaymentReceipt, "Payment Receipt");
 				ctk.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 				PrintvsEmailDialog printEmailDialog = ctk;
 				Point screenLocation = Global.AppParentForm.Location;
@@ -354,7 +354,7 @@ namespace KennelMaster
 			}
 			try
 			{
-                ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴗ), ServantFormTypes.PrintOrEmailChargeTaxInvoice, "Tax Invoice");
+                ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴗ), (int)ServantFormTypes.PrintOrEmailChargeTaxInvoice, "Tax Invoice");
 				ctk.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 				PrintvsEmailDialog printEmailDialog = ctk;
 				Point screenLocation = Global.AppParentForm.Location;

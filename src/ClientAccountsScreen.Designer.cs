@@ -121,7 +121,7 @@ namespace KennelMaster
             this.btnBottom.TabIndex = 8;
             this.btnBottom.Text = "";
             this.btnBottom.UseVisualStyleBackColor = false;
-            this.btnBottom.Click += new System.EventHandler(this.btnBottom_Click);
+            this.btnBottom.Click += new System.EventHandler(this.FinanceSummaryButton_Click);
             // 
             // btnInfo
             // 
@@ -136,7 +136,7 @@ namespace KennelMaster
             this.btnInfo.TabIndex = 1;
             this.btnInfo.Text = "";
             this.btnInfo.UseVisualStyleBackColor = false;
-            this.btnInfo.Click += new System.EventHandler(this.btnInfo_Click);
+            this.btnInfo.Click += new System.EventHandler(this.FindClientButton_Click);
             // 
             // txtInfo
             // 
@@ -402,7 +402,7 @@ namespace KennelMaster
             this.btnTop.TabIndex = 0;
             this.btnTop.Text = "";
             this.btnTop.UseVisualStyleBackColor = true;
-            this.btnTop.Click += new System.EventHandler(this.btnTop_Click);
+            this.btnTop.Click += new System.EventHandler(this.AddButtonHandler1);
             // 
             // cmbClientStatus
             // 
@@ -416,7 +416,7 @@ namespace KennelMaster
             this.cmbClientStatus.Name = "cmbClientStatus";
             this.cmbClientStatus.Size = new System.Drawing.Size(235, 24);
             this.cmbClientStatus.TabIndex = 0;
-            this.cmbClientStatus.SelectedIndexChanged += new System.EventHandler(this.cmbClientStatus_IndexChanged);
+            this.cmbClientStatus.SelectedIndexChanged += new System.EventHandler(this.ClientPickList_SelectedIndexChanged);
             // 
             // btnTab1Hidden
             // 
@@ -428,7 +428,7 @@ namespace KennelMaster
             this.btnTab1Hidden.Text = "";
             this.btnTab1Hidden.UseVisualStyleBackColor = true;
             this.btnTab1Hidden.Visible = false;
-            this.btnTab1Hidden.Click += new System.EventHandler(this.btnTab1Hidden_Click);
+            this.btnTab1Hidden.Click += new System.EventHandler(this.RemovePaymentButton_Click);
             // 
             // lblTab1Note
             // 
@@ -593,7 +593,7 @@ namespace KennelMaster
             this.btnImage.Size = new System.Drawing.Size(66, 56);
             this.btnImage.TabIndex = 4;
             this.btnImage.UseVisualStyleBackColor = false;
-            this.btnImage.Click += new System.EventHandler(this.btnImage_Click);
+            this.btnImage.Click += new System.EventHandler(this.WebLinkButton_Click);
             // 
             // btnClose
             // 
@@ -608,7 +608,7 @@ namespace KennelMaster
             this.btnClose.TabIndex = 7;
             this.btnClose.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnClose.UseVisualStyleBackColor = false;
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            this.btnClose.Click += new System.EventHandler(this.ReturnToMainMenu_Click);
             // 
             // btnExtra2
             // 
@@ -621,7 +621,7 @@ namespace KennelMaster
             this.btnExtra2.TabIndex = 6;
             this.btnExtra2.Text = "";
             this.btnExtra2.UseVisualStyleBackColor = true;
-            this.btnExtra2.Click += new System.EventHandler(this.btnExtra2_Click);
+            this.btnExtra2.Click += new System.EventHandler(this.btnCloseDialog1_Click);
             // 
             // btnExtra1
             // 
@@ -634,7 +634,7 @@ namespace KennelMaster
             this.btnExtra1.TabIndex = 5;
             this.btnExtra1.Text = "";
             this.btnExtra1.UseVisualStyleBackColor = true;
-            this.btnExtra1.Click += new System.EventHandler(this.btnExtra1_Click);
+            this.btnExtra1.Click += new System.EventHandler(this.PrintReceiptButton_Click);
             // 
             // tabControl
             // 
@@ -741,7 +741,7 @@ namespace KennelMaster
             this.btnTab2Hidden.Text = "";
             this.btnTab2Hidden.UseVisualStyleBackColor = true;
             this.btnTab2Hidden.Visible = false;
-            this.btnTab2Hidden.Click += new System.EventHandler(this.btnTab2Hidden_Click);
+            this.btnTab2Hidden.Click += new System.EventHandler(this.btnEditPayment_Click);
             // 
             // lblTab2Note
             // 
@@ -871,7 +871,7 @@ namespace KennelMaster
             this.btnVacTypes.TabIndex = 76;
             this.btnVacTypes.Text = "";
             this.btnVacTypes.UseVisualStyleBackColor = true;
-            this.btnVacTypes.Click += new System.EventHandler(this.btnVacTypes_Click);
+            this.btnVacTypes.Click += new System.EventHandler(this.TaxInvoiceButton_Click);
             // 
             // btnMaintenance
             // 
@@ -884,7 +884,7 @@ namespace KennelMaster
             this.btnMaintenance.TabIndex = 77;
             this.btnMaintenance.Text = "";
             this.btnMaintenance.UseVisualStyleBackColor = true;
-            this.btnMaintenance.Click += new System.EventHandler(this.btnMaintenance_Click);
+            this.btnMaintenance.Click += new System.EventHandler(this.NewChargeButton_Click);
             // 
             // btnStatus
             // 
@@ -897,7 +897,7 @@ namespace KennelMaster
             this.btnStatus.TabIndex = 78;
             this.btnStatus.Text = "";
             this.btnStatus.UseVisualStyleBackColor = true;
-            this.btnStatus.Click += new System.EventHandler(this.btnLocations_Click);
+            this.btnStatus.Click += new System.EventHandler(this.SetForeignCharge1);
             // 
             // lblAccountCol3Top
             // 
@@ -998,8 +998,8 @@ namespace KennelMaster
             this.lstTab1Col1.Name = "lstTab1Col1";
             this.lstTab1Col1.Size = new System.Drawing.Size(76, 148);
             this.lstTab1Col1.TabIndex = 0;
-            this.lstTab1Col1.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.lstTab1Col1_Scroll);
-            this.lstTab1Col1.SelectedIndexChanged += new System.EventHandler(this.lstTab1Col1_SelectedIndexChanged);
+            this.lstTab1Col1.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.PaymentsScroller_Scroll);
+            this.lstTab1Col1.SelectedIndexChanged += new System.EventHandler(this.PaymentsList_SelectedIndexChanged);
             // 
             // lstTab1Col6
             // 
@@ -1094,8 +1094,8 @@ namespace KennelMaster
             this.lstTab2Col1.Name = "lstTab2Col1";
             this.lstTab2Col1.Size = new System.Drawing.Size(76, 148);
             this.lstTab2Col1.TabIndex = 78;
-            this.lstTab2Col1.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.lstTab2Col1_Scroll);
-            this.lstTab2Col1.SelectedIndexChanged += new System.EventHandler(this.lstTab2Col1_SelectedIndexChanged);
+            this.lstTab2Col1.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.ChargeDetailsScroller_Scroll);
+            this.lstTab2Col1.SelectedIndexChanged += new System.EventHandler(this.lstPayments_SelectedIndexChanged);
             // 
             // lstTab2Col5
             // 
@@ -1222,9 +1222,9 @@ namespace KennelMaster
             this.lstAccountCol1.Name = "lstAccountCol1";
             this.lstAccountCol1.Size = new System.Drawing.Size(71, 164);
             this.lstAccountCol1.TabIndex = 1;
-            this.lstAccountCol1.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.scrollBarSelectedIndexChanged);
-            this.lstAccountCol1.SelectedIndexChanged += new System.EventHandler(this.ListBoxIndexChanged);
-            this.lstAccountCol1.DoubleClick += new System.EventHandler(this.ListBoxIndexChanged);
+            this.lstAccountCol1.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.ChargesScroller_Scroll);
+            this.lstAccountCol1.SelectedIndexChanged += new System.EventHandler(this.ChargesList_SelectedIndexChanged);
+            this.lstAccountCol1.DoubleClick += new System.EventHandler(this.ChargesList_SelectedIndexChanged);
             // 
             // lstAccountCol4
             // 

@@ -15,8 +15,8 @@ namespace KennelMaster
         {
             InitializeComponent();
 
-            Global.AppParentForm.Enter += new EventHandler(AppParentForm_Enter);
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(ReturnToMainFormEventHandler);
+            Global.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(ReturnToMainMenu_Click);
 
             csx = parentForm;
             csy = masterFormCallBack;
@@ -41,8 +41,8 @@ namespace KennelMaster
         {
             InitializeComponent();
 
-            Global.AppParentForm.Enter += new EventHandler(AppParentForm_Enter);
-            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(ReturnToMainFormEventHandler);
+            Global.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
+            Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(ReturnToMainMenu_Click);
 
             csx = parentForm;
             csy = masterFormCallBack;

@@ -447,7 +447,7 @@ private void InitializeComponent()
     locationLabel.ForeColor = Color.FromArgb(64, 64, 64);
     locationLabel.Location = new Point(29, 322);
     locationLabel.Name = "locationLabel";
-    locationLabel.Size = new Size(61, 16);
+    locationLabel.Size = new System.Drawing.Size(61, 16);
     locationLabel.TabIndex = 104;
     locationLabel.Text = "Location";
     //
@@ -459,7 +459,7 @@ private void InitializeComponent()
     nameLabel.ForeColor = Color.FromArgb(64, 64, 64);
     nameLabel.Location = new Point(29, 278);
     nameLabel.Name = "nameLabel";
-    nameLabel.Size = new Size(46, 16);
+    nameLabel.Size = new System.Drawing.Size(46, 16);
     nameLabel.TabIndex = 103;
     nameLabel.Text = "Name";
     //
@@ -471,7 +471,7 @@ private void InitializeComponent()
     closeButton.ForeColor = Color.White;
     closeButton.Location = new Point(356, 446);
     closeButton.Name = "closeButton";
-    closeButton.Size = new Size(120, 26);
+    closeButton.Size = new System.Drawing.Size(120, 26);
     closeButton.TabIndex = 2;
     closeButton.Text = "Close";
     closeButton.UseVisualStyleBackColor = false;
@@ -494,7 +494,7 @@ private void InitializeComponent()
     documentsGroupBox.ForeColor = Color.DimGray;
     documentsGroupBox.Location = new Point(24, 17);
     documentsGroupBox.Name = "documentsGroupBox";
-    documentsGroupBox.Size = new Size(438, 412);
+    documentsGroupBox.Size = new System.Drawing.Size(438, 412);
     documentsGroupBox.TabIndex = 97;
     documentsGroupBox.TabStop = false;
     documentsGroupBox.Text = "Client Documents";
@@ -509,7 +509,7 @@ private void InitializeComponent()
     newButton.ForeColor = Color.DarkSlateGray;
     newButton.Location = new Point(32, 246);
     newButton.Name = "newButton";
-    newButton.Size = new Size(61, 24);
+    newButton.Size = new System.Drawing.Size(61, 24);
     newButton.TabIndex = 108;
     newButton.Text = "New";
     newButton.UseVisualStyleBackColor = false;
@@ -522,7 +522,7 @@ private void InitializeComponent()
     saveHintLabel.ForeColor = Color.DarkSlateGray;
     saveHintLabel.Location = new Point(247, 369);
     saveHintLabel.Name = "saveHintLabel";
-    saveHintLabel.Size = new Size(163, 30);
+    saveHintLabel.Size = new System.Drawing.Size(163, 30);
     saveHintLabel.TabIndex = 107;
     saveHintLabel.Text = "Remember to save your changes";
     saveHintLabel.TextAlign = ContentAlignment.TopRight;
@@ -534,7 +534,7 @@ private void InitializeComponent()
     openHintLabel.ForeColor = Color.Gray;
     openHintLabel.Location = new Point(129, 246);
     openHintLabel.Name = "openHintLabel";
-    openHintLabel.Size = new Size(186, 30);
+    openHintLabel.Size = new System.Drawing.Size(186, 30);
     openHintLabel.TabIndex = 106;
     openHintLabel.Text = "Double click a document to open it";
     //
@@ -549,7 +549,7 @@ private void InitializeComponent()
     saveButton.ForeColor = Color.DarkSlateGray;
     saveButton.Location = new Point(32, 369);
     saveButton.Name = "saveButton";
-    saveButton.Size = new Size(154, 24);
+    saveButton.Size = new System.Drawing.Size(154, 24);
     saveButton.TabIndex = 105;
     saveButton.Text = "Save Document";
     saveButton.UseVisualStyleBackColor = false;
@@ -566,7 +566,7 @@ private void InitializeComponent()
     deleteButton.ForeColor = Color.DarkSlateGray;
     deleteButton.Location = new Point(349, 246);
     deleteButton.Name = "deleteButton";
-    deleteButton.Size = new Size(61, 24);
+    deleteButton.Size = new System.Drawing.Size(61, 24);
     deleteButton.TabIndex = 102;
     deleteButton.Text = "Delete";
     deleteButton.UseVisualStyleBackColor = false;
@@ -583,7 +583,7 @@ private void InitializeComponent()
     browseButton.ForeColor = Color.DarkSlateGray;
     browseButton.Location = new Point(349, 339);
     browseButton.Name = "browseButton";
-    browseButton.Size = new Size(61, 24);
+    browseButton.Size = new System.Drawing.Size(61, 24);
     browseButton.TabIndex = 101;
     browseButton.Text = "Browse";
     browseButton.UseVisualStyleBackColor = false;
@@ -598,7 +598,7 @@ private void InitializeComponent()
     locationTextBox.Location = new Point(32, 341);
     locationTextBox.MaxLength = 30;
     locationTextBox.Name = "locationTextBox";
-    locationTextBox.Size = new Size(308, 22);
+    locationTextBox.Size = new System.Drawing.Size(308, 22);
     locationTextBox.TabIndex = 100;
     locationTextBox.TextChanged += new EventHandler(LocationTextBox_TextChanged);
     //
@@ -611,7 +611,7 @@ private void InitializeComponent()
     nameTextBox.Location = new Point(32, 297);
     nameTextBox.MaxLength = 40;
     nameTextBox.Name = "nameTextBox";
-    nameTextBox.Size = new Size(308, 22);
+    nameTextBox.Size = new System.Drawing.Size(308, 22);
     nameTextBox.TabIndex = 99;
     nameTextBox.TextChanged += new EventHandler(NameTextBox_TextChanged);
     //
@@ -624,7 +624,7 @@ private void InitializeComponent()
     documentListBox.ItemHeight = 16;
     documentListBox.Location = new Point(32, 38);
     documentListBox.Name = "documentListBox";
-    documentListBox.Size = new Size(308, 196);
+    documentListBox.Size = new System.Drawing.Size(308, 196);
     documentListBox.TabIndex = 0;
     documentListBox.DoubleClick += new EventHandler(DocumentListBox_DoubleClick);
     documentListBox.Click += new EventHandler(DocumentListBox_Click);
@@ -638,7 +638,7 @@ private void InitializeComponent()
     AutoScaleMode = AutoScaleMode.None;
     BackColor = Color.White;
     BackgroundImageLayout = ImageLayout.Zoom;
-    ClientSize = new Size(488, 509);
+    ClientSize = new System.Drawing.Size(488, 509);
     ControlBox = false;
     Controls.Add(documentsGroupBox);
     Controls.Add(closeButton);

@@ -128,7 +128,7 @@ namespace KennelMaster
             this.tbLastName.ForeColor = Color.Black;
             this.tbLastName.Location = new Point(22, 37);
             this.tbLastName.Name = "tbLastName";
-            this.tbLastName.Size = new Size(0xa4, 0x16);
+            this.tbLastName.Size = new System.Drawing.Size(0xa4, 0x16);
             this.tbLastName.TabIndex = 0;
             this.tbLastName.TextChanged += new EventHandler(this.tbLastName_TextChanged);
             this.labelLastName.AutoSize = true;
@@ -136,7 +136,7 @@ namespace KennelMaster
             this.labelLastName.ForeColor = Color.Black;
             this.labelLastName.Location = new Point(20, 17);
             this.labelLastName.Name = "labelLastName";
-            this.labelLastName.Size = new Size(71, 16);
+            this.labelLastName.Size = new System.Drawing.Size(71, 16);
             this.labelLastName.TabIndex = 1;
             this.labelLastName.Text = "SURNAME";
             this.labelFirstName.AutoSize = true;
@@ -144,7 +144,7 @@ namespace KennelMaster
             this.labelFirstName.ForeColor = Color.DimGray;
             this.labelFirstName.Location = new Point(20, 65);
             this.labelFirstName.Name = "labelFirstName";
-            this.labelFirstName.Size = new Size(147, 14);
+            this.labelFirstName.Size = new System.Drawing.Size(147, 14);
             this.labelFirstName.TabIndex = 4;
             this.labelFirstName.Text = "FORENAME";
             this.butClose.BackColor = Color.White;
@@ -154,7 +154,7 @@ namespace KennelMaster
             this.butClose.ForeColor = Color.DimGray;
             this.butClose.Location = new Point(25, 280);
             this.butClose.Name = "butClose";
-            this.butClose.Size = new Size(190, 26);
+            this.butClose.Size = new System.Drawing.Size(190, 26);
             this.butClose.TabIndex = 2;
             this.butClose.Text = "Close";
             this.butClose.UseVisualStyleBackColor = false;
@@ -166,7 +166,7 @@ namespace KennelMaster
             this.butEmail.ForeColor = Color.White;
             this.butEmail.Location = new Point(807, 280);
             this.butEmail.Name = "butEmail";
-            this.butEmail.Size = new Size(120, 26);
+            this.butEmail.Size = new System.Drawing.Size(120, 26);
             this.butEmail.TabIndex = 3;
             this.butEmail.Text = "Email_to";
             this.butEmail.UseVisualStyleBackColor = false;
@@ -185,7 +185,7 @@ namespace KennelMaster
             this.Lastfirst.Controls.Add(this.labelFirstName);
             this.Lastfirst.Location = new Point(26, 12);
             this.Lastfirst.Name = "Lastfirst";
-            this.Lastfirst.Size = new Size(703, 99);
+            this.Lastfirst.Size = new System.Drawing.Size(703, 99);
             this.Lastfirst.TabIndex = 0;
             this.Lastfirst.TabStop = false;
             this.label6.AutoSize = true;
@@ -193,7 +193,7 @@ namespace KennelMaster
             this.label6.ForeColor = Color.Black;
             this.label6.Location = new Point(201, 42);
             this.label6.Name = "label6";
-            this.label6.Size = new Size(42, 14);
+            this.label6.Size = new System.Drawing.Size(42, 14);
             this.label6.TabIndex = 12;
             this.label6.Text = "";
             this.label7.AutoSize = true;
@@ -201,7 +201,7 @@ namespace KennelMaster
             this.label7.ForeColor = Color.DimGray;
             this.label7.Location = new Point(252, 65);
             this.label7.Name = "label7";
-            this.label7.Size = new Size(169, 14);
+            this.label7.Size = new System.Drawing.Size(169, 14);
             this.label7.TabIndex = 11;
             this.label7.Text = "POSTCODE";
             this.label8.AutoSize = true;
@@ -209,7 +209,7 @@ namespace KennelMaster
             this.label8.ForeColor = Color.Black;
             this.label8.Location = new Point(252, 18);
             this.label8.Name = "label8";
-            this.label8.Size = new Size(71, 16);
+            this.label8.Size = new System.Drawing.Size(71, 16);
             this.label8.TabIndex = 10;
             this.label8.Text = "ADDRESS";
             this.tbFirstName.BackColor = Color.FromArgb(0xd8, 0xd8, 0xbf);
@@ -218,7 +218,7 @@ namespace KennelMaster
             this.tbFirstName.ForeColor = Color.Black;
             this.tbFirstName.Location = new Point(255, 38);
             this.tbFirstName.Name = "tbFirstName";
-            this.tbFirstName.Size = new Size(0xa4, 0x16);
+            this.tbFirstName.Size = new System.Drawing.Size(0xa4, 0x16);
             this.tbFirstName.TabIndex = 1;
             this.tbFirstName.TextChanged += new EventHandler(this.DisplayMatchingClientNames);
             this.label4.AutoSize = true;
@@ -226,7 +226,7 @@ namespace KennelMaster
             this.label4.ForeColor = Color.DimGray;
             this.label4.Location = new Point(493, 65);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(169, 14);
+            this.label4.Size = new System.Drawing.Size(169, 14);
             this.label4.TabIndex = 8;
             this.label4.Text = "(Nobody)";
             this.label3.AutoSize = true;
@@ -234,7 +234,7 @@ namespace KennelMaster
             this.label3.ForeColor = Color.Black;
             this.label3.Location = new Point(437, 43);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(42, 14);
+            this.label3.Size = new System.Drawing.Size(42, 14);
             this.label3.TabIndex = 7;
             this.label3.Text = "HOME";
             this.label2.AutoSize = true;
@@ -242,7 +242,7 @@ namespace KennelMaster
             this.label2.ForeColor = Color.Black;
             this.label2.Location = new Point(493, 17);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(86, 16);
+            this.label2.Size = new System.Drawing.Size(86, 16);
             this.label2.TabIndex = 6;
             this.label2.Text = "MOBILE";
             this.tbArchived.BackColor = Color.FromArgb(0xd8, 0xd8, 0xbf);
@@ -251,7 +251,7 @@ namespace KennelMaster
             this.tbArchived.ForeColor = Color.Black;
             this.tbArchived.Location = new Point(496, 37);
             this.tbArchived.Name = "tbArchived";
-            this.tbArchived.Size = new Size(0xa4, 0x16);
+            this.tbArchived.Size = new System.Drawing.Size(0xa4, 0x16);
             this.tbArchived.TabIndex = 2;
             this.tbArchived.TextChanged += new EventHandler(this.DisplayMatchingEmails);
             this.label17.AutoSize = true;
@@ -259,21 +259,21 @@ namespace KennelMaster
             this.label17.ForeColor = Color.DimGray;
             this.label17.Location = new Point(22, 134);
             this.label17.Name = "label17";
-            this.label17.Size = new Size(109, 16);
+            this.label17.Size = new System.Drawing.Size(109, 16);
             this.label17.TabIndex = 15;
             this.label17.Text = "ARCHIVED";
             this.label16.AutoSize = true;
             this.label16.ForeColor = Color.Gray;
             this.label16.Location = new Point(256, 138);
             this.label16.Name = "label16";
-            this.label16.Size = new Size(94, 16);
+            this.label16.Size = new System.Drawing.Size(94, 16);
             this.label16.TabIndex = 16;
             this.label16.Text = "POSTCODE";
             this.label15.AutoSize = true;
             this.label15.ForeColor = Color.Gray;
             this.label15.Location = new Point(683, 138);
             this.label15.Name = "label15";
-            this.label15.Size = new Size(83, 16);
+            this.label15.Size = new System.Drawing.Size(83, 16);
             this.label15.TabIndex = 17;
             this.label15.Text = "CITY/TOWN";
             this.label14.AutoSize = true;
@@ -281,13 +281,13 @@ namespace KennelMaster
             this.label14.ForeColor = Color.Gray;
             this.label14.Location = new Point(449, 138);
             this.label14.Name = "label14";
-            this.label14.Size = new Size(63, 16);
+            this.label14.Size = new System.Drawing.Size(63, 16);
             this.label14.TabIndex = 19;
             this.label14.Text = "EMAIL";
             this.pbLogo.Image = global::KennelMaster.Properties.Resources.catanddogblack;
             this.pbLogo.Location = new Point(787, 22);
             this.pbLogo.Name = "pbLogo";
-            this.pbLogo.Size = new Size(112, 99);
+            this.pbLogo.Size = new System.Drawing.Size(112, 99);
             this.pbLogo.SizeMode = PictureBoxSizeMode.Zoom;
             this.pbLogo.TabIndex = 25;
             this.pbLogo.TabStop = false;
@@ -299,7 +299,7 @@ namespace KennelMaster
             this.lbMobile.ItemHeight = 16;
             this.lbMobile.Location = new Point(685, 157);
             this.lbMobile.Name = "lbMobile";
-            this.lbMobile.Size = new Size(228, 100);
+            this.lbMobile.Size = new System.Drawing.Size(228, 100);
             this.lbMobile.TabIndex = 24;
             this.lbMobile.TabStop = false;
             this.lbHome.BackColor = Color.WhiteSmoke;
@@ -310,7 +310,7 @@ namespace KennelMaster
             this.lbHome.ItemHeight = 16;
             this.lbHome.Location = new Point(452, 157);
             this.lbHome.Name = "lbHome";
-            this.lbHome.Size = new Size(228, 100);
+            this.lbHome.Size = new System.Drawing.Size(228, 100);
             this.lbHome.TabIndex = 23;
             this.lbHome.TabStop = false;
             this.lbWork.BackColor = Color.WhiteSmoke;
@@ -321,7 +321,7 @@ namespace KennelMaster
             this.lbWork.ItemHeight = 16;
             this.lbWork.Location = new Point(258, 157);
             this.lbWork.Name = "lbWork";
-            this.lbWork.Size = new Size(187, 100);
+            this.lbWork.Size = new System.Drawing.Size(187, 100);
             this.lbWork.TabIndex = 0;
             this.lbWork.TabStop = false;
             this.lbLastName.BackColor = Color.FromArgb(0xd8, 0xd8, 0xbf);
@@ -331,7 +331,7 @@ namespace KennelMaster
             this.lbLastName.ItemHeight = 0x10;
             this.lbLastName.Location = new Point(25, 157);
             this.lbLastName.Name = "lbLastName";
-            this.lbLastName.Size = new Size(228, 100);
+            this.lbLastName.Size = new System.Drawing.Size(228, 100);
             this.lbLastName.TabIndex = 1;
             this.lbLastName.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.ScrollEvent);
             this.lbLastName.SelectedIndexChanged += new EventHandler(this.ClearSelctions);
@@ -339,7 +339,7 @@ namespace KennelMaster
             base.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.White;
             this.BackgroundImageLayout = ImageLayout.Zoom;
-            base.ClientSize = new Size(939, 342);
+            base.ClientSize = new System.Drawing.Size(939, 342);
             base.ControlBox = false;
             base.Controls.Add(this.pbLogo);
             base.Controls.Add(this.lbMobile);
