@@ -1,3 +1,5 @@
+namespace KennelMaster
+{
 public partial class ScrollEventListBox
 {
     internal static void AddTablesChangedHandler(global::System.Data.DataTableCollection tables, global::System.ComponentModel.CollectionChangeEventHandler handler, int key1, int key2) { tables.CollectionChanged += handler; }
@@ -16,4 +18,5 @@ public partial class ScrollEventListBox
         internal static void Scroll2(global::System.Windows.Forms.Control control, global::System.Drawing.Point location, int key1, int key2) { control.Location = location; }
         internal static void ScrollToPoint(global::System.Windows.Forms.Control control, global::System.Drawing.Point location, int key1, int key2) { control.Location = location; }
     }
+}
 }
