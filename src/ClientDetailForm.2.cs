@@ -15,8 +15,8 @@ namespace KennelMaster
         dfi = true;
         InitializeComponent();
         dfk = new KMLinqSQLDataContext();
-        LoginDialog.Ⴜ(Global.AppParentForm, new System.EventHandler(AppParentForm_Changed), 364, 379);
-        global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new System.EventHandler(ReturnToMainMenuToolStripMenuItem_Click), 471, 504);
+        LoginDialog.Ⴜ(Global.AppParentForm, new System.EventHandler(ParentForm_Resize), 364, 379);
+        global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new System.EventHandler(ReturnToMainMenu_Click), 471, 504);
         dex = parentForm;
         dew = masterFormCallBack;
         SelectedIndex = -1;

@@ -133,7 +133,7 @@ namespace KennelMaster
                 }
                 // Handlers on the application parent form are removed before disposing; left
                 // attached, they would keep calling into a disposed form.
-                Global.AppParentForm.Resize -= new EventHandler(this.AppParentForm_Resize);
+                Global.AppParentForm.Resize -= new EventHandler(this.ParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.ReturnToMainMenu_Click);
                 Application.DoEvents();
                 this.toolTip.Dispose();
@@ -145,7 +145,7 @@ namespace KennelMaster
                 this.Visible = false;
                 Application.DoEvents();
                 this._closeCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, "", null);
-                Global.AppParentForm.Resize -= new EventHandler(this.AppParentForm_Resize);
+                Global.AppParentForm.Resize -= new EventHandler(this.ParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.ReturnToMainMenu_Click);
                 this.toolTip.Dispose();
                 this.kMDataSet.Dispose();
@@ -229,7 +229,7 @@ namespace KennelMaster
                 this.Visible = false;
                 Application.DoEvents();
                 this._closeCallBack.Invoke(ServantFormTypes.ClientDetail, false, 0, "", null);
-                Global.AppParentForm.Resize -= new EventHandler(this.AppParentForm_Resize);
+                Global.AppParentForm.Resize -= new EventHandler(this.ParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.ReturnToMainMenu_Click);
                 base.Dispose();
             }

@@ -34,11 +34,11 @@ namespace KennelMaster
                 {
                     // If the value cannot be converted, the catch below opens the vet window with
                     // -1 instead.
-                    dfb = new VetDetail(this, new CloseServantFormCallBackDelegate(this.Ⴍ), TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(ႤႠ, 706, 664), 341, 273), false);
+                    dfb = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(ႤႠ, 706, 664), 341, 273), false);
                 }
                 catch (Exception)
                 {
-                    dfb = new VetDetail(this, new CloseServantFormCallBackDelegate(this.Ⴍ), -1, false);
+                    dfb = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), -1, false);
                 }
                 TaskTypesTableAdapter.Ⴃ(dfb, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 874, 790);
                 System.Drawing.Point parentX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 1, 36);

@@ -121,7 +121,7 @@ namespace KennelMaster
         private FindClientDialog findClientDialog;
         private AnimalDetailsForm animalDetailsDialog;
         private ClientAccountsScreen accountsScreen;
-        private VetDetail vetDialog;
+        private VetDetailForm vetDialog;
         private ClientDocumentDialog clientDocumentDialog;
 
         /// <summary>
@@ -135,8 +135,8 @@ namespace KennelMaster
         /// Starts null and is built only when a quick vet view is first needed; code that reads it
         /// must allow for null.
         /// </summary>
-        private List<VetDetail> quickVetDialogs = null;
-        private VetDetail lastAccessedQuickVetDetail;
+        private List<VetDetailForm> quickVetDialogs = null;
+        private VetDetailForm lastAccessedQuickVetDetail;
         /// <summary>
         /// Set when a field is edited on this form, so leaving the record can tell whether there
         /// are unsaved changes.
