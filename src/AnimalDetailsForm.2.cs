@@ -23,7 +23,7 @@ namespace KennelMaster
                 InitializeComponent();
                 bmw = new KMLinqSQLDataContext();
                 Global.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
-                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(returnToMainMenuToolStripMenuItem_Click);
+                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(returnToMainMenu_Click);
                 bma = parentForm;
                 bmb = masterFormCallBack;
                 FillAnimalTypeList();

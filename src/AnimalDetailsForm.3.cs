@@ -318,7 +318,7 @@ namespace KennelMaster
                     Global.CommonResources.GetString("AppGeneralBlank", Global.CultureDetails), null);
                 Global.AppParentForm.Activated += new EventHandler(AppParentForm_Activated);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click +=
-                    new EventHandler(ReturnToMainMenuToolStripMenuItem_Click);
+                    new EventHandler(returnToMainMenu_Click);
                 base.Dispose();
             }
         }

@@ -367,7 +367,7 @@ namespace KennelMaster
                     callbackInstance(ServantFormTypes.AnimalDetails, false, SelectedIndex, "Animal List", null);
 
                 //  Detach from the parent form
-                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenuToolStripMenuItem_Click);
+                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
                 // The handlers are detached so the parent form keeps no reference to this disposed
                 // form.
                 Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
@@ -392,7 +392,7 @@ namespace KennelMaster
 
                 //  Detach from the parent form
                 Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
-                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenuToolStripMenuItem_Click);
+                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
 
                 //  Release the data objects
                 db.Dispose();
