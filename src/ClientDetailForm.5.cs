@@ -218,10 +218,10 @@ namespace KennelMaster
             // their bounds.
             if (VacTypesTableAdapter.ႷႭ(Global.AppParentForm, 74, 98) == FormWindowState.Normal)
             {
-                int x = Global.AppParentForm.ChildFormWidth + 9;
+                int x = (int)Global.AppParentForm.ChildFormWidth + 9;
                 // The parent is sized from the child area plus a fixed border. For example, an
                 // 800x600 child area gives 809x670 bounds.
-                int y = Global.AppParentForm.ChildFormHeight + 70;
+                int y = (int)Global.AppParentForm.ChildFormHeight + 70;
                 Global.AppParentForm.Bounds = new System.Drawing.Rectangle(0, 0, x, y);
             }
         }
