@@ -27,9 +27,9 @@ namespace KennelMaster
                     MaintenancePeriodsTableAdapter.Method(562, 562);
                     // The detail window is held in afu so it stays reachable after this handler
                     // returns, and CloseVetDetail is passed as its close callback.
-                    afu = new VetDetail(this, CloseVetDetail, 0, false);
+                    afu = new VetDetailForm(this, CloseVetDetail, 0, false);
                     TaskTypesTableAdapter.Method(afu, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 751, 659);
-                    VetDetail parentForm = afu;
+                    VetDetailForm parentForm = afu;
                     Point pictureBoxZone = ManageVaccinationsDialog.Method(Global.AppParentForm, 955, 926);
                     // The window is placed 40 pixels right of the parent's child-form X origin
                     // plus the computed offset; e.g. an offset of 100 with ChildFormXCoord 20

@@ -132,7 +132,7 @@ namespace KennelMaster
 
 		private ReportsForm reportsForm;
 
-		private VetDetail vetDetail;
+		private VetDetailForm vetDetail;
 
 		private KMLinqSQLDataContext dataContext;
 	}

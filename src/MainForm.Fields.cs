@@ -69,7 +69,7 @@ namespace KennelMaster
         private SplitBookingTransfers afr { get { return splitBookingTransfers; } set { splitBookingTransfers = value; } }
         private TaskSchedulerForm afs { get { return taskSchedulerForm; } set { taskSchedulerForm = value; } }
         private ReportsForm aft { get { return reportsForm; } set { reportsForm = value; } }
-        private VetDetail afu { get { return vetDetail; } set { vetDetail = value; } }
+        private VetDetailForm afu { get { return vetDetail; } set { vetDetail = value; } }
         private KMLinqSQLDataContext afv { get { return dataContext; } set { dataContext = value; } }
     }
 }
