@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using KennelMaster;
 using Xunit;
@@ -13,11 +12,8 @@ namespace KennelMaster.Tests
         [Fact]
         public void StartOpensTheMainWindowAtTheChildPosition()
         {
-            using (var parent = new ParentForm())
+            using (var parent = TestProgram.Start())
             {
-                Global.AppParentForm = parent;
-                typeof(ParentForm).GetMethod("DetermineChildSizeAndPosition", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(parent, null);
-                parent.OpenMainForm();
 
                 Assert.InRange(parent.ChildScaleFactor, 0.9f, 1.3f);
                 Assert.Equal(1015 * parent.ChildScaleFactor, parent.ChildFormWidth, 3);
