@@ -35,12 +35,12 @@ namespace KennelMaster
 
         private void PicSearchButton_Click(object sender, System.EventArgs e)
         {
-            // Nothing to enlarge until a photo has been stored in the Tag.
-            if (bjk.Tag!=null)
+            // Nothing to enlarge until a photo is shown in the picture box.
+            if (bjk.Image!=null)
             {
                 try
                 {
-                    bmd = new ImagePopUp(bjk.Tag as Image);
+                    bmd = new ImagePopUp(bjk.Image);
                     bmd.Location = new Point(690,250);
                     bmd.Show(this);
                 }
