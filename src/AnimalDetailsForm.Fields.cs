@@ -102,6 +102,9 @@ namespace KennelMaster
         internal ComboBox comboBoxMedicationGroup;
         internal ListBox listBoxCurrentMedications;
         internal ListBox listBoxAnimalMedications;
+        internal Button btnVaccinations;
+        internal Button findAnimalButton;
+        internal Button clientDetailsButton;
 
         private KMDataSet.AnimalsRow bme { get { return currentAnimal; } }
         private KMDataSet.ClientDetailsRow bmf { get { return currentClient; } }

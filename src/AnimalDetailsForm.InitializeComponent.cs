@@ -58,6 +58,9 @@ namespace KennelMaster
             this.animalIDTextBox = new System.Windows.Forms.TextBox();
             this.lkpAnimalColour = new System.Windows.Forms.ComboBox();
             this.lkpAnimalBreed = new System.Windows.Forms.ComboBox();
+            this.btnVaccinations = new System.Windows.Forms.Button();
+            this.findAnimalButton = new System.Windows.Forms.Button();
+            this.clientDetailsButton = new System.Windows.Forms.Button();
             this.cbxTreatsChews = new System.Windows.Forms.CheckBox();
             this.lblNoImageText = new System.Windows.Forms.Label();
             this.grpVaccinations = new System.Windows.Forms.GroupBox();
@@ -151,6 +154,18 @@ namespace KennelMaster
             this.blm.Visible = false;
             this.blm.Click += new System.EventHandler(this.removePictureButton_Click);
             // 
+            // btnVaccinations
+            // 
+            this.btnVaccinations.Click += new System.EventHandler(this.btnVaccinations_Click);
+            // 
+            // findAnimalButton
+            // 
+            this.findAnimalButton.Click += new System.EventHandler(this.findAnimalButton_Click);
+            // 
+            // clientDetailsButton
+            // 
+            this.clientDetailsButton.Click += new System.EventHandler(this.clientDetailsButton_Click);
+            // 
             // blp
             // 
             this.blp.AutoCheck = false;
@@ -239,6 +254,9 @@ namespace KennelMaster
             this.Controls.Add(this.comboBoxMedicationGroup);
             this.Controls.Add(this.listBoxCurrentMedications);
             this.Controls.Add(this.listBoxAnimalMedications);
+            this.Controls.Add(this.btnVaccinations);
+            this.Controls.Add(this.findAnimalButton);
+            this.Controls.Add(this.clientDetailsButton);
             this.Name = "AnimalDetailsForm";
             this.Load += new System.EventHandler(this.AnimalDetailsScreen_Load);
             ((System.ComponentModel.ISupportInitialize)(this.bjs)).EndInit();

@@ -21,6 +21,7 @@ namespace KennelMaster
         internal Button btnSave;
         internal Button btnAnimalDetails;
         internal Button btnBookAnimal;
+        internal Button btnDocuments;
         internal Label lblNewClient;
         internal Label lblNoClients;
         internal Label lblClientStatus;

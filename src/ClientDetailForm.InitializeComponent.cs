@@ -58,6 +58,7 @@ namespace KennelMaster
             this.btnSave = new System.Windows.Forms.Button();
             this.btnAnimalDetails = new System.Windows.Forms.Button();
             this.btnBookAnimal = new System.Windows.Forms.Button();
+            this.btnDocuments = new System.Windows.Forms.Button();
             this.cmdViewVet = new System.Windows.Forms.Button();
             this.dbw = new System.Windows.Forms.Button();
             this.dbx = new System.Windows.Forms.Button();
@@ -192,6 +193,10 @@ namespace KennelMaster
             // 
             this.btnAnimalDetails.Click += new System.EventHandler(this.btnAnimalDetails_Click);
             // 
+            // btnDocuments
+            // 
+            this.btnDocuments.Click += new System.EventHandler(this.DocumentsButton_Click);
+            // 
             // cmdViewVet
             // 
             this.cmdViewVet.Click += new System.EventHandler(this.VetDetailButton_Click);
@@ -242,6 +247,7 @@ namespace KennelMaster
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnAnimalDetails);
             this.Controls.Add(this.btnBookAnimal);
+            this.Controls.Add(this.btnDocuments);
             this.Controls.Add(this.cmdViewVet);
             this.Controls.Add(this.dbw);
             this.Controls.Add(this.dbx);
