@@ -29,6 +29,6 @@ namespace KennelMaster
         internal static bool ႰႰ(string first, string second, int key1, int key2) { return first != second; }
         internal static void ႰႳ(Control control, EventHandler handler, int key1, int key2) { control.Resize -= handler; }
         internal static bool CompareStrings(string first, string second, int key1, int key2) { return first != second; }
-        internal static bool TextBoxLooksLikeFolder(string first, string second) { return first != second; }
+        internal static bool TextBoxLooksLikeFolder(string first, string second) { return !string.IsNullOrEmpty(first) && first != second; }
     }
 }

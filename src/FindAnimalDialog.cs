@@ -40,7 +40,7 @@ namespace KennelMaster
             this.matches = new List<Animal>();
         }
 
-        internal static bool StrIList(string first, string second, int key1, int key2) { return ႰႰ(first, second, key1, key2); }
+        internal static bool StrIList(string first, string second, int key1, int key2) { return first.Contains(second); }
 
 
         private void ClearLists()
