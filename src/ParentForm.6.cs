@@ -47,6 +47,7 @@ namespace KennelMaster
             this.byn = new System.Windows.Forms.ToolStripMenuItem();
             this.byh = new System.Windows.Forms.ToolStripMenuItem();
             this.ႷႼ = new System.Windows.Forms.ToolStripMenuItem();
+            this.importClientsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.byf = new System.Windows.Forms.ToolStripMenuItem();
             this.ႷႣ = new System.Windows.Forms.ToolStripMenuItem();
             this.ႷႠ = new System.Windows.Forms.ToolStripMenuItem();
@@ -104,7 +105,7 @@ namespace KennelMaster
             this.ႷႷ.Text = "Exit";
             this.ႷႷ.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             this.byc.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.byc.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ႷႰ, this.byi, this.ႷႤ, this.ႷႥ, this.bye, this.byd, this.ႳႷ, this.byn, this.byh, this.ႷႼ });
+            this.byc.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ႷႰ, this.byi, this.ႷႤ, this.ႷႥ, this.bye, this.byd, this.ႳႷ, this.byn, this.byh, this.ႷႼ, this.importClientsToolStripMenuItem });
             this.byc.Name = "modifyToolStripMenuItem";
             this.byc.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Alt)));
             this.byc.Size = new System.Drawing.Size(51, 20);
@@ -149,6 +150,10 @@ namespace KennelMaster
             this.ႷႼ.Size = new System.Drawing.Size(348, 22);
             this.ႷႼ.Text = "Manage tasks / Task groups";
             this.ႷႼ.Click += new System.EventHandler(this.ႠႼ);
+            this.importClientsToolStripMenuItem.Name = "importClientsToolStripMenuItem";
+            this.importClientsToolStripMenuItem.Size = new System.Drawing.Size(348, 22);
+            this.importClientsToolStripMenuItem.Text = "Import clients";
+            this.importClientsToolStripMenuItem.Click += new System.EventHandler(this.importClientsToolStripMenuItem_Click);
             this.byf.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ႷႣ, this.ႷႠ, this.byg });
             this.byf.Name = "inventoryReportToolStripMenuItem";
             this.byf.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.H | System.Windows.Forms.Keys.Alt)));

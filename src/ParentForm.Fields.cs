@@ -44,6 +44,7 @@ namespace KennelMaster
         internal System.Windows.Forms.ToolStripMenuItem byn;
         internal System.Windows.Forms.ToolStripMenuItem byh;
         internal System.Windows.Forms.ToolStripMenuItem ႷႼ;
+        internal System.Windows.Forms.ToolStripMenuItem importClientsToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem byf;
         internal System.Windows.Forms.ToolStripMenuItem ႷႣ;
         internal System.Windows.Forms.ToolStripMenuItem ႷႠ;
