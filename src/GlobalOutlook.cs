@@ -26,6 +26,7 @@ namespace KennelMaster
             using (MailMessage message = new MailMessage(new MailAddress(fromAddress, fromName), new MailAddress(toAddress)))
             {
                 message.Subject = subject;
+                message.Body = string.Empty;
                 message.Attachments.Add(new Attachment(attachmentFilename));
                 SmtpClient client = new SmtpClient();
                 client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
