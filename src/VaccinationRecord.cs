@@ -11,6 +11,8 @@ namespace KennelMaster
 
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+        private int _ID;
+
         private int _AnimalID;
 
         private System.Nullable<int> _VaccinationTypeID;
@@ -33,6 +35,24 @@ namespace KennelMaster
         {
             this._Animal = default(EntityRef<Animal>);
             OnCreated();
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if ((this._ID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ID = value;
+                    this.SendPropertyChanged("ID");
+                }
+            }
         }
 
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AnimalID", DbType="Int NOT NULL")]
