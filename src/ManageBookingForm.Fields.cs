@@ -338,5 +338,16 @@ namespace KennelMaster
         internal NonScrollBarListBox bookingColumnListBox7;
         internal NonScrollBarListBox bookingColumnListBox8;
         internal NonScrollBarListBox bookingColumnListBox9;
+        internal Button newBookingButton;
+        internal Button findAnimalButton;
+        internal Button newClientButton;
+        internal Button clientAccountButton;
+        internal Button bookingChargeButton;
+        internal Button printVisitSheetButton;
+        internal Button acceptAndQuitButton;
+        internal Label lblClickedBookingTab;
+        internal Label lblInBookingTab;
+        internal Label lblOutBookingTab;
+        internal Label lblOtherBookingTab;
     }
 }
