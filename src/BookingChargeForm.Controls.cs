@@ -6,8 +6,9 @@ namespace KennelMaster
     public partial class BookingChargeForm
     {
         /// <summary>
-        /// Creates the form's controls, one tab page per booking slot in axv, and joins the
-        /// handlers to the controls they read.
+        /// Creates the form's controls, one tab page per booking slot in axv, joins the handlers to
+        /// the controls they read, and places each slot's controls on its tab page and the rest on
+        /// the form.
         /// </summary>
         private void Ⴈ()
         {
@@ -285,6 +286,9 @@ namespace KennelMaster
             this.bey = new global::System.Windows.Forms.NumericUpDown();
             this.chargeUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.bby = new global::System.Windows.Forms.DateTimePicker();
+            this.resetChargesButton = new global::System.Windows.Forms.Button();
+            this.clearChargeButton = new global::System.Windows.Forms.Button();
+            this.lineShapeContainer = new global::Microsoft.VisualBasic.PowerPacks.ShapeContainer();
             this.bbc = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
             this.bbe = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
             this.bbg = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
@@ -357,6 +361,115 @@ namespace KennelMaster
             this.dayStayTaskChargesButton.Click += new global::System.EventHandler(this.DayStayTaskChargesButton_Click);
             this.collectionDayTaskChargesButton.Click += new global::System.EventHandler(this.CollectionDayTaskChargesButton_Click);
             this.btnEditCharges.Click += new global::System.EventHandler(this.OpenGoodsServicesDialog);
+            this.aww.Leave += new global::System.EventHandler(this.aww_ResetIfBlank);
+            this.axe.Leave += new global::System.EventHandler(this.axe_ResetIfBlank);
+            this.axj.Leave += new global::System.EventHandler(this.axj_ResetIfBlank);
+            this.axq.Leave += new global::System.EventHandler(this.axq_ResetIfBlank);
+            this.axo.Leave += new global::System.EventHandler(this.axo_ResetIfBlank);
+            this.azw.Leave += new global::System.EventHandler(this.azw_ResetIfBlank);
+            this.awb.Leave += new global::System.EventHandler(this.awb_ResetIfBlank);
+            this.bdc.Leave += new global::System.EventHandler(this.bdc_ResetIfBlank);
+            this.bcy.Leave += new global::System.EventHandler(this.bcy_ResetIfBlank);
+            this.bdb.Leave += new global::System.EventHandler(this.bdb_ResetIfBlank);
+            this.bcv.Leave += new global::System.EventHandler(this.bcv_ResetIfBlank);
+            this.bda.Leave += new global::System.EventHandler(this.bda_ResetIfBlank);
+            this.bdq.Leave += new global::System.EventHandler(this.bdq_ResetIfBlank);
+            this.bdm.Leave += new global::System.EventHandler(this.bdm_ResetIfBlank);
+            this.bdp.Leave += new global::System.EventHandler(this.bdp_ResetIfBlank);
+            this.bdn.Leave += new global::System.EventHandler(this.bdn_ResetIfBlank);
+            this.bdj.Leave += new global::System.EventHandler(this.bdj_ResetIfBlank);
+            this.bdo.Leave += new global::System.EventHandler(this.bdo_ResetIfBlank);
+            this.bee.Leave += new global::System.EventHandler(this.bee_ResetIfBlank);
+            this.bea.Leave += new global::System.EventHandler(this.bea_ResetIfBlank);
+            this.bed.Leave += new global::System.EventHandler(this.bed_ResetIfBlank);
+            this.beb.Leave += new global::System.EventHandler(this.beb_ResetIfBlank);
+            this.bdx.Leave += new global::System.EventHandler(this.bdx_ResetIfBlank);
+            this.bbw.Leave += new global::System.EventHandler(this.bbw_ResetIfBlank);
+            this.bbt.Leave += new global::System.EventHandler(this.bbt_ResetIfBlank);
+            this.bdo.Leave += new global::System.EventHandler(this.bdo_ResetIfBlankAgain);
+            this.beg.Leave += new global::System.EventHandler(this.ႼႭ);
+            this.bek.Leave += new global::System.EventHandler(this.ႼႼ);
+            this.bel.Leave += new global::System.EventHandler(this.ႨႤႤ);
+            this.bem.Leave += new global::System.EventHandler(this.ႨႤႨ);
+            this.beh.Leave += new global::System.EventHandler(this.ႨႤႣ);
+            this.ben.Leave += new global::System.EventHandler(this.ႨႤႷ);
+            this.bep.Leave += new global::System.EventHandler(this.ႨႤႥ);
+            this.ber.Leave += new global::System.EventHandler(this.ႨႤႳ);
+            this.bei.Leave += new global::System.EventHandler(this.ႨႤႰ);
+            this.bet.Leave += new global::System.EventHandler(this.ႨႤႠ);
+            this.beu.Leave += new global::System.EventHandler(this.ႨႤႭ);
+            this.bev.Leave += new global::System.EventHandler(this.ႨႤႼ);
+            this.bej.Leave += new global::System.EventHandler(this.ႨႨႤ);
+            this.bew.Leave += new global::System.EventHandler(this.ႨႨႨ);
+            this.bex.Leave += new global::System.EventHandler(this.ႨႨႣ);
+            this.bey.Leave += new global::System.EventHandler(this.ႨႨႷ);
+            this.bef.Leave += new global::System.EventHandler(this.ႨႨႭ);
+            this.beo.Leave += new global::System.EventHandler(this.ႨႨႼ);
+            this.beq.Leave += new global::System.EventHandler(this.ႨႣႤ);
+            this.bes.Leave += new global::System.EventHandler(this.ႨႣႨ);
+            this.okButton.Click += (sender, e) => this.CloseThisForm();
+            this.resetChargesButton.Click += new global::System.EventHandler(this.ConfirmResetCharges);
+            this.clearChargeButton.Click += new global::System.EventHandler(this.ClearChargeButton_Click);
+            this.lineShapeContainer.Shapes.AddRange(new global::Microsoft.VisualBasic.PowerPacks.Shape[] {
+                this.bbc, this.bbe, this.bbg, this.bbi, this.bcc, this.bez });
+            this.axv.TabPages[0].Controls.AddRange(new global::System.Windows.Forms.Control[] {
+                this.halfDayTaskChargesButton, this.viewTasksButton, this.boardingRateLabel,
+                this.collectionDayDiscountLabel, this.dayCareRateLabel, this.discountCaptionLabel,
+                this.discountUnitLabel, this.halfDayDiscountLabel, this.linkedBookingDiscountLabel,
+                this.taskChargesLabel, this.tasksLabel, this.awb, this.axe, this.axj, this.axo, this.axq,
+                this.azw, this.bci, this.bef, this.beg, this.beh, this.bei, this.bej });
+            this.axv.TabPages[1].Controls.AddRange(new global::System.Windows.Forms.Control[] {
+                this.fullDayTaskChargesButton, this.linked1BoardingLabel, this.linked1CollectionDayLabel,
+                this.linked1DayCareLabel, this.linked1DiscountCaptionLabel, this.linked1DiscountUnitLabel,
+                this.linked1HalfDayLabel, this.bck, this.bcv, this.bcy, this.bcz, this.bda, this.bdb,
+                this.bdc, this.bek, this.ben, this.beo, this.bet, this.bew });
+            this.axv.TabPages[2].Controls.AddRange(new global::System.Windows.Forms.Control[] {
+                this.dayStayTaskChargesButton, this.linked2BoardingLabel, this.linked2CollectionDayLabel,
+                this.linked2DayCareLabel, this.linked2DiscountCaptionLabel, this.linked2DiscountUnitLabel,
+                this.linked2HalfDayLabel, this.bdd, this.bdj, this.bdm, this.bdn, this.bdo, this.bdp,
+                this.bdq, this.bel, this.bep, this.beq, this.beu, this.bex });
+            this.axv.TabPages[3].Controls.AddRange(new global::System.Windows.Forms.Control[] {
+                this.collectionDayTaskChargesButton, this.linked3BoardingLabel,
+                this.linked3CollectionDayLabel, this.linked3DayCareLabel, this.linked3DiscountCaptionLabel,
+                this.linked3DiscountUnitLabel, this.linked3HalfDayLabel, this.bdr, this.bdx, this.bea,
+                this.beb, this.bed, this.bee, this.bem, this.ber, this.bes, this.bev, this.bey });
+            this.bca.Controls.Add(this.bby);
+            this.Controls.AddRange(new global::System.Windows.Forms.Control[] {
+                this.axv, this.axl, this.bca, this.bfa, this.grpPayments, this.awi, this.btnApplyCredit,
+                this.btnBooking1, this.btnBooking2, this.btnBooking3, this.btnBooking4, this.btnEditCharges,
+                this.btnManagePayment, this.okButton, this.awq, this.aws, this.awt, this.awu, this.awz,
+                this.axa, this.axb, this.axg, this.axz, this.azy, this.bac, this.bae, this.bag, this.bbs,
+                this.bce, this.bcg, this.bcj, this.bcm, this.bcs, this.bdg, this.bdu,
+                this.collectionDayStayChargeLabel, this.dayStayCostLabel, this.extendedStayChargeLabel,
+                this.fullDayStayChargeLabel, this.lblPaymentStatus, this.lblSalesTax1, this.lblSalesTax1Amt,
+                this.lblSalesTax1Name, this.lblSalesTax1Perc, this.lblSalesTax1PercSign, this.lblSalesTax2,
+                this.lblSalesTax2Amt, this.lblSalesTax2Name, this.lblSalesTax2Perc,
+                this.lblSalesTax2PercSign, this.lblSalesTax3, this.lblSalesTax3Amt, this.lblSalesTax3Lkup,
+                this.lblSalesTax3Perc, this.lblSalesTax3PercSign, this.lblTotalSalesTax1,
+                this.lblTotalSalesTax2, this.lblTotalSalesTax3, this.ႤႠ, this.ႤႤ, this.ႤႭ, this.ႤႰ, this.ႳႠႣ,
+                this.ႳႠႭ, this.ႳႣႣ, this.ႳႣႥ, this.ႳႣႨ, this.ႳႣႳ, this.ႳႤႭ, this.ႳႤႰ, this.ႳႥႣ, this.ႳႥႥ,
+                this.ႳႥႨ, this.ႳႥႳ, this.ႳႨႠ, this.ႳႨႨ, this.ႳႨႼ, this.ႳႭႣ, this.ႳႭႥ, this.ႳႭႨ, this.ႳႭႳ,
+                this.ႳႰႣ, this.ႳႰႭ, this.ႳႳႣ, this.ႳႳႭ, this.ႳႷႭ, this.ႳႷႰ, this.animalNameTextBox,
+                this.animalSizeTextBox, this.animalTypeTextBox, this.avi, this.avk, this.avz, this.axc,
+                this.aya, this.ayd, this.ayf, this.ayh, this.ayj, this.ayl, this.ayn, this.ayp, this.ayr,
+                this.ayt, this.ayv, this.ayx, this.ayz, this.azb, this.azc, this.azf, this.azh, this.azj,
+                this.azl, this.azn, this.azp, this.azr, this.azs, this.bab, this.bak, this.bam, this.bao,
+                this.baq, this.bas, this.bau, this.baw, this.bax, this.bbj, this.bbl, this.bbn, this.bbp,
+                this.bcq, this.bcu, this.bcw, this.bcx, this.bde, this.bdi, this.bdk, this.bdl, this.bds,
+                this.bdw, this.bdy, this.bdz, this.bookingIdTextBox, this.dateInTextBox, this.dateOutTextBox,
+                this.noDaysTextBox, this.statusTextBox, this.tbxAmntPaid, this.tbxBalanceDue,
+                this.tbxBookingStatus1, this.tbxBookingStatus2, this.tbxBookingStatus3,
+                this.tbxBookingStatus4, this.tbxDeposit, this.tbxGrsCharge1, this.tbxGrsCharge2,
+                this.tbxGrsCharge3, this.tbxGrsCharge4, this.tbxGs, this.tbxNonTaxableGs, this.tbxStatus,
+                this.tbxTax1Charge, this.tbxTax2Charge, this.tbxTax3Charge, this.tbxTotal, this.tbxchgs1,
+                this.tbxchgs2, this.tbxchgs3, this.tbxchgs4, this.timeInTextBox, this.timeOutTextBox,
+                this.txtChargeNo, this.txtCharges, this.txtCreationDate, this.txtInvoiceDate,
+                this.txtInvoiceNo, this.txtLastName, this.txtOtherTaxable, this.txtSalesTax1,
+                this.txtSalesTax1Amt, this.txtSalesTax1Charge, this.txtSalesTax1Perc, this.txtSalesTax2,
+                this.txtSalesTax2Amt, this.txtSalesTax2Charge, this.txtSalesTax2Perc, this.txtSalesTax3,
+                this.txtSalesTax3Amt, this.txtSalesTax3Charge, this.txtSalesTax3Perc, this.aww, this.bbt,
+                this.bbw, this.chargeUpDown, this.resetChargesButton, this.clearChargeButton,
+                this.lineShapeContainer });
         }
     }
 }

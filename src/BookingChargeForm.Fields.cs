@@ -387,5 +387,8 @@ namespace KennelMaster
         internal global::Microsoft.VisualBasic.PowerPacks.LineShape bbi;
         internal global::Microsoft.VisualBasic.PowerPacks.LineShape bcc;
         internal global::Microsoft.VisualBasic.PowerPacks.LineShape bez;
+        internal Button resetChargesButton;
+        internal Button clearChargeButton;
+        internal global::Microsoft.VisualBasic.PowerPacks.ShapeContainer lineShapeContainer;
     }
 }
