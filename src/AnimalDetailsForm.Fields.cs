@@ -105,6 +105,16 @@ namespace KennelMaster
         internal Button btnVaccinations;
         internal Button findAnimalButton;
         internal Button clientDetailsButton;
+        internal Button saveButton;
+        internal Button closeButton;
+        internal Button exitButton;
+        internal Button cancelAnimalButton;
+        internal Button addNewAnimalButton;
+        internal Button loadPictureButton;
+        internal Button manageBreedsButton;
+        internal Button manageGoodsTasksButton;
+        internal Button manageClientsButton;
+        internal ToolStrip animalToolStrip;
 
         private KMDataSet.AnimalsRow bme { get { return currentAnimal; } }
         private KMDataSet.ClientDetailsRow bmf { get { return currentClient; } }

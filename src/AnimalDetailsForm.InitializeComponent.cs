@@ -77,6 +77,16 @@ namespace KennelMaster
             this.toolStripButtonArchive = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonDeleteRecord = new System.Windows.Forms.ToolStripButton();
             this.resetToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.saveButton = new System.Windows.Forms.Button();
+            this.closeButton = new System.Windows.Forms.Button();
+            this.exitButton = new System.Windows.Forms.Button();
+            this.cancelAnimalButton = new System.Windows.Forms.Button();
+            this.addNewAnimalButton = new System.Windows.Forms.Button();
+            this.loadPictureButton = new System.Windows.Forms.Button();
+            this.manageBreedsButton = new System.Windows.Forms.Button();
+            this.manageGoodsTasksButton = new System.Windows.Forms.Button();
+            this.manageClientsButton = new System.Windows.Forms.Button();
+            this.animalToolStrip = new System.Windows.Forms.ToolStrip();
             ((System.ComponentModel.ISupportInitialize)(this.bjs)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bjt)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bjk)).BeginInit();
@@ -165,6 +175,49 @@ namespace KennelMaster
             // clientDetailsButton
             // 
             this.clientDetailsButton.Click += new System.EventHandler(this.clientDetailsButton_Click);
+            // 
+            // saveButton
+            // 
+            this.saveButton.Click += new System.EventHandler(this.saveMenuItem_Click);
+            // 
+            // closeButton
+            // 
+            this.closeButton.Click += new System.EventHandler(this.closeMenuItem_Click);
+            // 
+            // exitButton
+            // 
+            this.exitButton.Click += new System.EventHandler(this.exitButton_Click);
+            // 
+            // cancelAnimalButton
+            // 
+            this.cancelAnimalButton.Click += new System.EventHandler(this.cancelAnimalToolButton_Click);
+            // 
+            // addNewAnimalButton
+            // 
+            this.addNewAnimalButton.Click += new System.EventHandler(this.addNewAnimalToolButton_Click);
+            // 
+            // loadPictureButton
+            // 
+            this.loadPictureButton.Click += new System.EventHandler(this.loadPictureButton_Click);
+            // 
+            // manageBreedsButton
+            // 
+            this.manageBreedsButton.Click += new System.EventHandler(this.MngBreedsButton_Click);
+            // 
+            // manageGoodsTasksButton
+            // 
+            this.manageGoodsTasksButton.Click += new System.EventHandler(this.manageGoodsTasksButton_Click);
+            // 
+            // manageClientsButton
+            // 
+            this.manageClientsButton.Click += new System.EventHandler(this.manageClientsButton_Click);
+            // 
+            // animalToolStrip
+            // 
+            this.animalToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButtonArchive,
+            this.toolStripButtonDeleteRecord,
+            this.resetToolStripButton});
             // 
             // blp
             // 
@@ -257,6 +310,16 @@ namespace KennelMaster
             this.Controls.Add(this.btnVaccinations);
             this.Controls.Add(this.findAnimalButton);
             this.Controls.Add(this.clientDetailsButton);
+            this.Controls.Add(this.saveButton);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.exitButton);
+            this.Controls.Add(this.cancelAnimalButton);
+            this.Controls.Add(this.addNewAnimalButton);
+            this.Controls.Add(this.loadPictureButton);
+            this.Controls.Add(this.manageBreedsButton);
+            this.Controls.Add(this.manageGoodsTasksButton);
+            this.Controls.Add(this.manageClientsButton);
+            this.Controls.Add(this.animalToolStrip);
             this.Name = "AnimalDetailsForm";
             this.Load += new System.EventHandler(this.AnimalDetailsScreen_Load);
             ((System.ComponentModel.ISupportInitialize)(this.bjs)).EndInit();
