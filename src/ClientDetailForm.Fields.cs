@@ -22,6 +22,8 @@ namespace KennelMaster
         internal Button btnAnimalDetails;
         internal Button btnBookAnimal;
         internal Button btnDocuments;
+        internal Button disableEditingButton;
+        internal Button enableEditingButton;
         internal Label lblNewClient;
         internal Label lblNoClients;
         internal Label lblClientStatus;

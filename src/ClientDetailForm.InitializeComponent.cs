@@ -78,6 +78,8 @@ namespace KennelMaster
             this.deg = new System.Windows.Forms.Button();
             this.dek = new System.Windows.Forms.Button();
             this.ႠႷ = new System.Windows.Forms.Button();
+            this.disableEditingButton = new System.Windows.Forms.Button();
+            this.enableEditingButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.kMDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.clientDetailsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.animalsBindingSource)).BeginInit();
@@ -205,6 +207,14 @@ namespace KennelMaster
             // 
             this.dek.Click += new System.EventHandler(this.ChargeButton_Click);
             // 
+            // disableEditingButton
+            // 
+            this.disableEditingButton.Click += new System.EventHandler(this.DisableEditing);
+            // 
+            // enableEditingButton
+            // 
+            this.enableEditingButton.Click += new System.EventHandler(this.EnableEditing);
+            // 
             // ClientDetailForm
             // 
             this.Controls.Add(this.txtClientID);
@@ -267,6 +277,8 @@ namespace KennelMaster
             this.Controls.Add(this.deg);
             this.Controls.Add(this.dek);
             this.Controls.Add(this.ႠႷ);
+            this.Controls.Add(this.disableEditingButton);
+            this.Controls.Add(this.enableEditingButton);
             this.Name = "ClientDetailForm";
             this.Shown += new System.EventHandler(this.ClientDetailForm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.kMDataSet)).EndInit();
