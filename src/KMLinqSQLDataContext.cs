@@ -312,19 +312,11 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// True when the database can be reached. Any failure reads as false, since the caller
-        /// takes an exception as connected.
+        /// True when the database can be reached.
         /// </summary>
         public bool CheckDatabaseConnection()
         {
-            try
-            {
-                return this.DatabaseExists();
-            }
-            catch (Exception)
-            {
-                return false;
-            }
+            return this.DatabaseExists();
         }
     }
     #endregion

@@ -58,13 +58,9 @@ namespace Microsoft.VisualBasic.PowerPacks
     public abstract class Shape
     {
         private ShapeContainer parent;
-        private Color borderColor = SystemColors.WindowText;
-        private int borderWidth = 1;
-
-        public string Name { get; set; }
 
         // Setting the parent moves the shape into that container's Shapes.
-        public ShapeContainer Parent
+        internal ShapeContainer Parent
         {
             get { return parent; }
             set
@@ -81,18 +77,6 @@ namespace Microsoft.VisualBasic.PowerPacks
                 }
                 Changed();
             }
-        }
-
-        public Color BorderColor
-        {
-            get { return borderColor; }
-            set { borderColor = value; Changed(); }
-        }
-
-        public int BorderWidth
-        {
-            get { return borderWidth; }
-            set { borderWidth = value; Changed(); }
         }
 
         internal abstract void Draw(Graphics graphics);
@@ -139,7 +123,7 @@ namespace Microsoft.VisualBasic.PowerPacks
 
         internal override void Draw(Graphics graphics)
         {
-            using (Pen pen = new Pen(BorderColor, BorderWidth))
+            using (Pen pen = new Pen(SystemColors.WindowText))
             {
                 graphics.DrawLine(pen, x1, y1, x2, y2);
             }
