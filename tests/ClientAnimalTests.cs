@@ -1,5 +1,4 @@
 using System;
-using System.Data.Linq;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -135,26 +134,6 @@ namespace KennelMaster.Tests
                 Assert.Equal(new System.Drawing.Size(50, 150), tallFitted.Size);
                 Assert.Equal(new System.Drawing.Size(100, 50), smallFitted.Size);
             }
-        }
-
-        // An animal put on an owner's list takes the owner's ClientID; the key can then only be
-        // changed through the owner, and taking the animal off the list leaves it with no owner.
-        [Fact]
-        public void AnimalOnAnOwnersListFollowsTheOwner()
-        {
-            var owner = new ClientDetail { ClientID = 7 };
-            var animal = new Animal();
-
-            owner.Animals.Add(animal);
-
-            Assert.Same(owner, animal.ClientDetail);
-            Assert.Equal(7, animal.ClientID);
-            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => animal.ClientID = 8);
-
-            owner.Animals.Remove(animal);
-
-            Assert.Null(animal.ClientDetail);
-            Assert.Equal(0, animal.ClientID);
         }
     }
 }

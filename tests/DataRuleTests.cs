@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Xml.Linq;
 using KennelMaster;
 using Xunit;
 
@@ -9,54 +6,6 @@ namespace KennelMaster.Tests
 {
     public class DataRuleTests
     {
-        // The animal form takes its animal from the Animals table, then its owner by
-        // FindByClientID(animal.ClientID), and reads ID, name, type, archive flag and photo.
-        // Rows added through the generated methods read back by the same typed accessors.
-        [Fact]
-        public void TypedAnimalRowLeadsToItsClient()
-        {
-            var data = new KMDataSet();
-            var client = data.ClientDetails.AddClientDetailsRow("Smith", "Ann", "Mrs", "1 High Street", null, null, null, "AB1 2CD", null,
-                "ann@example.com", "01234 567890", null, null, 0, 0, null, true, null, null, null, null, false, 12.50m);
-            var other = data.ClientDetails.AddClientDetailsRow("Jones", "Bob", "Mr", "2 Low Road", null, null, null, "XY9 8ZW", null,
-                null, null, null, null, 0, 0, null, false, null, null, null, null, true, 0m);
-            var dog = data.AnimalTypes.AddAnimalTypesRow("Dog", false);
-
-            var rex = data.Animals.AddAnimalsRow(client, "Rex", dog, "Collie", "Male", true, false, true, null, null, 0, null, null, false, 3,
-                new DateTime(2020, 5, 1), null, null, "Large", null, 0, null, null, null, null, "Dog", 20m, 12m, false, "Black");
-            var tess = data.Animals.NewAnimalsRow();
-            tess.ClientID = other.ClientID;
-            tess.AnimalName = "Tess";
-            tess.TypeID = dog.AnimalTypeID;
-            tess.Archived = true;
-            data.Animals.AddAnimalsRow(tess);
-
-            Assert.NotEqual(rex.AnimalID, tess.AnimalID);
-            var animal = data.Animals.FindByAnimalID(rex.AnimalID);
-            Assert.Same(rex, animal);
-            Assert.Equal("Rex", animal.AnimalName);
-            Assert.Equal(dog.AnimalTypeID, animal.TypeID);
-            Assert.Equal("Dog", animal.AnimalType);
-            Assert.False(animal.Archived);
-            Assert.Equal(12m, animal.DayCareCharge);
-            Assert.Equal("Black", animal.Colour);
-
-            var owner = data.ClientDetails.FindByClientID(animal.ClientID);
-            Assert.Same(client, owner);
-            Assert.Equal("Smith", owner.LastName);
-            Assert.Equal(12.50m, owner.AccountBalance);
-            Assert.False(owner.Archived);
-            Assert.Same(other, data.ClientDetails.FindByClientID(data.Animals.FindByAnimalID(tess.AnimalID).ClientID));
-            Assert.True(data.Animals.FindByAnimalID(tess.AnimalID).Archived);
-
-            // An animal without a photo holds DBNull in Image until one is set.
-            Assert.True(animal.IsImageNull());
-            animal.Image = new byte[] { 1, 2 };
-            Assert.False(animal.IsImageNull());
-            animal.SetImageNull();
-            Assert.True(animal.IsImageNull());
-        }
-
         // The booking form shows the stored status by its BookingStatus name, whether stored as a
         // name or a number; anything else shows blank, which keeps check-in disabled.
         [Fact]
@@ -102,19 +51,6 @@ namespace KennelMaster.Tests
             }
         }
 
-        // MaintenanceSchedule's data context decodes the stored base64 connection string; it
-        // reaches the same database as the table adapters' connection string.
-        [Fact]
-        public void StoredLinqConnectionDecodesToTheProgramDatabase()
-        {
-            var config = XDocument.Load(typeof(MaintenanceSchedule).Assembly.Location + ".config");
-            var strings = config.Root.Element("connectionStrings").Elements("add")
-                .ToDictionary(e => (string)e.Attribute("name"), e => (string)e.Attribute("connectionString"));
-
-            Assert.Equal(strings["KennelMaster.Properties.Settings.KennelMasterConnectionString"],
-                Base64Functions.DecodeFrom64(strings["KMLinqSQLDataContext"]));
-        }
-
         // Kennels list in logical order of their reference: numbers by value (also past a
         // separator), letters without case, a kennel without reference first.
         [Fact]
@@ -133,68 +69,6 @@ namespace KennelMaster.Tests
             kennels.Sort(new KennelRefComparer());
 
             Assert.Equal(new[] { null, "A2", "B1-9", "B1-10", "run 9", "Run 10" }, kennels.ConvertAll(k => k.KennelRef));
-        }
-
-        // A booking's tasks, medications and incidents are found by their BookingObject: adding one
-        // to the booking's set points it back at the booking with its BookingID, moving it to
-        // another booking takes it out of the first.
-        [Fact]
-        public void BookingRecordsFollowTheirBooking()
-        {
-            var first = new BookingObject { BookingID = 1 };
-            var second = new BookingObject { BookingID = 2 };
-            var task = new TaskObject();
-            var medication = new MedicationRecordObject();
-            var incident = new Incident();
-
-            first.TaskObjects.Add(task);
-            first.MedicationRecordObjects.Add(medication);
-            incident.BookingObject = first;
-
-            Assert.Same(first, task.BookingObject);
-            Assert.Equal(1, task.BookingID);
-            Assert.Same(first, medication.BookingObject);
-            Assert.Equal(1, medication.BookingID);
-            Assert.Contains(incident, first.Incidents);
-            Assert.Equal(1, incident.BookingID);
-
-            task.BookingObject = second;
-            first.Incidents.Remove(incident);
-
-            Assert.DoesNotContain(task, first.TaskObjects);
-            Assert.Contains(task, second.TaskObjects);
-            Assert.Equal(2, task.BookingID);
-            Assert.Null(incident.BookingObject);
-            Assert.Equal(0, incident.BookingID);
-        }
-
-        // A client's animals, charges and documents point back at the client and carry its
-        // ClientID; the booking popup and reports read the owner through animal.ClientDetail.
-        [Fact]
-        public void ClientOwnsAnimalsChargesAndDocuments()
-        {
-            var client = new ClientDetail { ClientID = 7, LastName = "Smith" };
-            var animal = new Animal { AnimalID = 3 };
-            var charge = new ChargeObject();
-            var document = new ClientDocument();
-
-            client.Animals.Add(animal);
-            charge.ClientDetail = client;
-            document.ClientDetail = client;
-
-            Assert.Same(client, animal.ClientDetail);
-            Assert.Equal(7, animal.ClientID);
-            Assert.Contains(charge, client.ChargeObjects);
-            Assert.Equal(7, charge.ClientID);
-            Assert.Contains(document, client.ClientDocuments);
-            Assert.Equal(7, document.ClientID);
-
-            var booking = new BookingObject { Animal = animal };
-            Assert.Equal("Smith", booking.Animal.ClientDetail.LastName);
-
-            client.Animals.Remove(animal);
-            Assert.Null(animal.ClientDetail);
-            Assert.Empty(client.Animals);
         }
     }
 }

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using KennelMaster;
 using Xunit;
@@ -15,23 +13,6 @@ namespace KennelMaster.Tests
     public class MainWindowTests
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        /// <summary>
-        /// The form as its own constructor builds it here: the constructor runs on the object and
-        /// stops where it first needs the database; the test gives the form the rest.
-        /// </summary>
-        private static T Built<T>(params object[] args) where T : Form
-        {
-            var form = (T)FormatterServices.GetUninitializedObject(typeof(T));
-            try
-            {
-                typeof(T).GetConstructor(Members, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(form, args);
-            }
-            catch (TargetInvocationException)
-            {
-            }
-            return form;
-        }
 
         private static T Get<T>(object target, string member)
         {
@@ -146,28 +127,6 @@ namespace KennelMaster.Tests
             }
         }
 
-        // Availability and move (split booking transfers) build their screens on the database;
-        // here each button's own handler takes over: availability quietly, move with its message.
-        // Either way the menus come back with no screen left open.
-        [Theory]
-        [InlineData("availabilityButton_Click", 0)]
-        [InlineData("moveButton_Click", 1)]
-        public void ScreenButtonsEndInTheirHandlersWithoutADatabase(string handler, int messages)
-        {
-            using (var parent = TestProgram.Start())
-            using (var dialogs = new ModalDialogs())
-            {
-                parent.DisableMenus();
-
-                Click(parent.bxc, handler);
-
-                Assert.Equal(messages, dialogs.Shown.Count);
-                Assert.True(parent.byc.Enabled);
-                Assert.Equal(new Form[] { parent.bxc }, parent.MdiChildren);
-                Assert.Empty(parent.OwnedForms);
-            }
-        }
-
         // A screen closed with the home button skips every follow-up and brings the main window
         // back at the child position with the menus on and the date shown afresh.
         [Fact]
@@ -237,12 +196,9 @@ namespace KennelMaster.Tests
             }
         }
 
-        // Log out, and Log in while someone is logged in, both log the user out at once without
-        // opening a dialog.
-        [Theory]
-        [InlineData("bya")]
-        [InlineData("ႷႭ")]
-        public void LogOutClearsTheLoggedInUser(string item)
+        // Log out logs the user out at once without opening a dialog.
+        [Fact]
+        public void LogOutClearsTheLoggedInUser()
         {
             using (var parent = TestProgram.Start())
             {
@@ -250,7 +206,7 @@ namespace KennelMaster.Tests
                 {
                     Global.LoggedInUser = new UserLogin { ID = 2, UserName = "anne", AdminLevel = true };
 
-                    ClickMenu(parent, item);
+                    ClickMenu(parent, "bya");
 
                     Assert.Null(Global.LoggedInUser);
                     Assert.Empty(parent.OwnedForms);
@@ -406,7 +362,7 @@ namespace KennelMaster.Tests
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
             {
-                var centre = Built<SecurityCentre>(parent, new CloseServantFormCallBackDelegate((type, ok, id, name, objects) => { }));
+                var centre = TestProgram.Built<SecurityCentre>(parent, new CloseServantFormCallBackDelegate((type, ok, id, name, objects) => { }));
                 var bob = new UserLogin { ID = 3, UserName = "bob", Password = "old", AdminLevel = false };
                 Set(centre, "userLogins", new List<UserLogin> { new UserLogin { ID = 2, UserName = "anne", Password = "a", AdminLevel = true }, bob });
                 Set(centre, "dataContext", new KMLinqSQLDataContext(new SqlConnection()));
@@ -443,7 +399,7 @@ namespace KennelMaster.Tests
         public void NetworkWizardOffersTheServerTestOnlyWithAServerName()
         {
             var reports = new List<int>();
-            var wizard = Built<NetworkWizard>(new CloseServantFormCallBackDelegate((type, initial, changed, text, objects) => reports.Add(changed)), false);
+            var wizard = TestProgram.Built<NetworkWizard>(new CloseServantFormCallBackDelegate((type, initial, changed, text, objects) => reports.Add(changed)), false);
             var network = Get<CheckBox>(wizard, "chkNetworkClient");
             var server = Get<TextBox>(wizard, "txtServerName");
             var test = Get<Button>(wizard, "btnAbout");

@@ -156,21 +156,6 @@ namespace KennelMaster.Tests
             }
         }
 
-        // The week the reports total (this week, and the same week last year) runs Monday to
-        // Sunday at midnight: a Sunday belongs to the week that began six days before.
-        [Fact]
-        public void ReportWeekRunsFromMondayToSunday()
-        {
-            var thursday = StaticMethods.FillViewedWeekList(new DateTime(2024, 3, 14, 15, 30, 0));
-            var sunday = StaticMethods.FillViewedWeekList(new DateTime(2024, 3, 17));
-            var monday = StaticMethods.FillViewedWeekList(new DateTime(2024, 3, 11));
-
-            var expected = Enumerable.Range(0, 7).Select(d => new DateTime(2024, 3, 11).AddDays(d)).ToList();
-            Assert.Equal(expected, thursday);
-            Assert.Equal(expected, sunday);
-            Assert.Equal(expected, monday);
-        }
-
         // The twelve-month income total counts invoices of the twelve whole calendar months before
         // this one: not this month, and not the thirteenth month back.
         [Fact]

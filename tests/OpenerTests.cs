@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using KennelMaster;
 using Xunit;
@@ -15,23 +14,6 @@ namespace KennelMaster.Tests
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         private static readonly CloseServantFormCallBackDelegate NoCallback = (type, listMode, indicator, path, table) => { };
-
-        /// <summary>
-        /// The opener as its own constructor builds it here: the constructor runs on the object and
-        /// stops where it first makes its data context (no database here).
-        /// </summary>
-        private static T Built<T>(params object[] args) where T : Form
-        {
-            var form = (T)FormatterServices.GetUninitializedObject(typeof(T));
-            try
-            {
-                typeof(T).GetConstructor(Members, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(form, args);
-            }
-            catch (TargetInvocationException)
-            {
-            }
-            return form;
-        }
 
         private static MemberInfo Member(object target, string name)
         {
@@ -70,7 +52,7 @@ namespace KennelMaster.Tests
         /// </summary>
         private static ClientDetailForm ClientScreen(ParentForm parent)
         {
-            ClientDetailForm screen = Built<ClientDetailForm>(parent.bxc, NoCallback);
+            ClientDetailForm screen = TestProgram.Built<ClientDetailForm>(parent.bxc, NoCallback);
             var client = new KMDataSet().ClientDetails.AddClientDetailsRow("Smith", "Ann", "Mrs", "1 High Street", null, null, null, "AB1 2CD", null,
                 null, null, null, null, 0, 0, null, true, null, null, null, null, false, 0m);
             Set(screen, "PrivateClientDetailsRow", client);
@@ -87,7 +69,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var screen = Built<ManageBookingForm>(parent.bxc, NoCallback))
+            using (var screen = TestProgram.Built<ManageBookingForm>(parent.bxc, NoCallback))
             {
                 Set(screen, "mv", new ClientDetail { ClientID = 7 });
                 screen.Enabled = false;
@@ -113,7 +95,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var screen = Built<ManageBookingForm>(parent.bxc, NoCallback))
+            using (var screen = TestProgram.Built<ManageBookingForm>(parent.bxc, NoCallback))
             {
                 screen.Enabled = false;
 
@@ -138,7 +120,7 @@ namespace KennelMaster.Tests
             {
                 using (var parent = TestProgram.Start())
                 using (var dialogs = new ModalDialogs())
-                using (var screen = Built<ManageBookingForm>(parent.bxc, NoCallback))
+                using (var screen = TestProgram.Built<ManageBookingForm>(parent.bxc, NoCallback))
                 {
                     Set(screen, "nn", new BookingObject { BookingID = 3, Status = BookingStatus.Booked.ToString() });
 
@@ -166,7 +148,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var screen = Built<ArrivalsDepartures>(parent.bxc, NoCallback))
+            using (var screen = TestProgram.Built<ArrivalsDepartures>(parent.bxc, NoCallback))
             {
                 Set(screen, "czo", new BookingObject { BookingID = 3, Status = BookingStatus.Booked.ToString() });
                 screen.Enabled = false;
@@ -269,7 +251,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var check = Built<AvailabilityCheck>(parent.bxc, NoCallback))
+            using (var check = TestProgram.Built<AvailabilityCheck>(parent.bxc, NoCallback))
             {
                 Set(check, "amr", new DateTime(2025, 3, 10));
                 Set(check, "ams", new DateTime(2025, 3, 14));
@@ -297,7 +279,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var screen = Built<ManageBookingForm>(parent.bxc, NoCallback))
+            using (var screen = TestProgram.Built<ManageBookingForm>(parent.bxc, NoCallback))
             {
                 Set(screen, "nw", 1);
                 Set(screen, "nn", new BookingObject { BookingID = 3, Status = BookingStatus.Booked.ToString() });
@@ -319,7 +301,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var screen = Built<ClientAccountsScreen>(parent.bxc, NoCallback))
+            using (var screen = TestProgram.Built<ClientAccountsScreen>(parent.bxc, NoCallback))
             {
                 screen.Enabled = false;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using KennelMaster;
 using Xunit;
@@ -12,24 +10,6 @@ namespace KennelMaster.Tests
     public class SetupDialogTests
     {
         private static readonly CloseServantFormCallBackDelegate NoCallback = (type, listMode, indicator, path, table) => { };
-
-        /// <summary>
-        /// The form as its own constructor builds it here: the constructor runs on the object and
-        /// stops, as in the program, where it first makes its data context (no database here).
-        /// The test then gives the form in memory what its queries would have loaded.
-        /// </summary>
-        private static T Built<T>(params object[] args) where T : Form
-        {
-            var form = (T)FormatterServices.GetUninitializedObject(typeof(T));
-            try
-            {
-                typeof(T).GetConstructor(args.Select(a => a.GetType()).ToArray()).Invoke(form, args);
-            }
-            catch (TargetInvocationException)
-            {
-            }
-            return form;
-        }
 
         private static object Get(object target, string field)
         {
@@ -87,7 +67,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var dialog = Built<ManageAnimalTypePeakPeriodDialog>(parent, NoCallback, false))
+            using (var dialog = TestProgram.Built<ManageAnimalTypePeakPeriodDialog>(parent, NoCallback, false))
             {
                 Set(dialog, "_animalTypeList", new List<AnimalType> { new AnimalType { AnimalTypeID = 3, AnimalTypeName = "Dog", Archived = false } });
                 var types = (ListBox)Get(dialog, "animalTypeSelectionList");
@@ -114,7 +94,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var dialog = Built<ManageAnimalTypePeakPeriodDialog>(parent, NoCallback, false))
+            using (var dialog = TestProgram.Built<ManageAnimalTypePeakPeriodDialog>(parent, NoCallback, false))
             {
                 var stored = new PeakPeriod { ID = 1, StartDate = new DateTime(2026, 7, 10), EndDate = new DateTime(2026, 7, 20) };
                 Set(dialog, "_peakPeriodList", new List<PeakPeriod> { stored });
@@ -151,7 +131,7 @@ namespace KennelMaster.Tests
         public void AnimalTypeSelectionLocksBuiltInNamesAndOffersChargesForActiveTypes()
         {
             using (var parent = TestProgram.Start())
-            using (var dialog = Built<ManageAnimalTypePeakPeriodDialog>(parent, NoCallback, false))
+            using (var dialog = TestProgram.Built<ManageAnimalTypePeakPeriodDialog>(parent, NoCallback, false))
             {
                 var rabbit = new AnimalType { AnimalTypeID = 5, AnimalTypeName = "Rabbit", Archived = true };
                 var dog = new AnimalType { AnimalTypeID = 1, AnimalTypeName = "Dog", Archived = false };
@@ -191,7 +171,7 @@ namespace KennelMaster.Tests
             {
                 using (var parent = TestProgram.Start())
                 using (var dialogs = new ModalDialogs())
-                using (var matrix = Built<ManageChargeMatrixDialog>(parent, NoCallback, 3))
+                using (var matrix = TestProgram.Built<ManageChargeMatrixDialog>(parent, NoCallback, 3))
                 {
                     var small = new AnimalCharge
                     {
@@ -265,7 +245,7 @@ namespace KennelMaster.Tests
             {
                 using (var parent = TestProgram.Start())
                 using (var dialogs = new ModalDialogs())
-                using (var dialog = Built<ManageAccountTypes>(parent, NoCallback, false))
+                using (var dialog = TestProgram.Built<ManageAccountTypes>(parent, NoCallback, false))
                 {
                     var tasks = new AccountType { AccountName = Global.lockedAccountTypes[0], SalesTax1 = true, SalesTax2 = false, SalesTax3 = false };
                     var boarding = new AccountType { AccountName = "Boarding", SalesTax1 = false, SalesTax2 = false, SalesTax3 = false };
@@ -313,7 +293,7 @@ namespace KennelMaster.Tests
         public void ReservedGoodsItemsCannotBeRenamedOrDeleted()
         {
             using (var parent = TestProgram.Start())
-            using (var dialog = Built<ManageGoodsTasksInventory>(parent, NoCallback, false))
+            using (var dialog = TestProgram.Built<ManageGoodsTasksInventory>(parent, NoCallback, false))
             {
                 Set(dialog, "currentTypes", new List<AccountType> { new AccountType { ID = 1, AccountName = "Tasks" }, new AccountType { ID = 2, AccountName = "Goods" } });
                 ((ComboBox)Get(dialog, "cbSuppliers")).Items.AddRange(new object[] { "Tasks", "Goods" });
@@ -356,7 +336,7 @@ namespace KennelMaster.Tests
         {
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
-            using (var dialog = Built<ManageBreeds>(parent, NoCallback, 0))
+            using (var dialog = TestProgram.Built<ManageBreeds>(parent, NoCallback, 0))
             {
                 var breed = new Breed { BreedName = "Beagle" };
                 Set(dialog, "currentBreed", breed);

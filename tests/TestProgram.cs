@@ -1,4 +1,7 @@
+using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
 using KennelMaster;
 
 namespace KennelMaster.Tests
@@ -16,6 +19,23 @@ namespace KennelMaster.Tests
             typeof(ParentForm).GetMethod("DetermineChildSizeAndPosition", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(parent, null);
             parent.OpenMainForm();
             return parent;
+        }
+
+        /// <summary>
+        /// The form as its own constructor builds it here: the constructor runs on the object and
+        /// stops where it first needs the database; the test gives the form the rest.
+        /// </summary>
+        public static T Built<T>(params object[] args) where T : Form
+        {
+            var form = (T)FormatterServices.GetUninitializedObject(typeof(T));
+            try
+            {
+                typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(form, args);
+            }
+            catch (TargetInvocationException)
+            {
+            }
+            return form;
         }
 
         /// <summary>Calls a handler or method by name, as the designer wiring or a caller does.</summary>
