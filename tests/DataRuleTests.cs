@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using KennelMaster;
 using Xunit;
@@ -6,6 +7,54 @@ namespace KennelMaster.Tests
 {
     public class DataRuleTests
     {
+        // The animal form takes its animal from the Animals table, then its owner by
+        // FindByClientID(animal.ClientID), and reads ID, name, type, archive flag and photo.
+        // Rows added through the generated methods read back by the same typed accessors.
+        [Fact]
+        public void TypedAnimalRowLeadsToItsClient()
+        {
+            var data = new KMDataSet();
+            var client = data.ClientDetails.AddClientDetailsRow("Smith", "Ann", "Mrs", "1 High Street", null, null, null, "AB1 2CD", null,
+                "ann@example.com", "01234 567890", null, null, 0, 0, null, true, null, null, null, null, false, 12.50m);
+            var other = data.ClientDetails.AddClientDetailsRow("Jones", "Bob", "Mr", "2 Low Road", null, null, null, "XY9 8ZW", null,
+                null, null, null, null, 0, 0, null, false, null, null, null, null, true, 0m);
+            var dog = data.AnimalTypes.AddAnimalTypesRow("Dog", false);
+
+            var rex = data.Animals.AddAnimalsRow(client, "Rex", dog, "Collie", "Male", true, false, true, null, null, 0, null, null, false, 3,
+                new DateTime(2020, 5, 1), null, null, "Large", null, 0, null, null, null, null, "Dog", 20m, 12m, false, "Black");
+            var tess = data.Animals.NewAnimalsRow();
+            tess.ClientID = other.ClientID;
+            tess.AnimalName = "Tess";
+            tess.TypeID = dog.AnimalTypeID;
+            tess.Archived = true;
+            data.Animals.AddAnimalsRow(tess);
+
+            Assert.NotEqual(rex.AnimalID, tess.AnimalID);
+            var animal = data.Animals.FindByAnimalID(rex.AnimalID);
+            Assert.Same(rex, animal);
+            Assert.Equal("Rex", animal.AnimalName);
+            Assert.Equal(dog.AnimalTypeID, animal.TypeID);
+            Assert.Equal("Dog", animal.AnimalType);
+            Assert.False(animal.Archived);
+            Assert.Equal(12m, animal.DayCareCharge);
+            Assert.Equal("Black", animal.Colour);
+
+            var owner = data.ClientDetails.FindByClientID(animal.ClientID);
+            Assert.Same(client, owner);
+            Assert.Equal("Smith", owner.LastName);
+            Assert.Equal(12.50m, owner.AccountBalance);
+            Assert.False(owner.Archived);
+            Assert.Same(other, data.ClientDetails.FindByClientID(data.Animals.FindByAnimalID(tess.AnimalID).ClientID));
+            Assert.True(data.Animals.FindByAnimalID(tess.AnimalID).Archived);
+
+            // An animal without a photo holds DBNull in Image until one is set.
+            Assert.True(animal.IsImageNull());
+            animal.Image = new byte[] { 1, 2 };
+            Assert.False(animal.IsImageNull());
+            animal.SetImageNull();
+            Assert.True(animal.IsImageNull());
+        }
+
         // The booking form shows the stored status by its BookingStatus name, whether stored as a
         // name or a number; anything else shows blank, which keeps check-in disabled.
         [Fact]
