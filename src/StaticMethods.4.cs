@@ -286,7 +286,7 @@ namespace KennelMaster
 
             try
             {
-                MailMergeAndImport.MailMergeSingleWordDoc(mergeTemplateFilename, pdffilename, dictionary, visible, letterHead, null, 0, 2, true, true);
+                MailMergeAndImport.MailMergeSingleWordDoc(mergeTemplateFilename, pdffilename, dictionary, visible, letterHead);
                 // The returned path is the same one handed to the merge.
                 return pdffilename;
             }

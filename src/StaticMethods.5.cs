@@ -197,7 +197,7 @@ namespace KennelMaster
             // path.
             try
             {
-                MailMergeAndImport.MailMergeSingleWordDoc(templateFile, outputFile, mergeFieldList, visible, letterHead, repeatsList, 0, 2, true, true);
+                MailMergeAndImport.MailMergeSingleWordDoc(templateFile, outputFile, mergeFieldList, visible, letterHead, repeatsList);
                 return outputFile;
             }
             catch
