@@ -51,8 +51,6 @@ namespace KennelMaster
             LoadLists();
         }
 
-        internal static System.Drawing.Point Method(ParentForm form, int key1, int key2) { return Ⴜ(form, key1, key2); }
-
         private void LoadLists()
         {
             // A fresh context per reload drops any change left over from a failed submit, and the
@@ -176,10 +174,6 @@ namespace KennelMaster
                     record.AnimalID = animalID;
                     dataContext.VaccinationRecords.InsertOnSubmit(record);
                 }
-                else if (record == null)
-                {
-                    return;
-                }
                 record.VaccinationTypeID = vacTypes[vacTypeComboBox.SelectedIndex].ID;
                 // Only the date is kept; the expiry checks elsewhere compare dates.
                 record.ExpiryDate = expiryDatePicker.Value.Date;
@@ -199,9 +193,6 @@ namespace KennelMaster
         private void deleteButton_Click(object sender, EventArgs e)
         {
             if (!StaticMethods.CheckDatabaseConnection(false))
-                return;
-
-            if (currentRecord == null)
                 return;
 
             try

@@ -12,13 +12,5 @@ namespace KennelMaster
             : this(parentForm, masterFormCallBack, (int)version, header)
         {
         }
-
-        /// <summary>
-        /// Opens the dialog with no header; accountID is not shown.
-        /// </summary>
-        public PrintvsEmailDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int version, int accountID)
-            : this(parentForm, masterFormCallBack, version, string.Empty)
-        {
-        }
     }
 }

@@ -161,10 +161,6 @@ namespace KennelMaster
             {
                 return;
             }
-            if (bookingIdListBox.SelectedIndex < 0)
-            {
-                return;
-            }
             // true and the BookingID make the parent open the booking.
             masterFormCallBack(ServantFormTypes.SplitBookingTransfers, true, transfers[bookingIdListBox.SelectedIndex].BookingID, "", null);
             Dispose();
