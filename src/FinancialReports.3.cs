@@ -231,7 +231,7 @@ namespace KennelMaster
                 this.Hide();
                 Application.DoEvents();
                 // Closing the child calls back into Ⴀ on this form, which is hidden meanwhile.
-                this.ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 8, false, null, DateTime.Today);
+                this.ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 8, false, null, "Reports Form");
                 this.ccr.MdiParent = Global.AppParentForm;
                 // The child is shown off-screen first so its scaling and first layout are not
                 // visible. It is then moved to the standard child position.

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Ⴀ;
 using System.Drawing.Drawing2D;
+using AldaDor = KennelMaster;
 
 namespace KennelMaster {
     public partial class SplitAvailabilityCheck : Form {
@@ -100,7 +101,7 @@ namespace KennelMaster {
             // chartWidth and chartHeight are taken from pictureMain's size here, so they follow
             // the designer size rather than any later resize.
             chartWidth = CalendarKey.ႰႰ(pictureMain, 477, 469);
-            chartHeight = KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMain, 677, 681);
+            chartHeight = AldaDor.KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMain, 677, 681);
             firstDraw = true;
             ManageBreeds.ႷႳ(pictureTimeline, 603, 637);
             ManageBreeds.ႷႳ(pictureKennels, 337, 375);
@@ -133,13 +134,13 @@ namespace KennelMaster {
             }
             else if (Global.PerDayCharging && Global.PerDayOverlapBookings)
             {
-                string _istrStatus1 = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292957, 5);
+                string _istrStatus1 = AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292957, 5);
                 string _istrStatus2 = NetworkWizard.Ⴜ(882811797, 1);
                 _istrQuery = ((IQueryable<Kennel>)db.Kennels).Cast<Kennel>().Where(k => (k.AnimalTypeID == animalTypeID) && ((k.Status == _istrStatus1) || (k.Status == _istrStatus2)));
             }
             else
             {
-                string _istrStatus = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292959, 7);
+                string _istrStatus = AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292959, 7);
                 _istrQuery = ((IQueryable<Kennel>)db.Kennels).Cast<Kennel>().Where(k => (k.AnimalTypeID == animalTypeID) && (k.Status == _istrStatus));
             }
             // ToList runs the query once here. Later drawing works on this in-memory list, not on
@@ -168,7 +169,7 @@ namespace KennelMaster {
             // column fewer than the plain branch for the same dates.
             if (!isDaycare && (Global.PerNightCharging || (Global.PerDayCharging && Global.PerDayOverlapBookings)))
             {
-                DateTime _istrnewDate = KMDataSetTableAdapters.GlobalConstantsTableAdapter.Ⴗ(ref toDate, -1, 229, 225);
+                DateTime _istrnewDate = AldaDor.KMDataSetTableAdapters.GlobalConstantsTableAdapter.Ⴗ(ref toDate, -1, 229, 225);
                 _istrTimeSpan = BookingChargeForm.ႭႠႠ(ref _istrnewDate, 234, 203) - BookingChargeForm.ႭႠႠ(ref fromDate, 465, 496);
             }
             else _istrTimeSpan = BookingChargeForm.ႭႠႠ(ref toDate, 207, 238) - BookingChargeForm.ႭႠႠ(ref fromDate, 1013, 980);
@@ -190,20 +191,20 @@ namespace KennelMaster {
         private void UpdateTimeline(Graphics g)
         {
             lineX = -scrollX;
-            using (Font _istrfont = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671174, 7), 13, FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font _istrfont = new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671174, 7), 13, FontStyle.Bold, GraphicsUnit.Pixel))
             {
                 for (int _istri = 0; _istri < daysTotal; _istri++)
                 {
                     // Each number sits 8 units inside its 34-unit column. Both the offset and the
                     // scroll are multiplied by scale, so the labels line up with the grid lines
                     // drawn in UpdateAnimalLines.
-                    ManageKennelsDialog.ႨႭ(g, dates[_istri].Day.ToString(), _istrfont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(176, 224), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * ((lineX + 8) + (_istri * 34))), (int)(scale * 27)), 594, 540), 888, 796);
+                    ManageKennelsDialog.ႨႭ(g, dates[_istri].Day.ToString(), _istrfont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(176, 224), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * ((lineX + 8) + (_istri * 34))), (int)(scale * 27)), 594, 540), 888, 796);
                 }
                 // The corner caption depends on the same charging-mode test that chooses the
                 // column count in CalculateDaysTotal.
                 if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || isDaycare)
                 {
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200439588, 6), _istrfont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(586, 539), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 2), (int)(scale * 11)), 961, 911), 648, 748);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200439588, 6), _istrfont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(586, 539), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 2), (int)(scale * 11)), 961, 911), 648, 748);
                 }
                 else
                 {
@@ -223,9 +224,9 @@ namespace KennelMaster {
             // This vertical rule at x = 91 × scale separates the kennel names from the chart side.
             g.DrawLine(AboutBox.Ⴜ(261, 361), new Point((int)(scale * 91), 0), new Point((int)(scale * 91), chartHeight));
 
-            using (Font _istrSectionFont = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671169, 0), 11, FontStyle.Bold, GraphicsUnit.Pixel))
-            using (Font _istrkennelTextFont = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 10, GraphicsUnit.Pixel))
-            using (Font _istrdateFont = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671170, 3), 12, FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font _istrSectionFont = new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671169, 0), 11, FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font _istrkennelTextFont = new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 10, GraphicsUnit.Pixel))
+            using (Font _istrdateFont = new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671170, 3), 12, FontStyle.Bold, GraphicsUnit.Pixel))
             {
                 // Only the first matching kennel matters. It triggers a single section heading,
                 // then the loop breaks, so the heading appears at most once however many kennels
@@ -245,21 +246,21 @@ namespace KennelMaster {
                 foreach (Kennel _istrKennelRow in kennels)
                 {
                     if (_istrKennelRow.Status != NetworkWizard.Ⴜ(882811799, 3)) continue;
-                    if (_istrKennelRow.Size != KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187694, 4)) continue;
+                    if (_istrKennelRow.Size != AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187694, 4)) continue;
                     kennelRows1.Add(_istrKennelRow);
                 }
                 // An empty group draws nothing and adds no height, so the rows of the next group
                 // move up.
                 if (kennelRows1.Count() > 0)
                 {
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187734, 1), _istrkennelTextFont, CalendarKey.ႰႣ(712, 729), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 419, 493), 826, 862);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187734, 1), _istrkennelTextFont, CalendarKey.ႰႣ(712, 729), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 419, 493), 826, 862);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(676, 712), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows1)
                     {
                         // Text is drawn 2 units below the row top, so it sits inside the 16-unit
                         // row above the divider drawn next.
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 27, 98), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(753, 673), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 230, 168), 808, 844);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 27, 98), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(753, 673), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 230, 168), 808, 844);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(541, 624), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -277,12 +278,12 @@ namespace KennelMaster {
                     // The 5-unit gap before a later group's heading, plus 13 for the heading,
                     // makes the 18-unit step that UpdateAnimalLines adds before the same group.
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187742, 2), _istrkennelTextFont, CalendarKey.ႰႣ(902, 919), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 67), lineY), 60, 114), 582, 546);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187742, 2), _istrkennelTextFont, CalendarKey.ႰႣ(902, 919), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 67), lineY), 60, 114), 582, 546);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(679, 715), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows2)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 218, 163), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(329, 281), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 219, 149), 819, 855);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 218, 163), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(329, 281), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 219, 149), 819, 855);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(433, 476), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -298,12 +299,12 @@ namespace KennelMaster {
                 if (kennelRows3.Count() > 0)
                 {
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187712, 4), _istrkennelTextFont, CalendarKey.ႰႣ(838, 855), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 488, 422), 446, 474);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187712, 4), _istrkennelTextFont, CalendarKey.ႰႣ(838, 855), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 488, 422), 446, 474);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(119, 27), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows3)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 698, 707), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(139, 219), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 976, 926), 167, 195);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 698, 707), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(139, 219), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 976, 926), 167, 195);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(134, 235), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -319,12 +320,12 @@ namespace KennelMaster {
                 if (kennelRows4.Count() > 0)
                 {
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187725, 0), _istrkennelTextFont, CalendarKey.ႰႣ(111, 126), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 30, 80), 764, 664);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187725, 0), _istrkennelTextFont, CalendarKey.ႰႣ(111, 126), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 30, 80), 764, 664);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(552, 580), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows4)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 650, 755), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(797, 845), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 489, 423), 49, 85);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 650, 755), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(797, 845), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 489, 423), 49, 85);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(78, 35), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -340,12 +341,12 @@ namespace KennelMaster {
                 if (kennelRows5.Count() > 0)
                 {
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187762, 1), _istrkennelTextFont, CalendarKey.ႰႣ(908, 925), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 419, 493), 492, 392);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187762, 1), _istrkennelTextFont, CalendarKey.ႰႣ(908, 925), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 419, 493), 492, 392);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(624, 540), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows5)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 52, 77), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(785, 833), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 207, 129), 938, 974);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 52, 77), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(785, 833), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 207, 129), 938, 974);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(765, 656), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -361,12 +362,12 @@ namespace KennelMaster {
                 if (kennelRows6.Count() > 0)
                 {
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187761, 8), _istrkennelTextFont, CalendarKey.ႰႣ(715, 730), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 225, 175), 641, 741);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187761, 8), _istrkennelTextFont, CalendarKey.ႰႣ(715, 730), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 225, 175), 641, 741);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(735, 691), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows6)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 610, 539), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(145, 193), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 797, 851), 106, 14);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 610, 539), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(145, 193), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 797, 851), 106, 14);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(298, 327), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -377,7 +378,7 @@ namespace KennelMaster {
                 // the same as the 13 + 26 that UpdateAnimalLines adds.
                 foreach (Kennel _istrKennelRow in kennels)
                 {
-                    if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292956, 4)) continue;
+                    if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292956, 4)) continue;
                     lineY += 13;
                     ManageKennelsDialog.ႨႭ(g, MaintenanceSchedule.ႤႨ(832477695, 4), _istrdateFont, CalendarKey.ႰႣ(142, 159), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY), 997, 939), 265, 365);
                     lineY += 13;
@@ -387,18 +388,18 @@ namespace KennelMaster {
                 List<Kennel> kennelRows7 = new List<Kennel>();
                 foreach (Kennel _istrKennelRow in kennels)
                 {
-                    if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292958, 6)) continue;
-                    if (_istrKennelRow.Size != KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187694, 4)) continue;
+                    if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292958, 6)) continue;
+                    if (_istrKennelRow.Size != AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187694, 4)) continue;
                     kennelRows7.Add(_istrKennelRow);
                 }
                 if (kennelRows7.Count() > 0)
                 {
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187732, 3), _istrkennelTextFont, CalendarKey.ႰႣ(409, 392), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 881, 831), 819, 855);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187732, 3), _istrkennelTextFont, CalendarKey.ႰႣ(409, 392), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 881, 831), 819, 855);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(428, 448), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows7)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 743, 670), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(483, 435), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 566, 632), 765, 665);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 743, 670), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(483, 435), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 566, 632), 765, 665);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(943, 962), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -407,19 +408,19 @@ namespace KennelMaster {
                 List<Kennel> kennelRows8 = new List<Kennel>();
                 foreach (Kennel _istrKennelRow in kennels)
                 {
-                    if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292944, 8)) continue;
+                    if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292944, 8)) continue;
                     if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882853, 5)) continue;
                     kennelRows8.Add(_istrKennelRow);
                 }
                 if (kennelRows8.Count() > 0)
                 {
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187732, 8), _istrkennelTextFont, CalendarKey.ႰႣ(288, 305), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 67), lineY), 402, 476), 324, 288);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187732, 8), _istrkennelTextFont, CalendarKey.ႰႣ(288, 305), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 67), lineY), 402, 476), 324, 288);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(203, 167), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows8)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 571, 578), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(872, 824), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 338, 284), 153, 253);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 571, 578), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(872, 824), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 338, 284), 153, 253);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(1002, 903), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -428,19 +429,19 @@ namespace KennelMaster {
                 List<Kennel> kennelRows9 = new List<Kennel>();
                 foreach (Kennel _istrKennelRow in kennels)
                 {
-                    if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292944, 8)) continue;
+                    if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292944, 8)) continue;
                     if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882862, 4)) continue;
                     kennelRows9.Add(_istrKennelRow);
                 }
                 if (kennelRows9.Count() > 0)
                 {
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187724, 8), _istrkennelTextFont, CalendarKey.ႰႣ(120, 105), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 12, 66), 357, 257);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187724, 8), _istrkennelTextFont, CalendarKey.ႰႣ(120, 105), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 12, 66), 357, 257);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(250, 150), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows9)
                     {
-                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 520, 625), _istrSectionFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(876, 828), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 149, 219), 356, 256);
+                        ManageKennelsDialog.ႨႭ(g, FindClientDialog.ႣႤ(_istrKennelRow.KennelRef, 520, 625), _istrSectionFont, AldaDor.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(876, 828), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 12), lineY + 2), 149, 219), 356, 256);
                         lineY += 16;
                         g.DrawLine(AboutBox.Ⴜ(504, 405), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     }
@@ -449,14 +450,14 @@ namespace KennelMaster {
                 List<Kennel> kennelRows10 = new List<Kennel>();
                 foreach (Kennel _istrKennelRow in kennels)
                 {
-                    if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292958, 6)) continue;
+                    if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292958, 6)) continue;
                     if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882870, 3)) continue;
                     kennelRows10.Add(_istrKennelRow);
                 }
                 if (kennelRows10.Count() > 0)
                 {
                     lineY += 5;
-                    ManageKennelsDialog.ႨႭ(g, KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187726, 3), _istrkennelTextFont, CalendarKey.ႰႣ(506, 491), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 157, 211), 168, 204);
+                    ManageKennelsDialog.ႨႭ(g, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187726, 3), _istrkennelTextFont, CalendarKey.ႰႣ(506, 491), BookingKennelRefComparer.Ⴅ(new Point((int)(scale * 70), lineY), 157, 211), 168, 204);
                     lineY += 13;
                     g.DrawLine(AboutBox.Ⴜ(183, 219), new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows10)
@@ -470,14 +471,14 @@ namespace KennelMaster {
                 List<Kennel> kennelRows11 = new List<Kennel>();
                 foreach (Kennel _istrKennelRow in kennels)
                 {
-                    if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292956, 4)) continue;
+                    if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292956, 4)) continue;
                     if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882876, 1)) continue;
                     kennelRows11.Add(_istrKennelRow);
                 }
                 if (kennelRows11.Count() > 0)
                 {
                     lineY += 5;
-                    g.DrawString(KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187766, 5), _istrkennelTextFont, Brushes.Navy, new Point((int)(scale * 70), lineY));
+                    g.DrawString(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187766, 5), _istrkennelTextFont, Brushes.Navy, new Point((int)(scale * 70), lineY));
                     lineY += 13;
                     g.DrawLine(Pens.Black, new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows11)
@@ -491,14 +492,14 @@ namespace KennelMaster {
                 List<Kennel> kennelRows12 = new List<Kennel>();
                 foreach (Kennel _istrKennelRow in kennels)
                 {
-                    if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292957, 5)) continue;
+                    if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292957, 5)) continue;
                     if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882821, 1)) continue;
                     kennelRows12.Add(_istrKennelRow);
                 }
                 if (kennelRows12.Count() > 0)
                 {
                     lineY += 5;
-                    g.DrawString(KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187772, 5), _istrkennelTextFont, Brushes.Navy, new Point((int)(scale * 70), lineY));
+                    g.DrawString(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187772, 5), _istrkennelTextFont, Brushes.Navy, new Point((int)(scale * 70), lineY));
                     lineY += 13;
                     g.DrawLine(Pens.Black, new Point((int)(scale * 10), lineY), new Point((int)(scale * 100), lineY));
                     foreach (Kennel _istrKennelRow in kennelRows12)
@@ -545,7 +546,7 @@ namespace KennelMaster {
             // off the last column, at daysTotal × 34.
             for (int _istri = 1; _istri <= daysTotal; _istri++)
             {
-                g.DrawLine(KMDataSetTableAdapters.TableAdapterManager.ႠႤ(934, 908), new Point((int)(scale * (lineX + ((_istri - 1) * 34))), 0), new Point((int)(scale * (lineX + ((_istri - 1) * 34))), chartHeight));
+                g.DrawLine(AldaDor.KMDataSetTableAdapters.TableAdapterManager.ႠႤ(934, 908), new Point((int)(scale * (lineX + ((_istri - 1) * 34))), 0), new Point((int)(scale * (lineX + ((_istri - 1) * 34))), chartHeight));
             }
             g.DrawLine(AboutBox.Ⴜ(77, 33), new Point((int)(scale * (lineX + (daysTotal * 34))), 0), new Point((int)(scale * (lineX + (daysTotal * 34))), chartHeight));
 
@@ -561,7 +562,7 @@ namespace KennelMaster {
             List<Kennel> kennelRows1 = new List<Kennel>();
             foreach (Kennel _istrKennelRow in kennels)
             {
-                if (_istrKennelRow.Size != KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187691, 1)) continue;
+                if (_istrKennelRow.Size != AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187691, 1)) continue;
                 if (_istrKennelRow.Status != NetworkWizard.Ⴜ(882811797, 1)) continue;
                 kennelRows1.Add(_istrKennelRow);
             }
@@ -678,7 +679,7 @@ namespace KennelMaster {
 
             foreach (Kennel _istrKennelRow in kennels)
             {
-                if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292957, 5)) continue;
+                if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292957, 5)) continue;
                 lineY += 13;
                 break;
             }
@@ -686,8 +687,8 @@ namespace KennelMaster {
             List<Kennel> kennelRows7 = new List<Kennel>();
             foreach (Kennel _istrKennelRow in kennels)
             {
-                if (_istrKennelRow.Size != KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187693, 7)) continue;
-                if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292954, 2)) continue;
+                if (_istrKennelRow.Size != AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818187693, 7)) continue;
+                if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292954, 2)) continue;
                 kennelRows7.Add(_istrKennelRow);
             }
             if (kennelRows7.Count() > 0)
@@ -708,7 +709,7 @@ namespace KennelMaster {
             foreach (Kennel _istrKennelRow in kennels)
             {
                 if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882856, 8)) continue;
-                if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292944, 8)) continue;
+                if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292944, 8)) continue;
                 kennelRows8.Add(_istrKennelRow);
             }
             if (kennelRows8.Count() > 0)
@@ -727,7 +728,7 @@ namespace KennelMaster {
             foreach (Kennel _istrKennelRow in kennels)
             {
                 if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882859, 1)) continue;
-                if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292953, 1)) continue;
+                if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292953, 1)) continue;
                 kennelRows9.Add(_istrKennelRow);
             }
             if (kennelRows9.Count() > 0)
@@ -746,7 +747,7 @@ namespace KennelMaster {
             foreach (Kennel _istrKennelRow in kennels)
             {
                 if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882866, 7)) continue;
-                if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292959, 7)) continue;
+                if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292959, 7)) continue;
                 kennelRows10.Add(_istrKennelRow);
             }
             if (kennelRows10.Count() > 0)
@@ -765,7 +766,7 @@ namespace KennelMaster {
             foreach (Kennel _istrKennelRow in kennels)
             {
                 if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882879, 2)) continue;
-                if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292956, 4)) continue;
+                if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292956, 4)) continue;
                 kennelRows11.Add(_istrKennelRow);
             }
             if (kennelRows11.Count() > 0)
@@ -784,7 +785,7 @@ namespace KennelMaster {
             foreach (Kennel _istrKennelRow in kennels)
             {
                 if (_istrKennelRow.Size != ManageKennelsDialog.ႰႣ(1754882818, 6)) continue;
-                if (_istrKennelRow.Status != KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292959, 7)) continue;
+                if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292959, 7)) continue;
                 kennelRows12.Add(_istrKennelRow);
             }
             if (kennelRows12.Count() > 0)
@@ -815,9 +816,9 @@ namespace KennelMaster {
         /// </summary>
         void pictureMain_Paint(object sender, PaintEventArgs e) {
             try {
-                Graphics _istrg = KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 899, 913);
+                Graphics _istrg = AldaDor.KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 899, 913);
                 UpdateAnimalLines(_istrg);
-                KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(239, 239);
+                AldaDor.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(239, 239);
                 // After each repaint the mouse-move handler is run again with empty event data, so
                 // whatever it shows stays current without the pointer moving.
                 pictureMain_MouseMove(this, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
@@ -826,14 +827,14 @@ namespace KennelMaster {
 
         void pictureTimeline_Paint(object sender, PaintEventArgs e) {
             try {
-                Graphics _istrg = KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 384, 402);
+                Graphics _istrg = AldaDor.KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 384, 402);
                 UpdateTimeline(_istrg);
             } catch (Exception) { }
         }
 
         void pictureKennels_Paint(object sender, PaintEventArgs e) {
             try {
-                Graphics _istrg = KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 254, 236);
+                Graphics _istrg = AldaDor.KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 254, 236);
                 UpdateEntityLines(_istrg);
             } catch (Exception) { }
         }
@@ -846,7 +847,7 @@ namespace KennelMaster {
         private void UpdateMagnifier() {
             try {
                 int _istrwidth = CalendarKey.ႰႰ(pictureMagnifier, 615, 623);
-                int _istrheight = KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMagnifier, 783, 771);
+                int _istrheight = AldaDor.KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMagnifier, 783, 771);
                 double _istrzoom = 2.2;
                 int _istrcaptureWidth = StringLogicalComparer.Ⴈ(_istrwidth / _istrzoom, 381, 299);
                 int _istrcaptureHeight = StringLogicalComparer.Ⴈ(_istrheight / _istrzoom, 878, 824);
@@ -856,7 +857,7 @@ namespace KennelMaster {
                 Graphics _istrg = Graphics.FromImage(_istrbitmap);
                 BookingChargeForm.ႭႠႨ(_istrg, StringLogicalComparer.Ⴍ(512, 572), 917, 915);
                 _istrg.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                Point _istrmouse = KMDataSetTableAdapters.AnimalsTableAdapter.ႰႳ(12, 90);
+                Point _istrmouse = AldaDor.KMDataSetTableAdapters.AnimalsTableAdapter.ႰႳ(12, 90);
                 // CopyFromScreen works in screen coordinates, so the capture origin is the pointer
                 // position minus half the patch size. The pointer then lands at the patch centre.
                 _istrg.CopyFromScreen(_istrmouse.X - _istrhalfWidth, Control.MousePosition.Y - _istrhalfHeight, 0, 0, _istrbitmap.Size);
@@ -874,8 +875,8 @@ namespace KennelMaster {
         void pictureMagnifier_Paint(object sender, PaintEventArgs e) {
             try {
                 int _istrcentreX = CalendarKey.ႰႰ(pictureMagnifier, 568, 560) / 2;
-                int _istrcentreY = KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMagnifier, 735, 723) / 2;
-                Graphics _istrg = KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 301, 319);
+                int _istrcentreY = AldaDor.KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMagnifier, 735, 723) / 2;
+                Graphics _istrg = AldaDor.KMDataSetTableAdapters.ChargePaymentsTableAdapter.Ⴈ(e, 301, 319);
                 _istrg.DrawLine(AboutBox.Ⴜ(791, 891), _istrcentreX + 1, _istrcentreY - 4, _istrcentreX + 1, _istrcentreY - 1);
                 _istrg.DrawLine(AboutBox.Ⴜ(253, 145), _istrcentreX + 1, _istrcentreY + 6, _istrcentreX + 1, _istrcentreY + 3);
                 _istrg.DrawLine(AboutBox.Ⴜ(578, 558), _istrcentreX - 4, _istrcentreY + 1, _istrcentreX - 1, _istrcentreY + 1);
@@ -890,7 +891,7 @@ namespace KennelMaster {
         /// </summary>
         void vScrollBar_Scroll(object sender, ScrollEventArgs e) {
             try {
-                int _istrrange = linesHeight - KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMain, 961, 973);
+                int _istrrange = linesHeight - AldaDor.KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(pictureMain, 961, 973);
                 double _istrstep = _istrrange / 100d;
                 scrollY = (int)(_istrstep * SetupWizard.ႰႭ(vScrollBar, 43, 59));
                 // Both panes are repainted so the kennel names and the booking rows scroll
@@ -973,45 +974,45 @@ namespace KennelMaster {
             ((System.ComponentModel.ISupportInitialize)(this.pictureTimeline)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureMagnifier)).BeginInit();
-            KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(this, 693, 710);
+            AldaDor.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(this, 693, 710);
             // 
             // closeButton
             // 
-            KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.closeButton, Color.DarkSlateGray, 879, 822);
+            AldaDor.KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.closeButton, Color.DarkSlateGray, 879, 822);
             global::Ⴀ.Ⴍ.Ⴜ(this.closeButton, com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴈ(653, 763), 96, 64);
-            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.closeButton, new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 523, 627);
-            KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.closeButton, StringLogicalComparer.Ⴍ(69, 121), 744, 719);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.closeButton, new Point(702, 588), 811, 816);
+            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.closeButton, new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 523, 627);
+            AldaDor.KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.closeButton, StringLogicalComparer.Ⴍ(69, 121), 744, 719);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.closeButton, new Point(702, 588), 811, 816);
             global::Ⴀ.Ⴍ.ႣႤ(this.closeButton, new Padding(2, 3, 2, 3), 836, 875);
             BookingKennelRefComparer.Ⴗ(this.closeButton, MaintenanceSchedule.ႤႳ(260614163, 8), 146, 240);
             SplitBookingTransfers.Ⴜ(this.closeButton, new System.Drawing.Size(120, 26), 189, 199);
             TaskSchedulerForm.ႣႠ(this.closeButton, 6, 999, 931);
-            com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.closeButton, KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671223, 0), 603, 599);
+            com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.closeButton, AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671223, 0), 603, 599);
             global::Ⴀ.Ⴍ.ႣႳ(this.closeButton, false, 333, 295);
-            KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(this.closeButton, new EventHandler(this.FormClosingCallFunction), 427, 386);
+            AldaDor.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(this.closeButton, new EventHandler(this.FormClosingCallFunction), 427, 386);
             // 
             // okButton
             // 
-            KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.okButton, SetupWizard.Ⴀ(157, 153), 510, 423);
+            AldaDor.KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.okButton, SetupWizard.Ⴀ(157, 153), 510, 423);
             global::Ⴀ.Ⴍ.Ⴜ(this.okButton, com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴈ(924, 1002), 881, 849);
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.okButton, false, 483, 472);
-            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.okButton, new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671169, 0), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 819, 843);
-            KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.okButton, Color.DarkSlateGray, 132, 163);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.okButton, new Point(548, 588), 1015, 1004);
+            AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.okButton, false, 483, 472);
+            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.okButton, new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671169, 0), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 819, 843);
+            AldaDor.KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.okButton, Color.DarkSlateGray, 132, 163);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.okButton, new Point(548, 588), 1015, 1004);
             global::Ⴀ.Ⴍ.ႣႤ(this.okButton, new Padding(2, 3, 2, 3), 631, 600);
             BookingKennelRefComparer.Ⴗ(this.okButton, BookingPopUp.ႰႳ(180393324, 4), 973, 943);
             SplitBookingTransfers.Ⴜ(this.okButton, new System.Drawing.Size(150, 26), 599, 557);
             TaskSchedulerForm.ႣႠ(this.okButton, 7, 65, 5);
             com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.okButton, MaintenanceSchedule.ႤႨ(832476616, 0), 620, 608);
             global::Ⴀ.Ⴍ.ႣႳ(this.okButton, false, 864, 778);
-            KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(this.okButton, new EventHandler(this.chooseClientButton_Click), 451, 490);
+            AldaDor.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(this.okButton, new EventHandler(this.chooseClientButton_Click), 451, 490);
             // 
             // tabControl
             // 
             PrintvsEmailDialog.Ⴜ(this.tabControl, 10, 106).Add(this.kennelsTabPage);
             global::Ⴀ.Ⴍ.Ⴜ(this.tabControl, com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴈ(971, 957), 142, 174);
-            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.tabControl, new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 13f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel), 731, 675);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.tabControl, new Point(15, 12), 823, 812);
+            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.tabControl, new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 13f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel), 731, 675);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.tabControl, new Point(15, 12), 823, 812);
             global::Ⴀ.Ⴍ.ႣႤ(this.tabControl, new Padding(2, 3, 2, 3), 907, 932);
             BookingKennelRefComparer.Ⴗ(this.tabControl, MaintenanceSchedule.ႤႨ(832477635, 0), 57, 91);
             SplitBookingTransfers.ႳႳ(this.tabControl, 0, 78, 12);
@@ -1020,7 +1021,7 @@ namespace KennelMaster {
             // 
             // kennelsTabPage
             // 
-            KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.kennelsTabPage, Color.WhiteSmoke, 38, 127);
+            AldaDor.KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.kennelsTabPage, Color.WhiteSmoke, 38, 127);
             PrintvsEmailDialog.Ⴜ(this.kennelsTabPage, 1005, 909).Add(this.cornerLabel);
             PrintvsEmailDialog.Ⴜ(this.kennelsTabPage, 878, 782).Add(this.pictureKennels);
             PrintvsEmailDialog.Ⴜ(this.kennelsTabPage, 333, 301).Add(this.pictureTimeline);
@@ -1028,24 +1029,24 @@ namespace KennelMaster {
             PrintvsEmailDialog.Ⴜ(this.kennelsTabPage, 756, 660).Add(this.vScrollBar);
             PrintvsEmailDialog.Ⴜ(this.kennelsTabPage, 88, 56).Add(this.vScrollBarSpare);
             PrintvsEmailDialog.Ⴜ(this.kennelsTabPage, 226, 130).Add(this.pictureMain);
-            global::Ⴀ.Ⴍ.Ⴜ(this.kennelsTabPage, KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.Ⴜ(767, 710), 780, 812);
-            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.kennelsTabPage, new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671172, 5), 12f, FontStyle.Bold | FontStyle.Italic), 777, 881);
-            KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.kennelsTabPage, AvailabilityCheck.ႤႰ(171, 224), 898, 933);
-            KMDataSetTableAdapters.AccountTypesTableAdapter.Ⴈ(this.kennelsTabPage, new Point(4, 25), 273, 288);
+            global::Ⴀ.Ⴍ.Ⴜ(this.kennelsTabPage, AldaDor.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.Ⴜ(767, 710), 780, 812);
+            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.kennelsTabPage, new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671172, 5), 12f, FontStyle.Bold | FontStyle.Italic), 777, 881);
+            AldaDor.KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.kennelsTabPage, AvailabilityCheck.ႤႰ(171, 224), 898, 933);
+            AldaDor.KMDataSetTableAdapters.AccountTypesTableAdapter.Ⴈ(this.kennelsTabPage, new Point(4, 25), 273, 288);
             global::Ⴀ.Ⴍ.ႣႤ(this.kennelsTabPage, new Padding(2, 3, 2, 3), 746, 709);
-            BookingKennelRefComparer.Ⴗ(this.kennelsTabPage, KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292865, 5), 662, 756);
+            BookingKennelRefComparer.Ⴗ(this.kennelsTabPage, AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292865, 5), 662, 756);
             ArrivalsDepartures.ႭႭ(this.kennelsTabPage, new Padding(2, 3, 2, 3), 488, 407);
             SplitBookingTransfers.Ⴜ(this.kennelsTabPage, new System.Drawing.Size(799, 542), 574, 580);
-            KMDataSetTableAdapters.TaskObjectsTableAdapter.ႥႣ(this.kennelsTabPage, 0, 494, 394);
+            AldaDor.KMDataSetTableAdapters.TaskObjectsTableAdapter.ႥႣ(this.kennelsTabPage, 0, 494, 394);
             com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.kennelsTabPage, ManageKennelsDialog.ႰႣ(1754882911, 2), 679, 683);
             ClientDetailForm.ႠႤ(this.kennelsTabPage, true, 179, 234);
             // 
             // cornerLabel
             // 
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.cornerLabel, true, 28, 38);
-            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.cornerLabel, new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 13f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel), 460, 436);
-            KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.cornerLabel, AnimalDetailsForm.ႥႣ(453, 487), 846, 873);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.cornerLabel, new Point(5, 8), 787, 776);
+            AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.cornerLabel, true, 28, 38);
+            com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴀ(this.cornerLabel, new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), 13f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel), 460, 436);
+            AldaDor.KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(this.cornerLabel, AnimalDetailsForm.ႥႣ(453, 487), 846, 873);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.cornerLabel, new Point(5, 8), 787, 776);
             BookingKennelRefComparer.Ⴗ(this.cornerLabel, BookingPopUp.ႰႳ(180393281, 8), 266, 360);
             SplitBookingTransfers.Ⴜ(this.cornerLabel, new System.Drawing.Size(57, 32), 783, 885);
             TaskSchedulerForm.ႣႠ(this.cornerLabel, 8, 889, 829);
@@ -1053,42 +1054,42 @@ namespace KennelMaster {
             // 
             // pictureKennels
             // 
-            KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.pictureKennels, Color.WhiteSmoke, 298, 371);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.pictureKennels, new Point(0, 43), 457, 466);
+            AldaDor.KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.pictureKennels, Color.WhiteSmoke, 298, 371);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.pictureKennels, new Point(0, 43), 457, 466);
             BookingKennelRefComparer.Ⴗ(this.pictureKennels, BookingPopUp.ႰႳ(180388202, 3), 866, 768);
             SplitBookingTransfers.Ⴜ(this.pictureKennels, new System.Drawing.Size(92, 466), 1000, 914);
-            KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴗ(this.pictureKennels, 7, 393, 510);
+            AldaDor.KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴗ(this.pictureKennels, 7, 393, 510);
             Global.ႳႤ(this.pictureKennels, false, 97, 104);
-            KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴄ(this.pictureKennels, new PaintEventHandler(this.pictureKennels_Paint), 268, 367);
+            AldaDor.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴄ(this.pictureKennels, new PaintEventHandler(this.pictureKennels_Paint), 268, 367);
             // 
             // pictureTimeline
             // 
-            KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.pictureTimeline, Color.WhiteSmoke, 77, 20);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.pictureTimeline, new Point(91, 0), 244, 239);
+            AldaDor.KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(this.pictureTimeline, Color.WhiteSmoke, 77, 20);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.pictureTimeline, new Point(91, 0), 244, 239);
             BookingKennelRefComparer.Ⴗ(this.pictureTimeline, MaintenanceSchedule.ႤႨ(832477651, 2), 592, 562);
             SplitBookingTransfers.Ⴜ(this.pictureTimeline, new System.Drawing.Size(681, 45), 527, 629);
-            KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴗ(this.pictureTimeline, 6, 623, 536);
+            AldaDor.KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴗ(this.pictureTimeline, 6, 623, 536);
             Global.ႳႤ(this.pictureTimeline, false, 562, 571);
-            KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴄ(this.pictureTimeline, new PaintEventHandler(this.pictureTimeline_Paint), 869, 774);
+            AldaDor.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴄ(this.pictureTimeline, new PaintEventHandler(this.pictureTimeline_Paint), 869, 774);
             // 
             // hScrollBar
             // 
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.hScrollBar, false, 66, 121);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.hScrollBar, new Point(91, 512), 286, 261);
-            KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.hScrollBar, 110, 129, 135);
-            BookingKennelRefComparer.Ⴗ(this.hScrollBar, KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292882, 1), 484, 390);
+            AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.hScrollBar, false, 66, 121);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.hScrollBar, new Point(91, 512), 286, 261);
+            AldaDor.KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.hScrollBar, 110, 129, 135);
+            BookingKennelRefComparer.Ⴗ(this.hScrollBar, AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292882, 1), 484, 390);
             SplitBookingTransfers.Ⴜ(this.hScrollBar, new System.Drawing.Size(681, 17), 976, 938);
             TaskSchedulerForm.ႣႠ(this.hScrollBar, 5, 314, 382);
             MedicationRecordsComparer.Ⴅ(this.hScrollBar, new ScrollEventHandler(this.hScrollBar_Scroll), 114, 6);
             // 
             // vScrollBar
             // 
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.vScrollBar, false, 407, 428);
-            KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.vScrollBar, new Point(776, 43), 595, 584);
-            KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.vScrollBar, 112, 525, 523);
+            AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.vScrollBar, false, 407, 428);
+            AldaDor.KMDataSetTableAdapters.KennelsTableAdapter.Ⴜ(this.vScrollBar, new Point(776, 43), 595, 584);
+            AldaDor.KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.vScrollBar, 112, 525, 523);
             BookingKennelRefComparer.Ⴗ(this.vScrollBar, NetworkWizard.Ⴜ(882811441, 8), 190, 220);
             SplitBookingTransfers.Ⴜ(this.vScrollBar, new System.Drawing.Size(17, 466), 117, 15);
-            KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.vScrollBar, 5, 702, 697);
+            AldaDor.KMDataSetTableAdapters.PeakPeriodsTableAdapter.ႣႷ(this.vScrollBar, 5, 702, 697);
             this.vScrollBar.TabIndex = 4;
             this.vScrollBar.Scroll += new ScrollEventHandler(this.vScrollBar_Scroll);
             // 
@@ -1096,7 +1097,7 @@ namespace KennelMaster {
             // 
             this.vScrollBarSpare.Enabled = false;
             this.vScrollBarSpare.Location = new Point(874, 46);
-            this.vScrollBarSpare.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233351, 1);
+            this.vScrollBarSpare.Name = AldaDor.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233351, 1);
             this.vScrollBarSpare.Size = new System.Drawing.Size(17, 288);
             this.vScrollBarSpare.SmallChange = 5;
             this.vScrollBarSpare.TabIndex = 3;
@@ -1107,7 +1108,7 @@ namespace KennelMaster {
             this.pictureMain.Cursor = Cursors.Default;
             this.pictureMain.Location = new Point(91, 43);
             this.pictureMain.Margin = new Padding(2, 3, 2, 3);
-            this.pictureMain.Name = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185782, 2);
+            this.pictureMain.Name = AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185782, 2);
             this.pictureMain.Size = new System.Drawing.Size(683, 466);
             this.pictureMain.TabIndex = 2;
             this.pictureMain.TabStop = false;
@@ -1133,10 +1134,10 @@ namespace KennelMaster {
             this.checkBoxOption.AutoSize = true;
             this.checkBoxOption.Checked = true;
             this.checkBoxOption.CheckState = CheckState.Checked;
-            this.checkBoxOption.Font = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671170, 3), 14f, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(0)));
+            this.checkBoxOption.Font = new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671170, 3), 14f, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(0)));
             this.checkBoxOption.ForeColor = Color.DarkSlateGray;
             this.checkBoxOption.Location = new Point(19, 593);
-            this.checkBoxOption.Name = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233362, 6);
+            this.checkBoxOption.Name = AldaDor.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886233362, 6);
             this.checkBoxOption.Size = new System.Drawing.Size(93, 20);
             this.checkBoxOption.TabIndex = 60;
             this.checkBoxOption.Text = NetworkWizard.Ⴜ(882811599, 5);
@@ -1153,7 +1154,7 @@ namespace KennelMaster {
             this.Controls.Add(this.tabControl);
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.closeButton);
-            this.Font = new Font(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671177, 8), 9f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new Font(AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671177, 8), 9f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = Color.Black;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -1161,7 +1162,7 @@ namespace KennelMaster {
             this.Name = NetworkWizard.Ⴜ(882811603, 4);
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.Manual;
-            this.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200439756, 7);
+            this.Text = AldaDor.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200439756, 7);
             this.tabControl.ResumeLayout(false);
             this.kennelsTabPage.ResumeLayout(false);
             this.kennelsTabPage.PerformLayout();
