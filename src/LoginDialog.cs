@@ -31,10 +31,6 @@ namespace KennelMaster
             this.masterFormCallBack = masterFormCallBack;
         }
 
-        internal static void SecureCallMethodWithDependancies(ParentForm form, EventHandler handler, int key1, int key2) { Ⴜ(form, handler, key1, key2); }
-
-        internal static void OpenLoginForm(ParentForm form, EventHandler handler, int key1, int key2) { Ⴜ(form, handler, key1, key2); }
-
         private void loginButton_Click(object sender, EventArgs e)
         {
             if (!StaticMethods.CheckDatabaseConnection(false))
