@@ -6,65 +6,30 @@ namespace KennelMaster
     public partial class BookingChargeForm
     {
         /// <summary>
-        /// Shows the second booking's charges in its slot's controls, by the same rules as
-        /// PopulateBooking.
+        /// Shows a booking's charges in its slot's controls, by the same rules as PopulateBooking.
         /// </summary>
-        private void LoadBooking2()
+        private void ShowBookingCharges(BookingObject booking, NumericUpDown boarding, NumericUpDown dayCare, NumericUpDown unitType, NumericUpDown peak, NumericUpDown collectionDay, NumericUpDown halfDay, NumericUpDown extendedPeriod, NumericUpDown extendedDiscount, NumericUpDown linked, NumericUpDown tasks, NumericUpDown misc, NumericUpDown discount)
         {
-            bek.Value = Math.Round(bfm.BoardingRate.Value, 2, MidpointRounding.AwayFromZero);
-            beo.Value = Math.Round(bfm.DayCareRate.Value, 2, MidpointRounding.AwayFromZero);
-            ben.Value = Math.Round(bfm.UnitTypeSurcharge.Value, 2, MidpointRounding.AwayFromZero);
-            if (bfm.PeakPeriodSurcharge.HasValue)
-                bet.Value = Math.Round(bfm.PeakPeriodSurcharge.Value, 2, MidpointRounding.AwayFromZero);
-            bdc.Value = bfm.CollectionDayDiscount.Value;
-            bcy.Value = bfm.HalfDayDiscount.Value;
-            bdb.Value = bfm.ExtendedStayPeriod.Value;
-            bcz.Value = bfm.ExtendedStayDiscount.Value;
-            bcv.Value = bfm.LinkedBookingDiscount.Value;
-            bew.Value = bfm.TaskCharges.Value;
-            bck.Value = bfm.MiscSurcharge.Value;
-            bda.Value = (int)bfm.Discount.Value;
+            boarding.Value = Math.Round(booking.BoardingRate.Value, 2, MidpointRounding.AwayFromZero);
+            dayCare.Value = Math.Round(booking.DayCareRate.Value, 2, MidpointRounding.AwayFromZero);
+            unitType.Value = Math.Round(booking.UnitTypeSurcharge.Value, 2, MidpointRounding.AwayFromZero);
+            if (booking.PeakPeriodSurcharge.HasValue)
+                peak.Value = Math.Round(booking.PeakPeriodSurcharge.Value, 2, MidpointRounding.AwayFromZero);
+            collectionDay.Value = booking.CollectionDayDiscount.Value;
+            halfDay.Value = booking.HalfDayDiscount.Value;
+            extendedPeriod.Value = booking.ExtendedStayPeriod.Value;
+            extendedDiscount.Value = booking.ExtendedStayDiscount.Value;
+            linked.Value = booking.LinkedBookingDiscount.Value;
+            tasks.Value = booking.TaskCharges.Value;
+            misc.Value = booking.MiscSurcharge.Value;
+            discount.Value = (int)booking.Discount.Value;
         }
 
-        /// <summary>
-        /// Shows the third booking's charges in its slot's controls.
-        /// </summary>
-        private void LoadBooking3()
-        {
-            bel.Value = Math.Round(bfn.BoardingRate.Value, 2, MidpointRounding.AwayFromZero);
-            beq.Value = Math.Round(bfn.DayCareRate.Value, 2, MidpointRounding.AwayFromZero);
-            bep.Value = Math.Round(bfn.UnitTypeSurcharge.Value, 2, MidpointRounding.AwayFromZero);
-            if (bfn.PeakPeriodSurcharge.HasValue)
-                beu.Value = Math.Round(bfn.PeakPeriodSurcharge.Value, 2, MidpointRounding.AwayFromZero);
-            bdq.Value = bfn.CollectionDayDiscount.Value;
-            bdm.Value = bfn.HalfDayDiscount.Value;
-            bdp.Value = bfn.ExtendedStayPeriod.Value;
-            bdn.Value = bfn.ExtendedStayDiscount.Value;
-            bdj.Value = bfn.LinkedBookingDiscount.Value;
-            bex.Value = bfn.TaskCharges.Value;
-            bdd.Value = bfn.MiscSurcharge.Value;
-            bdo.Value = (int)bfn.Discount.Value;
-        }
+        private void LoadBooking2() { ShowBookingCharges(bfm, bek, beo, ben, bet, bdc, bcy, bdb, bcz, bcv, bew, bck, bda); }
 
-        /// <summary>
-        /// Shows the fourth booking's charges in its slot's controls.
-        /// </summary>
-        private void LoadBooking4()
-        {
-            bem.Value = Math.Round(bfo.BoardingRate.Value, 2, MidpointRounding.AwayFromZero);
-            bes.Value = Math.Round(bfo.DayCareRate.Value, 2, MidpointRounding.AwayFromZero);
-            ber.Value = Math.Round(bfo.UnitTypeSurcharge.Value, 2, MidpointRounding.AwayFromZero);
-            if (bfo.PeakPeriodSurcharge.HasValue)
-                bev.Value = Math.Round(bfo.PeakPeriodSurcharge.Value, 2, MidpointRounding.AwayFromZero);
-            bee.Value = bfo.CollectionDayDiscount.Value;
-            bea.Value = bfo.HalfDayDiscount.Value;
-            bed.Value = bfo.ExtendedStayPeriod.Value;
-            beb.Value = bfo.ExtendedStayDiscount.Value;
-            bdx.Value = bfo.LinkedBookingDiscount.Value;
-            bey.Value = bfo.TaskCharges.Value;
-            bdr.Value = bfo.MiscSurcharge.Value;
-            bdo.Value = (int)bfo.Discount.Value;
-        }
+        private void LoadBooking3() { ShowBookingCharges(bfn, bel, beq, bep, beu, bdq, bdm, bdp, bdn, bdj, bex, bdd, bdo); }
+
+        private void LoadBooking4() { ShowBookingCharges(bfo, bem, bes, ber, bev, bee, bea, bed, beb, bdx, bey, bdr, bdo); }
 
         /// <summary>
         /// Done: saves the charge, updates the client's balance and hands control back through
