@@ -367,14 +367,22 @@ namespace KennelMaster
             catch (ChangeConflictException)
             {
                 // Each conflict keeps this context's values, then a second submit is made. If that
-                // submit fails, its exception leaves updateDetails, and the button handlers
-                // swallow it, so the dialog stays open.
+                // submit fails, the save error is shown and false is returned, so the dialog stays
+                // open.
                 foreach (ObjectChangeConflict conflict in db.ChangeConflicts)
                 {
                     conflict.Resolve(RefreshMode.KeepChanges);
                 }
 
-                db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("The printout settings could not be saved.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
+                }
             }
             catch (Exception)
             {
@@ -438,7 +446,11 @@ namespace KennelMaster
         {
             try
             {
-                this.updateDetails();
+                if (!this.updateDetails())
+                {
+                    return;
+                }
+
                 this.closeServantFormCallBackDelegate(ServantFormTypes.AccountsPrintoutSetup, false, 0, ButtonCaptions.Clear, null);
                 this.Dispose();
             }
@@ -450,7 +462,11 @@ namespace KennelMaster
         {
             try
             {
-                this.updateDetails();
+                if (!this.updateDetails())
+                {
+                    return;
+                }
+
                 this.closeServantFormCallBackDelegate(ServantFormTypes.AccountsPrintoutSetup, true, 1, ButtonCaptions.OK, null);
                 this.Dispose();
             }
@@ -462,7 +478,11 @@ namespace KennelMaster
         {
             try
             {
-                this.updateDetails();
+                if (!this.updateDetails())
+                {
+                    return;
+                }
+
                 this.closeServantFormCallBackDelegate(ServantFormTypes.AccountsPrintoutSetup, true, 2, ButtonCaptions.Skip, null);
                 this.Dispose();
             }
