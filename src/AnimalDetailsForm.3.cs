@@ -77,12 +77,12 @@ namespace KennelMaster
                         }
                         catch (Exception)
                         {
-                            // After an unexpected save error the method still falls through to
-                            // return true and clears bMightChange, so callers carry on as if the
-                            // save had worked.
+                            // After an unexpected save error the method returns false and leaves
+                            // bMightChange set, so callers know the edits were not stored.
                             MessageBox.Show(Global.CommonResources.GetString("AppGeneralError", Global.CultureDetails),
                                 Global.CommonResources.GetString("AppGeneralUnknownTitle", Global.CultureDetails),
                                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return false;
                         }
                     }
                     else
