@@ -62,6 +62,9 @@ namespace KennelMaster
                 // Unhook the parent's Resize before disposing. Otherwise a later resize would call
                 // into a disposed form.
                 Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
+                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
+                bmw.Dispose();
+                bjs.Dispose();
                 base.Dispose();
             }
             else
