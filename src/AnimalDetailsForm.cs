@@ -50,6 +50,8 @@ namespace KennelMaster
                                     }
                                     catch (Exception)
                                     {
+                                        MessageBox.Show("The vaccination date is not a valid date.", "Save and Close");
+                                        return;
                                     }
                                     break;
                                 default:
@@ -95,7 +97,13 @@ namespace KennelMaster
                 if (records.Length > 0)
                 {
                     DataRow newToUpdate = records[0];
-                    newToUpdate["AccountCode"] = Convert.ToInt32(tbAccountCode.Text);
+                    int newAccountCode;
+                    if (!int.TryParse(tbAccountCode.Text, out newAccountCode))
+                    {
+                        MessageBox.Show("The account code must be a number.", "Save and Close");
+                        return;
+                    }
+                    newToUpdate["AccountCode"] = newAccountCode;
                     dt.Update();
                 }
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
