@@ -49,7 +49,12 @@ namespace KennelMaster
 
                 // bookingNo is zero-based: slot 1 gives 0, slot 4 gives 3. Slot 1 needs no test
                 // because it is the default. If no charge holds the booking, myRow stays null and
-                // the dereference below throws before the try block is reached.
+                // no charge is opened.
+                if (myRow == null)
+                {
+                    MessageBox.Show("Sorry, it has not been possible to open this charge, you may need to restart the application", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 int bookingNo = 0;
                 if ((myRow.Booking2ID != null) && (myRow.Booking2ID == czo.BookingID))
                 {
