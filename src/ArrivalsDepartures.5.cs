@@ -70,10 +70,19 @@ namespace KennelMaster
                         occ.Resolve(RefreshMode.KeepChanges);
                     }
 
-                    // This second submit sits outside the inner try, so a further conflict or
-                    // error here is caught by the outer handler, which returns silently with no
-                    // message and no list refresh.
-                    czz.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // A further conflict or error in this second submit is reported like any
+                    // other error: the form is reset and the bookings list is not refreshed.
+                    try
+                    {
+                        czz.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.ResetForm();
+
+                        return;
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -86,8 +95,8 @@ namespace KennelMaster
                 }
 
                 // This tests the status just saved, so the departure documents prompt appears for
-                // a booking now set to Current, not for one set to Complete.
-                if (czo.Status == BookingStatus.Current.ToString())
+                // a booking now set to Complete.
+                if (czo.Status == BookingStatus.Complete.ToString())
                 {
                     doDepartureDocsResult = MessageBox.Show("Do Departure Documents?", "Check Out Customer", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -382,6 +391,7 @@ namespace KennelMaster
 
             try
             {
+                czt = null;
                 czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
                     (int)ReportTypes.ArrivalsDeparturesReport, true, null, cyg.Value.Date);
 
@@ -390,9 +400,11 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                // If the constructor itself threw, czt still holds any earlier report form, so
-                // this call disposes that one instead.
-                czt.Dispose();
+                // If the constructor itself threw, czt is null and there is nothing to dispose.
+                if (czt != null)
+                {
+                    czt.Dispose();
+                }
             }
         }
 
