@@ -21,6 +21,7 @@ namespace KennelMaster
             try
             {
                 DateTime curr = dtpDate.Value;
+                frmALDReport = null;
                 // Passing curr.Date drops the picker's time of day, so the report covers the whole
                 // chosen date.
                 frmALDReport = new ListReportForm(this, CloseServantFormCallBack, Section.ArrivalsAndDepartures, true, null, curr.Date);
@@ -29,9 +30,13 @@ namespace KennelMaster
                 frmALDReport.printButton_Click(this, new EventArgs());
                 frmALDReport.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                frmALDReport.Dispose();
+                if (frmALDReport != null)
+                {
+                    frmALDReport.Dispose();
+                }
+                MessageBox.Show("Unable to print the report: " + ex.Message, "Arrivals and Departures", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
