@@ -220,6 +220,8 @@ namespace KennelMaster
       }
       catch (Exception ex)
       {
+        this.ClearLists();
+        MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
