@@ -74,11 +74,11 @@ namespace KennelMaster
                             // When bzt is checked, the same form drawing is repeated into a cav by
                             // caw bitmap held in cbb, so a copy of the screen exists alongside the
                             // on-screen paint.
+                            if (cbb != null) cbb.Dispose();
                             cbb = new Bitmap(cav, caw);
                             bitmapGraphics = Graphics.FromImage(cbb);
-                            // The bitmap graphics are disposed here, but cbb itself stays alive
-                            // and is replaced with a new bitmap on every paint while bzt is
-                            // checked.
+                            // The bitmap graphics are disposed here. cbb stays alive until it is
+                            // replaced with a new bitmap on the next paint while bzt is checked.
                             this.DrawSolidForm(bitmapGraphics);
                             bitmapGraphics.Dispose();
                         }

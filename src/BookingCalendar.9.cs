@@ -351,6 +351,7 @@ namespace KennelMaster
                 if (cay || !bzt.Checked) return;
 
                 // create a new bitmap for the background Image of the child form
+                if (cbb != null) cbb.Dispose();
                 cbb = new Bitmap(cav, caw); 
                 Graphics canvas2 = Graphics.FromImage(cbb);
                 DrawCalendar(canvas2);
