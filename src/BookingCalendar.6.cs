@@ -125,7 +125,7 @@ namespace KennelMaster
 						}
 						else
 						{
-							end = (int)(this.hourWidth * (111 + (this.bookings[j].DateOut.Day - 1) * 24));
+							end = (int)(this.hourWidth * (112 + (this.bookings[j].DateOut.AddDays(1.0).Day - 1) * 24));
 						}
 					}
 					else if (Global.Per24hrCharging && !this.bookings[j].DayCare.Value)
