@@ -262,7 +262,7 @@ namespace KennelMaster
                                         {
                                             occupiedKennelSlots[bookings[g].SharedKennelSlot.Value] = true;
                                         }
-                                        else if ((otherIn < thisIn && otherOut >= thisIn && otherOut <= thisOut)
+                                        else if ((otherIn < thisIn && otherOut > thisIn && otherOut <= thisOut)
                                             || (otherOut < thisOut && otherIn >= thisIn && otherIn < thisOut)
                                             || (otherIn <= thisIn && otherOut >= thisOut)
                                             || (otherIn >= thisIn && otherOut <= thisOut))
