@@ -41,9 +41,8 @@ namespace KennelMaster
                 lblSalesTax1Name.Font = StaticMethods.BoldFont(lblSalesTax1Name.Font);
                 lblSalesTax1Perc.Text = Global.SalesTax1Name + KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671805, 7);
                 #region If TAX1 Charge Taxable
-                // SalesTax1 is a nullable bool. Reading .Value throws InvalidOperationException
-                // when the column is null.
-                if (thisVet.SalesTax1.Value)
+                // SalesTax1 is a nullable bool. A null column counts as not taxable.
+                if (thisVet.SalesTax1.GetValueOrDefault())
                 {
                     lblSalesTax1Perc.Enabled = true;
                     txtSalesTax1Perc.Text = charges.SalesTax1Perc.ToString();
@@ -96,8 +95,8 @@ namespace KennelMaster
                 lblSalesTax2Name.Font = StaticMethods.BoldFont(lblSalesTax2Name.Font);
                 lblSalesTax2Perc.Text = Global.SalesTax2Name + KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671807, 5);
                 #region If TAX2 Charge Taxable
-                // Reading .Value throws when SalesTax2 is null on the account type row.
-                if (thisVet.SalesTax2.Value)
+                // A null SalesTax2 on the account type row counts as not taxable.
+                if (thisVet.SalesTax2.GetValueOrDefault())
                 {
                     lblSalesTax2Perc.Enabled = true;
                     txtSalesTax2Perc.Text = charges.SalesTax2Perc.ToString();
@@ -148,8 +147,8 @@ namespace KennelMaster
                 lblSalesTax3Lkup.Font = StaticMethods.BoldFont(lblSalesTax3Lkup.Font);
                 lblSalesTax3Perc.Text = Global.SalesTax3Name + KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671807, 5);
                 #region If TAX3 Charge Taxable
-                // Reading .Value throws when SalesTax3 is null on the account type row.
-                if (thisVet.SalesTax3.Value)
+                // A null SalesTax3 on the account type row counts as not taxable.
+                if (thisVet.SalesTax3.GetValueOrDefault())
                 {
                     lblSalesTax3Perc.Enabled = true;
                     txtSalesTax3Perc.Text = charges.SalesTax3Perc.ToString();
