@@ -415,6 +415,11 @@ namespace KennelMaster
                 this.txtInvoiceNo.Text = this.charge.InvoiceNo.ToString();
                 this.txtInvoiceDate.Text = this.charge.InvoiceDate.Value.ToShortDateString();
             }
+            else
+            {
+                this.txtInvoiceNo.Text = string.Empty;
+                this.txtInvoiceDate.Text = string.Empty;
+            }
             // Totals are recalculated while loading is still true, after every input control has
             // been filled.
             CalculateCharges();
