@@ -90,7 +90,7 @@ namespace KennelMaster
                                         // A collection day in a peak period counts only the share
                                         // left after the collection discount. For example, a 25
                                         // percent discount adds (100 - 25) / 100 = 0.75 of a day.
-                                        peakDays = MedicationRecordsComparer.Ⴗ(peakDays, com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴓ(KennelMaster.Properties.Resources.Ⴃ(new decimal(100), collectionDiscount.Value, 322, 263), new decimal(100), 875, 864), 105, 41);
+                                        peakDays = MedicationRecordsComparer.Ⴗ(peakDays, com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴓ(KennelMaster.Properties.Resources.Ⴃ(new decimal(100), collectionDiscount.GetValueOrDefault(), 322, 263), new decimal(100), 875, 864), 105, 41);
                                     }
                                     else
                                     {
