@@ -17,9 +17,9 @@ namespace KennelMaster
 
             if (mDayStay != null)
             {
-                // The controls here are enabled only when the period equals zero; any non-zero
+                // The controls here can be enabled only when the period is non-zero; a zero
                 // period disables them, whatever the stay's day count.
-                if (ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(daysStayUpDown.Value, 0))
+                if (!ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(daysStayUpDown.Value, 0))
                 {
                     ldDaysStay = mDayStay.NoDays;
                     ldDaysCost = daysStayUpDown.Value;
@@ -120,7 +120,7 @@ namespace KennelMaster
 
             if (mHalfDay != null)
             {
-                if (ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(extendedStayPeriodUpDown.Value, 0))
+                if (!ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(extendedStayPeriodUpDown.Value, 0))
                 {
                     ldDaysStay = mHalfDay.NoDays;
                     ldDaysCost = extendedStayPeriodUpDown.Value;
@@ -230,7 +230,7 @@ namespace KennelMaster
 
             if (mFullDay != null)
             {
-                if (ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(fullDayExtendedStayUpDown.Value, 0))
+                if (!ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(fullDayExtendedStayUpDown.Value, 0))
                 {
                     ldDaysStay = mFullDay.NoDays;
                     ldDaysCost = fullDayExtendedStayUpDown.Value;
@@ -276,7 +276,7 @@ namespace KennelMaster
 
             if (mCollectionDay != null)
             {
-                if (ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(collectionDayExtendedStayUpDown.Value, 0))
+                if (!ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(collectionDayExtendedStayUpDown.Value, 0))
                 {
                     ldDaysStay = mCollectionDay.NoDays;
                     ldDaysCost = collectionDayExtendedStayUpDown.Value;
