@@ -93,6 +93,10 @@ namespace KennelMaster
 
 		private void ႣႨ(object sender, EventArgs e)
 		{
+			if (this.cjd)
+			{
+				return;
+			}
 			try
 			{
 				if (!this.cjd && this.cht.Text != BookingPopUp.ႰႳ(180393329, 1))
