@@ -32,10 +32,8 @@ namespace KennelMaster
                         continue;
                     }
                     Nullable<bool> archived = animals[index].Archived;
-                    // Reading .Value throws when Archived is null. The empty catch below then
-                    // stops the loop, leaving the list holding only the animals added before that
-                    // point.
-                    if (archived.Value)
+                    // A null Archived flag counts as not archived.
+                    if (archived == true)
                     {
                         continue;
                     }
