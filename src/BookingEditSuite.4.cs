@@ -312,14 +312,14 @@ namespace KennelMaster
                         }
                     }
 
-                    // In this branch the result is returned directly instead of moving to the next
-                    // kennel; KennelID is still 0 on the early returns.
+                    // In this branch a fitting kennel is returned directly; a full one is skipped
+                    // so the next kennel is checked.
                     if (animalsShareKennel)
                     {
                         if (x > bookingAnimals.Count() - 1)
-                            return KennelID;
+                            continue;
                         if (x > kennel.SharingLimit - 1)
-                            return KennelID;
+                            continue;
 
                         KennelID = kennel.KennelID;
                         return KennelID;
