@@ -43,7 +43,7 @@ namespace KennelMaster
                     == booking.DateIn.AddDays(1d).Date)
                 {
                     // query the database for the booking
-                    asn = BookingObjectByID(booking.BookingID);
+                    asn = BookingObjectByID(booking.BookingID) ?? booking;
                     // a booking without a kennel shows the reminder label
                     if (asn.KennelID == 0)
                     {
@@ -193,8 +193,8 @@ namespace KennelMaster
                     return siteBookingsList[i];
                 }
             }
-            // Returns null when no booking has the ID, and the constructor then reads KennelID
-            // from the result without a check.
+            // Returns null when no booking has the ID, and the constructor then keeps the
+            // booking it was given.
             return null;
         }
         #endregion
