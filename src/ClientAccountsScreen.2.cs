@@ -14,7 +14,7 @@ namespace KennelMaster
             //Any amount that has been paid over the cost of a charge is returned to the client's account
             for (int cnt = 0; cnt < ctd.Count; ++cnt)
             {
-                decimal overPaid = (decimal)(ctd[cnt].TotalCharge) - (decimal)(ctd[cnt].WriteOff) - (decimal)(ctd[cnt].AmountPaid);
+                decimal overPaid = (decimal)(ctd[cnt].TotalCharge) - (ctd[cnt].WriteOff ?? 0) - (ctd[cnt].AmountPaid ?? 0);
                 // Only charges that already received money and are paid beyond cost minus
                 // write-off are moved; e.g. cost 100, write-off 10, paid 120 gives overPaid -30.
                 if ((ctd[cnt].AmountPaid > 0) && (overPaid < 0))
@@ -57,7 +57,7 @@ namespace KennelMaster
             //The money left on the account is used to pay the charges that are due
             for (int charge = 0; charge < selectedCharges.Count; ++charge)
             {
-                decimal outstanding = (decimal)(selectedCharges[charge].TotalCharge) - (decimal)(selectedCharges[charge].WriteOff) - (decimal)(selectedCharges[charge].AmountPaid);
+                decimal outstanding = (decimal)(selectedCharges[charge].TotalCharge) - (selectedCharges[charge].WriteOff ?? 0) - (selectedCharges[charge].AmountPaid ?? 0);
                 // Only charges marked Due with money still owing take credit, and only while
                 // credit remains; once leftOver reaches zero the later charges are passed over.
                 if ((leftOver > 0) && (selectedCharges[charge].PaymentStatus == PaymentStatus.Due.ToString()) && (outstanding > 0))
@@ -147,9 +147,9 @@ namespace KennelMaster
                         // Amounts are rounded half away from zero to two places, e.g. 12.345 shows
                         // as 12.35.
                         crr.Items.Add(Math.Round((decimal)(ctd[cnt].TotalCharge), 2, MidpointRounding.AwayFromZero).ToString());
-                        // Outstanding is total minus paid minus write-off; a null paid or
-                        // write-off makes the sum null and the cast throws.
-                        crp.Items.Add(Math.Round((decimal)(ctd[cnt].TotalCharge - ctd[cnt].AmountPaid - ctd[cnt].WriteOff), 2, MidpointRounding.AwayFromZero).ToString());
+                        // Outstanding is total minus paid minus write-off; a null write-off
+                        // counts as zero.
+                        crp.Items.Add(Math.Round((decimal)(ctd[cnt].TotalCharge - ctd[cnt].AmountPaid - (ctd[cnt].WriteOff ?? 0)), 2, MidpointRounding.AwayFromZero).ToString());
                         crj.Items.Add(ctd[cnt].PaymentStatus);
                     }
                 }
