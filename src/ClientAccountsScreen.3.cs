@@ -238,9 +238,16 @@ namespace KennelMaster
                         System.Windows.Forms.MessageBox.Show(ManageKennelsDialog.ႰႣ(1754873856, 7), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230488, 1), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                     }
                 }
-                // The retry uses FailOnFirstConflict, and an exception from this retry is not
-                // caught by the sibling handlers of the same try.
-                ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                // The retry uses FailOnFirstConflict, and an exception from this retry is caught
+                // here and shown as a message.
+                try
+                {
+                    ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425823, 5), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230491, 2), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                }
             }
             catch (Exception)
             {
@@ -289,7 +296,15 @@ namespace KennelMaster
                         return false;
                     }
                 }
-                ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425810, 8), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230495, 6), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                    return false;
+                }
             }
             catch (Exception)
             {
