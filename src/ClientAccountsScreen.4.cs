@@ -273,8 +273,17 @@ namespace KennelMaster
 						}
 					}
 					// The retry fails on the first conflict that is still left; that exception is
-					// caught by the general handler below and shows the removal error.
-					ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+					// caught here and shows the removal error.
+					try
+					{
+						ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+					}
+					catch (Exception)
+					{
+                        MessageBox.Show("Payment could not be removed, maybe all fields are not filled in?", "Payment Removal Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						ႳႤ();
+						return;
+					}
 				}
 				catch (Exception)
 				{
@@ -342,7 +351,7 @@ namespace KennelMaster
 		{
 			if (!StaticMethods.CheckDatabaseConnection(false)) return;
 			// The overwrite warning is shown only when there is more than one charge; if it is
-			// declined, the dialog below still opens.
+			// declined, the dialog below does not open.
 			if (ctd.Count > 1)
 			{
 				DialogResult confirmResult = MessageBox.Show("This will create a tax invoice for the currently selected charge, if another charge exists with the same reference (ref)" + "it will be overwritten. Do you wish to procede ?", "Warning. Tax Invoice Creation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -350,6 +359,10 @@ namespace KennelMaster
 				{
 					Ⴀ();
 					ႳႳ();
+				}
+				else
+				{
+					return;
 				}
 			}
 			try
