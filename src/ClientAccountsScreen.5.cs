@@ -412,9 +412,18 @@ namespace KennelMaster
                             }
                         }
                         // The retry runs after all conflicts are resolved; FailOnFirstConflict
-                        // means a second concurrent edit in between raises again, and that falls
-                        // to the general handler below instead of looping.
-                        kmContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        // means a second concurrent edit in between raises again, and that is
+                        // handled here the same way as the general handler below instead of looping.
+                        try
+                        {
+                            kmContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        }
+                        catch (Exception)
+                        {
+                            MessageBox.Show(AnimalChargesTableAdapter.GetMessageText(0), VetDetailsTableAdapter.GetMessageText(5), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            RefreshGUI();
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
