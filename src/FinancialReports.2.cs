@@ -34,7 +34,7 @@ namespace KennelMaster
             {
                 for (index = 0; index < charges.Count; index++)
                 {
-                    if (charges[index].PaymentStatus != PaymentStatus.Due.ToString())
+                    if (charges[index].PaymentStatus == PaymentStatus.Due.ToString())
                     {
                         dueCount++;
                         dueBalance = decimal.Add(dueBalance, decimal.Subtract(charges[index].TotalCharge.Value, charges[index].AmountPaid.Value));
@@ -127,7 +127,7 @@ namespace KennelMaster
                             weekPayments = decimal.Add(weekPayments, accountPayments[accountIndex].Amount.Value);
                         }
                     }
-                    if (accountPayments[accountIndex].PaymentType != AccountPaymentType.Payment.ToString())
+                    if (accountPayments[accountIndex].PaymentType != AccountPaymentType.Credit.ToString())
                     {
                         if (accountPayments[accountIndex].PaymentDate.Value.Month == DateTime.Today.Month && accountPayments[accountIndex].PaymentDate.Value.Year == DateTime.Today.Year)
                         {
