@@ -414,6 +414,10 @@ namespace KennelMaster
         {
             // false tells the callback only basic details are wanted, as opposed to the
             // full-details path, which passes true.
+            if (this.lbLastName.SelectedIndex >= 0)
+            {
+                this.SelectedClientID = this.ListID[this.lbLastName.SelectedIndex];
+            }
             this._closeServantFormCallback(ServantFormTypes.FindClientDialogue, false, this.SelectedClientID, "", null);
             // Lets pending window messages from the callback run before this form is disposed.
             Application.DoEvents();
@@ -505,7 +509,7 @@ namespace KennelMaster
                 List<ClientDetail> allClients = source.ToList<ClientDetail>();
                 for (int index = 0; index < allClients.Count; index++)
                 {
-                    if (!allClients[index].Archived.Value)
+                    if (allClients[index].Archived != true)
                     {
                         list.Add(allClients[index]);
                     }
@@ -579,7 +583,7 @@ namespace KennelMaster
             foreach (ClientDetail detail in matches)
             {
                 this.ListID.Add(detail.ClientID);
-                this.lbLastName.Items.Add(detail.LastName);
+                this.lbLastName.Items.Add(detail.LastName ?? "");
                 // Empty strings stand in for missing values so no list gets fewer rows than the
                 // others.
                 this.lbWork.Items.Add(detail.PostcodeZIP ?? "");
