@@ -383,8 +383,8 @@ namespace KennelMaster
                 quantityUpDown.Enabled = true;
                 itemTotalTextBox.Enabled = true;
 
-                // This flag makes Save insert the item instead of updating it. It is cleared only
-                // after a successful InsertOnSubmit.
+                // This flag makes Save insert the item instead of updating it. It is cleared after
+                // a successful InsertOnSubmit or when an existing item is selected.
                 addingNewItem = true;
 
                 if (charge != null)
@@ -414,6 +414,7 @@ namespace KennelMaster
                 // before the item's values are loaded.
                 updatingScreen = true;
                 selectedGoodsService = goodsServices[itemListBox.SelectedIndex];
+                addingNewItem = false;
 
                 itemComboBox.Text = selectedGoodsService.ItemName;
                 itemComboBox.Enabled = true;
@@ -633,10 +634,25 @@ namespace KennelMaster
                             return;
                         }
                     }
-                    dataContext.SubmitChanges();
+                    try
+                    {
+                        dataContext.SubmitChanges();
+                    }
+                    catch (Exception)
+                    {
+                        if (dataContext.GetChangeSet().Inserts.Contains(selectedGoodsService))
+                        {
+                            dataContext.GoodsServices.DeleteOnSubmit(selectedGoodsService);
+                        }
+                        MessageBox.Show("This item could not be saved - please try again", "Error saving..", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    }
                 }
                 catch (Exception)
                 {
+                    if (dataContext.GetChangeSet().Inserts.Contains(selectedGoodsService))
+                    {
+                        dataContext.GoodsServices.DeleteOnSubmit(selectedGoodsService);
+                    }
                     MessageBox.Show("This item could not be saved - please try again", "Error saving..", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 // The lists are rebuilt and the editor is cleared after every save attempt,
@@ -680,10 +696,25 @@ namespace KennelMaster
                             }
                         }
 
-                        dataContext.SubmitChanges();
+                        try
+                        {
+                            dataContext.SubmitChanges();
+                        }
+                        catch (Exception)
+                        {
+                            if (dataContext.GetChangeSet().Deletes.Contains(selectedGoodsService))
+                            {
+                                dataContext.GoodsServices.InsertOnSubmit(selectedGoodsService);
+                            }
+                            MessageBox.Show("This item could not be deleted - please try again", "Error deleting..", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        }
                     }
                     catch (Exception)
                     {
+                        if (dataContext.GetChangeSet().Deletes.Contains(selectedGoodsService))
+                        {
+                            dataContext.GoodsServices.InsertOnSubmit(selectedGoodsService);
+                        }
                         MessageBox.Show("This item could not be deleted - please try again", "Error deleting..", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
 
