@@ -52,10 +52,11 @@ namespace KennelMaster
             var k = from Kennels in db.Kennels select Kennels;
             List<Kennel> lsIso = k.ToList();
 
-            // Find returns null when no kennel has the booking's KennelID, and reading KennelRef
-            // from it then throws.
+            // Find returns null when no kennel has the booking's KennelID; such bookings sort first.
             Kennel this1 = lsIso.Find(iso1 => iso1.KennelID == x.KennelID);
             Kennel this2 = lsIso.Find(iso1 => iso1.KennelID == y.KennelID);
+            if (this1 == null || this2 == null)
+                return (this1 == null ? 0 : 1) - (this2 == null ? 0 : 1);
             return (StringLogicalComparer.Compare(this1.KennelRef, this2.KennelRef));
         }
     }
