@@ -174,8 +174,8 @@ namespace KennelMaster
                 else if (booking.Animal.Breed != null) strAry[2] = booking.Animal.Breed;
                 else if (booking.Animal.Breed == null) strAry[2] = BookingPopUp.ႰႳ(180393331, 3);
                 strAry[3] = booking.Animal.AnimalName;
-                // Value is read directly, so a booking with a null DayCare throws here.
-                if (booking.DayCare.Value) strAry[4] = BookingPopUp.ႰႳ(180408497, 2);
+                // A booking with a null DayCare is reported as not day care.
+                if (booking.DayCare.GetValueOrDefault()) strAry[4] = BookingPopUp.ႰႳ(180408497, 2);
                 else strAry[4] = ChargeObjectsTableAdapter.ႰႷ(1200425316, 5);
                 strAry[5] = booking.DateIn.Date.ToShortDateString();
                 strAry[6] = booking.DateOut.Date.ToShortDateString();
