@@ -17,7 +17,7 @@ namespace KennelMaster
             }
             else
             {
-                title = DateTime.Today.ToShortDateString() + " - " + DateTime.Now.ToShortDateString();
+                title = date.ToShortDateString();
             }
 
             columns = new List<ListReportColumn>();
