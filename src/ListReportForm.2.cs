@@ -221,6 +221,7 @@ namespace KennelMaster
                     break;
 
                 case 14:
+                    aif = new List<string[]>();
                     ႰႳ();
                     Ⴗ(e);
                     break;
