@@ -32,9 +32,12 @@ namespace KennelMaster
                 for (rowIndex = 0; rowIndex < aid.Count; rowIndex++)
                 {
                     row = aid[rowIndex];
-                    // Rows start at y = 170 and a page breaks once y reaches 700, before the row
-                    // is drawn, so the footer area from 730 stays clear.
-                    if (y >= 700)
+                    int rowBottom = y;
+                    if (aif != null && FindAnimalDialog.CompareStrings(aif[rowIndex][0], AnimalChargesTableAdapter.GetString(1102290335, 6), 831, 892))
+                        rowBottom = y + 25 * aif[rowIndex].Count();
+                    // Rows start at y = 170 and a page breaks before the row is drawn once it or
+                    // its remark lines would reach 700, so the footer area from 730 stays clear.
+                    if (y >= 700 || (rowBottom >= 700 && y > 170))
                     {
                         // The page number drawn next is one higher. The row where the break
                         // happened is remembered so the next page starts from it.
