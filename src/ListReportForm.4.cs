@@ -393,8 +393,8 @@ namespace KennelMaster
                                 graphics.DrawString(task.StartDate.ToShortDateString(), mediumFont, Brushes.Black, new Point(xPos + 275, yPos));
 
                                 // EndDate is nullable here while StartDate is not, so a task
-                                // without an end date throws at .Value.
-                                graphics.DrawString(task.EndDate.Value.ToShortDateString(), mediumFont, Brushes.Black, new Point(xPos + 395, yPos));
+                                // without an end date leaves that cell blank.
+                                graphics.DrawString(task.EndDate.HasValue ? task.EndDate.Value.ToShortDateString() : string.Empty, mediumFont, Brushes.Black, new Point(xPos + 395, yPos));
 
                                 graphics.DrawString(task.Freq, mediumFont, Brushes.Black, new Point(xPos + 515, yPos));
                                 try
@@ -452,11 +452,11 @@ namespace KennelMaster
                             {
                                 graphics.DrawString(medication.MedicationType, mediumFont, Brushes.Black, new Point(xPos + 5, yPos));
 
-                                // StartDate and EndDate are nullable, so a missing date throws
-                                // here and cuts off the rest of the sheet.
-                                graphics.DrawString(medication.StartDate.Value.ToShortDateString(), mediumFont, Brushes.Black, new Point(xPos + 225, yPos));
+                                // StartDate and EndDate are nullable, so a missing date leaves
+                                // that cell blank.
+                                graphics.DrawString(medication.StartDate.HasValue ? medication.StartDate.Value.ToShortDateString() : string.Empty, mediumFont, Brushes.Black, new Point(xPos + 225, yPos));
 
-                                graphics.DrawString(medication.EndDate.Value.ToShortDateString(), mediumFont, Brushes.Black, new Point(xPos + 355, yPos));
+                                graphics.DrawString(medication.EndDate.HasValue ? medication.EndDate.Value.ToShortDateString() : string.Empty, mediumFont, Brushes.Black, new Point(xPos + 355, yPos));
 
                                 graphics.DrawString(medication.MedicationFreq, mediumFont, Brushes.Black, new Point(xPos + 475, yPos));
 
