@@ -226,9 +226,9 @@ namespace KennelMaster
                 decimal cinv = 0;
 
                 // find bookings, days and first checkin date
-                DateTime firstdate = DateTime.Now.Date.AddDays(-1);
-                // firstdate starts at yesterday, so only earlier check-ins replace it. A client
-                // whose bookings all check in today or later shows yesterday's date.
+                DateTime firstdate = DateTime.MaxValue;
+                // firstdate starts at the latest possible date, so the earliest check-in of the
+                // client's bookings replaces it.
                 for(int j = 0; j < objBC.Count; j++)
                 {
                     if (objBC[j].Animal.ClientID == objC[z].ClientID)
