@@ -86,7 +86,7 @@ namespace KennelMaster
                     temp = KMDataSetTableAdapters.VacTypesTableAdapter.Ⴃ(temp, myCharge.ClientDetail.Title, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230483, 6), 879, 768);
 
             if (myCharge.ClientDetail.FirstName != null)
-                if (FindAnimalDialog.ႰႰ(myCharge.ClientDetail.Title, BookingPopUp.ႰႳ(180393332, 4), 370, 305))
+                if (FindAnimalDialog.ႰႰ(myCharge.ClientDetail.FirstName, BookingPopUp.ႰႳ(180393332, 4), 370, 305))
                     temp = KMDataSetTableAdapters.VacTypesTableAdapter.Ⴃ(temp, myCharge.ClientDetail.FirstName, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230485, 0), 743, 648);
 
             // The last name is appended without a null check, unlike title and first name.
@@ -882,7 +882,7 @@ namespace KennelMaster
 
             // The label test reads the global tax names, but the printed label comes from the
             // charge's own name. A null name on the charge would throw in ToUpper.
-            if (Global.SalesTax1Name != null && Global.SalesTax1Name != BookingPopUp.ႰႳ(180393333, 5))
+            if (Global.SalesTax1Name != null && Global.SalesTax1Name != BookingPopUp.ႰႳ(180393333, 5) && myCharge.SalesTax1Name != null)
                 mailMergeData.Add(BookingPopUp.ႰႳ(180406435, 4), myCharge.SalesTax1Name.ToUpper());
 
             // The tax amount is written even when its label is not.
