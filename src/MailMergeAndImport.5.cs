@@ -143,9 +143,9 @@ namespace KennelMaster
                         continue;
 
                     // The field name runs from character 11, just past " MERGEFIELD", to the first
-                    // backslash. A field code with no backslash makes IndexOf return -1, so
-                    // Substring throws, and the outer catch then closes Word.
-                    var endMerge = fieldText.IndexOf("\\");
+                    // backslash. A field code with no backslash has its name run to the end of
+                    // the code.
+                    var endMerge = fieldText.IndexOf("\\") < 0 ? fieldText.Length : fieldText.IndexOf("\\");
                     var fieldNameLength = fieldText.Length - endMerge;
 
                     var fieldName = fieldText.Substring(11, endMerge - 11);
@@ -240,7 +240,8 @@ namespace KennelMaster
                 // error is swallowed so the original exception is the one rethrown.
                 try
                 {
-                    _wordDoc.Close(ref readOnly);
+                    if (_wordDoc != null)
+                        _wordDoc.Close(ref readOnly);
                     wordApp.Quit(ref readOnly, ref missing, ref missing);
                 }
                 catch (Exception ee) { }
@@ -286,7 +287,7 @@ namespace KennelMaster
                     if (!fieldText.StartsWith(@" MERGEFIELD"))
                         continue;
 
-                    var endMerge = fieldText.IndexOf("\\");
+                    var endMerge = fieldText.IndexOf("\\") < 0 ? fieldText.Length : fieldText.IndexOf("\\");
                     var fieldNameLength = fieldText.Length - endMerge;
 
                     var fieldName = fieldText.Substring(11, endMerge - 11);
