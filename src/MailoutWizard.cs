@@ -150,6 +150,7 @@ namespace KennelMaster
 				System.Windows.Forms.Application.DoEvents();
 
 				this.Dispose();
+				return;
 			}
 			else if (optSetupRenewOnly.Checked)
 			{
@@ -162,6 +163,7 @@ namespace KennelMaster
 					System.Windows.Forms.Application.DoEvents();
 
 					this.Dispose();
+					return;
 				}
 				else if (optV2Format.Checked)
 				{
@@ -177,6 +179,7 @@ namespace KennelMaster
 					System.Windows.Forms.Application.DoEvents();
 
 					this.Dispose();
+					return;
 				}
 			}
 
