@@ -32,11 +32,11 @@ namespace KennelMaster
                     }
                     else
                     {
-                        // The postal list needs both Address1 and Email set. It also drops any
+                        // The postal list needs Address1 set; Email may be empty. It also drops any
                         // address containing the staff-mail text, so those clients never reach the
                         // merge file.
                         var Result = from r in context.ClientDetails
-                                     where r.Mailings == true && r.Address1 != "" && r.Address1 != null && r.Email != "" && r.Email != null && !r.Email.Contains("staff-mail.example")
+                                     where r.Mailings == true && r.Address1 != "" && r.Address1 != null && (r.Email == null || !r.Email.Contains("staff-mail.example"))
                                      orderby r.LastName
                                      select r;
                         ClientInfo = Result.ToList();
