@@ -5,6 +5,7 @@ namespace KennelMaster
 {
     public partial class MaintenanceSchedule : Form
     {
+        private bool datePicked;
         /// <summary>
         /// Keeps bpx, bpf and bph scrolled to the same row so the parallel lists line up; a list
         /// shorter than e.Top throws and the catch leaves the rest unsynchronised.
@@ -278,19 +279,25 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Keeps the pop-up shown after a date is picked; bqb_DateChanged decides when to hide it.
+        /// Passes a picked date to bqb_DateChanged, which writes it back and hides the pop-up.
         /// </summary>
         private void bqa_DateSelected(object sender, System.Windows.Forms.DateRangeEventArgs e)
         {
             this.bqa.Visible = true;
+            this.datePicked = true;
+            bqb_DateChanged(sender, e);
+            this.datePicked = false;
         }
 
         private void bqb_DateChanged(object sender, System.Windows.Forms.DateRangeEventArgs e)
         {
             try
             {
-                // The calendar's DateChanged writes to whichever box opened it, then hides the
-                // pop-up.
+                // A picked date is written to whichever box opened the calendar, then the
+                // pop-up is hidden; other selection changes are ignored.
+                if (!this.datePicked)
+                    return;
+
                 if (this.bqn == true)
                 {
                     this.bpk.Text = this.bqb.SelectionStart.ToShortDateString();
