@@ -405,9 +405,17 @@ namespace KennelMaster
                         }
                     }
 
-                    // The retry stops at the first new conflict. Any failure here goes to the
-                    // general catch and shows the update-failed message.
-                    dc.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                    // The retry stops at the first new conflict. Any failure here shows the
+                    // update-failed message.
+                    try
+                    {
+                        dc.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show(Global.SystemUpdateFailed, Global.AccountTypeTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 catch (Exception)
                 {
@@ -468,7 +476,15 @@ namespace KennelMaster
                                 return;
                             }
                         }
-                        dc.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                        try
+                        {
+                            dc.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                        }
+                        catch (Exception)
+                        {
+                            MessageBox.Show(Global.DeleteFoodTypeFailure, Global.AccountTypeTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
