@@ -211,14 +211,14 @@ namespace KennelMaster
                     // The three tests together cover every overlap: an existing start inside the
                     // new range, an existing end inside it, or an existing period wrapping the
                     // whole new range.
-                    if ((_peakPeriod.StartDate.Date >= startDate) && (_peakPeriod.StartDate <= endDate))
+                    if ((_peakPeriod.StartDate.Date >= startDate) && (_peakPeriod.StartDate.Date <= endDate))
                     {
                         MessageBox.Show("This peak period overlaps an existing peak period.",
                             "Error", MessageBoxButtons.OK, 
                             MessageBoxIcon.Error);
                         return false;
                     }
-                    if ((_peakPeriod.EndDate >= startDate) && (_peakPeriod.EndDate <= endDate))
+                    if ((_peakPeriod.EndDate >= startDate) && (_peakPeriod.EndDate.Date <= endDate))
                     {
                         MessageBox.Show("This peak period overlaps an existing peak period.", 
                             "Error", MessageBoxButtons.OK, 
@@ -489,12 +489,21 @@ namespace KennelMaster
                 catch (ChangeConflictException)
                 {
                     // On a conflict, local values win over the stored ones; a second conflict then
-                    // throws out of this handler into the outer catch, with no message.
+                    // shows the same message as any other save error.
                     foreach (ObjectChangeConflict occ in _kenneldb.ChangeConflicts)
                     {
                         occ.Resolve(RefreshMode.KeepChanges);
                     }
-                    _kenneldb.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        _kenneldb.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (System.Exception)
+                    {
+                        MessageBox.Show("The animal type could not be saved.", "Error", 
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 catch (System.Exception)
                 {
@@ -510,6 +519,7 @@ namespace KennelMaster
                 _currentAnimalType = null;
 
                 formatListBox();
+                formatPeakPeriodBox();
             }
             catch (System.Exception)
             {
@@ -692,7 +702,18 @@ namespace KennelMaster
                         occ.Resolve(RefreshMode.KeepChanges);
                     }
 
-                    _kenneldb.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        _kenneldb.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (System.Exception)
+                    {
+                        MessageBox.Show(
+                                "The peak period could not be saved."
+                                , "Error"
+                                , MessageBoxButtons.OK
+                                , MessageBoxIcon.Error);
+                    }
                 }
 
                 catch (System.Exception)
@@ -740,7 +761,17 @@ namespace KennelMaster
                         occ.Resolve(RefreshMode.KeepChanges);
                     }
 
-                    _kenneldb.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        _kenneldb.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (System.Exception)
+                    {
+                        MessageBox.Show("The peak period could not be deleted."
+                            , "Error"
+                            , MessageBoxButtons.OK
+                            , MessageBoxIcon.Error);
+                    }
                 }
                 catch (System.Exception)
                 {
