@@ -145,9 +145,21 @@ namespace KennelMaster
                         ocs.Resolve(RefreshMode.KeepChanges);
                         }
                     // The retry runs inside the catch, so a second conflict or any error from it
-                    // is not handled by the general catch below and leaves this method.
-                    ma_localDataContext.SubmitChanges(
-                        ConflictMode.FailOnFirstConflict);
+                    // is handled here the same way as by the general catch below.
+                    try
+                        {
+                        ma_localDataContext.SubmitChanges(
+                            ConflictMode.FailOnFirstConflict);
+                        }
+                    catch(Exception)
+                        {
+                        MessageBox.Show(
+                            Strings.MessageSubmitCharge,
+                            Prompts.ExceptionSqlTail,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Exclamation);
+                        return;
+                        }
                     }
                 catch(Exception)
                     {
@@ -322,9 +334,9 @@ namespace KennelMaster
                 Enabled = true;
                 if(returning)
                     {
-                    // Entry 0 holds the client ID for LoadClient and is then matched as an
-                    // AnimalID in the loaded animal list. A FindIndex result of -1 or any error
-                    // leaves the selection as it was.
+                    // Entry 0 holds the client ID for LoadClient, and its SecondInteger is then
+                    // matched as an AnimalID in the loaded animal list. A FindIndex result of -1
+                    // or any error leaves the selection as it was.
                     LoadClient(selectionReturnDataMultiple[0].Integer);
                     try
                         {
@@ -333,7 +345,7 @@ namespace KennelMaster
                                 delegate(Animal anim)
                                 {
                                 return anim.AnimalID ==
-                                selectionReturnDataMultiple[0].Integer;
+                                selectionReturnDataMultiple[0].SecondInteger;
                                 }
                                 );
                         }
