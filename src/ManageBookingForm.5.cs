@@ -305,7 +305,8 @@ namespace KennelMaster
 
             try
             {
-                bookingList.Find(b => b.BookingID == booking.BookingID);
+                if (bookingList.Find(b => b.BookingID == booking.BookingID) == null)
+                    return false;
             }
             catch (Exception)
             {
