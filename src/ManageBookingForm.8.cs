@@ -52,6 +52,8 @@ namespace KennelMaster
                 if (nv == 0) return;
                 try
                 {
+                    StaticMethods.TrimMedicationsList(oe, nv);
+
                     global::Ⴀ.Ⴀ.Ⴈ(this, false, 595, 583);
                     KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(405, 405);
                     ne = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ny.ChargeID, oa, nw);
