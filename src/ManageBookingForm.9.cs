@@ -345,7 +345,7 @@ public partial class ManageBookingForm : Form
             }
             catch (Exception)
             {
-                MessageBox.Show(ApplicationStrings.AnimalChargesTableAdapter.SQLConnectionString, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Unable to open the booking charge.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 CloseMyForm();
             }
         }
