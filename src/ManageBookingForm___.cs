@@ -45,8 +45,9 @@ namespace KennelMaster
                 IQueryable<ChargeObject> chargeQuery = from y in this.oe.ChargeObjects select y;
                 List<ChargeObject> charges = chargeQuery.ToList();
                 // Only the first charge of this client that names the booking in any slot is used.
-                // ny is not reset beforehand, so when nothing matches, the value it already held
-                // is what the branches below read.
+                // ny is reset beforehand, so when nothing matches, no earlier charge is read by
+                // the branches below.
+                this.ny = null;
                 for (int index = 0; index < charges.Count; index++)
                 {
                     // Comparing a nullable slot with an int is false when the slot is null, so
@@ -61,6 +62,8 @@ namespace KennelMaster
                         break;
                     }
                 }
+                if (this.ny == null)
+                    return true;
 
                 // Slots are tested in order 1 to 4. If the same id sits in two slots, the lower
                 // slot wins.
