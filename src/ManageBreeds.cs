@@ -528,13 +528,25 @@ namespace KennelMaster
                                 RefreshFormData();
                             }
                         }
-                        // This retries once after the conflicts are resolved. Any further conflict
-                        // goes to the general catch below.
-                        this.kmDataContext.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                        // This retries once after the conflicts are resolved. Any further failure
+                        // is handled as in the general catch below.
+                        try
+                        {
+                            this.kmDataContext.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                        }
+                        catch (Exception)
+                        {
+                            MessageBox.Show("A database error occurred, Please re-enter your record", "Delete Breed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            this.currentBreed = null;
+                            RefreshFormData();
+                            return;
+                        }
                     }
                     catch (Exception eX)
                     {
                         MessageBox.Show("A database error occurred, Please re-enter your record", "Delete Breed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        this.currentBreed = null;
+                        RefreshFormData();
                         return;
                     }
 
@@ -630,11 +642,23 @@ namespace KennelMaster
                         }
                     }
                     // This retry stops at the first conflict that is still left.
-                    this.kmDataContext.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        this.kmDataContext.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("A database error occurred, Please re-enter your record", "Save Breed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        this.currentBreed = null;
+                        RefreshFormData();
+                        return;
+                    }
                 }
                 catch (Exception eX)
                 {
                     MessageBox.Show("A database error occurred, Please re-enter your record", "Save Breed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    this.currentBreed = null;
+                    RefreshFormData();
                     return;
                 }
 
