@@ -1015,6 +1015,10 @@ namespace KennelMaster
             {
                 animalCharges = charges.ToList();
             }
+            else
+            {
+                animalCharges = new List<AnimalCharge>();
+            }
 
             foreach (var charge in animalCharges)
             {
@@ -1226,6 +1230,7 @@ namespace KennelMaster
                 btnSave.Enabled = false;
                 btnSave.ForeColor = Color.DarkSlateGray;
 
+                LINQDataContext.Refresh(RefreshMode.OverwriteCurrentValues, animalCharge);
                 animalCharge = null;
                 LoadChargeLists();
                 return;
