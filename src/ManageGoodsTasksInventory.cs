@@ -732,9 +732,17 @@ namespace KennelMaster
                             return;
                         }
                     }
-                    // The retry stops at the first conflict; a second conflict lands in the
-                    // general catch and shows the save error.
-                    context.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // The retry stops at the first conflict; a second conflict shows the save
+                    // error, as the general catch does.
+                    try
+                    {
+                        context.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("An error occurred while saving.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 catch (Exception exception)
                 {
@@ -750,6 +758,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
+                MessageBox.Show("An error occurred while saving.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -786,7 +795,15 @@ namespace KennelMaster
                             return;
                         }
                     }
-                    context.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        context.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("An error occurred while deleting.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 catch (Exception exception)
                 {
