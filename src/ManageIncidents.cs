@@ -38,6 +38,8 @@ namespace KennelMaster
                 MessageBox.Show("Not working", "Oops", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 BtnClose_Click(this, new EventArgs());
+
+                return;
 			}
 
             // This flag stops the change handlers from enabling Submit while the form fills its
@@ -912,7 +914,13 @@ namespace KennelMaster
 						}
 					}
 
-					myContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+					try
+					{
+						myContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+					}
+					catch (Exception)
+					{
+					}
 				}
 				catch (Exception)
 				{
@@ -1009,6 +1017,10 @@ namespace KennelMaster
 							myIncident.Occurred = myIncident.Occurred.Value.AddHours(dtpOccurredTime.Value.Hour);
 							myIncident.Occurred = myIncident.Occurred.Value.AddMinutes(dtpOccurredTime.Value.Minute);
 						}
+						else
+						{
+							myIncident.Occurred = myIncident.Occurred.Value.AddHours(12);
+						}
 
 						myIncident.Title = tbTitle.Text;
 						myIncident.Incident1 = tbIncident.Text;
@@ -1030,6 +1042,10 @@ namespace KennelMaster
 						{
 							currentlySelectedIncident.Occurred = currentlySelectedIncident.Occurred.Value.AddHours(dtpOccurredTime.Value.Hour);
 							currentlySelectedIncident.Occurred = currentlySelectedIncident.Occurred.Value.AddMinutes(dtpOccurredTime.Value.Minute);
+						}
+						else
+						{
+							currentlySelectedIncident.Occurred = currentlySelectedIncident.Occurred.Value.AddHours(12);
 						}
 
 						currentlySelectedIncident.Title = tbTitle.Text;
@@ -1067,8 +1083,15 @@ namespace KennelMaster
 					}
 
 					// This retries once after resolving. FailOnFirstConflict makes a fresh clash
-					// fall through to the general error message.
-					myContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+					// show the general error message.
+					try
+					{
+						myContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+					}
+					catch (Exception)
+					{
+						MessageBox.Show("The incident can't be submitted", "You can't do that!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
 				}
 				catch (Exception)
 				{
@@ -1196,7 +1219,14 @@ namespace KennelMaster
 							}
 						}
 
-						myContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+						try
+						{
+							myContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+						}
+						catch (Exception)
+						{
+							MessageBox.Show("The incident can't be deleted", "You can't do that!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+						}
 					}
 					catch (Exception)
 					{
