@@ -215,7 +215,7 @@ namespace KennelMaster
                         // The in-use prompt only runs when both status helper checks pass; any
                         // other status edit saves without asking.
                         if (StaticMethods.CompareStatus(cov.Text, cqa.Status) &&
-                            StaticMethods.TextComboMatch(cqa.Status, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetKennelInactive()))
+                            StaticMethods.TextComboMatch(cov.Text, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetKennelInactive()))
                         {
                             if (IsKennelInUse(cqa.KennelID))
                             {
@@ -274,7 +274,8 @@ namespace KennelMaster
                             cqa = null;
                             // This creates a new data context, which drops every entity and
                             // pending change tracked by the old one.
-                            initializeForm();
+                            cqd = new KMLinqSQLDataContext();
+                            fillList();
                             loadForm();
                             return;
                         }
@@ -323,7 +324,13 @@ namespace KennelMaster
                 // top row.
                 kennelListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(coj.TopIndex, true));
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + KMDataSetTableAdapters.ChargeObjectsTableAdapter.GetNoCommitCorrupt(), 
+                    KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().Request, 
+                    MessageBoxButtons.OK, 
+                    MessageBoxIcon.Error);
+            }
         }
     }
 }
