@@ -35,6 +35,9 @@ namespace KennelMaster
         //Whether the details panel is adding a new medication rather than editing one
         private bool addingNewMedication = false;
 
+        //Whether the dialog was opened through the view-only overload
+        private bool viewOnly = false;
+
         //Medication being examined/added/deleted etc
         private MedicationRecordObject changedMedication;
 
@@ -119,11 +122,13 @@ namespace KennelMaster
             try
             {
                 this.bookingObject = getBookingObject();
+                if (this.bookingObject == null) { throw new InvalidOperationException(); }
             }
             catch (Exception)
             {
                 MessageBox.Show("S. Connect Mantys " + "a Lytic ro su " + "ליל" + "目近 Node rise not. COXv9", "Access denied", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 closeButton_Click(this, new EventArgs());
+                return;
             }
 
             populateMedicationListBox();
@@ -176,11 +181,13 @@ namespace KennelMaster
             try
             {
                 this.bookingObject = getBookingObject();
+                if (this.bookingObject == null) { throw new InvalidOperationException(); }
             }
             catch (Exception)
             {
                 MessageBox.Show("Downis Mill " + "noorgil" + "طيرة" + "独会第 " + "trolan " + "does not work like this. DF", "Access denied", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 closeButton_Click(this, new EventArgs());
+                return;
             }
 
             populateMedicationListBox();
@@ -206,6 +213,7 @@ namespace KennelMaster
                 durationNoticeTextBox2.Text = "";
             }
 
+            viewOnly = true;
             medicationGroupBox.Enabled = false;
             instructionLabel.Visible = false;
             addNewMedButton.Enabled = false; //Since this is from anywhere you cant add a medication
@@ -399,19 +407,19 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Also runs when loading the booking fails during construction, so the same validation and
-        /// trim apply then.
+        /// Also runs when loading the booking fails during construction. Validation and trim are
+        /// then skipped, since there is no booking.
         /// </summary>
         private void closeButton_Click(object sender, EventArgs e) //this method closes the form
         {
-            if (!getDataValidated())
+            if (bookingObject != null && !getDataValidated())
             {
                 return;
             }
 
             // Out-of-stay entries are trimmed only when the connection check passes. Otherwise the
             // dialog still closes without trimming.
-            if (StaticMethods.CheckDatabaseConnection(false))
+            if (bookingObject != null && StaticMethods.CheckDatabaseConnection(false))
             {
                 StaticMethods.TrimMedicationsList(this.dataClassesDataContext, bookingObject.BookingID); //removes medications outside the booking
             }
@@ -466,7 +474,7 @@ namespace KennelMaster
                 return;
             }
 
-            medicationGroupBox.Enabled = true;
+            medicationGroupBox.Enabled = !viewOnly;
             medicationConductedGroupBox.Visible = true;
 
             newMedicationTypeTb.ReadOnly = false;
@@ -495,8 +503,7 @@ namespace KennelMaster
             {
                 timeCheckBox.Enabled = true;
 
-                // A null or empty Time leaves the checkbox and the picker as
-                // populateMedicationListBox set them.
+                // A null or empty Time clears the checkbox, which resets the picker.
                 if (changedMedication.Time != null && changedMedication.Time != "")
                 {
                     // Parses the stored text with the current culture. It relies on the "h:mm tt"
@@ -505,6 +512,10 @@ namespace KennelMaster
                     timeCheckBox.Checked = true;
                     newMedicationTimePicker.Value = time;
                 }
+                else
+                {
+                    timeCheckBox.Checked = false;
+                }
             }
 
             newMedicationDatePicker.Value = changedMedication.StartDate.Value;
@@ -512,7 +523,7 @@ namespace KennelMaster
 
             saveChangesButton.Enabled = false;
             saveChangesButton.ForeColor = Color.DarkSlateGray;
-            deleteButton.Enabled = true;
+            deleteButton.Enabled = !viewOnly;
 
             addingNewMedication = false;
         }
@@ -549,7 +560,15 @@ namespace KennelMaster
                     }
                 }
 
-                this.dataClassesDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    this.dataClassesDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Error trying to save changes. I think it tastes of SULPHUR", "Timeout Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             catch (Exception ex)
             {
@@ -625,6 +644,7 @@ namespace KennelMaster
                     // Cleared as soon as the insert is queued, so a second click edits instead of
                     // adding again.
                     addingNewMedication = false;
+                    changedMedication = newMedObject;
                 }
                 else
                 {
@@ -667,7 +687,15 @@ namespace KennelMaster
                     }
                 }
 
-                this.dataClassesDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    this.dataClassesDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Cease's use it! Inactive northern continues narrow. 7V2I", "Timeout", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             catch (Exception ex)
             {
@@ -740,10 +768,20 @@ namespace KennelMaster
                     }
                 }
 
-                this.dataClassesDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    this.dataClassesDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    this.dataClassesDataContext.MedicationRecordObjects.DeleteAllOnSubmit(copiedList);
+                    MessageBox.Show("This is more than double than the EXPECTED SUPPLY! A gel without spots shines like an earring.N. yC9r", "Timeout Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             catch (Exception ex)
             {
+                this.dataClassesDataContext.MedicationRecordObjects.DeleteAllOnSubmit(copiedList);
                 MessageBox.Show("This is more than double than the EXPECTED SUPPLY! A gel without spots shines like an earring.N. yC9r", "Timeout Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
