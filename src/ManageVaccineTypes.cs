@@ -225,8 +225,14 @@ namespace KennelMaster
                     }
 
                     // The retry uses FailOnFirstConflict, so any new conflict fails at once and
-                    // goes to the general handler rather than looping.
-                    kmdc.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // shows the general error rather than looping.
+                    try { kmdc.SubmitChanges(ConflictMode.FailOnFirstConflict); }
+                    catch (Exception)
+                    {
+                        MessageBox.Show(MaintenanceSchedule.RM(832485487, 1),
+                            KMDataSetTableAdapters.VetDetailsTableAdapter.RM(886230489, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
                 }
                 catch (Exception)
                 {
@@ -306,7 +312,13 @@ namespace KennelMaster
                     }
                 }
 
-                kmdc.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try { kmdc.SubmitChanges(ConflictMode.FailOnFirstConflict); }
+                catch (Exception)
+                {
+                    MessageBox.Show(KMDataSetTableAdapters.VetDetailsTableAdapter.RM(886220244, 3),
+                        KMDataSetTableAdapters.VetDetailsTableAdapter.RM(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
             }
             catch (Exception)
             {
