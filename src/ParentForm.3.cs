@@ -93,6 +93,8 @@ namespace KennelMaster
 
 
                             //set the online status of the database
+                            server.Databases.Refresh();
+                            backupDatabase = server.Databases[ChargeObjectsTableAdapter.GetDatabaseName()];
                             backupDatabase.SetOnline();
 
                             //flush connection pool's
@@ -140,7 +142,7 @@ namespace KennelMaster
             ChildFormHeight = 677;
 
             bxr = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
-            bxs = this.Bounds.Width;
+            bxs = this.Bounds.Height;
 
             // The values are divided as floats. On a 1920 wide screen, (1920 - 9) / 1015 is about
             // 1.88, which the clamp below cuts to 1.3.

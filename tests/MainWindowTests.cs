@@ -430,17 +430,17 @@ namespace KennelMaster.Tests
             {
                 float byScreen = Math.Max(0.9f, Math.Min(1.3f, (Screen.PrimaryScreen.Bounds.Width - 9) / 1015f));
 
-                parent.Width = 400;
+                parent.Height = 400;
                 TestProgram.Call(parent, "DetermineChildSizeAndPosition");
                 Assert.Equal(Math.Min(byScreen, 0.9f), parent.ChildScaleFactor, 4);
 
-                parent.Width = 70 + 677;
+                parent.Height = 70 + 677;
                 TestProgram.Call(parent, "DetermineChildSizeAndPosition");
                 Assert.Equal(Math.Min(byScreen, 1f), parent.ChildScaleFactor, 4);
                 Assert.Equal(677 * parent.ChildScaleFactor, parent.ChildFormHeight, 3);
                 Assert.Equal((int)((Screen.PrimaryScreen.Bounds.Width - 10 - parent.ChildFormWidth) / 2), parent.ChildFormXCoord);
 
-                parent.Width = 5000;
+                parent.Height = 5000;
                 TestProgram.Call(parent, "DetermineChildSizeAndPosition");
                 Assert.Equal(Math.Min(byScreen, 1.3f), parent.ChildScaleFactor, 4);
 

@@ -94,6 +94,11 @@ namespace Microsoft.SqlServer.Management.Smo
         {
             get { throw NoServer.Error("finding database " + name); }
         }
+
+        public void Refresh()
+        {
+            throw NoServer.Error("refreshing the database list");
+        }
     }
 
     public class Database
