@@ -119,7 +119,7 @@ namespace KennelMaster
                         // Amount is nullable, so .Value throws on a stored null. A value above the
                         // control's Maximum (100000000) or below its Minimum also makes the
                         // assignment throw.
-                        amountUpDown.Value = ChPayment.Amount.Value;
+                        amountUpDown.Value = Math.Abs(ChPayment.Amount.Value);
                         // With a DropDownList combo, setting Text selects only a matching item. A
                         // stored type not in the list leaves the default selection in place.
                         pmtTypeDropDown.Text = ChPayment.Type;
@@ -158,6 +158,7 @@ namespace KennelMaster
             decimal amount = new decimal(0);       //the amount in the default currency.
             // The control rounds to 2 decimal places, so amounts are whole cents.
             amount = amountUpDown.Value;
+            object queuedPmt = null;  //a new payment queued for insert by this call, if any.
             if (pmtFromClientScreen)
             {
                 //will be a client account payment (not a charge payment).
@@ -229,15 +230,15 @@ namespace KennelMaster
                 pmt.Notes = notesTxt.Text;
                 //add the payment to queue:
                 db.ClientAccountPayments.InsertOnSubmit(pmt);
+                queuedPmt = pmt;
             }
             else
             {
                 //will be a charge payment.
-                ChargePayment pmt = new ChargePayment(); //("PaymentID,ChargeID,Amount,Type,Notes")            
-                // In the charge path, filteredID is used as the ChargeID even when the dialog was
-                // opened to edit a payment. In that case it holds a PaymentID, and this saves a
-                // new row rather than updating ChPayment.
-                pmt.ChargeID = filteredID;
+                ChargePayment pmt = ChPayment ?? new ChargePayment(); //("PaymentID,ChargeID,Amount,Type,Notes")            
+                // When editing, ChPayment is updated in place and keeps its own ChargeID;
+                // otherwise filteredID holds the ChargeID for the new row.
+                pmt.ChargeID = ChPayment != null ? ChPayment.ChargeID : filteredID;
                 if (refund)
                 {
                     pmt.Amount = new decimal(-1) * amount;
@@ -249,7 +250,7 @@ namespace KennelMaster
                     var paymentsQuery = new List<ChargePayment>();
                     for (int i = 0; i < queryPayments.Count; i++)
                     {
-                        if (queryPayments[i].ChargeID == filteredID)
+                        if (queryPayments[i].ChargeID == pmt.ChargeID)
                         {
                             //match found
                             if (queryPayments[i].Type != PaymentTypes.Refund.ToString())
@@ -282,7 +283,11 @@ namespace KennelMaster
                 pmt.Type = pmtTypeDropDown.Text;
                 pmt.ChqNo = chequeNoTxt.Text;
                 //add the payment to queue:
-                db.ChargePayments.InsertOnSubmit(pmt);
+                if (ChPayment == null)
+                {
+                    db.ChargePayments.InsertOnSubmit(pmt);
+                    queuedPmt = pmt;
+                }
             }
             //execute the queued commands.
             try
@@ -309,13 +314,14 @@ namespace KennelMaster
                             ObjectChangeConflict conflict = conflictEnum.Current;
                             // KeepChanges keeps this user's edited values and takes database
                             // values only for members not changed locally. If a conflict cannot be
-                            // resolved this way, the save is abandoned with a message and the
-                            // changes stay queued on the shared context.
+                            // resolved this way, the save is abandoned with a message and a newly
+                            // queued payment is withdrawn from the shared context.
                             conflict.Resolve(RefreshMode.KeepChanges);
                         }
                         catch (InvalidOperationException)
                         {
                             System.Windows.Forms.MessageBox.Show(Resources.concurrency2, Resources.error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            if (queuedPmt != null) db.GetTable(queuedPmt.GetType()).DeleteOnSubmit(queuedPmt);
                             return false;
                         }
                     }
@@ -325,12 +331,22 @@ namespace KennelMaster
                     conflictEnum.Dispose();
                 }
                 //resubmit changes:
-                db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show(Resources.concurrency1, Resources.error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (queuedPmt != null) db.GetTable(queuedPmt.GetType()).DeleteOnSubmit(queuedPmt);
+                    return false;
+                }
             }
             catch (Exception)
             {
                 //another exception
                 System.Windows.Forms.MessageBox.Show(Resources.concurrency1, Resources.error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (queuedPmt != null) db.GetTable(queuedPmt.GetType()).DeleteOnSubmit(queuedPmt);
                 return false;
             }
             return true;
