@@ -227,13 +227,13 @@ namespace KennelMaster
                             charge.Booking2ID.ToString(), //  2
                             charge.Booking3ID.ToString(), //  3
                             charge.Booking4ID.ToString(), //  4
-                            charge.BookingCharges.Value.ToString(),  //  5
-                            charge.OtherTaxable.Value.ToString(),    //  6
-                            charge.Misc.Value.ToString(),            //  7
-                            charge.PaymentSurcharge.Value.ToString(),//  8
-                            charge.TotalCharge.Value.ToString(),     //  9
-                            charge.AmountPaid.Value.ToString(),      // 10
-                            charge.WriteOff.Value.ToString(),                                   // 11
+                            charge.BookingCharges?.ToString(),  //  5
+                            charge.OtherTaxable?.ToString(),    //  6
+                            charge.Misc?.ToString(),            //  7
+                            charge.PaymentSurcharge?.ToString(),//  8
+                            charge.TotalCharge?.ToString(),     //  9
+                            charge.AmountPaid?.ToString(),      // 10
+                            charge.WriteOff?.ToString(),                                   // 11
                             charge.InvoiceDate?.ToString() ?? BookingPopUp.ႰႳ(180393335, 7),    // 12
                             charge.InvoiceNo?.ToString() ?? BookingPopUp.ႰႳ(180393333, 5),      // 13
                             charge.PaymentStatus,     // 14
