@@ -67,6 +67,7 @@ namespace KennelMaster
 
             try
             {
+				clw = null;
 				clw = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseReportsForm), 2, true, null, ReportsFormReportDescriptions.AnimalRept);
 				// The print runs before the form is sized by orientation, so the sizing step does
 				// not affect what has already printed.
@@ -77,7 +78,11 @@ namespace KennelMaster
             {
 				// The list form is disposed on failure, because it is never shown and nothing else
 				// would close it.
-				clw.Dispose();
+				if (clw != null)
+				{
+					clw.Dispose();
+				}
+				DisplayHistoricReportError();
             }
         }
 		
@@ -94,13 +99,18 @@ namespace KennelMaster
 
             try
             {
+				clw = null;
 				clw = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseReportsForm), 4, true, null, ReportsFormReportDescriptions.MaintenanceRept);
 				clw.printButton_Click(this, new System.EventArgs());
 				KMDataSetTableAdapters.TitleTableAdapter.SizeOfReportBasedOnOrientation(clw, 810, 803);
 			}
 			catch (Exception)
             {
-				clw.Dispose();
+				if (clw != null)
+				{
+					clw.Dispose();
+				}
+				DisplayHistoricReportError();
             }
         }
 		
@@ -120,13 +130,18 @@ namespace KennelMaster
 
             try
             {
+				clw = null;
 				clw = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseReportsForm), 5, true, null, ReportsFormReportDescriptions.VaccinationRept);
 				clw.printButton_Click(this, new System.EventArgs());
 				KMDataSetTableAdapters.TitleTableAdapter.SizeOfReportBasedOnOrientation(clw, 209, 216);
 			}
 			catch (System.Exception)
             {
-				clw.Dispose();
+				if (clw != null)
+				{
+					clw.Dispose();
+				}
+				DisplayHistoricReportError();
             }
         }
 
@@ -143,6 +158,7 @@ namespace KennelMaster
 
             try
             {
+				clw = null;
 				// Same print path as the other direct reports, but the orientation is forced
 				// before printing.
 				clw = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseReportsForm), 6, true, null, ReportsFormReportDescriptions.MedicationRept);
@@ -154,7 +170,11 @@ namespace KennelMaster
 			}
 			catch (System.Exception)
             {
-				clw.Dispose();
+				if (clw != null)
+				{
+					clw.Dispose();
+				}
+				DisplayHistoricReportError();
             }
         }
 
