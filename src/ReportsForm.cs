@@ -123,7 +123,7 @@ namespace KennelMaster
 			this.MainMenu.BackColor = System.Drawing.Color.DarkSlateGray;
 			this.MainMenu.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.MainMenu.Font = new System.Drawing.Font("Ubuntu", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
-			this.MainMenu.ForeColor = System.Drawing.Color.DarkSlateGray;
+			this.MainMenu.ForeColor = System.Drawing.Color.White;
 			this.MainMenu.Location = new System.Drawing.Point(884, 620);
 			this.MainMenu.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
 			this.MainMenu.Name = "MainMenu";
