@@ -69,7 +69,7 @@ namespace KennelMaster {
                     adminExists = true;
 
                 UsernameListBox.Items.Add(login.UserName);
-                PasswordListingBox.Items.Add(login.Password);
+                PasswordListingBox.Items.Add("********");
                 if (login.AdminLevel == true)
                     UserNameListingBox.Items.Add("Administrator");
                 else
@@ -215,7 +215,19 @@ namespace KennelMaster {
                         }
                     }
 
-                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try {
+                        dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (System.Data.SqlClient.SqlException) {
+                        MessageBox.Show("The user could not be saved to the database.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        LoadUsers();
+                        return;
+                    }
+                    catch (Exception ex) {
+                        MessageBox.Show(ex.Message + " The user could not be saved.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        LoadUsers();
+                        return;
+                    }
                 }
                 catch (System.Data.SqlClient.SqlException) {
                     MessageBox.Show("The user could not be saved to the database.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -287,7 +299,13 @@ namespace KennelMaster {
                         }
                     }
 
-                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try {
+                        dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception) {
+                        MessageBox.Show("The user could not be deleted.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
                 }
                 catch (Exception) {
                     MessageBox.Show("The user could not be deleted.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
