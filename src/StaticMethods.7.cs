@@ -40,9 +40,9 @@ namespace KennelMaster
 				if (FilteredList[i].KennelID == 0)
 				{
 					// On the departure day the kennel comes from the split row dated the night
-					// before. This test compares full DateTime values, so it matches only when the
-					// time parts are equal too.
-					if (FilteredList[i].DateOut == selectedDate)
+					// before. This test compares the date parts only, so any time of day is
+					// ignored.
+					if (FilteredList[i].DateOut.Date == selectedDate.Date)
 					{
 						for (int j = 0; j < SplitBookingObjectList.Count; j++)
 						{
@@ -120,7 +120,7 @@ namespace KennelMaster
 			// generate task sheet of animals
 			for (int curBookingID=0;curBookingID<JoinedList.Count;curBookingID++)
 			{
-				// Any exception, such as a missing type or kennel from Find or a null EndDate,
+				// Any exception, such as a missing type or kennel from Find,
 				// skips the rest of this animal's entries. Rows already added for it stay, and the
 				// next animal is still processed.
 				try
@@ -198,7 +198,7 @@ namespace KennelMaster
 							{
 								// The task's end date is inclusive. A task from the 3rd to the 5th
 								// is listed on the 3rd, 4th and 5th.
-								if (selectedDate.Date >= ExtraTaskList[curScheduleID].StartDate.Date && !(ExtraTaskList[curScheduleID].EndDate.Value.Date < selectedDate.Date))
+								if (selectedDate.Date >= ExtraTaskList[curScheduleID].StartDate.Date && (!ExtraTaskList[curScheduleID].EndDate.HasValue || !(ExtraTaskList[curScheduleID].EndDate.Value.Date < selectedDate.Date)))
 								{
 									string curTaskName = ExtraTaskList[curScheduleID].TaskName;
 
@@ -244,7 +244,7 @@ namespace KennelMaster
 							if (med.BookingID == JoinedList[curBookingID].BookingID)
 							{
 								// The medication's start and end dates are both inclusive.
-								if (selectedDate.Date <= med.EndDate.Value.Date && selectedDate.Date >= med.StartDate.Value.Date)
+								if ((!med.EndDate.HasValue || selectedDate.Date <= med.EndDate.Value.Date) && (!med.StartDate.HasValue || selectedDate.Date >= med.StartDate.Value.Date))
 								{
 									string medType = BookingPopUp.NONESTATUS;
 									string timeSortOrder = BookingPopUp.NONESTATUS;
@@ -276,7 +276,7 @@ namespace KennelMaster
 									{
 										// The frequency is counted from the medication's start
 										// date, with its time part dropped.
-										if (FreqCalculator(selectedDate, med.MedicationFreq, med.StartDate.Value.Date, JoinedList[curBookingID].DateOut))
+										if (FreqCalculator(selectedDate, med.MedicationFreq, med.StartDate.GetValueOrDefault(JoinedList[curBookingID].DateIn).Date, JoinedList[curBookingID].DateOut))
 										{
 											AddEntryMethod(JoinedList[curBookingID], curAnimal.AnimalName, curAnimal.AnimalType, curKennelRef, medType, med.MedicationDose, med.MedicationFreq, timeSortOrder, med.MedicationNotes);
 										}
