@@ -29,10 +29,10 @@ namespace KennelMaster
                         if (selectedDate.Date == iterDate.Date) return true;
                     }
                     break;
-                // This matches the start day only.
+                // This matches every Monday to Friday from startDate to dateOut inclusive.
                 case GlobalConstantsTableAdapter.FREQUENCY_WEEKDAYS:
-                    if (selectedDate.Date == startDate.Date) return true;
-                    return false;
+                    if (selectedDate.Date < startDate.Date || selectedDate.Date > dateOut.Date) return false;
+                    return selectedDate.DayOfWeek != DayOfWeek.Saturday && selectedDate.DayOfWeek != DayOfWeek.Sunday;
             }
 
             // Unrecognised frequencies never match.

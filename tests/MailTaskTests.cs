@@ -218,9 +218,9 @@ namespace KennelMaster.Tests
         }
 
         // On the task list an every-second-day task falls on the start day and every second day
-        // after it, a weekly one on the start day and every seventh day, both up to and including
-        // the out day and whatever the times of day; a frequency the list does not count by date
-        // never matches here. The days matched are as many as the occurrences the task is charged.
+        // after it, a weekly one on the start day and every seventh day, a weekdays one on every
+        // Monday to Friday, all up to and including the out day and whatever the times of day; a
+        // frequency the list does not count by date never matches here. The days matched are as many as the occurrences the task is charged.
         [Fact]
         public void TaskFrequenciesFallOnTheirDaysOfTheStay()
         {
@@ -232,6 +232,7 @@ namespace KennelMaster.Tests
 
             Assert.Equal(new[] { 1, 3, 5, 7, 9, 11, 13, 15 }, daysOf(GlobalConstantsTableAdapter.FREQUENCY_EVERY_SECOND_DAY));
             Assert.Equal(new[] { 1, 8, 15 }, daysOf(GlobalConstantsTableAdapter.FREQUENCY_WEEKLY));
+            Assert.Equal(new[] { 1, 4, 5, 6, 7, 8, 11, 12, 13, 14, 15 }, daysOf(GlobalConstantsTableAdapter.FREQUENCY_WEEKDAYS));
             Assert.Empty(daysOf("Every day"));
             Assert.False(StaticMethods.FreqCalculator(new DateTime(2024, 3, 17), GlobalConstantsTableAdapter.FREQUENCY_EVERY_SECOND_DAY, dateIn, dateOut));
             Assert.False(StaticMethods.FreqCalculator(new DateTime(2024, 2, 28), GlobalConstantsTableAdapter.FREQUENCY_EVERY_SECOND_DAY, dateIn, dateOut));
