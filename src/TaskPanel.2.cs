@@ -41,6 +41,8 @@ namespace KennelMaster
                 MessageBox.Show("Error opening booking", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 TaskPanel_Close(this, new EventArgs());
+
+                return;
             }
 
             // avc stays true for the whole initial load and is cleared once loading ends.
@@ -75,6 +77,8 @@ namespace KennelMaster
                 MessageBox.Show("Error opening booking", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
                 TaskPanel_Close(this, new EventArgs());
+
+                return;
             }
 
             TaskPanel_LoadForm();
@@ -252,6 +256,10 @@ namespace KennelMaster
                 if (item.EndDate != null)
                 {
                     aua.Items.Add(item.EndDate.Value.ToShortDateString());
+                }
+                else
+                {
+                    aua.Items.Add(string.Empty);
                 }
 
                 if (item.Time != null)

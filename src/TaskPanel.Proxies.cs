@@ -12,6 +12,12 @@ namespace KennelMaster
         private void Ⴈ() { TaskPanel_LoadInventoryItemsList(); }
         private void Ⴐ() { TaskPanel_EnableControls(); }
         private void Ⴀ(ServantFormTypes formType, bool refresh, int id, string name, List<ReturnObject> returnObjects) { TaskPanel_ServantFormCallBack(formType, refresh, id, name, returnObjects); }
-        private void TaskPanel_Close(object sender, EventArgs e) { btnOk_Click(sender, e); }
+        // Closes a panel whose booking could not be loaded: nothing is saved, the servant form
+        // is told and the panel is disposed, as at the end of btnOk_Click.
+        private void TaskPanel_Close(object sender, EventArgs e)
+        {
+            aus(ServantFormTypes.TaskPanel, auy, avb, BookingPopUp.ႰႳ(180393333, 5), null);
+            Dispose();
+        }
     }
 }
