@@ -17,8 +17,8 @@ namespace KennelMaster
                 // first such task whatever the answer is.
                 if (tob.StartDate.Date > auw.DateOut.Date ||
                     tob.StartDate.Date < auw.DateIn.Date ||
-                    tob.EndDate.Value.Date < auw.DateIn.Date ||
-                    tob.EndDate.Value.Date > auw.DateOut.Date
+                    (tob.EndDate.HasValue && tob.EndDate.Value.Date < auw.DateIn.Date) ||
+                    (tob.EndDate.HasValue && tob.EndDate.Value.Date > auw.DateOut.Date)
                     )
                 {
                     DialogResult dr = MessageBox.Show("One or more task dates are outside the booking range.  These tasks will not be allocated.  Save anyway?", "Kennel Master", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
@@ -100,8 +100,14 @@ namespace KennelMaster
                         }
 
                         // The retry stops at the first conflict, so a second failure is caught
-                        // below and the task charges are not saved on this pass.
-                        ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        // here and the task charges are not saved on this pass.
+                        try
+                        {
+                            ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                     catch (Exception)
                     {
@@ -282,7 +288,14 @@ namespace KennelMaster
                         }
                     }
 
-                    ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show(ManageKennelsDialog.ႰႣ(1754887829, 4), VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    }
                 }
                 catch (Exception)
                 {
