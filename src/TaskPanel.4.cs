@@ -65,9 +65,8 @@ namespace KennelMaster
 						}
 					}
 					ႳႥ.Text = auv.Occurrences.ToString();
-					// Throws if the task has no unit charge, and the empty catch then leaves avc
-					// raised.
-					auq.Value = auv.UnitCharge.Value;
+					// A task with no unit charge shows zero.
+					auq.Value = auv.UnitCharge.GetValueOrDefault();
 					aui.Text = auv.Charge.ToString();
 					ate.Enabled = true;
 					atf.Enabled = false;
@@ -238,9 +237,16 @@ namespace KennelMaster
 									return;
 								}
 							}
-							// The retry stops at the first new conflict; that exception falls to
-							// the outer catch, which shows no message.
-							ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+							// The retry stops at the first new conflict; that exception shows
+							// the delete error message.
+							try
+							{
+								ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+							}
+							catch (Exception)
+							{
+								MessageBox.Show(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818195283, 5), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230493, 4), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+							}
 						}
 						catch (Exception)
 						{
