@@ -269,6 +269,8 @@ namespace KennelMaster
                 this.Enabled = false;
                 Application.DoEvents();
                 masterFormCallBack(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393328, 0), null);
+                Global.AppParentForm.Resize -= new EventHandler(AddLoginPanel);
+                Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToScreenClick);
                 Dispose();
             }
             else
