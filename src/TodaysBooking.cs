@@ -293,8 +293,9 @@ namespace KennelMaster
                 // Bookings are looked up in todaysBookings by the selected ID, not by row index,
                 // so display order does not matter.
                 selectedBooking = todaysBookings.Find(IsSelectedBooking);
-                // Edit is offered only when the archive check passes; otherwise the button stays
-                // hidden from earlier.
+                // Edit is offered only when the archive check passes; otherwise the button is
+                // hidden.
+                editButton.Visible = false;
                 if(StaticMethods.CheckBookingArchiveStatus(dataContext, selectedBooking.BookingID))
                 {
                     editButton.Visible = true;
