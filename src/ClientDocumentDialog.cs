@@ -174,7 +174,15 @@ private void DeleteButton_Click(object sender, EventArgs e)
                     }
                 }
                 // The retry stops at the first new conflict instead of looping again.
-                dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("That variable can only be deleted if unused, please contact Support.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
             }
             catch (Exception)
             {
@@ -316,7 +324,15 @@ private void SaveButton_Click(object sender, EventArgs e)
             }
             // This repeats the conflict handling used by delete: resolve with local values, then
             // submit once more.
-            dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+            try
+            {
+                dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Sorry we were not able to save your data", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
         }
         catch (Exception)
         {
