@@ -118,7 +118,15 @@ namespace KennelMaster
                 {
                     occ.Resolve(RefreshMode.KeepChanges);
                 }
-                dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return false;
+                }
             }
             catch (Exception ex)
             {
