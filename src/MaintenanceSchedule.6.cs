@@ -77,8 +77,17 @@ namespace KennelMaster
 								}
 							}
 							// This second submit stops at the first conflict that remains after
-							// resolution; any failure falls into the generic catch.
-							bqs.SubmitChanges(ConflictMode.FailOnFirstConflict);
+							// resolution; any failure is reported as in the generic catch.
+							try
+							{
+								bqs.SubmitChanges(ConflictMode.FailOnFirstConflict);
+							}
+							catch (Exception)
+							{
+								MessageBox.Show(ChargeObjectsTableAdapter.ႨႥ(653684788, 2), VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+								Ⴈ();
+								return;
+							}
 						}
 						catch (Exception)
 						{
@@ -149,7 +158,16 @@ namespace KennelMaster
                                 return;
                             }
                         }
-                        bqs.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        try
+                        {
+                            bqs.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        }
+                        catch (Exception)
+                        {
+                            MessageBox.Show(BookingPopUp.ႰႳ(180406271, 8), VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            Ⴈ();
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
