@@ -64,9 +64,17 @@ namespace KennelMaster
                             return;
                         }
                     }
-                    // The retry uses FailOnFirstConflict, so a second conflict throws and goes to
-                    // the generic handler instead of looping.
-                    cqd.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // The retry uses FailOnFirstConflict, so a second conflict throws and is
+                    // handled as by the generic handler instead of looping.
+                    try
+                    {
+                        cqd.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show(S.Conflict(575147947430, 0), S.Kennel(222442161610, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
                 }
                 catch (Exception)
                 {
