@@ -133,7 +133,13 @@ namespace KennelMaster
                     catch (InvalidOperationException) { }
                 }
                 // Continue submitting changes.. Should be able to do this now, as the conflict has been resolved above.
-                context.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    context.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                }
             }
             catch (Exception)
             {
