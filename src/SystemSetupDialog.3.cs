@@ -98,9 +98,18 @@ namespace KennelMaster
                 {
                     occ.Resolve(System.Data.Linq.RefreshMode.KeepChanges);
                 }
-                // This retry is outside the try, so a second conflict or a connection failure here
-                // is not reported by the message box below and goes to the caller.
-                bvx.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                // A second conflict or a connection failure in this retry is reported by the same
+                // message box as below.
+                try
+                {
+                    bvx.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception x1)
+                {
+                    MessageBox.Show(x1.Message, Resources.DataConnectiondError,
+                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception x1)
             {
