@@ -257,10 +257,10 @@ namespace KennelMaster
             	mergeData.Add("Med1TypeTag", medications[0].MedicationType);
             	mergeData.Add("Med1DoseTag", medications[0].MedicationDose);
             	mergeData.Add("Med1FreqTag", medications[0].MedicationFreq);
-            	// StartDate and EndDate are nullable, and .Value throws if a medication has either
-            	// date missing.
-            	mergeData.Add("Med1StartTag", medications[0].StartDate.Value.ToShortDateString());
-            	mergeData.Add("Med1EndTag", medications[0].EndDate.Value.ToShortDateString());
+            	// StartDate and EndDate are nullable; a medication with either date missing leaves
+            	// that tag blank.
+            	mergeData.Add("Med1StartTag", medications[0].StartDate.HasValue ? medications[0].StartDate.Value.ToShortDateString() : string.Empty);
+            	mergeData.Add("Med1EndTag", medications[0].EndDate.HasValue ? medications[0].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Med1TimeTag", medications[0].Time);
             }
             
@@ -271,8 +271,8 @@ namespace KennelMaster
             	mergeData.Add("Med2TypeTag", medications[1].MedicationType);
             	mergeData.Add("Med2DoseTag", medications[1].MedicationDose);
             	mergeData.Add("Med2FreqTag", medications[1].MedicationFreq);
-            	mergeData.Add("Med2StartTag", medications[1].StartDate.Value.ToShortDateString());
-            	mergeData.Add("Med2EndTag", medications[1].EndDate.Value.ToShortDateString());
+            	mergeData.Add("Med2StartTag", medications[1].StartDate.HasValue ? medications[1].StartDate.Value.ToShortDateString() : string.Empty);
+            	mergeData.Add("Med2EndTag", medications[1].EndDate.HasValue ? medications[1].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Med2TimeTag", medications[1].Time);
             }
             
@@ -281,8 +281,8 @@ namespace KennelMaster
             	mergeData.Add("Med3TypeTag", medications[2].MedicationType);
             	mergeData.Add("Med3DoseTag", medications[2].MedicationDose);
             	mergeData.Add("Med3FreqTag", medications[2].MedicationFreq);
-            	mergeData.Add("Med3StartTag", medications[2].StartDate.Value.ToShortDateString());
-            	mergeData.Add("Med3EndTag", medications[2].EndDate.Value.ToShortDateString());
+            	mergeData.Add("Med3StartTag", medications[2].StartDate.HasValue ? medications[2].StartDate.Value.ToShortDateString() : string.Empty);
+            	mergeData.Add("Med3EndTag", medications[2].EndDate.HasValue ? medications[2].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Med3TimeTag", medications[2].Time);
             }
             
@@ -291,8 +291,8 @@ namespace KennelMaster
             	mergeData.Add("Med4TypeTag", medications[3].MedicationType);
             	mergeData.Add("Med4DoseTag", medications[3].MedicationDose);
             	mergeData.Add("Med4FreqTag", medications[3].MedicationFreq);
-            	mergeData.Add("Med4StartTag", medications[3].StartDate.Value.ToShortDateString());
-            	mergeData.Add("Med4EndTag", medications[3].EndDate.Value.ToShortDateString());
+            	mergeData.Add("Med4StartTag", medications[3].StartDate.HasValue ? medications[3].StartDate.Value.ToShortDateString() : string.Empty);
+            	mergeData.Add("Med4EndTag", medications[3].EndDate.HasValue ? medications[3].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Med4TimeTag", medications[3].Time);
             }
             
@@ -311,8 +311,8 @@ namespace KennelMaster
             	mergeData.Add("Task1FreqTag", tasks[0].Freq);
             	mergeData.Add("Task1StartTag", tasks[0].StartDate.ToShortDateString());
             	// Task StartDate is non-nullable but EndDate is nullable. A task with no end date
-            	// throws here.
-            	mergeData.Add("Task1EndTag", tasks[0].EndDate.Value.ToShortDateString());
+            	// leaves its end tag blank.
+            	mergeData.Add("Task1EndTag", tasks[0].EndDate.HasValue ? tasks[0].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Task1TimeTag", tasks[0].Time);
             }
             
@@ -321,7 +321,7 @@ namespace KennelMaster
             	mergeData.Add("Task2NameTag", tasks[1].TaskName);
             	mergeData.Add("Task2FreqTag", tasks[1].Freq);
             	mergeData.Add("Task2StartTag", tasks[1].StartDate.ToShortDateString());
-            	mergeData.Add("Task2EndTag", tasks[1].EndDate.Value.ToShortDateString());
+            	mergeData.Add("Task2EndTag", tasks[1].EndDate.HasValue ? tasks[1].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Task2TimeTag", tasks[1].Time);
             }
             
@@ -330,7 +330,7 @@ namespace KennelMaster
             	mergeData.Add("Task3NameTag", tasks[2].TaskName);
             	mergeData.Add("Task3FreqTag", tasks[2].Freq);
             	mergeData.Add("Task3StartTag", tasks[2].StartDate.ToShortDateString());
-            	mergeData.Add("Task3EndTag", tasks[2].EndDate.Value.ToShortDateString());
+            	mergeData.Add("Task3EndTag", tasks[2].EndDate.HasValue ? tasks[2].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Task3TimeTag", tasks[2].Time);
             }
             
@@ -339,7 +339,7 @@ namespace KennelMaster
             	mergeData.Add("Task4NameTag", tasks[3].TaskName);
             	mergeData.Add("Task4FreqTag", tasks[3].Freq);
             	mergeData.Add("Task4StartTag", tasks[3].StartDate.ToShortDateString());
-            	mergeData.Add("Task4EndTag", tasks[3].EndDate.Value.ToShortDateString());
+            	mergeData.Add("Task4EndTag", tasks[3].EndDate.HasValue ? tasks[3].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Task4TimeTag", tasks[3].Time);
             }
             
@@ -348,7 +348,7 @@ namespace KennelMaster
             	mergeData.Add("Task5NameTag", tasks[4].TaskName);
             	mergeData.Add("Task5FreqTag", tasks[4].Freq);
             	mergeData.Add("Task5StartTag", tasks[4].StartDate.ToShortDateString());
-            	mergeData.Add("Task5EndTag", tasks[4].EndDate.Value.ToShortDateString());
+            	mergeData.Add("Task5EndTag", tasks[4].EndDate.HasValue ? tasks[4].EndDate.Value.ToShortDateString() : string.Empty);
             	mergeData.Add("Task5TimeTag", tasks[4].Time);
             }
 				
