@@ -34,6 +34,7 @@ namespace KennelMaster
 
             try
             {
+                czt = null;
                 czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed), 14, true, null, cyg.Value.Date);
 
                 czt.printButton_Click(this, new EventArgs());
@@ -41,7 +42,10 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                czt.Dispose();
+                if (czt != null)
+                {
+                    czt.Dispose();
+                }
             }
         }
     }
