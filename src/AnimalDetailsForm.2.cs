@@ -78,7 +78,7 @@ namespace KennelMaster
             this.Location = new Point(0, -1000);
             // The ID is read before the load handler and list refresh run, so the same animal can
             // be found again by ID afterwards.
-            int selectedAnimalID = bme.AnimalID;
+            int selectedAnimalID = currentAnimal.AnimalID;
             // This flag is set only around the load call and the type-list refresh, and cleared
             // before the record is shown again.
             bmv = true;
@@ -258,7 +258,7 @@ namespace KennelMaster
 
             for (int index = 0; index < bmj.Count; index++)
             {
-                if (bmj[index].AnimalID == bme.AnimalID)
+                if (bmj[index].AnimalID == currentAnimal.AnimalID)
                 {
                     foreach (VacType aRow in bmi)
                     {
@@ -303,10 +303,10 @@ namespace KennelMaster
         private void PopulateOwnerDetails()
         {
             biz.Text = "";
-            if (bmf != null)
+            if (currentClient != null)
             {
-                biz.Text = bmf.LastName;
-                bja.Text = bmf.ClientID.ToString();
+                biz.Text = currentClient.LastName;
+                bja.Text = currentClient.ClientID.ToString();
             }
         }
 
@@ -329,7 +329,7 @@ namespace KennelMaster
                     // Returns false as soon as this animal has any booking whose DateOut is
                     // already past; true means no such booking exists. Every booking is loaded and
                     // filtered in memory.
-                    if (bookings[i].Animal.AnimalID == bme.AnimalID)
+                    if (bookings[i].Animal.AnimalID == currentAnimal.AnimalID)
                         if (bookings[i].DateOut < DateTime.Now)
                             return false;
                 }

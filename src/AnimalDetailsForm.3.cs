@@ -210,7 +210,7 @@ namespace KennelMaster
         private void LockDecisions()
         {
             this.cmbAnimalType.Enabled = false;
-            this.cmbBreed.Enabled = false;
+            this.lkpAnimalBreed.Enabled = false;
             this.cmbGender.Enabled = false;
             this.cmbKennelStatus.Enabled = false;
             this.checkBoxDOBUnknown.Enabled = false;
@@ -226,7 +226,7 @@ namespace KennelMaster
         private void UnlockDecisions()
         {
             this.cmbAnimalType.Enabled = true;
-            this.cmbBreed.Enabled = true;
+            this.lkpAnimalBreed.Enabled = true;
             this.cmbGender.Enabled = true;
             this.cmbKennelStatus.Enabled = true;
             this.checkBoxDOBUnknown.Enabled = true;
@@ -263,7 +263,7 @@ namespace KennelMaster
                 if (currentAnimal.Image == null)
                 {
                     this.pictureBoxAnimalGraphics.Image = null;
-                    this.groupBoxVaccinations.Visible = false;
+                    this.grpVaccinations.Visible = false;
                     return;
                 }
                 var file = currentAnimal.Image.ToArray();
@@ -275,12 +275,12 @@ namespace KennelMaster
 
                 this.pictureBoxAnimalGraphics.Image = tN3;
                 this.pictureBoxAnimalGraphics.SizeMode = PictureBoxSizeMode.CenterImage;
-                this.groupBoxVaccinations.Visible = true;
+                this.grpVaccinations.Visible = true;
             }
             catch (Exception)
             {
                 this.pictureBoxAnimalGraphics.Image = null;
-                this.groupBoxVaccinations.Visible = false;
+                this.grpVaccinations.Visible = false;
             }
         }
 

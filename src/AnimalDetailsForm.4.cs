@@ -22,7 +22,7 @@ namespace KennelMaster
             lkpAnimalColour.Items.Clear();
 
             //  Create My Query and return a list
-            IQueryable<Colour> q = from a in db.Colours
+            IQueryable<Colour> q = from a in bmw.Colours
                                    select a;
             // ToList never returns null, so this guard always passes; an empty table just leaves
             // the list box empty.
@@ -56,7 +56,7 @@ namespace KennelMaster
             if (int.TryParse(animalTypeIDTextBox.Text, out animalTypeID))
             {
                 //  Create My Query and return a list
-                IOrderedQueryable<Breed> q = from a in db.Breeds
+                IOrderedQueryable<Breed> q = from a in bmw.Breeds
                                              where a.AnimalTypeID == (int?)animalTypeID
                                              orderby a.BreedName
                                              select a;
@@ -164,7 +164,7 @@ namespace KennelMaster
                     animalsTableAdapter.FillByNonArchived(aNDMDataSet.Animals);
                 
                 //  Get the Animals in binding source order
-                IQueryable<Animal> q = from a in db.Animals
+                IQueryable<Animal> q = from a in bmw.Animals
                                        orderby a.AnimalID
                                        select a;
                 // The newest animal is taken to be the one with the highest AnimalID. This holds
@@ -373,7 +373,7 @@ namespace KennelMaster
                 Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
 
                 //  Release the data objects
-                db.Dispose();
+                bmw.Dispose();
                 aNDMDataSet.Dispose();
                 // The data context and DataSet are disposed before the form, and nothing here
                 // touches them afterwards.
@@ -395,7 +395,7 @@ namespace KennelMaster
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
 
                 //  Release the data objects
-                db.Dispose();
+                bmw.Dispose();
                 aNDMDataSet.Dispose();
                 // Disposal matches the connected path.
                 base.Dispose();

@@ -26,7 +26,7 @@ namespace KennelMaster
                     bmc.Show();
                     Application.DoEvents();
                     bmc.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
-                    bmc.ShowClientRecord(bme.ClientID);
+                    bmc.ShowClientRecord(currentAnimal.ClientID);
                     bmc.DisableButtons();
                 }
                 catch (Exception)
@@ -45,7 +45,7 @@ namespace KennelMaster
             // The whole form closes in two cases: the current entry has a negative AnimalID and
             // bmk is set, or bjt holds exactly one entry. Any other cancel only drops the current
             // entry and stays on the form.
-            if ((bme.AnimalID < 0 && bmk) || bjt.Count == 1)
+            if ((currentAnimal.AnimalID < 0 && bmk) || bjt.Count == 1)
             {
                 try
                 {
@@ -132,7 +132,7 @@ namespace KennelMaster
                     ImageAsBytes = StaticMethods.ConvertImageToByteArrayForSaving(originalImage);
                     // The record only takes the new image once loading, scaling and conversion
                     // have all succeeded. Any failure leaves the old image and shows an error.
-                    bme.Image = ImageAsBytes;
+                    currentAnimal.Image = ImageAsBytes;
                     // CenterImage is used because the image is already sized for the box.
                     bjk.SizeMode = PictureBoxSizeMode.CenterImage;
                     bjk.Image = originalImage;
@@ -396,8 +396,8 @@ namespace KennelMaster
         private void removePictureButton_Click(object sender, EventArgs e)
         {
             bjk.Image = null;
-            // Clearing bme.Image as well as the picture box makes a later save drop the photo.
-            bme.Image = null;
+            // Clearing currentAnimal.Image as well as the picture box makes a later save drop the photo.
+            currentAnimal.Image = null;
             blm.Visible = false;
         }
 

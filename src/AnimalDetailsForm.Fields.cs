@@ -116,13 +116,10 @@ namespace KennelMaster
         internal Button manageClientsButton;
         internal ToolStrip animalToolStrip;
 
-        private KMDataSet.AnimalsRow bme { get { return currentAnimal; } }
-        private KMDataSet.ClientDetailsRow bmf { get { return currentClient; } }
         private KMDataSet kmDataSet { get { return bjs; } }
         private KMDataSet aNDMDataSet { get { return bjs; } }
         private BindingSource animalsBindingSource { get { return bjt; } }
         private BindingSource bindingSource1 { get { return bjt; } }
-        private KMLinqSQLDataContext db { get { return bmw; } }
         private KMLinqSQLDataContext bsKM { get { return bmw; } set { bmw = value; } }
         private CloseServantFormCallBackDelegate callbackInstance { get { return bmb; } }
         private CloseServantFormCallBackDelegate showServantForm { get { return bmb; } }
@@ -145,7 +142,5 @@ namespace KennelMaster
         private CheckBox checkBoxArchived { get { return blp; } }
         private Label labelArchiveStatus { get { return blq; } }
         private ComboBox cmbAnimalType { get { return bix; } }
-        private ComboBox cmbBreed { get { return lkpAnimalBreed; } }
-        private GroupBox groupBoxVaccinations { get { return grpVaccinations; } }
     }
 }

@@ -49,8 +49,8 @@ namespace KennelMaster
             // added once.
             for (ijk = 0; ijk < pndArrivals.Count; ijk++)
             {
-                if (pndArrivals[ijk].DateIn.Date == this.cal.Value.Date ||
-                   pndArrivals[ijk].DateOut.Date == this.cal.Value.Date)
+                if (pndArrivals[ijk].DateIn.Date == this.datePicker.Value.Date ||
+                   pndArrivals[ijk].DateOut.Date == this.datePicker.Value.Date)
                 {
                     testingList.Add(pndArrivals[ijk]);
                 }
@@ -68,9 +68,9 @@ namespace KennelMaster
             // Print is enabled when any booking arrives or leaves that day. A booking filtered out
             // later by animal type still counts.
             if (this.allPendingBookings.Count > 0)
-                this.btnPrint.Enabled = true;
+                this.leftTopButton.Enabled = true;
             else
-                this.btnPrint.Enabled = false;
+                this.leftTopButton.Enabled = false;
 
             #region add SplitbookingObjects to splitBookingObjects
             System.Data.Linq.Table<SplitBookingObject> splitArrivalBookings = dataContext.SplitBookingObjects;
@@ -79,8 +79,8 @@ namespace KennelMaster
             // Yesterday's rows are loaded too, because departures may need the split row for the
             // previous night.
             IQueryable<SplitBookingObject> splitbookingsArrivalsc = from bk in splitArrivalBookings
-                                                                    where bk.BookingDate == cal.Value.Date ||
-                                                                    bk.BookingDate == cal.Value.Date.AddDays(-1)
+                                                                    where bk.BookingDate == datePicker.Value.Date ||
+                                                                    bk.BookingDate == datePicker.Value.Date.AddDays(-1)
                                                                     select bk;
 
 
@@ -99,9 +99,9 @@ namespace KennelMaster
                     // and reading AnimalTypeName throws. The catch then skips the booking, so it
                     // is left out of both lists. The name itself is only used as this filter.
                     string animalTypeName = animalTypes.Find(a => a.AnimalTypeName == bkingObj.Animal.AnimalType).AnimalTypeName;
-                    if (bkingObj.DateIn.Date == this.cal.Value.Date)
+                    if (bkingObj.DateIn.Date == this.datePicker.Value.Date)
                         pendingArrivalsToView.Add(bkingObj);
-                    if (bkingObj.DateOut.Date == this.cal.Value.Date)
+                    if (bkingObj.DateOut.Date == this.datePicker.Value.Date)
                         pendingDeparturesToView.Add(bkingObj);
                 }
                 catch (Exception)
@@ -110,9 +110,9 @@ namespace KennelMaster
             }
 
             if (pendingArrivalsToView.Count > 0)
-                this.btnSetArrivalKennel.Enabled = true;
+                this.middleTopButton.Enabled = true;
             else
-                this.btnSetArrivalKennel.Enabled = false;
+                this.middleTopButton.Enabled = false;
 
             // OrderBy is stable, so bookings with the same time keep the animal-name order set
             // earlier.
@@ -125,16 +125,16 @@ namespace KennelMaster
                 string kennel = "Not Pending";
                 // Each parallel list box gets exactly one item per booking in every branch. This
                 // keeps an index pointing at the same booking across all columns.
-                this.lstArrivalsBookingIDs.Items.Add(book.BookingID);
-                this.lstArrivalsSurname.Items.Add(book.Animal.ClientDetail.LastName);
-                this.lstArrivalsAnimalNames.Items.Add(book.Animal.AnimalName);
-                this.lstArrivalsAnimalTypes.Items.Add(book.Animal.AnimalType);
+                this.arrBookingIDScrollEventListBox.Items.Add(book.BookingID);
+                this.arrColumn1ListBox.Items.Add(book.Animal.ClientDetail.LastName);
+                this.arrColumn2ListBox.Items.Add(book.Animal.AnimalName);
+                this.arrColumn3ListBox.Items.Add(book.Animal.AnimalType);
 
                 // A midnight time means no time was given, so the cell is left blank.
                 if (book.DateIn.TimeOfDay.ToString() != "00:00:00")
-                    this.lstArrivalsTimes.Items.Add(book.DateIn.ToString("HH:mm"));
+                    this.arrColumn4ListBox.Items.Add(book.DateIn.ToString("HH:mm"));
                 else
-                    this.lstArrivalsTimes.Items.Add("");
+                    this.arrColumn4ListBox.Items.Add("");
 
                 // A KennelID of 0 marks a split stay, whose kennel comes from the split rows. The
                 // text stays "Not Pending" if no row matches or the kennel lookup fails.
@@ -145,7 +145,7 @@ namespace KennelMaster
                         // Arrivals only match the split row dated on the selected day. The break
                         // keeps the first match.
                         if (splitObject.BookingID == book.BookingID &&
-                            splitObject.BookingDate == this.cal.Value.Date)
+                            splitObject.BookingDate == this.datePicker.Value.Date)
                         {
                             try
                             {
@@ -169,22 +169,22 @@ namespace KennelMaster
                     }
                 }
 
-                this.lstArrivalsKennels.Items.Add(kennel);
+                this.arrColumn5ListBox.Items.Add(kennel);
                 // The arrivals list shows the leaving date, and the departures list below shows
                 // the arrival date.
-                this.lstArrivalsDates.Items.Add(book.DateOut.Date);
-                this.lstArrivalsCharges.Items.Add(book.Status);
+                this.arrColumn6ListBox.Items.Add(book.DateOut.Date);
+                this.arrColumn7ListBox.Items.Add(book.Status);
 
                 // Arrivals are checked with "Arrival" and departures with "Delivery". Any result
                 // other than "None" counts as Yes.
                 if (StaticMethods.CheckBookingCollectDeliver(this.dataContext, book.BookingID, "Arrival") != "None")
                 {
-                    this.lstArrivalsCollectDeliver.Items.Add("Yes");
+                    this.arrColumn8ListBox.Items.Add("Yes");
                     this.hasCollectDeliver = true;
                 }
                 else
                 {
-                    this.lstArrivalsCollectDeliver.Items.Add("No");
+                    this.arrColumn8ListBox.Items.Add("No");
                 }
             }
             #endregion
@@ -196,15 +196,15 @@ namespace KennelMaster
             foreach (BookingObject book in this.pendingDepartures)
             {
                 string kennel = "Not Pending";
-                this.lstDeparturesBookingIDs.Items.Add(book.BookingID);
-                this.lstDeparturesSurname.Items.Add(book.Animal.ClientDetail.LastName);
-                this.lstDeparturesAnimalNames.Items.Add(book.Animal.AnimalName);
-                this.lstDeparturesAnimalTypes.Items.Add(book.Animal.AnimalType);
+                this.depBookingIDscrollEventListBox.Items.Add(book.BookingID);
+                this.depColumn1ListBox.Items.Add(book.Animal.ClientDetail.LastName);
+                this.depColumn2ListBox.Items.Add(book.Animal.AnimalName);
+                this.depColumn3ListBox.Items.Add(book.Animal.AnimalType);
 
                 if (book.DateOut.TimeOfDay.ToString() != "00:00:00")
-                    this.lstDeparturesTimes.Items.Add(book.DateOut.ToString("HH:mm"));
+                    this.depColumn4ListBox.Items.Add(book.DateOut.ToString("HH:mm"));
                 else
-                    this.lstDeparturesTimes.Items.Add("");
+                    this.depColumn4ListBox.Items.Add("");
 
                 if (book.KennelID == 0)
                 {
@@ -219,12 +219,12 @@ namespace KennelMaster
                         // comes from the row for the night before. For example, leaving on the
                         // 12th under per-night charging uses the row dated the 11th.
                         if (((Global.PerDayCharging && !Global.PerDayOverlapBookings) || book.DayCare.Value) &&
-                            splitObject.BookingDate.Date == this.cal.Value.Date)
+                            splitObject.BookingDate.Date == this.datePicker.Value.Date)
                         {
                             matched = true;
                         }
                         else if (((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging) &&
-                            splitObject.BookingDate.Date == this.cal.Value.Date.AddDays(-1))
+                            splitObject.BookingDate.Date == this.datePicker.Value.Date.AddDays(-1))
                         {
                             matched = true;
                         }
@@ -253,26 +253,26 @@ namespace KennelMaster
                     }
                 }
 
-                this.lstDeparturesKennels.Items.Add(kennel);
-                this.lstDeparturesDates.Items.Add(book.DateIn.Date);
-                this.lstDeparturesCharges.Items.Add(book.Status);
+                this.depColumn5ListBox.Items.Add(kennel);
+                this.depColumn6ListBox.Items.Add(book.DateIn.Date);
+                this.depColumn7ListBox.Items.Add(book.Status);
 
                 if (StaticMethods.CheckBookingCollectDeliver(this.dataContext, book.BookingID, "Delivery") != "None")
                 {
-                    this.lstDeparturesCollectDeliver.Items.Add("Yes");
+                    this.depColumn8ListBox.Items.Add("Yes");
                     this.hasCollectDeliver = true;
                 }
                 else
                 {
-                    this.lstDeparturesCollectDeliver.Items.Add("No");
+                    this.depColumn8ListBox.Items.Add("No");
                 }
             }
             #endregion
 
             if (this.hasCollectDeliver)
-                this.btnCollectDeliver.Enabled = true;
+                this.rightTopButton.Enabled = true;
             else
-                this.btnCollectDeliver.Enabled = false;
+                this.rightTopButton.Enabled = false;
 
             // Each handler is called with 1 and then 0, ending at 0. This leaves all the parallel
             // arrival and departure lists scrolled together to the top.

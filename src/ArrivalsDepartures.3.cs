@@ -19,35 +19,35 @@ namespace KennelMaster
         /// </summary>
         private void ClearListBoxData()
         {
-            cyw.Items.Clear();
-            cyo.Items.Clear();
-            cym.Items.Clear();
-            cyl.Items.Clear();
-            cyu.Items.Clear();
-            cyv.Items.Clear();
-            cyt.Items.Clear();
-            cyp.Items.Clear();
-            cyj.Items.Clear();
-            czi.Items.Clear();
-            ႰႰ.Items.Clear();
-            ႰႨ.Items.Clear();
-            czb.Items.Clear();
-            ႰႣ.Items.Clear();
-            ႰႷ.Items.Clear();
-            czh.Items.Clear();
-            ႰႤ.Items.Clear();
-            cza.Items.Clear();
+            arrBookingIDScrollEventListBox.Items.Clear();
+            arrColumn1ListBox.Items.Clear();
+            arrColumn2ListBox.Items.Clear();
+            arrColumn3ListBox.Items.Clear();
+            arrColumn4ListBox.Items.Clear();
+            arrColumn5ListBox.Items.Clear();
+            arrColumn6ListBox.Items.Clear();
+            arrColumn7ListBox.Items.Clear();
+            arrColumn8ListBox.Items.Clear();
+            depBookingIDscrollEventListBox.Items.Clear();
+            depColumn1ListBox.Items.Clear();
+            depColumn2ListBox.Items.Clear();
+            depColumn3ListBox.Items.Clear();
+            depColumn4ListBox.Items.Clear();
+            depColumn5ListBox.Items.Clear();
+            depColumn6ListBox.Items.Clear();
+            depColumn7ListBox.Items.Clear();
+            depColumn8ListBox.Items.Clear();
         }
 
         private void LoadCombos()
         {
-            cxi.Items.Clear();
+            optionComboBox.Items.Clear();
             // Items are added in the order the status values are listed here, which is the order
             // shown to the user.
-            cxi.Items.Add(BookingStatus.Booked.ToString());
-            cxi.Items.Add(BookingStatus.Confirmed.ToString());
-            cxi.Items.Add(BookingStatus.Current.ToString());
-            cxi.Items.Add(BookingStatus.Complete.ToString());
+            optionComboBox.Items.Add(BookingStatus.Booked.ToString());
+            optionComboBox.Items.Add(BookingStatus.Confirmed.ToString());
+            optionComboBox.Items.Add(BookingStatus.Current.ToString());
+            optionComboBox.Items.Add(BookingStatus.Complete.ToString());
         }
 
         private void LoadSelectedOrderInformation()
@@ -60,32 +60,32 @@ namespace KennelMaster
             // Resetting first clears fields and disables controls so nothing from the previously
             // selected booking survives; the rest of this method re-enables only what applies.
             ResetForm();
-            cxj.Text = czo.BookingID.ToString();
-            cxj.Enabled = true;
-            cxk.Text = czo.Animal.AnimalName.ToString();
-            cxk.Enabled = true;
-            cxl.Text = czo.Animal.AnimalType;
-            cxl.Enabled = true;
-            cxp.Enabled = true;
+            firstFieldTextBox.Text = czo.BookingID.ToString();
+            firstFieldTextBox.Enabled = true;
+            secondFieldTextBox.Text = czo.Animal.AnimalName.ToString();
+            secondFieldTextBox.Enabled = true;
+            thirdFieldTextBox.Text = czo.Animal.AnimalType;
+            thirdFieldTextBox.Enabled = true;
+            leftActionButton.Enabled = true;
             // When the chosen date is not today, the status, notes, contact and counts are left at
             // their reset values, the counts are not queried and only the identity fields are
             // filled in.
-            if (cyg.Value.Date != DateTime.Now.Date) {
-                cxp.Font = new Font(cxr.Font, FontStyle.Bold);
-                cxt.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185854, 8);
-                cxu.Text = NetworkWizard.Ⴜ(882814684, 3);
-                ႨႰ.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200443226, 1);
+            if (datePicker.Value.Date != DateTime.Now.Date) {
+                leftActionButton.Font = new Font(rightActionButton.Font, FontStyle.Bold);
+                firstActionButton.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185854, 8);
+                secondActionButton.Text = NetworkWizard.Ⴜ(882814684, 3);
+                thirdActionButton.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200443226, 1);
                 return;
             }
-            cxi.Text = czo.Status.ToString();
-            cxi.Enabled = true;
-            cxy.Text = czo.Notes;
-            cyc.Text = czo.EmergencyContactNo;
-            cxr.Enabled = true;
-            cxv.Enabled = true;
+            optionComboBox.Text = czo.Status.ToString();
+            optionComboBox.Enabled = true;
+            popupBodyTextBox.Text = czo.Notes;
+            popupTextBox.Text = czo.EmergencyContactNo;
+            rightActionButton.Enabled = true;
+            fourthActionButton.Enabled = true;
 
             int taskCount = 0;
-            IQueryable<TaskObject> taskQuery = from taskObject in czz.TaskObjects
+            IQueryable<TaskObject> taskQuery = from taskObject in dataContext.TaskObjects
                                                select taskObject;
             // All task rows are loaded and filtered in memory by comparing each row's booking to
             // the selected one; with a single data context this relies on both being the same
@@ -96,11 +96,11 @@ namespace KennelMaster
                     taskCount++;
                 }
             }
-            cxt.Text = MaintenanceSchedule.ႤႳ(260612180, 7) + taskCount.ToString() + NetworkWizard.Ⴜ(882813348, 8);
-            cxt.Enabled = true;
+            firstActionButton.Text = MaintenanceSchedule.ႤႳ(260612180, 7) + taskCount.ToString() + NetworkWizard.Ⴜ(882813348, 8);
+            firstActionButton.Enabled = true;
 
             int medicationCount = 0;
-            IQueryable<MedicationRecordObject> medicationQuery = from medicationRecordObject in czz.MedicationRecordObjects
+            IQueryable<MedicationRecordObject> medicationQuery = from medicationRecordObject in dataContext.MedicationRecordObjects
                                                                  select medicationRecordObject;
             List<MedicationRecordObject> medications = medicationQuery.ToList();
             for (int index = 0; index < medications.Count; index++) {
@@ -108,11 +108,11 @@ namespace KennelMaster
                     medicationCount++;
                 }
             }
-            cxu.Text = NetworkWizard.Ⴜ(882814367, 7) + medicationCount.ToString() + NetworkWizard.Ⴜ(882813354, 6);
-            cxu.Enabled = true;
+            secondActionButton.Text = NetworkWizard.Ⴜ(882814367, 7) + medicationCount.ToString() + NetworkWizard.Ⴜ(882813354, 6);
+            secondActionButton.Enabled = true;
 
             int incidentCount = 0;
-            IQueryable<Incident> incidentQuery = from incident in czz.Incidents
+            IQueryable<Incident> incidentQuery = from incident in dataContext.Incidents
                                                  select incident;
             List<Incident> incidents = incidentQuery.ToList();
             for (int index = 0; index < incidents.Count; index++) {
@@ -120,58 +120,58 @@ namespace KennelMaster
                     incidentCount++;
                 }
             }
-            ႨႰ.Text = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229685, 0) + incidentCount.ToString() + NetworkWizard.Ⴜ(882813355, 7);
-            ႨႰ.Enabled = true;
+            thirdActionButton.Text = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229685, 0) + incidentCount.ToString() + NetworkWizard.Ⴜ(882813355, 7);
+            thirdActionButton.Enabled = true;
 
             // With security on, the staff field shows the logged-in user instead of the code
             // stored on the booking.
             if (Global.Security) {
-                cyd.Text = Global.LoggedInUser.UserName;
+                referenceTextBox.Text = Global.LoggedInUser.UserName;
             }
             else {
-                cyd.Text = czo.StaffCode;
+                referenceTextBox.Text = czo.StaffCode;
             }
             // This control stays disabled even for a selected booking, matching the reset state.
-            cxq.Enabled = false;
-            cxq.ForeColor = Color.DarkSlateGray;
+            fifthActionButton.Enabled = false;
+            fifthActionButton.ForeColor = Color.DarkSlateGray;
         }
 
         private void ResetForm()
         {
-            cxj.Text = BookingPopUp.ႰႳ(180393331, 3);
-            cxj.Enabled = false;
-            cxk.Text = BookingPopUp.ႰႳ(180393331, 3);
-            cxk.Enabled = false;
-            cxl.Text = BookingPopUp.ႰႳ(180393335, 7);
-            cyd.Text = BookingPopUp.ႰႳ(180393335, 7);
-            cxl.Enabled = false;
-            cxi.Text = null;
-            cxi.Enabled = false;
-            cxp.Enabled = false;
-            cxr.Enabled = false;
-            cxt.Enabled = false;
-            cxu.Enabled = false;
-            ႨႰ.Enabled = false;
-            cxv.Enabled = false;
-            cxq.Enabled = false;
-            cxq.ForeColor = Color.DarkSlateGray;
-            cxe.Visible = false;
-            cxf.Visible = false;
-            ႨႭ.Enabled = false;
-            ႨႣ.Visible = false;
-            cxt.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185843, 5);
-            cxu.Text = NetworkWizard.Ⴜ(882814680, 7);
-            ႨႰ.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200443229, 6);
-            cxp.Font = new Font(cxr.Font, FontStyle.Regular);
+            firstFieldTextBox.Text = BookingPopUp.ႰႳ(180393331, 3);
+            firstFieldTextBox.Enabled = false;
+            secondFieldTextBox.Text = BookingPopUp.ႰႳ(180393331, 3);
+            secondFieldTextBox.Enabled = false;
+            thirdFieldTextBox.Text = BookingPopUp.ႰႳ(180393335, 7);
+            referenceTextBox.Text = BookingPopUp.ႰႳ(180393335, 7);
+            thirdFieldTextBox.Enabled = false;
+            optionComboBox.Text = null;
+            optionComboBox.Enabled = false;
+            leftActionButton.Enabled = false;
+            rightActionButton.Enabled = false;
+            firstActionButton.Enabled = false;
+            secondActionButton.Enabled = false;
+            thirdActionButton.Enabled = false;
+            fourthActionButton.Enabled = false;
+            fifthActionButton.Enabled = false;
+            fifthActionButton.ForeColor = Color.DarkSlateGray;
+            infoLabel.Visible = false;
+            secondInfoLabel.Visible = false;
+            arrivalsActionButton.Enabled = false;
+            thirdInfoLabel.Visible = false;
+            firstActionButton.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818185843, 5);
+            secondActionButton.Text = NetworkWizard.Ⴜ(882814680, 7);
+            thirdActionButton.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200443229, 6);
+            leftActionButton.Font = new Font(rightActionButton.Font, FontStyle.Regular);
         }
 
         private void LoadKennelsFromDatabase()
         {
             // This first list is replaced straight away by the query result.
-            czp = new List<Kennel>();
-            IQueryable<Kennel> kennelQuery = from Kennel kennel in czz.Kennels
+            allKennels = new List<Kennel>();
+            IQueryable<Kennel> kennelQuery = from Kennel kennel in dataContext.Kennels
                                              select kennel;
-            czp = kennelQuery.ToList();
+            allKennels = kennelQuery.ToList();
         }
 
         /// <summary>
@@ -199,32 +199,32 @@ namespace KennelMaster
             if (czo != null) {
                 // The selected booking's ID is kept so it can be found again after the data
                 // context and lists are rebuilt.
-                czy = czo.BookingID;
+                LastBookingID = czo.BookingID;
             }
             // A fresh data context discards cached entities, so values changed by a callback form
             // are re-read.
-            czz = new KMLinqSQLDataContext();
+            dataContext = new KMLinqSQLDataContext();
             LoadCombos();
             ႷႼ(this, new EventArgs());
             // Zero or less means there is no booking to restore.
-            if (czy > 0) {
+            if (LastBookingID > 0) {
                 try {
                     if (daa) {
-                        czo = czm.Find(x => x.BookingID == czy);
+                        czo = pendingArrivals.Find(x => x.BookingID == LastBookingID);
                         // The lookup returns null when the booking is no longer in the list, so
                         // the selection is only restored if it is still present.
-                        if (czm.Contains(czo)) {
-                            cyw.SelectedIndex = czm.IndexOf(czo);
+                        if (pendingArrivals.Contains(czo)) {
+                            arrBookingIDScrollEventListBox.SelectedIndex = pendingArrivals.IndexOf(czo);
                             // Raising the scroll handler keeps the linked list boxes aligned with
                             // the newly selected row.
-                            arrBookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(cyw.TopIndex, true));
+                            arrBookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(arrBookingIDScrollEventListBox.TopIndex, true));
                         }
                     }
                     else {
-                        czo = czn.Find(x => x.BookingID == czy);
-                        if (czn.Contains(czo)) {
-                            czi.SelectedIndex = czn.IndexOf(czo);
-                            depBookingIDscrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(czi.TopIndex, true));
+                        czo = pendingDepartures.Find(x => x.BookingID == LastBookingID);
+                        if (pendingDepartures.Contains(czo)) {
+                            depBookingIDscrollEventListBox.SelectedIndex = pendingDepartures.IndexOf(czo);
+                            depBookingIDscrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(depBookingIDscrollEventListBox.TopIndex, true));
                         }
                     }
                 }

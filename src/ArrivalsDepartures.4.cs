@@ -17,7 +17,7 @@ namespace KennelMaster
         {
             if (StaticMethods.CheckDatabaseConnection(false))
             {
-                var rows = from propcol in czz.ChargeObjects
+                var rows = from propcol in dataContext.ChargeObjects
                            select propcol;
 
                 // The whole ChargeObjects table is loaded and searched in memory, and the first
@@ -75,7 +75,7 @@ namespace KennelMaster
                     // passed in as the callback that runs when that form closes.
                     this.Enabled = false;
                     Application.DoEvents();
-                    czs = new BookingChargeForm(this, CloseProcedure, czz, myRow.ChargeID, false, bookingNo);
+                    czs = new BookingChargeForm(this, CloseProcedure, dataContext, myRow.ChargeID, false, bookingNo);
                     czs.MdiParent = Global.AppParentForm;
                     // The form is shown off screen at y = -1000 and then moved into place, so
                     // scaling and layout happen before it becomes visible.
@@ -91,7 +91,7 @@ namespace KennelMaster
                         MessageBox.Show("Sorry, there was a problem opening this charge, it will be opened again", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // The retry is the same as the first attempt except that the fifth
                         // constructor argument is true instead of false.
-                        czs = new BookingChargeForm(this, CloseProcedure, czz, myRow.ChargeID, true, bookingNo);
+                        czs = new BookingChargeForm(this, CloseProcedure, dataContext, myRow.ChargeID, true, bookingNo);
                         czs.MdiParent = Global.AppParentForm;
                         czs.Location = new Point(0, -1000);
                         czs.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -112,7 +112,7 @@ namespace KennelMaster
         /// <summary>
         /// Builds arrival forms through a Word mail merge. If MailVersion is true and a booking is
         /// selected, one form is made for that booking. Otherwise one document is made for every
-        /// booking in czm, the arrivals list.
+        /// booking in pendingArrivals, the arrivals list.
         /// </summary>
         private void CloseProcedure(bool MailVersion)
         {
@@ -139,14 +139,14 @@ namespace KennelMaster
             }
             else
             {
-                // The entries follow czm order, so the merged pages come out in the same order as
-                // the arrivals list. If czm is empty, an empty list is passed to the merge.
+                // The entries follow pendingArrivals order, so the merged pages come out in the same order as
+                // the arrivals list. If pendingArrivals is empty, an empty list is passed to the merge.
                 List<Dictionary<string, string>> MergeFieldsList = new List<Dictionary<string, string>>();
                 int i = 0;
-                while (i < czm.Count)
+                while (i < pendingArrivals.Count)
                 {
                     Dictionary<string, string> MergeFields;
-                    MergeFields = MailMergeAndImport.OutputArrivalFormMailmergeData(czm[i]);
+                    MergeFields = MailMergeAndImport.OutputArrivalFormMailmergeData(pendingArrivals[i]);
                     MergeFieldsList.Add(MergeFields);
                     i++;
                 }
@@ -191,14 +191,14 @@ namespace KennelMaster
         {
             try
             {
-                cyo.TopIndex = e.Top;
-                cym.TopIndex = e.Top;
-                cyl.TopIndex = e.Top;
-                cyu.TopIndex = e.Top;
-                cyv.TopIndex = e.Top;
-                cyt.TopIndex = e.Top;
-                cyp.TopIndex = e.Top;
-                cyj.TopIndex = e.Top;
+                arrColumn1ListBox.TopIndex = e.Top;
+                arrColumn2ListBox.TopIndex = e.Top;
+                arrColumn3ListBox.TopIndex = e.Top;
+                arrColumn4ListBox.TopIndex = e.Top;
+                arrColumn5ListBox.TopIndex = e.Top;
+                arrColumn6ListBox.TopIndex = e.Top;
+                arrColumn7ListBox.TopIndex = e.Top;
+                arrColumn8ListBox.TopIndex = e.Top;
             }
             catch (Exception) { }
         }
@@ -210,21 +210,21 @@ namespace KennelMaster
         {
             try
             {
-                ႰႰ.TopIndex = e.Top;
-                ႰႨ.TopIndex = e.Top;
-                czb.TopIndex = e.Top;
-                ႰႣ.TopIndex = e.Top;
-                ႰႷ.TopIndex = e.Top;
-                czh.TopIndex = e.Top;
-                ႰႤ.TopIndex = e.Top;
-                cza.TopIndex = e.Top;
+                depColumn1ListBox.TopIndex = e.Top;
+                depColumn2ListBox.TopIndex = e.Top;
+                depColumn3ListBox.TopIndex = e.Top;
+                depColumn4ListBox.TopIndex = e.Top;
+                depColumn5ListBox.TopIndex = e.Top;
+                depColumn6ListBox.TopIndex = e.Top;
+                depColumn7ListBox.TopIndex = e.Top;
+                depColumn8ListBox.TopIndex = e.Top;
             }
             catch (Exception) { }
         }
 
         /// <summary>
         /// When an arrival is selected, the arrival and departure lists must stay index-aligned
-        /// with czm and czn, because the selected index is used to look up both the booking and the
+        /// with pendingArrivals and pendingDepartures, because the selected index is used to look up both the booking and the
         /// status column.
         /// </summary>
         private void arrBookingIDScrollEventListBox_SelectedIndexChanged(object Sender, EventArgs E)
@@ -232,57 +232,57 @@ namespace KennelMaster
             DateTime DateToCheck;
             try
             {
-                if (cyw.SelectedIndex >= 0)
+                if (arrBookingIDScrollEventListBox.SelectedIndex >= 0)
                 {
                     // If the booking has been deleted elsewhere, the lists are rebuilt instead of
                     // loading stale data.
-                    if (!StaticMethods.CheckBookingStillExists(czm[cyw.SelectedIndex].BookingID))
+                    if (!StaticMethods.CheckBookingStillExists(pendingArrivals[arrBookingIDScrollEventListBox.SelectedIndex].BookingID))
                     {
                         MessageBox.Show("Sorry, this booking could not be found, the lists will be refreshed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         RefreshLists();
                         return;
                     }
 
-                    czo = czm[cyw.SelectedIndex];
+                    czo = pendingArrivals[arrBookingIDScrollEventListBox.SelectedIndex];
                     // This returns without loading anything when the archive-status check fails,
                     // and czo has already been set by then.
-                    if (!StaticMethods.CheckBookingArchiveStatus(czz, czo.BookingID))
+                    if (!StaticMethods.CheckBookingArchiveStatus(dataContext, czo.BookingID))
                     {
                         return;
                     }
 
                     LoadSelectedBooking();
-                    cxf.Visible = false;
+                    secondInfoLabel.Visible = false;
 
-                    DateToCheck = cyg.Value;
+                    DateToCheck = datePicker.Value;
                     if (DateToCheck.Date == DateTime.Today.Date)
                     {
                         // The Arrive button is shown only for today's bookings whose status is
                         // Booked or Confirmed. The code never hides it here, so hiding it is left
                         // to other code.
-                        string status = cyp.Items[cyw.SelectedIndex].ToString();
+                        string status = arrColumn7ListBox.Items[arrBookingIDScrollEventListBox.SelectedIndex].ToString();
                         if (status == "Booked" || status == "Confirmed")
                         {
-                            cxe.Visible = true;
+                            infoLabel.Visible = true;
                         }
                     }
 
-                    DateToCheck = cyg.Value;
+                    DateToCheck = datePicker.Value;
                     if (DateToCheck.Date != DateTime.Today.Date)
                     {
-                        // ႨႣ is shown whenever the chosen date is not today.
-                        ႨႣ.Visible = true;
+                        // thirdInfoLabel is shown whenever the chosen date is not today.
+                        thirdInfoLabel.Visible = true;
                     }
                     else
                     {
-                        ႨႣ.Visible = false;
+                        thirdInfoLabel.Visible = false;
                     }
 
                     // Only one list may hold a selection. daa records which list is active: true
                     // means arrivals.
-                    czi.ClearSelected();
+                    depBookingIDscrollEventListBox.ClearSelected();
                     daa = true;
-                    ႨႭ.Enabled = true;
+                    arrivalsActionButton.Enabled = true;
                 }
             }
             catch (Exception) { }
@@ -294,48 +294,48 @@ namespace KennelMaster
 
             try
             {
-                if (czi.SelectedIndex >= 0)
+                if (depBookingIDscrollEventListBox.SelectedIndex >= 0)
                 {
-                    if (!StaticMethods.CheckBookingStillExists(czn[czi.SelectedIndex].BookingID))
+                    if (!StaticMethods.CheckBookingStillExists(pendingDepartures[depBookingIDscrollEventListBox.SelectedIndex].BookingID))
                     {
                         MessageBox.Show("Sorry, this booking could not be found, the lists will be refreshed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         RefreshLists();
                         return;
                     }
 
-                    czo = czn[czi.SelectedIndex];
-                    if (!StaticMethods.CheckBookingArchiveStatus(czz, czo.BookingID))
+                    czo = pendingDepartures[depBookingIDscrollEventListBox.SelectedIndex];
+                    if (!StaticMethods.CheckBookingArchiveStatus(dataContext, czo.BookingID))
                     {
                         return;
                     }
 
                     LoadSelectedBooking();
-                    cxe.Visible = false;
+                    infoLabel.Visible = false;
 
-                    DateToCheck = cyg.Value;
+                    DateToCheck = datePicker.Value;
                     if (DateToCheck.Date == DateTime.Today.Date)
                     {
                         // The Depart button is shown only for today's bookings whose status column
                         // reads "Arrived".
-                        if (ႰႤ.Items[czi.SelectedIndex].ToString() == "Arrived")
+                        if (depColumn7ListBox.Items[depBookingIDscrollEventListBox.SelectedIndex].ToString() == "Arrived")
                         {
-                            cxf.Visible = true;
+                            secondInfoLabel.Visible = true;
                         }
                     }
 
-                    DateToCheck = cyg.Value;
+                    DateToCheck = datePicker.Value;
                     if (DateToCheck.Date != DateTime.Today.Date)
                     {
-                        ႨႣ.Visible = true;
+                        thirdInfoLabel.Visible = true;
                     }
                     else
                     {
-                        ႨႣ.Visible = false;
+                        thirdInfoLabel.Visible = false;
                     }
 
-                    cyw.ClearSelected();
+                    arrBookingIDScrollEventListBox.ClearSelected();
                     daa = false;
-                    ႨႭ.Enabled = false;
+                    arrivalsActionButton.Enabled = false;
                 }
             }
             catch (Exception) { }
@@ -345,12 +345,12 @@ namespace KennelMaster
         {
             try
             {
-                // Picking any entry enables cxq and turns its text dark red. Nothing here disables
+                // Picking any entry enables fifthActionButton and turns its text dark red. Nothing here disables
                 // it again.
-                if (cxi.SelectedIndex >= 0)
+                if (optionComboBox.SelectedIndex >= 0)
                 {
-                    cxq.Enabled = true;
-                    cxq.ForeColor = Color.DarkRed;
+                    fifthActionButton.Enabled = true;
+                    fifthActionButton.ForeColor = Color.DarkRed;
                 }
             }
             catch (Exception) { }

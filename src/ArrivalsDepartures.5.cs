@@ -35,13 +35,13 @@ namespace KennelMaster
                         // first check-in time.
                         if ((czo.Status == BookingStatus.Booked.ToString() ||
                             czo.Status == BookingStatus.Confirmed.ToString()) &&
-                            cxi.SelectedItem.ToString() == BookingStatus.Current.ToString())
+                            optionComboBox.SelectedItem.ToString() == BookingStatus.Current.ToString())
                         {
                             czo.DateIn = DateTime.Now;
                         }
                     }
                     else if (czo.Status == BookingStatus.Current.ToString() &&
-                        cxi.SelectedItem.ToString() == BookingStatus.Complete.ToString())
+                        optionComboBox.SelectedItem.ToString() == BookingStatus.Complete.ToString())
                     {
                         czo.DateOut = DateTime.Now;
                     }
@@ -49,20 +49,20 @@ namespace KennelMaster
                     // The status is overwritten only after the old value has been compared above;
                     // moving this assignment earlier would stop both time stamps from ever being
                     // set.
-                    czo.Status = cxi.SelectedItem.ToString();
-                    czo.Notes = cxy.Text;
-                    czo.EmergencyContactNo = cyc.Text;
-                    czo.StaffCode = cyd.Text;
+                    czo.Status = optionComboBox.SelectedItem.ToString();
+                    czo.Notes = popupBodyTextBox.Text;
+                    czo.EmergencyContactNo = popupTextBox.Text;
+                    czo.StaffCode = referenceTextBox.Text;
                     czo.EditDate = DateTime.Now;
 
                     // ContinueOnConflict tries every pending change and collects all conflicts
                     // before throwing, so the catch below can resolve them together rather than
                     // stopping at the first.
-                    czz.SubmitChanges(ConflictMode.ContinueOnConflict);
+                    dataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
                 }
                 catch (ChangeConflictException)
                 {
-                    foreach (ObjectChangeConflict occ in czz.ChangeConflicts)
+                    foreach (ObjectChangeConflict occ in dataContext.ChangeConflicts)
                     {
                         // KeepChanges keeps the values set on this screen and takes the database
                         // values for every other column, so edits made elsewhere to untouched
@@ -74,7 +74,7 @@ namespace KennelMaster
                     // other error: the form is reset and the bookings list is not refreshed.
                     try
                     {
-                        czz.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                     }
                     catch (Exception ex)
                     {
@@ -105,14 +105,14 @@ namespace KennelMaster
                         // The report form is never shown; its print handler is called directly and
                         // the form is disposed straight away, so printing happens without the form
                         // appearing on screen.
-                        czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                        frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
                             (int)ReportTypes.DepartureDocsReport,
                             true, czo, DateTime.Today);
 
-                        czt.Landscape = false;
+                        frmALDReport.Landscape = false;
 
-                        czt.printButton_Click(this, new EventArgs());
-                        czt.Dispose();
+                        frmALDReport.printButton_Click(this, new EventArgs());
+                        frmALDReport.Dispose();
                     }
                 }
 
@@ -244,17 +244,17 @@ namespace KennelMaster
             try
             {
                 // A Current booking uses one constructor; any other status uses the one with false
-                // as an extra argument. Both share the same data context czz, so changes made
+                // as an extra argument. Both share the same data context dataContext, so changes made
                 // there are tracked with this screen's booking.
                 if (czo.Status == BookingStatus.Current.ToString())
                 {
                     czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czo.BookingID,
-                        czz);
+                        dataContext);
                 }
                 else
                 {
                     czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
-                        czz, czo.BookingID, false, (int)TaskPanelContext.BookingTask);
+                        dataContext, czo.BookingID, false, (int)TaskPanelContext.BookingTask);
                 }
 
                 // set the new form objects scale so that controls display properly
@@ -265,7 +265,7 @@ namespace KennelMaster
 
                 czw.Show(Global.AppParentForm);
 
-                cxw.Visible = false;
+                popupPanel.Visible = false;
                 // This form stays disabled until the opened panel closes; if showing fails the
                 // catch enables it again so the screen does not stay locked.
                 this.Enabled = false;
@@ -287,11 +287,11 @@ namespace KennelMaster
             {
                 if (czo.Status == BookingStatus.Current.ToString())
                 {
-                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czo.BookingID, czz);
+                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czo.BookingID, dataContext);
                 }
                 else
                 {
-                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czz, czo.BookingID, false, 0);
+                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), dataContext, czo.BookingID, false, 0);
                 }
 
                 // set the new form objects scale so that controls display properly
@@ -302,7 +302,7 @@ namespace KennelMaster
 
                 czx.Show(Global.AppParentForm);
 
-                cxw.Visible = false;
+                popupPanel.Visible = false;
                 this.Enabled = false;
             }
             catch (Exception)
@@ -315,54 +315,54 @@ namespace KennelMaster
         {
             // These buttons are disabled while the edit panel is open, so another action cannot
             // start with unsaved edits in the panel.
-            cyx.Enabled = false;
-            cxs.Enabled = false;
-            cyh.Enabled = false;
-            cyf.Enabled = false;
-            cye.Enabled = false;
+            iconButton.Enabled = false;
+            closeButton.Enabled = false;
+            middleTopButton.Enabled = false;
+            leftTopButton.Enabled = false;
+            rightTopButton.Enabled = false;
 
-            cxw.Visible = true;
-            cxw.BringToFront();
-            cxy.Focus();
+            popupPanel.Visible = true;
+            popupPanel.BringToFront();
+            popupBodyTextBox.Focus();
         }
 
         private void closeEditPanelButton_Click(object sender, EventArgs e)
         {
-            cyx.Enabled = true;
-            cxs.Enabled = true;
-            cyh.Enabled = true;
+            iconButton.Enabled = true;
+            closeButton.Enabled = true;
+            middleTopButton.Enabled = true;
 
-            // cyf is enabled again only when czl holds at least one item, and cye only when dab is
+            // leftTopButton is enabled again only when allPendingBookings holds at least one item, and rightTopButton only when hasCollectDeliver is
             // true, rather than restoring both unconditionally.
-            if (czl.Count > 0)
+            if (allPendingBookings.Count > 0)
             {
-                cyf.Enabled = true;
+                leftTopButton.Enabled = true;
             }
             else
             {
-                cyf.Enabled = false;
+                leftTopButton.Enabled = false;
             }
 
-            if (dab)
+            if (hasCollectDeliver)
             {
-                cye.Enabled = true;
+                rightTopButton.Enabled = true;
             }
             else
             {
-                cye.Enabled = false;
+                rightTopButton.Enabled = false;
             }
 
-            cxq.Focus();
-            cxw.SendToBack();
-            cxw.Visible = false;
+            fifthActionButton.Focus();
+            popupPanel.SendToBack();
+            popupPanel.Visible = false;
         }
 
         private void statusComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Any change to status or notes enables the save button and turns it dark red to show
             // there are unsaved edits.
-            cxq.Enabled = true;
-            cxq.ForeColor = Color.DarkRed;
+            fifthActionButton.Enabled = true;
+            fifthActionButton.ForeColor = Color.DarkRed;
         }
 
         private void refreshButton_Click(object sender, EventArgs e)
@@ -378,8 +378,8 @@ namespace KennelMaster
 
         private void notesTextBox_TextChanged(object sender, EventArgs e)
         {
-            cxq.Enabled = true;
-            cxq.ForeColor = Color.DarkRed;
+            fifthActionButton.Enabled = true;
+            fifthActionButton.ForeColor = Color.DarkRed;
         }
 
         private void printButton_Click(object sender, EventArgs e)
@@ -391,19 +391,19 @@ namespace KennelMaster
 
             try
             {
-                czt = null;
-                czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
-                    (int)ReportTypes.ArrivalsDeparturesReport, true, null, cyg.Value.Date);
+                frmALDReport = null;
+                frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                    (int)ReportTypes.ArrivalsDeparturesReport, true, null, datePicker.Value.Date);
 
-                czt.printButton_Click(this, new EventArgs());
-                czt.Dispose();
+                frmALDReport.printButton_Click(this, new EventArgs());
+                frmALDReport.Dispose();
             }
             catch (Exception)
             {
-                // If the constructor itself threw, czt is null and there is nothing to dispose.
-                if (czt != null)
+                // If the constructor itself threw, frmALDReport is null and there is nothing to dispose.
+                if (frmALDReport != null)
                 {
-                    czt.Dispose();
+                    frmALDReport.Dispose();
                 }
             }
         }
@@ -417,7 +417,7 @@ namespace KennelMaster
 
             try
             {
-                czv = new ManageIncidents(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czz, czo.BookingID, false);
+                czv = new ManageIncidents(this, new CloseServantFormCallBackDelegate(ServantFormClosed), dataContext, czo.BookingID, false);
 
                 // set the new form objects scale so that controls display properly
                 StaticMethods.SetFormScale(czv, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));

@@ -34,17 +34,17 @@ namespace KennelMaster
 
             try
             {
-                czt = null;
-                czt = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed), 14, true, null, cyg.Value.Date);
+                frmALDReport = null;
+                frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed), 14, true, null, datePicker.Value.Date);
 
-                czt.printButton_Click(this, new EventArgs());
-                czt.Dispose();
+                frmALDReport.printButton_Click(this, new EventArgs());
+                frmALDReport.Dispose();
             }
             catch (Exception)
             {
-                if (czt != null)
+                if (frmALDReport != null)
                 {
-                    czt.Dispose();
+                    frmALDReport.Dispose();
                 }
             }
         }

@@ -22,14 +22,14 @@ namespace KennelMaster
                 InitializeComponent();
 
                 //Linq To SQL Connection
-                amt = new KMLinqSQLDataContext();
+                dataContext = new KMLinqSQLDataContext();
 
                 //Set Variables
-                alz = parentForm;
-                aly = masterFormCallBack;
+                callingForm = parentForm;
+                closeCallBack = masterFormCallBack;
 
-                alu.Click += new EventHandler(txtLocationActionButton_Click);
-                alv.Click += new EventHandler(txtDateOutActionButton_Click);
+                paxLooser.Click += new EventHandler(txtLocationActionButton_Click);
+                Nolooseranimal.Click += new EventHandler(txtDateOutActionButton_Click);
 
                 //Controls
                 Functions();
@@ -49,16 +49,16 @@ namespace KennelMaster
             InitializeComponent();
 
             //Linq To SQL Connection
-            amt = new KMLinqSQLDataContext();
+            dataContext = new KMLinqSQLDataContext();
 
             //Set Variables
-            alz = parentForm;
-            aly = masterFormCallBack;
+            callingForm = parentForm;
+            closeCallBack = masterFormCallBack;
 
-            alu.Click += new EventHandler(txtLocationActionButton_Click);
-            alv.Click += new EventHandler(txtDateOutActionButton_Click);
+            paxLooser.Click += new EventHandler(txtLocationActionButton_Click);
+            Nolooseranimal.Click += new EventHandler(txtDateOutActionButton_Click);
 
-            ami = animalType;
+            animalTypeId = animalType;
 
             //Controls
             Functions();
@@ -70,22 +70,22 @@ namespace KennelMaster
             bool newRecord, bool sharedChecked, bool daycare, bool groupBooking, int animalCount)
         {
             // The animal type is set before InitializeComponent, unlike the other constructors.
-            ami = animalType;
+            animalTypeId = animalType;
                                                                        
             InitializeComponent();
 
             //Linq To SQL Connection
-            amt = new KMLinqSQLDataContext();
+            dataContext = new KMLinqSQLDataContext();
 
             //Set Variables
-            alz = parentForm;
-            aly = masterFormCallBack;
+            callingForm = parentForm;
+            closeCallBack = masterFormCallBack;
 
-            alu.Click += new EventHandler(txtLocationActionButton_Click);
-            alv.Click += new EventHandler(txtDateOutActionButton_Click);
+            paxLooser.Click += new EventHandler(txtLocationActionButton_Click);
+            Nolooseranimal.Click += new EventHandler(txtDateOutActionButton_Click);
 
             amh = newRecord;
-            amn = sharedChecked;
+            isSharing = sharedChecked;
 
             amo = daycare;
             amp = groupBooking;
@@ -109,16 +109,16 @@ namespace KennelMaster
 
             // TimeSpan.ToString gives "hh:mm:ss", so the first five characters are "hh:mm", e.g.
             // 09:30:00 becomes "09:30".
-            alu.Text = dateIn.TimeOfDay.ToString().Substring(0, 5);
-            alu.Enabled = false;
-            alv.Text = dateOut.TimeOfDay.ToString().Substring(0, 5);
-            alv.Enabled = false;
+            paxLooser.Text = dateIn.TimeOfDay.ToString().Substring(0, 5);
+            paxLooser.Enabled = false;
+            Nolooseranimal.Text = dateOut.TimeOfDay.ToString().Substring(0, 5);
+            Nolooseranimal.Enabled = false;
 
-            alf.Enabled = false;
-            alj.Enabled = false;
+            PetType.Enabled = false;
+            textBox1.Enabled = false;
             amm = true;
-            alt.Checked = daycare;
-            alt.Enabled = false;
+            radio.Checked = daycare;
+            radio.Enabled = false;
             akz.Enabled = false;
         }
 
@@ -134,19 +134,19 @@ namespace KennelMaster
         {
             if (Global.Per24hrCharging)
             {
-                alk.Text = "Check In Time @ ";
-                ႷႰ.Enabled = true;
-                alu.Enabled = true;
-                ႷႷ.Enabled = true;
-                alv.Enabled = true;
+                label1.Text = "Check In Time @ ";
+                label3.Enabled = true;
+                paxLooser.Enabled = true;
+                label9.Enabled = true;
+                Nolooseranimal.Enabled = true;
             }
             else if (Global.PerNightCharging)
             {
-                alk.Text = "Check In Time @ ";
-                ႷႰ.Enabled = false;
-                alu.Enabled = false;
-                ႷႷ.Enabled = false;
-                alv.Enabled = false;
+                label1.Text = "Check In Time @ ";
+                label3.Enabled = false;
+                paxLooser.Enabled = false;
+                label9.Enabled = false;
+                Nolooseranimal.Enabled = false;
             }
         }
 
@@ -154,40 +154,40 @@ namespace KennelMaster
         {
             try
             {
-                amr = akv.Value.Date;
-                ams = akw.Value.Date;
+                startDate = akv.Value.Date;
+                endDate = akw.Value.Date;
 
                 // Times are only added for per-24-hour charging on non-daycare bookings; otherwise
                 // both dates stay at midnight.
                 if (Global.Per24hrCharging && !amo)
                 {
-                    if (alu.Text == "SPACE")
+                    if (paxLooser.Text == "SPACE")
                     {
                         throw new Exception();
                     }
 
                     // An unparsable time box throws here and the catch turns it into a false
-                    // return, so callers must check the result before using amr and ams.
-                    int checkInHour = Convert.ToDateTime(alu.Text).Hour;
-                    int checkInMin = Convert.ToDateTime(alu.Text).Minute;
+                    // return, so callers must check the result before using startDate and endDate.
+                    int checkInHour = Convert.ToDateTime(paxLooser.Text).Hour;
+                    int checkInMin = Convert.ToDateTime(paxLooser.Text).Minute;
 
                     // The date part comes from the picker and the time from the text box, e.g.
                     // 03/05 plus "14:30" gives 03/05 14:30.
-                    amr = amr.AddHours(checkInHour);
-                    amr = amr.AddMinutes(checkInMin);
+                    startDate = startDate.AddHours(checkInHour);
+                    startDate = startDate.AddMinutes(checkInMin);
 
                     // This checks the check-in box again, after it has already been parsed, rather
                     // than the check-out box.
-                    if (alu.Text == "  :")
+                    if (paxLooser.Text == "  :")
                     {
                         throw new Exception();
                     }
 
-                    int checkOutHour = Convert.ToDateTime(alv.Text).Hour;
-                    int checkOutMin = Convert.ToDateTime(alv.Text).Minute;
+                    int checkOutHour = Convert.ToDateTime(Nolooseranimal.Text).Hour;
+                    int checkOutMin = Convert.ToDateTime(Nolooseranimal.Text).Minute;
 
-                    ams = ams.AddHours(checkOutHour);
-                    ams = ams.AddMinutes(checkOutMin);
+                    endDate = endDate.AddHours(checkOutHour);
+                    endDate = endDate.AddMinutes(checkOutMin);
                 }
 
                 return true;
@@ -214,7 +214,7 @@ namespace KennelMaster
             {
                 if (Global.PerDayCharging && !Global.PerDayOverlapBookings)
                 {
-                    var query1 = from sk in amt.Kennels.Cast<Kennel>()
+                    var query1 = from sk in dataContext.Kennels.Cast<Kennel>()
                                     where sk.AnimalTypeID == entityRef &&
                                           (sk.Status == "IS" || sk.Status == "UK")
                                     orderby sk.KennelRef
@@ -224,7 +224,7 @@ namespace KennelMaster
                 }
                 else
                 {
-                    var query2 = from sk in amt.Kennels.Cast<Kennel>()
+                    var query2 = from sk in dataContext.Kennels.Cast<Kennel>()
                                     where sk.AnimalTypeID == entityRef &&
                                           sk.Status == "IS"
                                     orderby sk.KennelRef
@@ -235,7 +235,7 @@ namespace KennelMaster
             }
             else
             {
-                var query3 = from sk in amt.Kennels.Cast<Kennel>()
+                var query3 = from sk in dataContext.Kennels.Cast<Kennel>()
                                 where sk.AnimalTypeID == entityRef &&
                                       sk.Status == "UK"
                                 orderby sk.KennelRef

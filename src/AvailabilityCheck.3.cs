@@ -20,14 +20,14 @@ namespace KennelMaster
                 LoadKennelsForType(AnimalType.AnimalTypeID);
                 // The lists are replaced rather than cleared, so any earlier reference to them
                 // keeps the old results.
-                KennelLst = new List<Kennel>();
-                KennelAvail = new List<bool>();
+                availableKennels = new List<Kennel>();
+                kennelAvailable = new List<bool>();
 
                 // ForcePerDayCheck takes this per-day branch ahead of the other charging settings,
                 // even when per-night or 24-hour charging is set.
                 if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || ForcePerDayCheck)
                 {
-                    var BookingsList = from b in db.BookingObjects select b;
+                    var BookingsList = from b in dataContext.BookingObjects select b;
                     List<BookingObject> BookingArray = BookingsList.ToList();
                     var CurBook = new List<BookingObject>();
 
@@ -47,11 +47,11 @@ namespace KennelMaster
                         }
                     }
 
-                    var TmpSplitBook = from sb in db.SplitBookingObjects where sb.BookingID != ThisBookingID && sb.BookingDate.Date >= InDate.Date select sb;
+                    var TmpSplitBook = from sb in dataContext.SplitBookingObjects where sb.BookingID != ThisBookingID && sb.BookingDate.Date >= InDate.Date select sb;
                     var SBList = from sl in TmpSplitBook orderby sl.BookingDate select sl;
                     List<SplitBookingObject> SBData = SBList.ToList();
 
-                    var TmpMaintn = from mp in db.MaintenancePeriods where mp.EndDate.Value.Date >= InDate.Date select mp;
+                    var TmpMaintn = from mp in dataContext.MaintenancePeriods where mp.EndDate.Value.Date >= InDate.Date select mp;
                     var MList = TmpMaintn.ToList();
 
                     foreach (Kennel TestRoom in KennelsForType)
@@ -75,7 +75,7 @@ namespace KennelMaster
                             // animals, so each kennel space they fill is taken before any other
                             // booking is added. For example, 3 animals start the count at 2.
                             int TempTestday = 0;
-                            if (SharingAllowed && AnimalsInBooking > 1)
+                            if (isSharing && AnimalsInBooking > 1)
                             {
                                 TempTestday = AnimalsInBooking - 1;
                             }
@@ -125,7 +125,7 @@ namespace KennelMaster
                                 }
                             }
 
-                            if (SharingAllowed)
+                            if (isSharing)
                             {
                                 // With sharing allowed, any other occupant pushes the count past
                                 // AnimalsInBooking - 1 and marks the kennel full. For example, 2
@@ -169,14 +169,14 @@ namespace KennelMaster
                         // The kennel is listed only when no single day of the stay is full.
                         if (!CurFull)
                         {
-                            KennelLst.Add(TestRoom);
-                            KennelAvail.Add(MShared);
+                            availableKennels.Add(TestRoom);
+                            kennelAvailable.Add(MShared);
                         }
                     }
                 }
                 else if ((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging)
                 {
-                    var AllRooms = from k in db.BookingObjects select k;
+                    var AllRooms = from k in dataContext.BookingObjects select k;
                     var AllList = AllRooms.ToList();
 
                     var CurBook = new List<BookingObject>();
@@ -199,11 +199,11 @@ namespace KennelMaster
                         }
                     }
 
-                    var TmpSplitBook = from sb in db.SplitBookingObjects where sb.BookingID != ThisBookingID && sb.BookingDate.Date >= InDate.Date select sb;
+                    var TmpSplitBook = from sb in dataContext.SplitBookingObjects where sb.BookingID != ThisBookingID && sb.BookingDate.Date >= InDate.Date select sb;
                     var SBList = from sl in TmpSplitBook orderby sl.BookingDate select sl;
                     List<SplitBookingObject> SBData = SBList.ToList();
 
-                    var TmpMaintn = from mp in db.MaintenancePeriods where mp.EndDate.Value.Date >= InDate.Date select mp;
+                    var TmpMaintn = from mp in dataContext.MaintenancePeriods where mp.EndDate.Value.Date >= InDate.Date select mp;
                     var MList = TmpMaintn.ToList();
 
                     foreach (Kennel TestRoom in KennelsForType)
@@ -216,7 +216,7 @@ namespace KennelMaster
                         while (CheckDate <= OutDate.AddDays(-1).Date)
                         {
                             int Mday = 0;
-                            if (SharingAllowed && AnimalsInBooking > 1)
+                            if (isSharing && AnimalsInBooking > 1)
                             {
                                 Mday = AnimalsInBooking - 1;
                             }
@@ -267,7 +267,7 @@ namespace KennelMaster
                                 }
                             }
 
-                            if (SharingAllowed)
+                            if (isSharing)
                             {
                                 if (Mday > AnimalsInBooking - 1)
                                 {
@@ -297,14 +297,14 @@ namespace KennelMaster
                         }//closes while
                         if (!MFull)
                         {
-                            KennelLst.Add(TestRoom);
-                            KennelAvail.Add(MShared);
+                            availableKennels.Add(TestRoom);
+                            kennelAvailable.Add(MShared);
                         }
                     }
                 }
                 else if (Global.Per24hrCharging)
                 {
-                    var AllRooms = from k in db.BookingObjects select k;
+                    var AllRooms = from k in dataContext.BookingObjects select k;
                     var AllList = AllRooms.ToList();
 
                     var CurBook = new List<BookingObject>();
@@ -323,7 +323,7 @@ namespace KennelMaster
                         }
                     }
 
-                    var TmpMaintn = from mp in db.MaintenancePeriods where mp.EndDate.Value.Date >= InDate.Date select mp;
+                    var TmpMaintn = from mp in dataContext.MaintenancePeriods where mp.EndDate.Value.Date >= InDate.Date select mp;
                     var MList = TmpMaintn.ToList();
 
                     foreach (Kennel TestRoom in KennelsForType)
@@ -334,7 +334,7 @@ namespace KennelMaster
                         // two shared bookings on different days of the stay both add to the same
                         // count.
                         int Mday = 0;
-                        if (SharingAllowed && AnimalsInBooking > 1)
+                        if (isSharing && AnimalsInBooking > 1)
                         {
                             Mday = AnimalsInBooking - 1;
                         }
@@ -380,7 +380,7 @@ namespace KennelMaster
                             }
                         }
 
-                        if (SharingAllowed)
+                        if (isSharing)
                         {
                             if (Mday > AnimalsInBooking - 1)
                             {
@@ -408,8 +408,8 @@ namespace KennelMaster
 
                         if (!MFull)
                         {
-                            KennelLst.Add(TestRoom);
-                            KennelAvail.Add(MShared);
+                            availableKennels.Add(TestRoom);
+                            kennelAvailable.Add(MShared);
                         }
                     }
                 }

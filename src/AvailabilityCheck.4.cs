@@ -9,22 +9,22 @@ namespace KennelMaster
   {
     private void ClearLists()
     {
-      this.ala.Items.Clear();
-      this.als.Items.Clear();
-      this.alb.Items.Clear();
-      this.all.Items.Clear();
+      this.availableLooserPanel.Items.Clear();
+      this.maintenanceLooserPanel.Items.Clear();
+      this.fullyBookedLooserPanel.Items.Clear();
+      this.LooserChosenPanel.Items.Clear();
     }
 
     private void PopulateKennelLists()
     {
-      // aln is shown only for stays over one night or day, and only when per-24-hour charging and
+      // LeftLooserGrid is shown only for stays over one night or day, and only when per-24-hour charging and
       // amp are both off.
       if (this.amk > new Decimal(1) && !Global.Per24hrCharging && !this.amp)
-        this.aln.Visible = true;
+        this.LeftLooserGrid.Visible = true;
       this.ClearLists();
-      if (this.amb.Count > 0)
+      if (this.availableKennels.Count > 0)
       {
-        KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.ala, true, 37, 30);
+        KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(this.availableLooserPanel, true, 37, 30);
         this.amc = new List<Kennel>();
         this.ame = new List<bool>();
         // Kennels are regrouped by size in this fixed order. A kennel whose Size matches none of
@@ -39,44 +39,44 @@ namespace KennelMaster
                       ManageKennelsDialog.ႰႣ(1754882820, 0)
                     })
         {
-          for (int index = 0; index < this.amb.Count; ++index)
+          for (int index = 0; index < this.availableKennels.Count; ++index)
           {
-            if (this.amb[index].Size == str)
+            if (this.availableKennels[index].Size == str)
             {
-              this.ala.Items.Add((object) this.amb[index].KennelRef);
-              this.amc.Add(this.amb[index]);
-              // amc and ame are built in step with the ala rows, so each row index points to the
-              // same kennel and flag in all of them.
-              this.ame.Add(this.amd[index]);
-              if (this.amb[index].Status == KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292952, 0))
-                this.als.Items.Add((object) BookingPopUp.ႰႳ(180408500, 7));
+              this.availableLooserPanel.Items.Add((object) this.availableKennels[index].KennelRef);
+              this.amc.Add(this.availableKennels[index]);
+              // amc and ame are built in step with the availableLooserPanel rows, so each row index points to the
+              // same kennel and flag in LooserChosenPanel of them.
+              this.ame.Add(this.kennelAvailable[index]);
+              if (this.availableKennels[index].Status == KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292952, 0))
+                this.maintenanceLooserPanel.Items.Add((object) BookingPopUp.ႰႳ(180408500, 7));
               else
-                this.als.Items.Add((object) KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425319, 6));
-              this.alb.Items.Add((object) this.amb[index].Size);
-              if (this.amd[index])
-                this.all.Items.Add((object) MaintenanceSchedule.ႤႨ(832476555, 1));
+                this.maintenanceLooserPanel.Items.Add((object) KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425319, 6));
+              this.fullyBookedLooserPanel.Items.Add((object) this.availableKennels[index].Size);
+              if (this.kennelAvailable[index])
+                this.LooserChosenPanel.Items.Add((object) MaintenanceSchedule.ႤႨ(832476555, 1));
               else
-                this.all.Items.Add((object) KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293664, 4));
+                this.LooserChosenPanel.Items.Add((object) KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293664, 4));
             }
           }
         }
-        // amb is replaced by the reordered subset, so later lookups by row index line up with the
-        // displayed lists. amd keeps its old order and is not replaced.
-        this.amb = this.amc;
-        // Scrolling to 1 and then back to 0 pushes a top-index change to the side lists, so all
+        // availableKennels is replaced by the reordered subset, so later lookups by row index line up with the
+        // displayed lists. kennelAvailable keeps its old order and is not replaced.
+        this.availableKennels = this.amc;
+        // Scrolling to 1 and then back to 0 pushes a top-index change to the side lists, so LooserChosenPanel
         // four start aligned.
         this.kennelListBox_Scroll((object) this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
         this.kennelListBox_Scroll((object) this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
       }
       else
       {
-        this.ala.Items.Add((object) MaintenanceSchedule.ႤႳ(260622001, 7));
-        this.ala.Items.Add((object) KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886222250, 2));
-        this.ala.Items.Add((object) BookingPopUp.ႰႳ(180411672, 1));
-        this.ala.Items.Add((object) KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425950, 8));
-        // With no kennels, ala only shows message rows, and it is disabled so none of them can be
+        this.availableLooserPanel.Items.Add((object) MaintenanceSchedule.ႤႳ(260622001, 7));
+        this.availableLooserPanel.Items.Add((object) KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886222250, 2));
+        this.availableLooserPanel.Items.Add((object) BookingPopUp.ႰႳ(180411672, 1));
+        this.availableLooserPanel.Items.Add((object) KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425950, 8));
+        // With no kennels, availableLooserPanel only shows message rows, and it is disabled so none of them can be
         // selected.
-        this.ala.Enabled = false;
+        this.availableLooserPanel.Enabled = false;
       }
     }
 
@@ -85,18 +85,18 @@ namespace KennelMaster
       try
       {
         decimal num1 = new Decimal(0);
-        this.alj.Text = BookingPopUp.ႰႳ(180393333, 5);
+        this.textBox1.Text = BookingPopUp.ႰႳ(180393333, 5);
         if (!this.Ⴅ())
         {
           this.akz.Enabled = false;
           return;
         }
-        if (Global.Per24hrCharging && !this.alt.Checked)
+        if (Global.Per24hrCharging && !this.radio.Checked)
         {
           // Per-24-hour mode counts whole elapsed days, then rounds the leftover hours: up to 12
           // hours adds half a day and over 12 adds a full day. For example, 2 days 5 hours gives
           // 2.5, and 2 days 14 hours gives 3.
-          TimeSpan timeSpan = this.ams - this.amr;
+          TimeSpan timeSpan = this.endDate - this.startDate;
           int num2 = Convert.ToInt32(timeSpan.Days);
           decimal hours = Decimal.Add((decimal) timeSpan.Hours, Decimal.Divide((decimal) timeSpan.Minutes, new Decimal(60)));
           decimal num3;
@@ -114,26 +114,26 @@ namespace KennelMaster
         {
           // Only calendar dates count here, so times of day are ignored. Arrival and departure on
           // the same date give a dayCount of 1.
-          TimeSpan timeSpan = this.ams.Date - this.amr.Date;
+          TimeSpan timeSpan = this.endDate.Date - this.startDate.Date;
           int dayCount = Convert.ToInt32(timeSpan.Days) + 1;
           if (dayCount < 0 || dayCount > 365)
             num1 = new Decimal(0);
-          else if (Global.PerDayCharging || this.alt.Checked)
+          else if (Global.PerDayCharging || this.radio.Checked)
             num1 = (decimal) dayCount;
           else
             num1 = (decimal) (dayCount - 1);
         }
         if (num1 == new Decimal(0))
         {
-          this.alj.Text = BookingPopUp.ႰႳ(180393335, 7);
+          this.textBox1.Text = BookingPopUp.ႰႳ(180393335, 7);
           this.akz.Enabled = false;
         }
         else
         {
-          this.alj.Text = num1.ToString();
+          this.textBox1.Text = num1.ToString();
           this.akz.Enabled = true;
         }
-        // amk is stored even when it is zero. PopulateKennelLists reads it to decide whether aln
+        // amk is stored even when it is zero. PopulateKennelLists reads it to decide whether LeftLooserGrid
         // is shown.
         this.amk = num1;
       }
@@ -151,21 +151,21 @@ namespace KennelMaster
       {
         global::Ⴀ.Ⴀ.Ⴈ(this, false, 403, 391);
         KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(586, 586);
-        this.aly.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393336, 8), (List<ReturnObject>) null);
+        this.closeCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393336, 8), (List<ReturnObject>) null);
         // The other branches keep the form open. Any branch that is not the home path or a
         // successful split re-enables the form, since it was disabled while the child form was
         // open.
         this.Dispose();
       }
-      else if (this.alz is BookingEditSuite && formType == ServantFormTypes.SplitBookingDialog && succeeded)
+      else if (this.callingForm is BookingEditSuite && formType == ServantFormTypes.SplitBookingDialog && succeeded)
       {
-        this.aly.Invoke(ServantFormTypes.AvailabilityCheck, true, 0, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229850, 1), returnObjects);
+        this.closeCallBack.Invoke(ServantFormTypes.AvailabilityCheck, true, 0, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229850, 1), returnObjects);
         this.Dispose();
       }
       else if (formType == ServantFormTypes.SplitBookingDialog && succeeded)
       {
         SystemSetupDialog.ႤႰ(this, true, 532, 572);
-        this.alq.Visible = true;
+        this.lblnoofnights.Visible = true;
       }
       else
         this.Enabled = true;
@@ -186,14 +186,14 @@ namespace KennelMaster
         MessageBox.Show(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425921, 1), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230495, 6), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
-      // In per-night mode a same-day stay has no chargeable night, so it is rejected unless alt is
+      // In per-night mode a same-day stay has no chargeable night, so it is rejected unless radio is
       // checked.
-      if (Global.PerNightCharging && !this.alt.Checked && arrival.Date == departure.Date)
+      if (Global.PerNightCharging && !this.radio.Checked && arrival.Date == departure.Date)
       {
         MessageBox.Show(MaintenanceSchedule.ႤႳ(260621986, 4), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230490, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
-      if (Global.PerDayCharging && Global.PerDayOverlapBookings && !this.alt.Checked && arrival.Date == departure.Date)
+      if (Global.PerDayCharging && Global.PerDayOverlapBookings && !this.radio.Checked && arrival.Date == departure.Date)
       {
         MessageBox.Show(KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287659, 0), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230495, 6), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
@@ -205,18 +205,18 @@ namespace KennelMaster
     {
       try
       {
-        this.alq.Visible = false;
-        this.aln.Visible = false;
+        this.lblnoofnights.Visible = false;
+        this.LeftLooserGrid.Visible = false;
         if (!this.Ⴅ())
           return;
-        if (!this.ValidateDates(this.amr, this.ams))
+        if (!this.ValidateDates(this.startDate, this.endDate))
           return;
-        // Availability is loaded before the lists are built, because PopulateKennelLists reads amb
-        // and amd.
-        this.Ⴀ(this.amr, this.ams);
+        // Availability is loaded before the lists are built, because PopulateKennelLists reads availableKennels
+        // and kennelAvailable.
+        this.Ⴀ(this.startDate, this.endDate);
         this.PopulateKennelLists();
-        if (this.alz is BookingEditSuite && ManageVaccineTypes.ႠႰ(this.ala, 179, 197))
-          this.ali.Visible = true;
+        if (this.callingForm is BookingEditSuite && ManageVaccineTypes.ႠႰ(this.availableLooserPanel, 179, 197))
+          this.lblprice.Visible = true;
       }
       catch (Exception ex)
       {
@@ -227,12 +227,12 @@ namespace KennelMaster
 
     private void closeButton_Click(object sender, EventArgs e)
     {
-      ScrollEventListBox.Ⴅ(this.alu, new EventHandler(this.ႣႤ), 746, 682);
-      ScrollEventListBox.Ⴅ(this.alv, new EventHandler(this.ႣႭ), 60, 124);
+      ScrollEventListBox.Ⴅ(this.paxLooser, new EventHandler(this.ႣႤ), 746, 682);
+      ScrollEventListBox.Ⴅ(this.Nolooseranimal, new EventHandler(this.ႣႭ), 60, 124);
       if (StaticMethods.CheckDatabaseConnection(false))
-        this.aly.Invoke(ServantFormTypes.AvailabilityCheck, false, 0, BookingPopUp.ႰႳ(180393331, 3), (List<ReturnObject>) null);
+        this.closeCallBack.Invoke(ServantFormTypes.AvailabilityCheck, false, 0, BookingPopUp.ႰႳ(180393331, 3), (List<ReturnObject>) null);
       else
-        this.aly.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393333, 5), (List<ReturnObject>) null);
+        this.closeCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393333, 5), (List<ReturnObject>) null);
       // Pending messages are processed after notifying the opener and before this form is
       // disposed.
       Application.DoEvents();
@@ -245,9 +245,9 @@ namespace KennelMaster
       {
         // The three side lists follow the kennel list's scroll position so that their rows stay
         // level with it.
-        this.als.TopIndex = e.Top;
-        this.alb.TopIndex = e.Top;
-        this.all.TopIndex = e.Top;
+        this.maintenanceLooserPanel.TopIndex = e.Top;
+        this.fullyBookedLooserPanel.TopIndex = e.Top;
+        this.LooserChosenPanel.TopIndex = e.Top;
       }
       catch (Exception ex)
       {

@@ -13,9 +13,9 @@ namespace KennelMaster
 
 		private void AvailabilityCheck_Leave(object sender, EventArgs e)
 		{
-			if (this.ala.SelectedIndex >= 0 && this.alz is BookingEditSuite)
+			if (this.availableLooserPanel.SelectedIndex >= 0 && this.callingForm is BookingEditSuite)
 			{
-				this.alh.Visible = true;
+				this.btnvaccinations.Visible = true;
 			}
 		}
 
@@ -25,7 +25,7 @@ namespace KennelMaster
 			{
 				// Leaving the form while the kennel list is enabled is treated as confirming the
 				// current selection.
-				if (this.ala.Enabled) this.Ok_Click(this, new EventArgs());
+				if (this.availableLooserPanel.Enabled) this.Ok_Click(this, new EventArgs());
 			}
 			catch (Exception)
 			{
@@ -43,23 +43,23 @@ namespace KennelMaster
 			{
 				// Load the AnimalTypes data into the list box.
 				if (Global.ShowArchivedData)
-					this.alx.Fill(this.alr.AnimalTypes);
+					this.animalTypesTableAdapter.Fill(this.KMData.AnimalTypes);
 				else
-					this.alx.FillByNonArchived(this.alr.AnimalTypes);
+					this.animalTypesTableAdapter.FillByNonArchived(this.KMData.AnimalTypes);
 
 				// Clearing the selection first makes the following assignment raise
 				// SelectedIndexChanged even when the same row is found again; Find returns -1 when
 				// the ID is absent, leaving nothing selected.
-				this.alf.SelectedIndex = -1;
+				this.PetType.SelectedIndex = -1;
 
 				// If we have been passed the ID of the Animal Type we're interested in, we select it, otherwise the default one.
-				if (ami < 1)
+				if (animalTypeId < 1)
 				{
-					this.alf.SelectedIndex = this.alw.Find(this.alr.AnimalTypes.AnimalTypeIDColumn.ColumnName, Global.BCDefaultAnimalType);
+					this.PetType.SelectedIndex = this.KMDataBindingSource.Find(this.KMData.AnimalTypes.AnimalTypeIDColumn.ColumnName, Global.BCDefaultAnimalType);
 				}
 				else
 				{
-					this.alf.SelectedIndex = this.alw.Find(this.alr.AnimalTypes.AnimalTypeIDColumn.ColumnName, ami);
+					this.PetType.SelectedIndex = this.KMDataBindingSource.Find(this.KMData.AnimalTypes.AnimalTypeIDColumn.ColumnName, animalTypeId);
 				}
 
 				// The automatic check runs once on load and the flag is cleared so a later reload
@@ -82,15 +82,15 @@ namespace KennelMaster
 				if (StaticMethods.CheckDatabaseConnection(false))
 				{
 					// If a kennel has been selected and we were called from the booking form...
-					if (this.ala.SelectedIndex >= 0 && this.alz is BookingEditSuite)
+					if (this.availableLooserPanel.SelectedIndex >= 0 && this.callingForm is BookingEditSuite)
 					{
 						// Both Enter handlers are detached before the form is disposed, so focus
 						// changes during teardown cannot start another availability check.
-						this.alu.Enter -= new EventHandler(FewerTextBox_Enter);
-						this.alv.Enter -= new EventHandler(SplitAllAnimalsTextBox_Enter);
+						this.paxLooser.Enter -= new EventHandler(FewerTextBox_Enter);
+						this.Nolooseranimal.Enter -= new EventHandler(SplitAllAnimalsTextBox_Enter);
 
 						// ...we return the booking back to the calling form.
-						this.aly(ServantFormTypes.AvailabilityCheck, true, amc[this.ala.SelectedIndex].KennelID, ame[this.ala.SelectedIndex].ToString(), null);
+						this.closeCallBack(ServantFormTypes.AvailabilityCheck, true, amc[this.availableLooserPanel.SelectedIndex].KennelID, ame[this.availableLooserPanel.SelectedIndex].ToString(), null);
 						// Disposing here is why Form_Leave swallows exceptions: after a successful
 						// hand-back this form is gone.
 						this.Dispose();
@@ -108,8 +108,8 @@ namespace KennelMaster
 		{
 			try
 			{
-				this.alq.Visible = false;
-				this.aln.Visible = false;
+				this.lblnoofnights.Visible = false;
+				this.LeftLooserGrid.Visible = false;
 				this.Check_Availability_And_Animal_Subtypes();
 				// The end date follows the start date only until the user has entered the quantity
 				// text box, which sets amj.
@@ -126,8 +126,8 @@ namespace KennelMaster
 		{
 			try
 			{
-				this.alq.Visible = false;
-				this.aln.Visible = false;
+				this.lblnoofnights.Visible = false;
+				this.LeftLooserGrid.Visible = false;
 				this.Check_Availability_And_Animal_Subtypes();
 				this.ReflectEventsInForms();
 			}
@@ -141,36 +141,36 @@ namespace KennelMaster
 		{
 			if (!StaticMethods.CheckDatabaseConnection(false)) return;
 
-			if (amf != null)
+			if (animalType != null)
 			{
 				try
 				{
 					// If quantity is greater than 0, use Split Manual routine:
 					if (amg > 0)
 					{
-						aml = new SplitAvailabilityCheck(
-							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), amr, ams, amf.AnimalTypeID, true, amg,
-							amh, amn, this.alt.Checked);
+						splitAvailabilityCheck = new SplitAvailabilityCheck(
+							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), startDate, endDate, animalType.AnimalTypeID, true, amg,
+							amh, isSharing, this.radio.Checked);
 					}
 						// Otherwise use the normal routine:
 					else
 					{
-						aml = new SplitAvailabilityCheck(
-							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), amr, ams, amf.AnimalTypeID, false, 0,
-							amh, amn, this.alt.Checked);
+						splitAvailabilityCheck = new SplitAvailabilityCheck(
+							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), startDate, endDate, animalType.AnimalTypeID, false, 0,
+							amh, isSharing, this.radio.Checked);
 					}
 
-					aml.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+					splitAvailabilityCheck.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 
-					aml.Location = new Point(
+					splitAvailabilityCheck.Location = new Point(
 						Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
 						Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
-					aml.Show(Global.AppParentForm);
+					splitAvailabilityCheck.Show(Global.AppParentForm);
 					this.Enabled = false;
 					// Showing the split form and disabling this one before DoEvents lets pending
 					// paint and layout messages run; readyToUse is set only after that pass.
 					System.Windows.Forms.Application.DoEvents();	// This is required otherwise the results don't display properly.
-					aml.readyToUse = true;
+					splitAvailabilityCheck.readyToUse = true;
 				}
 				catch
 				{	// If the search fails, we make sure the form is enabled again.
@@ -186,38 +186,38 @@ namespace KennelMaster
 		{
 			try
 			{
-				amo = this.alt.Checked;
+				amo = this.radio.Checked;
 
 				// Change the UI behaviour to suit the charging mode...
 				if (amo || Global.PerDayCharging)
 				{
-					this.alk.Text = Strings.YesNoDefinition;
-					this.ႷႰ.Enabled = false;
-					this.alu.Enabled = false;
-					this.ႷႷ.Enabled = false;
-					this.alv.Enabled = false;
+					this.label1.Text = Strings.YesNoDefinition;
+					this.label3.Enabled = false;
+					this.paxLooser.Enabled = false;
+					this.label9.Enabled = false;
+					this.Nolooseranimal.Enabled = false;
 				}
 				else if (Global.Per24hrCharging)
 				{
-					this.alk.Text = Strings.QuantityCheckboxQuestionLabel;
-					this.ႷႰ.Enabled = true;
-					this.alu.Enabled = true;
-					this.ႷႷ.Enabled = true;
-					this.alv.Enabled = true;
+					this.label1.Text = Strings.QuantityCheckboxQuestionLabel;
+					this.label3.Enabled = true;
+					this.paxLooser.Enabled = true;
+					this.label9.Enabled = true;
+					this.Nolooseranimal.Enabled = true;
 				}
 				else if (Global.PerNightCharging)
 				{
-					this.alk.Text = Strings.YesNoDefinition;
-					this.ႷႰ.Enabled = false;
-					this.alu.Enabled = false;
-					this.ႷႷ.Enabled = false;
-					this.alv.Enabled = false;
+					this.label1.Text = Strings.YesNoDefinition;
+					this.label3.Enabled = false;
+					this.paxLooser.Enabled = false;
+					this.label9.Enabled = false;
+					this.Nolooseranimal.Enabled = false;
 				}
 
 				// These two controls are hidden whenever the inputs change, so results from an
 				// earlier check are not shown alongside new settings.
-				this.alq.Visible = false;
-				this.aln.Visible = false;
+				this.lblnoofnights.Visible = false;
+				this.LeftLooserGrid.Visible = false;
 
 				this.Check_Availability_And_Animal_Subtypes();
 				this.ReflectEventsInForms();
@@ -231,8 +231,8 @@ namespace KennelMaster
 		{
 			try
 			{
-				this.alq.Visible = false;
-				this.aln.Visible = false;
+				this.lblnoofnights.Visible = false;
+				this.LeftLooserGrid.Visible = false;
 				this.Check_Availability_And_Animal_Subtypes();
 				amj = true;
 			}
@@ -245,8 +245,8 @@ namespace KennelMaster
 		{
 			try
 			{
-				this.alq.Visible = false;
-				this.aln.Visible = false;
+				this.lblnoofnights.Visible = false;
+				this.LeftLooserGrid.Visible = false;
 				this.Check_Availability_And_Animal_Subtypes();
 				this.ReflectEventsInForms();
 			}
@@ -259,8 +259,8 @@ namespace KennelMaster
 		{
 			try
 			{
-				this.alq.Visible = false;
-				this.aln.Visible = false;
+				this.lblnoofnights.Visible = false;
+				this.LeftLooserGrid.Visible = false;
 				this.Check_Availability_And_Animal_Subtypes();
 				this.ReflectEventsInForms();
 			}
@@ -271,12 +271,12 @@ namespace KennelMaster
 
 		private void animalTypeListBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (this.alf.SelectedIndex >= 0)
+			if (this.PetType.SelectedIndex >= 0)
 			{
 				try
 				{
 					// Find information about Animal Type from this form.
-					this.amf = amt.AnimalTypes.Single(at => at.AnimalTypeID == (int)this.alf.SelectedValue);
+					this.animalType = dataContext.AnimalTypes.Single(at => at.AnimalTypeID == (int)this.PetType.SelectedValue);
 				}
 				catch (Exception)
 				{

@@ -10,8 +10,8 @@ namespace KennelMaster
         {
             try
             {
-                int magnifierWidth = bzs.Width;
-                int magnifierHeight = bzs.Height;
+                int magnifierWidth = logoPictureBox.Width;
+                int magnifierHeight = logoPictureBox.Height;
                 // The preview rectangle is the magnifier size divided by 2.2, which gives a 2.2
                 // times zoom. A 220 by 110 magnifier gives a 100 by 50 rectangle, and a centre of
                 // (300,200) places it at (250,175).
@@ -20,8 +20,8 @@ namespace KennelMaster
                 int rectangleHeight = Convert.ToInt32(magnifierHeight / reduction);
                 int halfWidth = rectangleWidth / 2;
                 int halfHeight = rectangleHeight / 2;
-                cbc = new Rectangle(centre.X - halfWidth, centre.Y - halfHeight, rectangleWidth, rectangleHeight);
-                bzs.Invalidate();
+                calendarRectangle = new Rectangle(centre.X - halfWidth, centre.Y - halfHeight, rectangleWidth, rectangleHeight);
+                logoPictureBox.Invalidate();
             }
             catch (Exception)
             {
@@ -62,23 +62,23 @@ namespace KennelMaster
             Graphics bitmapGraphics = null;
             try
             {
-                if (!cay)
+                if (!isInitialised)
                 {
                     try
                     {
                         Graphics formGraphics = e.Graphics;
                         this.DrawSolidForm(formGraphics);
 
-                        if (!cay && bzt.Checked)
+                        if (!isInitialised && showAllCheckBox.Checked)
                         {
-                            // When bzt is checked, the same form drawing is repeated into a cav by
-                            // caw bitmap held in cbb, so a copy of the screen exists alongside the
+                            // When showAllCheckBox is checked, the same form drawing is repeated into a previousScrollValue by
+                            // weekColumnScrollOffset bitmap held in calendarBitmap, so a copy of the screen exists alongside the
                             // on-screen paint.
-                            if (cbb != null) cbb.Dispose();
-                            cbb = new Bitmap(cav, caw);
-                            bitmapGraphics = Graphics.FromImage(cbb);
-                            // The bitmap graphics are disposed here. cbb stays alive until it is
-                            // replaced with a new bitmap on the next paint while bzt is checked.
+                            if (calendarBitmap != null) calendarBitmap.Dispose();
+                            calendarBitmap = new Bitmap(previousScrollValue, weekColumnScrollOffset);
+                            bitmapGraphics = Graphics.FromImage(calendarBitmap);
+                            // The bitmap graphics are disposed here. calendarBitmap stays alive until it is
+                            // replaced with a new bitmap on the next paint while showAllCheckBox is checked.
                             this.DrawSolidForm(bitmapGraphics);
                             bitmapGraphics.Dispose();
                         }
@@ -100,13 +100,13 @@ namespace KennelMaster
             try
             {
                 // The scroll value is spread linearly over the overflow height, and a value of 71
-                // gives caf equal to HightsDiff. With cad 1000 and bzb.Height 290, the difference
-                // is 710, the multiplier is 10, and a value of 35 gives caf 350.
-                HightsDiff = cad - bzb.Height;
+                // gives bookingOffset equal to HightsDiff. With kennelScrollOffset 1000 and calendarPictureBox.Height 290, the difference
+                // is 710, the multiplier is 10, and a value of 35 gives bookingOffset 350.
+                HightsDiff = kennelScrollOffset - calendarPictureBox.Height;
                 double ScrollMultiplyer = HightsDiff / 71d;
-                caf = (int)(ScrollMultiplyer * bza.Value);
+                bookingOffset = (int)(ScrollMultiplyer * kennelScrollBar.Value);
 
-                bzb.Refresh();
+                calendarPictureBox.Refresh();
                 DrawMonthCalendar();
                 // The magnifier is re-centred on the last pointer position so it follows the newly
                 // scrolled content.
@@ -123,13 +123,13 @@ namespace KennelMaster
             int HightsDiff = default(int);
             try
             {
-                HightsDiff = cad - bzf.Height;
+                HightsDiff = kennelScrollOffset - weekPictureBox.Height;
                 double ScrollMultiplyer = HightsDiff / 71d;
-                caf = (int)(ScrollMultiplyer * bze.Value);
+                bookingOffset = (int)(ScrollMultiplyer * weekScrollBar.Value);
 
-                bzf.Refresh();
+                weekPictureBox.Refresh();
                 DrawSecondMonthCalendar();
-                UpdateMagnifierRectangle(cao);
+                UpdateMagnifierRectangle(mouseMovePoint);
             }
             catch (Exception)
             {
@@ -148,9 +148,9 @@ namespace KennelMaster
                     SuspendCalendar();
                 }
 
-                if (cam != null)
+                if (bookingPopUp != null)
                 {
-                    cam.Close();
+                    bookingPopUp.Close();
                     this.Focus();
                 }
             }
@@ -162,7 +162,7 @@ namespace KennelMaster
             this.Visible = false;
             // The owner is notified before the handlers are removed and the form is disposed. Both
             // handlers must be removed, or the parent keeps calling into a disposed form.
-            bzy.Invoke(ServantFormTypes.BookingCalendar, false, 0, "", null);
+            closeServantFormCallBack.Invoke(ServantFormTypes.BookingCalendar, false, 0, "", null);
 
             // Removing a newly created EventHandler works because delegates compare equal by
             // target and method.
@@ -180,9 +180,9 @@ namespace KennelMaster
                 {
                     try
                     {
-                        if (cam != null)
+                        if (bookingPopUp != null)
                         {
-                            cam.Close();
+                            bookingPopUp.Close();
                             this.Focus();
                         }
 
@@ -192,15 +192,15 @@ namespace KennelMaster
                         // booking form is built.
                         Application.DoEvents();
 
-                        cap = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant));
-                        cap.Owner = Global.AppParentForm;
+                        manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant));
+                        manageBookingForm.Owner = Global.AppParentForm;
                         // The form is placed far off screen while it is scaled and shown, then
                         // moved into place, so it never appears at its default spot.
-                        cap.Location = new Point(0, -1000);
-                        cap.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        manageBookingForm.Location = new Point(0, -1000);
+                        manageBookingForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 
-                        cap.Show();
-                        cap.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                        manageBookingForm.Show();
+                        manageBookingForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                     }
                     catch (Exception)
                     {
@@ -221,9 +221,9 @@ namespace KennelMaster
             {
                 if (StaticMethods.CheckDatabaseConnection(false))
                 {
-                    if (cam != null)
+                    if (bookingPopUp != null)
                     {
-                        cam.Close();
+                        bookingPopUp.Close();
                         this.Focus();
                     }
 
@@ -231,15 +231,15 @@ namespace KennelMaster
 
                     try
                     {
-                        caq = new AvailabilityCheck(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant), chosenAnimalType.AnimalTypeID);
-                        caq.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        availabilityCheck = new AvailabilityCheck(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant), chosenAnimalType.AnimalTypeID);
+                        availabilityCheck.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 
                         Point parentLocation = Global.AppParentForm.Location;
                         // This form is positioned in screen coordinates, so the parent location is
                         // added, plus a 40 unit offset.
-                        caq.Location = new Point(parentLocation.X + Global.AppParentForm.ChildFormXCoord + 40, parentLocation.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                        availabilityCheck.Location = new Point(parentLocation.X + Global.AppParentForm.ChildFormXCoord + 40, parentLocation.Y + Global.AppParentForm.ChildFormYCoord + 40);
 
-                        caq.Show(Global.AppParentForm);
+                        availabilityCheck.Show(Global.AppParentForm);
                         // The calendar is disabled only after Show succeeds. The catch re-enables
                         // it if opening fails.
                         this.Enabled = false;
@@ -262,9 +262,9 @@ namespace KennelMaster
             {
                 if (StaticMethods.CheckDatabaseConnection(false))
                 {
-                    if (cam != null)
+                    if (bookingPopUp != null)
                     {
-                        cam.Close();
+                        bookingPopUp.Close();
                         this.Focus();
                     }
 
@@ -272,13 +272,13 @@ namespace KennelMaster
 
                     try
                     {
-                        car = new ManageKennelsDialog(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant), false);
-                        car.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        manageKennelsDialog = new ManageKennelsDialog(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant), false);
+                        manageKennelsDialog.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 
                         Point parentLocation = Global.AppParentForm.Location;
-                        car.Location = new Point(parentLocation.X + Global.AppParentForm.ChildFormXCoord + 40, parentLocation.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                        manageKennelsDialog.Location = new Point(parentLocation.X + Global.AppParentForm.ChildFormXCoord + 40, parentLocation.Y + Global.AppParentForm.ChildFormYCoord + 40);
 
-                        car.Show(Global.AppParentForm);
+                        manageKennelsDialog.Show(Global.AppParentForm);
                         this.Enabled = false;
                     }
                     catch (Exception)
@@ -299,17 +299,17 @@ namespace KennelMaster
         {
             try
             {
-                SelectedDate = bzj.SelectionStart;
+                SelectedDate = monthCalendar.SelectionStart;
 
                 if (CurrentView == 2)
                 {
                     // The viewed week list is rebuilt only in view 2.
-                    cag = StaticMethods.FillViewedWeekList(SelectedDate);
+                    displayedDates = StaticMethods.FillViewedWeekList(SelectedDate);
                 }
 
                 // A fresh data context is created for each date change, so the redraw reads
                 // current rows rather than cached ones.
-                cbd = new KMLinqSQLDataContext();
+                dataContext = new KMLinqSQLDataContext();
                 UpdateCalendar();
             }
             catch (Exception)
@@ -322,35 +322,35 @@ namespace KennelMaster
         {
             try
             {
-                cbf = true;
+                bookingsLoaded = true;
                 can = e.Location;
 
-                // The magnifier is shown only to the right of 100 units scaled by caz. With caz
+                // The magnifier is shown only to the right of 100 units scaled by columnWidth. With columnWidth
                 // 1.5, X must exceed 150.
-                if (!cay && bzt.Checked && readyToUse && can.X > 100f * caz)
+                if (!isInitialised && showAllCheckBox.Checked && readyToUse && can.X > 100f * columnWidth)
                 {
-                    bzs.Visible = true;
+                    logoPictureBox.Visible = true;
                     UpdateMagnifierRectangle(can);
                 }
                 else
                 {
-                    bzs.Visible = false;
+                    logoPictureBox.Visible = false;
                 }
 
-                // cay is cleared only after the magnifier test, so a set cay suppresses the
+                // isInitialised is cleared only after the magnifier test, so a set isInitialised suppresses the
                 // magnifier for exactly one mouse move.
-                cay = false;
+                isInitialised = false;
 
                 // An open pop-up is closed as soon as the pointer leaves its BlockSpace. This runs
                 // before the zone scan so a new pop-up can open on the same move.
-                if (cam != null)
+                if (bookingPopUp != null)
                 {
-                    Rectangle BookingBlockRectangle = cam.BlockSpace;
+                    Rectangle BookingBlockRectangle = bookingPopUp.BlockSpace;
                     if (!BookingBlockRectangle.Contains(can))
                     {
-                        bzb.Cursor = Cursors.Default;
-                        cam.Close();
-                        cam = null;
+                        calendarPictureBox.Cursor = Cursors.Default;
+                        bookingPopUp.Close();
+                        bookingPopUp = null;
                         this.Focus();
                     }
                 }
@@ -358,24 +358,24 @@ namespace KennelMaster
                 // Zones are tested in list order and the loop stops at the first hit. Each miss
                 // before a hit resets the cursor, so Hand survives only when some zone holds the
                 // point.
-                if (cal != null)
+                if (pictureBoxZones != null)
                 {
-                    for (int i = 0; i < cal.Count; i++)
+                    for (int i = 0; i < pictureBoxZones.Count; i++)
                     {
-                        Rectangle tempZone = cal[i].Zone;
+                        Rectangle tempZone = pictureBoxZones[i].Zone;
                         if (tempZone.Contains(can))
                         {
-                            bzb.Cursor = Cursors.Hand;
-                            // A pop-up opens only when none is open and cau is not set, so
+                            calendarPictureBox.Cursor = Cursors.Hand;
+                            // A pop-up opens only when none is open and scrollMoving is not set, so
                             // repeated moves inside one zone do not stack pop-ups.
-                            if (cam == null && !cau)
+                            if (bookingPopUp == null && !scrollMoving)
                             {
                                 ShowFirstBookingPopUp();
                             }
                             break;
                         }
 
-                        bzb.Cursor = Cursors.Default;
+                        calendarPictureBox.Cursor = Cursors.Default;
                     }
                 }
             }
@@ -389,49 +389,49 @@ namespace KennelMaster
         {
             try
             {
-                cbf = true;
-                cao = e.Location;
+                bookingsLoaded = true;
+                mouseMovePoint = e.Location;
 
-                if (!cay && bzt.Checked && readyToUse && cao.X > 100f * caz)
+                if (!isInitialised && showAllCheckBox.Checked && readyToUse && mouseMovePoint.X > 100f * columnWidth)
                 {
-                    bzs.Visible = true;
-                    UpdateMagnifierRectangle(cao);
+                    logoPictureBox.Visible = true;
+                    UpdateMagnifierRectangle(mouseMovePoint);
                 }
                 else
                 {
-                    bzs.Visible = false;
+                    logoPictureBox.Visible = false;
                 }
 
-                cay = false;
+                isInitialised = false;
 
-                if (cam != null)
+                if (bookingPopUp != null)
                 {
-                    Rectangle BookingBlockRectangle = cam.BlockSpace;
-                    if (!BookingBlockRectangle.Contains(cao))
+                    Rectangle BookingBlockRectangle = bookingPopUp.BlockSpace;
+                    if (!BookingBlockRectangle.Contains(mouseMovePoint))
                     {
-                        bzf.Cursor = Cursors.Default;
-                        cam.Close();
-                        cam = null;
+                        weekPictureBox.Cursor = Cursors.Default;
+                        bookingPopUp.Close();
+                        bookingPopUp = null;
                         this.Focus();
                     }
                 }
 
-                if (cal != null)
+                if (pictureBoxZones != null)
                 {
-                    for (int i = 0; i < cal.Count; i++)
+                    for (int i = 0; i < pictureBoxZones.Count; i++)
                     {
-                        Rectangle tempZone = cal[i].Zone;
-                        if (tempZone.Contains(cao))
+                        Rectangle tempZone = pictureBoxZones[i].Zone;
+                        if (tempZone.Contains(mouseMovePoint))
                         {
-                            bzf.Cursor = Cursors.Hand;
-                            if (cam == null && !cau)
+                            weekPictureBox.Cursor = Cursors.Hand;
+                            if (bookingPopUp == null && !scrollMoving)
                             {
                                 ShowSecondBookingPopUp();
                             }
                             break;
                         }
 
-                        bzf.Cursor = Cursors.Default;
+                        weekPictureBox.Cursor = Cursors.Default;
                     }
                 }
             }

@@ -10,7 +10,7 @@ namespace KennelMaster {
         }
 
         void OpenBookingAtClickPoint_Click(object sender, EventArgs e) {
-            this.OpenBookingAt(this.cao);
+            this.OpenBookingAt(this.mouseMovePoint);
         }
 
         /// <summary>
@@ -20,21 +20,21 @@ namespace KennelMaster {
         void OpenBookingAt(Point clickPoint) {
             try {
                 // Nothing opens without a live database connection or before the zone list exists.
-                if (!StaticMethods.CheckDatabaseConnection(false) || this.cal == null)
+                if (!StaticMethods.CheckDatabaseConnection(false) || this.pictureBoxZones == null)
                     return;
-                for (int intZoneIndex = 0; intZoneIndex < this.cal.Count; ++intZoneIndex) {
-                    Rectangle rect = this.cal[intZoneIndex].Zone;
+                for (int intZoneIndex = 0; intZoneIndex < this.pictureBoxZones.Count; ++intZoneIndex) {
+                    Rectangle rect = this.pictureBoxZones[intZoneIndex].Zone;
                     if (!rect.Contains(clickPoint))
                         continue;
-                    PictureBoxZone zone = this.cal[intZoneIndex];
+                    PictureBoxZone zone = this.pictureBoxZones[intZoneIndex];
                     // If this status test passes and the archive check fails, nothing opens and
                     // the remaining zones are not searched.
                     if (FindAnimalDialog.ႰႰ(zone.Block.Booking.Status, MaintenanceSchedule.ႤႨ(832477687, 2), 134, 197)
-                        && !StaticMethods.CheckBookingArchiveStatus(this.cbd, zone.Block.BookingID))
+                        && !StaticMethods.CheckBookingArchiveStatus(this.dataContext, zone.Block.BookingID))
                         return;
                     this.PopUp_Remove();
-                    if (this.cam != null) {
-                        KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.cam, 638, 631);
+                    if (this.bookingPopUp != null) {
+                        KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 638, 631);
                         KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 901, 926);
                     }
                     // This status branch opens a maintenance schedule for the slot's kennel and
@@ -58,15 +58,15 @@ namespace KennelMaster {
                     try {
                         global::Ⴀ.Ⴀ.Ⴈ(this, false, 356, 368);
                         KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(902, 902);
-                        this.cap = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(ServantCloseCallBack), zone.Block.Booking.Animal.ClientID, zone.Block.Booking.AnimalID, zone.Block.BookingID);
-                        this.cap.MdiParent = Global.AppParentForm;
+                        this.manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(ServantCloseCallBack), zone.Block.Booking.Animal.ClientID, zone.Block.Booking.AnimalID, zone.Block.BookingID);
+                        this.manageBookingForm.MdiParent = Global.AppParentForm;
                         // The form is shown at a point far off screen, scaled and displayed there,
                         // and only then moved into place. This keeps it out of view while it is
                         // scaled and first shown.
-                        this.cap.Location = new Point(0, -1000);
-                        this.cap.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                        this.cap.Show();
-                        this.cap.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                        this.manageBookingForm.Location = new Point(0, -1000);
+                        this.manageBookingForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        this.manageBookingForm.Show();
+                        this.manageBookingForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                     } catch (Exception) {
                         this.ArchiveChecker();
                     }
@@ -80,57 +80,57 @@ namespace KennelMaster {
             try {
                 // The flag stays set while the view changes. It is cleared after the try block, so
                 // it is reset even when an exception is swallowed.
-                this.cbg = true;
-                if (this.cam != null) {
-                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.cam, 373, 380);
-                    this.cam = null;
+                this.needsRedraw = true;
+                if (this.bookingPopUp != null) {
+                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 373, 380);
+                    this.bookingPopUp = null;
                     KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 609, 634);
                 }
                 if (this.CurrentView == 2) {
                     // In week view the list is rebuilt from its first day minus 7 days, so it must
                     // hold at least one date. If it is empty, the indexer throws and the view does
                     // not move.
-                    this.cag = StaticMethods.FillViewedWeekList(this.cag[0].AddDays(-7));
+                    this.displayedDates = StaticMethods.FillViewedWeekList(this.displayedDates[0].AddDays(-7));
                     this.UpdateCalendar();
                 } else if (this.CurrentView == 1) {
                     // In month view AddMonths clamps the day to the end of the month. For example,
                     // 31 March minus one month gives 28 or 29 February.
-                    this.bzj.SelectionStart = this.bzj.SelectionStart.AddMonths(-1);
-                    this.bzj.Refresh();
+                    this.monthCalendar.SelectionStart = this.monthCalendar.SelectionStart.AddMonths(-1);
+                    this.monthCalendar.Refresh();
                 }
             } catch (Exception) {
             }
-            this.cbg = false;
+            this.needsRedraw = false;
         }
 
         void pbNext_Click(object sender, EventArgs e) {
             try {
-                this.cbg = true;
-                if (this.cam != null) {
-                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.cam, 473, 464);
-                    this.cam = null;
+                this.needsRedraw = true;
+                if (this.bookingPopUp != null) {
+                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 473, 464);
+                    this.bookingPopUp = null;
                     KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 136, 147);
                 }
                 if (this.CurrentView == 2) {
                     // Rebuilt from the first viewed day plus 7 days. For example, a week starting
                     // 1 May is followed by one starting 8 May.
-                    this.cag = StaticMethods.FillViewedWeekList(this.cag[0].AddDays(7));
+                    this.displayedDates = StaticMethods.FillViewedWeekList(this.displayedDates[0].AddDays(7));
                     this.UpdateCalendar();
                 } else if (this.CurrentView == 1) {
-                    this.bzj.SelectionStart = this.bzj.SelectionStart.AddMonths(1);
-                    this.bzj.Refresh();
+                    this.monthCalendar.SelectionStart = this.monthCalendar.SelectionStart.AddMonths(1);
+                    this.monthCalendar.Refresh();
                 }
             } catch (Exception) {
             }
-            this.cbg = false;
+            this.needsRedraw = false;
         }
 
         void tsiArrivalsAndDepartures_Click(object sender, EventArgs e) {
             if (!StaticMethods.CheckDatabaseConnection(false))
                 return;
             try {
-                if (this.cam != null) {
-                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.cam, 217, 208);
+                if (this.bookingPopUp != null) {
+                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 217, 208);
                     KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 975, 980);
                 }
                 this.PopUp_Remove();
@@ -139,14 +139,14 @@ namespace KennelMaster {
                 // Menus are disabled before the arrivals form opens. The form gets this screen's
                 // close callback so control can come back here.
                 Global.AppParentForm.DisableMenus();
-                this.cas = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(this.ServantCloseCallBack));
-                this.cas.MdiParent = Global.AppParentForm;
+                this.arrivalsDepartures = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(this.ServantCloseCallBack));
+                this.arrivalsDepartures.MdiParent = Global.AppParentForm;
                 // The form is shown off screen first and moved into place after scaling, as when a
                 // booking opens.
-                this.cas.Location = new Point(0, -1000);
-                this.cas.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                this.cas.Show();
-                this.cas.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                this.arrivalsDepartures.Location = new Point(0, -1000);
+                this.arrivalsDepartures.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                this.arrivalsDepartures.Show();
+                this.arrivalsDepartures.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
             } catch (Exception) {
                 this.ArchiveChecker();
             }
@@ -158,15 +158,15 @@ namespace KennelMaster {
                 // menu goes ahead either way.
                 if (StaticMethods.CheckDatabaseConnection(false))
                     this.PopUp_Remove();
-                if (this.cam != null) {
-                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.cam, 352, 361);
+                if (this.bookingPopUp != null) {
+                    KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 352, 361);
                     KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 274, 265);
                 }
             } catch (Exception) {
             }
             global::Ⴀ.Ⴀ.Ⴈ(this, false, 473, 461);
             KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(335, 335);
-            this.bzy.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393328, 0), null);
+            this.closeServantFormCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393328, 0), null);
             // Both handlers are detached before Dispose so the parent form never raises events
             // into this disposed form. Removing a new EventHandler works because delegates compare
             // equal by target and method.
@@ -177,23 +177,23 @@ namespace KennelMaster {
         }
 
         void MonthCalendar_Hide(object sender, EventArgs e) {
-            if (global::Ⴀ.Ⴄ.Ⴜ(this.bzj, 246, 177))
-                this.bzj.Visible = false;
+            if (global::Ⴀ.Ⴄ.Ⴜ(this.monthCalendar, 246, 177))
+                this.monthCalendar.Visible = false;
         }
 
         void MonthCalendar_MouseDown(object sender, EventArgs e) {
-            BookingEditSuite.ႰႷ(this.bzj, true, 673, 670);
+            BookingEditSuite.ႰႷ(this.monthCalendar, true, 673, 670);
         }
 
         void AppParentForm_Resize(object sender, EventArgs e) {
             ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴗ(this, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 451, 390);
             // Different controls are adjusted for month view (1) and week view.
             if (this.CurrentView == 1) {
-                ManageBreeds.ႷႳ(this.bzb, 876, 842);
-                ManageBreeds.ႷႳ(this.byz, 33, 7);
+                ManageBreeds.ႷႳ(this.calendarPictureBox, 876, 842);
+                ManageBreeds.ႷႳ(this.weekTabPage, 33, 7);
             } else {
-                ManageBreeds.ႷႳ(this.bzf, 172, 138);
-                ManageBreeds.ႷႳ(this.byv, 964, 994);
+                ManageBreeds.ႷႳ(this.weekPictureBox, 172, 138);
+                ManageBreeds.ႷႳ(this.calendarTabPage, 964, 994);
             }
             if ((int)KMDataSetTableAdapters.VacTypesTableAdapter.ႷႭ(Global.AppParentForm, 601, 625) == 0) {
                 // For example, a child area of 1000 by 700 gives parent bounds of 1009 by 770,
@@ -208,28 +208,28 @@ namespace KennelMaster {
             try {
                 // A new key window is created on every call and the field keeps only the latest
                 // one.
-                this.cat = new CalendarKey();
-                this.cat.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 400, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 400);
-                this.cat.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                this.calendarKey = new CalendarKey();
+                this.calendarKey.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 400, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 400);
+                this.calendarKey.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 // Showing the key with this form as owner keeps it above the calendar.
-                this.cat.Show(this);
+                this.calendarKey.Show(this);
             } catch (Exception) {
             }
         }
 
         void CloseCalendarKey(object sender, EventArgs e) {
-            if (this.cat != null)
-                KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.cat, 49, 56);
+            if (this.calendarKey != null)
+                KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.calendarKey, 49, 56);
         }
 
         void CrossButton_Paint(object sender, PaintEventArgs e) {
             try {
                 Graphics g = e.Graphics;
                 // Nothing is drawn until the image is set.
-                if (this.cbb != null) {
-                    g.DrawImage(this.cbb, new Rectangle(0, 0, this.bzs.Width, this.bzs.Height), this.cbc, GraphicsUnit.Pixel);
-                    int intCentreX = this.bzs.Width / 2;
-                    int intCentreY = this.bzs.Height / 2;
+                if (this.calendarBitmap != null) {
+                    g.DrawImage(this.calendarBitmap, new Rectangle(0, 0, this.logoPictureBox.Width, this.logoPictureBox.Height), this.calendarRectangle, GraphicsUnit.Pixel);
+                    int intCentreX = this.logoPictureBox.Width / 2;
+                    int intCentreY = this.logoPictureBox.Height / 2;
                     // The four lines form a cross with an open centre, offset one pixel right and
                     // down. For example, a 20 by 20 button has its centre at (10,10), so the
                     // vertical strokes run at x = 11 over y 6 to 9 and 13 to 16.
@@ -243,15 +243,15 @@ namespace KennelMaster {
         }
 
         void CrossButton_MouseUp(object sender, EventArgs e) {
-            BookingEditSuite.ႰႷ(this.bzs, false, 620, 595);
+            BookingEditSuite.ႰႷ(this.logoPictureBox, false, 620, 595);
             // The flag is cleared both on mouse up and when the pointer leaves, so dragging off
             // the button also resets it.
-            this.cbf = false;
+            this.bookingsLoaded = false;
         }
 
         void CrossButton_MouseLeave(object sender, EventArgs e) {
-            BookingEditSuite.ႰႷ(this.bzs, false, 884, 843);
-            this.cbf = false;
+            BookingEditSuite.ႰႷ(this.logoPictureBox, false, 884, 843);
+            this.bookingsLoaded = false;
         }
     }
 }

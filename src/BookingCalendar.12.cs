@@ -21,36 +21,36 @@ namespace KennelMaster
             try
             {
                 if (Global.ShowArchivedData)
-                    this.bzw.Fill(this.bzu.AnimalTypes);
+                    this.animalTypesTableAdapter.Fill(this.kmDataSet.AnimalTypes);
                 else
-                    this.bzw.FillByNonArchived(this.bzu.AnimalTypes);
+                    this.animalTypesTableAdapter.FillByNonArchived(this.kmDataSet.AnimalTypes);
 
                 try
                 {
                     int AnimalTypeID = Global.BCDefaultAnimalType;
-                    int selection = this.bzv.Find("AnimalTypeID", AnimalTypeID);
+                    int selection = this.animalTypesBindingSource.Find("AnimalTypeID", AnimalTypeID);
                     if (selection >= 0)
                     {
-                        this.byw.SelectedIndex = this.bzv.Find("AnimalTypeID", AnimalTypeID);
+                        this.animalTypeComboBox.SelectedIndex = this.animalTypesBindingSource.Find("AnimalTypeID", AnimalTypeID);
 
                         // Setting SelectedIndex to its current value raises no change event, so
                         // the handler is called directly when the default is already at index 0.
-                        if (this.byw.SelectedIndex == 0)
+                        if (this.animalTypeComboBox.SelectedIndex == 0)
                         {
                             this.cboAnimalType_SelectedIndexChanged(this, new EventArgs());
                         }
                     }
                     else
-                        this.byw.SelectedIndex = 0;
+                        this.animalTypeComboBox.SelectedIndex = 0;
                 }
                 catch (Exception)
                 {
-                    this.byw.SelectedIndex = 0;
+                    this.animalTypeComboBox.SelectedIndex = 0;
                     this.cboAnimalType_SelectedIndexChanged(this, new EventArgs());
                 }
 
                 this.RefreshCalendar();
-                this.cay = false;
+                this.isInitialised = false;
             }
             catch (Exception ex)
             {
@@ -61,7 +61,7 @@ namespace KennelMaster
                 // disposed.
                 Application.DoEvents();
 
-                this.bzy(ServantFormTypes.BookingCalendar, false, 0, "Error", null);
+                this.closeServantFormCallBack(ServantFormTypes.BookingCalendar, false, 0, "Error", null);
                 // Unhooks both handlers so the parent form keeps no references to this disposed
                 // instance.
                 Global.AppParentForm.Resize -= this.AppParentForm_Resize;
@@ -74,7 +74,7 @@ namespace KennelMaster
 
         bool AnimalType_Selected(AnimalType A)
         {
-            return (A.AnimalTypeID == (int)this.byw.SelectedValue);
+            return (A.AnimalTypeID == (int)this.animalTypeComboBox.SelectedValue);
         }      
 
         #endregion
@@ -83,16 +83,16 @@ namespace KennelMaster
         {
             try
             {
-                if (this.bzt.Checked)
+                if (this.showAllCheckBox.Checked)
                 {
-                    if (!this.cay)
+                    if (!this.isInitialised)
                     {
                         // The bitmap is only drawn when none exists, so later clicks reuse it.
-                        if (this.cbb == null)
+                        if (this.calendarBitmap == null)
                         {
-                            this.cbb = new Bitmap(this.cav, this.caw);
+                            this.calendarBitmap = new Bitmap(this.previousScrollValue, this.weekColumnScrollOffset);
 
-                            Graphics g = Graphics.FromImage(this.cbb);
+                            Graphics g = Graphics.FromImage(this.calendarBitmap);
                             this.DrawCalendar(g);
                             // Releases the GDI+ handle; the bitmap itself is kept.
                             g.Dispose();

@@ -11,12 +11,12 @@ namespace KennelMaster
     {
         #region Properties
 
-        public int ViewedYear { get { return cbh; } private set { cbh = value; } }
-        public int ViewedMonth { get { return cbi; } private set { cbi = value; } }
-        public DateTime SelectedDate { get { return cbj; } private set { cbj = value; } }
-        public int CurrentView { get { return cbk; } private set { cbk = value; } }
-        public int noOfKennel { get { return cbl; } private set { cbl = value; } }
-        public AnimalType chosenAnimalType { get { return cbm; } private set { cbm = value; } }
+        public int ViewedYear { get { return selectedKennelIndex; } private set { selectedKennelIndex = value; } }
+        public int ViewedMonth { get { return selectedColumnIndex; } private set { selectedColumnIndex = value; } }
+        public DateTime SelectedDate { get { return selectedDate; } private set { selectedDate = value; } }
+        public int CurrentView { get { return dragStartX; } private set { dragStartX = value; } }
+        public int noOfKennel { get { return dragStartY; } private set { dragStartY = value; } }
+        public AnimalType chosenAnimalType { get { return selectedAnimalType; } private set { selectedAnimalType = value; } }
 
         #endregion
 
@@ -27,37 +27,37 @@ namespace KennelMaster
         {
             try
             {
-                cay = true;
+                isInitialised = true;
                 Ⴍ();
 
-                caz = Global.AppParentForm.ChildScaleFactor;
+                columnWidth = Global.AppParentForm.ChildScaleFactor;
 
-                // ChildScaleFactor is used unclamped for positions, but fonts use cba, which never
+                // ChildScaleFactor is used unclamped for positions, but fonts use rowHeight, which never
                 // drops below 1.0, so text is never drawn smaller than its base size on a shrunken
                 // child form.
-                if (caz > 1.0f)
+                if (columnWidth > 1.0f)
                 {
-                    cba = caz;
+                    rowHeight = columnWidth;
                 }
                 else
                 {
-                    cba = 1.0f;
+                    rowHeight = 1.0f;
                 }
 
                 LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(AppParentForm_Resize), 110, 121);
                 global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(ReturnToMainMenu_Click), 697, 662);
-                bzx = parentForm;
-                bzy = (CloseServantFormCallBackDelegate)global::Ⴀ.Ⴀ.Ⴃ(bzy, masterFormCallBack, 494, 448);
+                callingForm = parentForm;
+                closeServantFormCallBack = (CloseServantFormCallBackDelegate)global::Ⴀ.Ⴀ.Ⴃ(closeServantFormCallBack, masterFormCallBack, 494, 448);
                 DateTime yearSource = ReportsForm.ႠႰ(978, 909);
                 ViewedYear = ArrivalsDepartures.ႭႳ(ref yearSource, 693, 717);
                 DateTime monthSource = ReportsForm.ႠႰ(670, 705);
                 ViewedMonth = ScrollEventListBox.Ⴄ(ref monthSource, 148, 183);
                 SelectedDate = DateTime.Today;
-                byu.SelectedTab = byz;
+                tabControl.SelectedTab = weekTabPage;
                 // View 1 is the starting view; UpdateCalendar treats only view 2 differently.
                 CurrentView = 1;
-                caf = 0;
-                cau = false;
+                bookingOffset = 0;
+                scrollMoving = false;
             }
             catch (Exception)
             {
@@ -67,26 +67,26 @@ namespace KennelMaster
 
         private void RefreshForm()
         {
-            // cax stays true for the whole refresh and returns to false only at the end; an
+            // isDragging stays true for the whole refresh and returns to false only at the end; an
             // exception part-way leaves it set and the form possibly disabled.
-            cax = true;
+            isDragging = true;
             ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴗ(this, new Point(0, -1000), 493, 424);
-            DateTime selectedDay = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴗ(bzj, 55, 24);
+            DateTime selectedDay = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib64Managed.Ⴗ(monthCalendar, 55, 24);
             // The saved dates list is captured before the reset handler and AdjustView run and is
             // put back afterwards, so the refresh keeps it.
-            List<DateTime> savedDates = cag;
+            List<DateTime> savedDates = displayedDates;
             ႥႨ(this, new System.EventArgs());
             AdjustView();
-            global::Ⴀ.Ⴓ.Ⴅ(bzj, selectedDay, 841, 864);
-            cag = savedDates;
+            global::Ⴀ.Ⴓ.Ⴅ(monthCalendar, selectedDay, 841, 864);
+            displayedDates = savedDates;
 
             UpdateCalendar();
-            cau = false;
-            BookingEditSuite.ႰႷ(bzs, false, 351, 352);
+            scrollMoving = false;
+            BookingEditSuite.ႰႷ(logoPictureBox, false, 351, 352);
             global::Ⴀ.Ⴀ.Ⴈ(this, true, 68, 80);
             Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
             this.Enabled = true;
-            cax = false;
+            isDragging = false;
         }
 
         /// <summary>
@@ -94,15 +94,15 @@ namespace KennelMaster
         /// </summary>
         private void StoreViewSettings()
         {
-            Global.BookingCalendarMonthViewIndex = KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.ႰႳ(byu, 659, 716);
+            Global.BookingCalendarMonthViewIndex = KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.ႰႳ(tabControl, 659, 716);
 
             // Store the default animal type for the session
-            if (BookingEditSuite.ႰႼ(byw, 392, 403) >= 0)
+            if (BookingEditSuite.ႰႼ(animalTypeComboBox, 392, 403) >= 0)
             {
-                Global.BCDefaultAnimalType = (int)MainForm.ႥႭ(byw, 461, 507);
+                Global.BCDefaultAnimalType = (int)MainForm.ႥႭ(animalTypeComboBox, 461, 507);
             }
 
-            Global.MagDefaultEnabled = bzt.Checked;
+            Global.MagDefaultEnabled = showAllCheckBox.Checked;
         }
 
         /// <summary>
@@ -110,15 +110,15 @@ namespace KennelMaster
         /// </summary>
         private void AdjustView()
         {
-            if (bzx is MainForm)
+            if (callingForm is MainForm)
             {
-                BookingEditSuite.ႰႷ(bzk, false, 67, 124);
-                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(byy, BookingPopUp.ႰႳ(180392459, 0), 406, 410);
+                BookingEditSuite.ႰႷ(newBookingButton, false, 67, 124);
+                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(goButton, BookingPopUp.ႰႳ(180392459, 0), 406, 410);
             }
             else
             {
-                BookingEditSuite.ႰႷ(bzk, true, 902, 953);
-                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(byy, ManageKennelsDialog.ႰႣ(1754882545, 6), 472, 468);
+                BookingEditSuite.ႰႷ(newBookingButton, true, 902, 953);
+                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(goButton, ManageKennelsDialog.ႰႣ(1754882545, 6), 472, 468);
             }
 
             try
@@ -128,10 +128,10 @@ namespace KennelMaster
                 // cannot stop the screen from showing.
                 if (Global.BookingCalendarMonthViewIndex == 1)
                 {
-                    byu.SelectedTab = byv;
+                    tabControl.SelectedTab = calendarTabPage;
                 }
 
-                bzt.Checked = Global.MagDefaultEnabled;
+                showAllCheckBox.Checked = Global.MagDefaultEnabled;
             }
             catch (Exception)
             {
@@ -141,9 +141,9 @@ namespace KennelMaster
 
         private void LoadKennels()
         {
-            cac = new List<Kennel>();
+            displayedKennels = new List<Kennel>();
 
-            var allKennels = from Kennel K in cbd.Kennels
+            var allKennels = from Kennel K in dataContext.Kennels
                              select K;
 
             List<Kennel> kennels = allKennels.ToList();
@@ -153,20 +153,20 @@ namespace KennelMaster
             for (int c = 0; c < kennels.Count; c++)
             {
                 if (kennels[c].AnimalTypeID == chosenAnimalType.AnimalTypeID)
-                     cac.Add(kennels[c]);
+                     displayedKennels.Add(kennels[c]);
             }
 
             try
             {
                 // If sorting throws, the unsorted list is kept and its count is still used.
-                cac.Sort(new KennelRefComparer());
+                displayedKennels.Sort(new KennelRefComparer());
             }
             catch (Exception)
             {
                 // No need to do anything
             }
 
-            noOfKennel = cac.Count;
+            noOfKennel = displayedKennels.Count;
         }
 
         /// <summary>
@@ -176,13 +176,13 @@ namespace KennelMaster
         {
             // A new data context is created on each update, so the kennel list reflects the
             // current database rather than cached entities.
-            cbd = new KMLinqSQLDataContext();
+            dataContext = new KMLinqSQLDataContext();
             LoadKennels();
-            cae = true;
+            alternateRow = true;
             int viewChoice = CurrentView;
             if (viewChoice != 2)
             {
-                bzz = StaticMethods.CalculateNoOfDaysThisMonth(ViewedMonth, ViewedYear);
+                screenResolution = StaticMethods.CalculateNoOfDaysThisMonth(ViewedMonth, ViewedYear);
                 caa = default(DateTime);
                 caa = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴗ(ref caa, ViewedYear - 1, 837, 888);
                 caa = KennelMaster.KMDataSetTableAdapters.ChargePaymentsTableAdapter.ႠႭ(ref caa, ViewedMonth - 1, 202, 168);
@@ -191,18 +191,18 @@ namespace KennelMaster
                 cab = KennelMaster.KMDataSetTableAdapters.ChargePaymentsTableAdapter.ႠႭ(ref cab, ViewedMonth - 1, 592, 562);
                 // cab ends on the last day of the viewed month: the first of the month plus (days
                 // in month - 1), e.g. 30 added for a 31-day month.
-                cab = cab.AddDays(bzz - 1);
+                cab = cab.AddDays(screenResolution - 1);
                 Ⴅ();
                 Ⴄ();
-                byz.Invalidate();
-                bzb.Invalidate();
+                weekTabPage.Invalidate();
+                calendarPictureBox.Invalidate();
             }
             else
             {
                 Ⴈ();
                 Ⴜ();
-                ManageBreeds.ႷႳ(byv, 994, 964);
-                ManageBreeds.ႷႳ(bzf, 985, 1023);
+                ManageBreeds.ႷႳ(calendarTabPage, 994, 964);
+                ManageBreeds.ႷႳ(weekPictureBox, 985, 1023);
             }
             Ⴐ();
         }
@@ -214,14 +214,14 @@ namespace KennelMaster
         /// <param name="graphics">The Graphics object in which to draw.</param>
         private void DrawDayNumbers(Graphics graphics)
         {
-            using (Font regularFont = new Font(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), (int)(cba * 12), FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font regularFont = new Font(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671173, 4), (int)(rowHeight * 12), FontStyle.Bold, GraphicsUnit.Pixel))
             {
-                using (Font headingFont = new Font(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671168, 1), (int)(cba * 17), FontStyle.Bold, GraphicsUnit.Pixel))
+                using (Font headingFont = new Font(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671168, 1), (int)(rowHeight * 17), FontStyle.Bold, GraphicsUnit.Pixel))
                 {
-                    // bzz must already hold the viewed month's day count; UpdateCalendar sets it
+                    // screenResolution must already hold the viewed month's day count; UpdateCalendar sets it
                     // only when the view is not 2, so painting in that view uses the last value
                     // computed.
-                    for (int i = 1; i <= bzz; i++)
+                    for (int i = 1; i <= screenResolution; i++)
                     {
                         DateTime day = default(DateTime);
                         day = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴗ(ref day, ViewedYear - 1, 7, 58);
@@ -248,17 +248,17 @@ namespace KennelMaster
 
                         if (isToday)
                         {
-                            // Day i is drawn at x = caz*(98 + i*24), so day 1 sits at 122 and day
-                            // 31 at 842 when caz is 1.0; the three branches differ only in brush,
+                            // Day i is drawn at x = columnWidth*(98 + i*24), so day 1 sits at 122 and day
+                            // 31 at 842 when columnWidth is 1.0; the three branches differ only in brush,
                             // with today taking precedence over the weekend colour.
-                            ManageKennelsDialog.ႨႭ(graphics, i.ToString(), regularFont, KennelMaster.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(496, 419), BookingKennelRefComparer.Ⴅ(new Point((int)(caz * (98 + i * 24)), (int)(caz * 25)), 477, 403), 294, 322);
+                            ManageKennelsDialog.ႨႭ(graphics, i.ToString(), regularFont, KennelMaster.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(496, 419), BookingKennelRefComparer.Ⴅ(new Point((int)(columnWidth * (98 + i * 24)), (int)(columnWidth * 25)), 477, 403), 294, 322);
                         }
                         else if (SplashScreen.Ⴀ(ref day, 999, 953) == DayOfWeek.Saturday || SplashScreen.Ⴀ(ref day, 5, 91) == DayOfWeek.Sunday)
                         {
-                            ManageKennelsDialog.ႨႭ(graphics, i.ToString(), regularFont, KennelMaster.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(840, 792), BookingKennelRefComparer.Ⴅ(new Point((int)(caz * (98 + i * 24)), (int)(caz * 25)), 76, 2), 284, 376);
+                            ManageKennelsDialog.ႨႭ(graphics, i.ToString(), regularFont, KennelMaster.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(840, 792), BookingKennelRefComparer.Ⴅ(new Point((int)(columnWidth * (98 + i * 24)), (int)(columnWidth * 25)), 76, 2), 284, 376);
                         } else
                         {
-                            ManageKennelsDialog.ႨႭ(graphics, i.ToString(), regularFont, KennelMaster.KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴜ(687, 647), BookingKennelRefComparer.Ⴅ(new Point((int)(caz * (98 + i * 24)), (int)(caz * 25)), 496, 446), 1, 101);
+                            ManageKennelsDialog.ႨႭ(graphics, i.ToString(), regularFont, KennelMaster.KMDataSetTableAdapters.ClientDocumentsTableAdapter.Ⴜ(687, 647), BookingKennelRefComparer.Ⴅ(new Point((int)(columnWidth * (98 + i * 24)), (int)(columnWidth * 25)), 496, 446), 1, 101);
                         }
                     }
                 string monthName = FindClientDialog.ႣႤ((MonthTypes)ViewedMonth, 460, 437);
@@ -266,11 +266,11 @@ namespace KennelMaster
                 int c = ViewedYear;
                 string heading = KennelMaster.KMDataSetTableAdapters.VacTypesTableAdapter.Ⴃ(monthName, separator, c.ToString(), 889, 790);
                 float headingWidth = KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႷ(graphics, heading, headingFont, 322, 373).Width;
-                // The heading's right edge sits near x = caz*900, found by subtracting its
-                // measured width; with caz 1.0, cba 1.0 and a 120-pixel heading, drawing starts at
+                // The heading's right edge sits near x = columnWidth*900, found by subtracting its
+                // measured width; with columnWidth 1.0, rowHeight 1.0 and a 120-pixel heading, drawing starts at
                 // x = 780.
-                graphics.DrawString(((MonthTypes)ViewedMonth).ToString() + KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230483, 6) + ViewedYear, headingFont, Brushes.CadetBlue, new Point((int)(caz*900) - (int)(cba*headingWidth), (int)(caz*3)));
-                graphics.DrawString(NetworkWizard.Ⴜ(882804019, 8), regularFont, Brushes.CadetBlue, new Point((int)(caz * 5), (int)(caz * 15)));
+                graphics.DrawString(((MonthTypes)ViewedMonth).ToString() + KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230483, 6) + ViewedYear, headingFont, Brushes.CadetBlue, new Point((int)(columnWidth*900) - (int)(rowHeight*headingWidth), (int)(columnWidth*3)));
+                graphics.DrawString(NetworkWizard.Ⴜ(882804019, 8), regularFont, Brushes.CadetBlue, new Point((int)(columnWidth * 5), (int)(columnWidth * 15)));
                 }
             }
         }

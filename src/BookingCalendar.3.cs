@@ -11,17 +11,17 @@ namespace KennelMaster
         {
             // The zone list is rebuilt on every draw so it only ever holds entries for the current
             // layout.
-            this.calendarZones = new List<PictureBoxZone>();
+            this.pictureBoxZones = new List<PictureBoxZone>();
             // Rows are laid out in content coordinates shifted up by the scroll offset, so
             // everything drawn above the viewport gets negative y.
-            int y = -this.scrollOffset;
+            int y = -this.bookingOffset;
             int right;
 
             if (this.CurrentView == 1)
             {
                 // Month view: day d occupies the 24-pixel column starting at 100 + (d - 1) * 24
                 // before zooming, so day 1 spans 100 to 124 and day 31 ends at 844.
-                for (int day = 1; day <= this.daysInMonth; day++)
+                for (int day = 1; day <= this.screenResolution; day++)
                 {
                     // The highlight only appears when the viewed month and year match the selected
                     // date, not just the day number.
@@ -29,14 +29,14 @@ namespace KennelMaster
                     {
                         // The highlight starts one pixel right of the column line so the line
                         // drawn after it stays visible.
-                        MaintenancePeriodsTableAdapter.ႤႳ(graphics, IncidentsTableAdapter.ႨႷ(926, 908), new Rectangle((int)(this.zoomFactor * (101 + (day - 1) * 24)), 0, (int)(this.zoomFactor * 24f), this.gridHeight + 10), 468, 406);
+                        MaintenancePeriodsTableAdapter.ႤႳ(graphics, IncidentsTableAdapter.ႨႷ(926, 908), new Rectangle((int)(this.columnWidth * (101 + (day - 1) * 24)), 0, (int)(this.columnWidth * 24f), this.weekColumnScrollOffset + 10), 468, 406);
                     }
                     // This is the right-hand edge of the day's column; the left edge of day 1 is
                     // drawn separately as the gray border.
-                    int columnX = (int)(this.zoomFactor * (100 + day * 24));
-                    graphics.DrawLine(TableAdapterManager.ႠႤ(624, 602), new Point(columnX, 0), new Point(columnX, this.gridHeight + 10));
+                    int columnX = (int)(this.columnWidth * (100 + day * 24));
+                    graphics.DrawLine(TableAdapterManager.ႠႤ(624, 602), new Point(columnX, 0), new Point(columnX, this.weekColumnScrollOffset + 10));
                 }
-                right = (int)(this.zoomFactor * (100 + this.daysInMonth * 24));
+                right = (int)(this.columnWidth * (100 + this.screenResolution * 24));
             }
             else
             {
@@ -46,28 +46,28 @@ namespace KennelMaster
                 {
                     // Compared by date only, so any time part on the selected date does not
                     // prevent the highlight.
-                    if (this.weekDates[dayIndex] == this.SelectedDate.Date)
+                    if (this.displayedDates[dayIndex] == this.SelectedDate.Date)
                     {
-                        MaintenancePeriodsTableAdapter.ႤႳ(graphics, IncidentsTableAdapter.ႨႷ(796, 782), new Rectangle((int)(this.zoomFactor * (101 + dayIndex * 100)), 0, (int)(this.zoomFactor * 100f), this.gridHeight + 10), 850, 784);
+                        MaintenancePeriodsTableAdapter.ႤႳ(graphics, IncidentsTableAdapter.ႨႷ(796, 782), new Rectangle((int)(this.columnWidth * (101 + dayIndex * 100)), 0, (int)(this.columnWidth * 100f), this.weekColumnScrollOffset + 10), 850, 784);
                     }
-                    int columnX = (int)(this.zoomFactor * (100 + dayIndex * 100));
-                    graphics.DrawLine(TableAdapterManager.ႠႤ(640, 682), new Point(columnX, 0), new Point(columnX, this.gridHeight + 10));
+                    int columnX = (int)(this.columnWidth * (100 + dayIndex * 100));
+                    graphics.DrawLine(TableAdapterManager.ႠႤ(640, 682), new Point(columnX, 0), new Point(columnX, this.weekColumnScrollOffset + 10));
                 }
-                right = (int)(this.zoomFactor * 800f);
+                right = (int)(this.columnWidth * 800f);
             }
 
             // The first 100 pixels (zoomed) are the label column holding kennel references; the
             // gray lines frame the day grid.
-            int left = (int)(this.zoomFactor * 100f);
-            graphics.DrawLine(Pens.Gray, new Point(left, 0), new Point(left, this.gridHeight + 10));
-            graphics.DrawLine(Pens.Gray, new Point(right, 0), new Point(right, this.gridHeight + 10));
+            int left = (int)(this.columnWidth * 100f);
+            graphics.DrawLine(Pens.Gray, new Point(left, 0), new Point(left, this.weekColumnScrollOffset + 10));
+            graphics.DrawLine(Pens.Gray, new Point(right, 0), new Point(right, this.weekColumnScrollOffset + 10));
 
-            using (Font rowFont = new Font(ChargeObjectsTableAdapter.ႨႥ(653671174, 7), (int)(this.fontScale * 11f), FontStyle.Bold, GraphicsUnit.Pixel))
-            using (Font titleFont = new Font(ChargeObjectsTableAdapter.ႨႥ(653671168, 1), (int)(this.fontScale * 14f), FontStyle.Bold, GraphicsUnit.Pixel))
-            using (Font headingFont = new Font(ChargeObjectsTableAdapter.ႨႥ(653671177, 8), (int)(this.fontScale * 11f), FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font rowFont = new Font(ChargeObjectsTableAdapter.ႨႥ(653671174, 7), (int)(this.rowHeight * 11f), FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font titleFont = new Font(ChargeObjectsTableAdapter.ႨႥ(653671168, 1), (int)(this.rowHeight * 14f), FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font headingFont = new Font(ChargeObjectsTableAdapter.ႨႥ(653671177, 8), (int)(this.rowHeight * 11f), FontStyle.Bold, GraphicsUnit.Pixel))
             using (Pen sectionPen = new Pen(SplitAvailabilityCheck.ႭႰ(1019, 958), 2f))
             {
-                int titleX = (int)(this.zoomFactor * 2f);
+                int titleX = (int)(this.columnWidth * 2f);
 
                 // This section and the next are split into size groups; a section heading is only
                 // drawn when at least one kennel has that status.
@@ -157,14 +157,14 @@ namespace KennelMaster
 
             // The measured height is only stored when flagged, because this runs on every repaint
             // and recomputing the scroll range each time is unnecessary. y started at
-            // -scrollOffset, so adding the offset back gives the full unscrolled content height.
-            if (this.heightChanged)
+            // -bookingOffset, so adding the offset back gives the full unscrolled content height.
+            if (this.alternateRow)
             {
-                this.contentHeight = y + this.scrollOffset;
+                this.kennelScrollOffset = y + this.bookingOffset;
                 this.UpdateScrollRange();
                 // Cleared after the scroll range is updated so the next repaint does not reset it
                 // again.
-                this.heightChanged = false;
+                this.alternateRow = false;
             }
         }
 
@@ -212,8 +212,8 @@ namespace KennelMaster
 
             // Row lines start at 15 pixels so they run under the kennel references as well as
             // across the day grid.
-            int left = (int)(this.zoomFactor * 15f);
-            graphics.DrawString(heading, headingFont, Brushes.Navy, new Point((int)(this.zoomFactor * headingX), y));
+            int left = (int)(this.columnWidth * 15f);
+            graphics.DrawString(heading, headingFont, Brushes.Navy, new Point((int)(this.columnWidth * headingX), y));
             y += headingGap;
             graphics.DrawLine(sectionPen, new Point(left, y), new Point(right, y));
 
@@ -227,7 +227,7 @@ namespace KennelMaster
                     // Bookings are drawn one pixel below the row's top line so that line is not
                     // overdrawn. The booking source follows the current view: month bookings for
                     // view 1, week bookings otherwise.
-                    this.DrawKennelBookings(graphics, this.monthBookings, group[i].KennelID, y + 1);
+                    this.DrawKennelBookings(graphics, this.bookingBlocks, group[i].KennelID, y + 1);
                 }
                 else
                 {

@@ -15,27 +15,27 @@ namespace KennelMaster
                 for (int day = 0; day < 7; day++)
                 {
                     // Header x positions are nudged per column (column 2 moves left 5, columns 4
-                    // to 6 move right 10), then scaled by caz along with y.
+                    // to 6 move right 10), then scaled by columnWidth along with y.
                     int left = 145 + (day * 98);
                     if (day == 2) { left -= 5; } else if (day > 3) { left += 10; }
 
-                    graphics.DrawString(cag[day].DayOfWeek.ToString(), headerFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(888, 809), new Point((int)(caz * left), (int)(caz * 5)));
+                    graphics.DrawString(displayedDates[day].DayOfWeek.ToString(), headerFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(888, 809), new Point((int)(columnWidth * left), (int)(columnWidth * 5)));
 
-                    DateTime columnDate = cag[day].Date;
+                    DateTime columnDate = displayedDates[day].Date;
 
                     // The date line uses a different brush when the Ip2LibManaged test on this
                     // column's date and today's date passes, which can mark the current day.
-                    if (com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(cag[day], DateTime.Now.Date, 898, 1016))
+                    if (com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(displayedDates[day], DateTime.Now.Date, 898, 1016))
                     {
-                        graphics.DrawString(KMDataSetTableAdapters.TitleTableAdapter.Ⴄ(ref columnDate, 942, 935), headerFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(783, 860), new Point((int)(caz * (135 + (day * 100))), (int)(caz * 25)));
+                        graphics.DrawString(KMDataSetTableAdapters.TitleTableAdapter.Ⴄ(ref columnDate, 942, 935), headerFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(783, 860), new Point((int)(columnWidth * (135 + (day * 100))), (int)(columnWidth * 25)));
                     }
                     else
                     {
-                        graphics.DrawString(KMDataSetTableAdapters.TitleTableAdapter.Ⴄ(ref columnDate, 740, 749), headerFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(563, 611), new Point((int)(caz * (135 + (day * 100))), (int)(caz * 25)));
+                        graphics.DrawString(KMDataSetTableAdapters.TitleTableAdapter.Ⴄ(ref columnDate, 740, 749), headerFont, KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴗ(563, 611), new Point((int)(columnWidth * (135 + (day * 100))), (int)(columnWidth * 25)));
                     }
                 }
 
-                graphics.DrawString(ManageKennelsDialog.ႰႣ(1754875166, 4), headerFont, Brushes.CadetBlue, new Point((int)(caz * 18), (int)(caz * 15)));
+                graphics.DrawString(ManageKennelsDialog.ႰႣ(1754875166, 4), headerFont, Brushes.CadetBlue, new Point((int)(columnWidth * 18), (int)(columnWidth * 15)));
             }
         }
 
@@ -43,39 +43,39 @@ namespace KennelMaster
         {
             if (CurrentView == 2)
             {
-                cav = (int)(caz * CalendarKey.ႰႰ(bzf, 222, 214));
-                caw = (int)(caz * KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(bzf, 744, 740));
+                previousScrollValue = (int)(columnWidth * CalendarKey.ႰႰ(weekPictureBox, 222, 214));
+                weekColumnScrollOffset = (int)(columnWidth * KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(weekPictureBox, 744, 740));
 
-                // The scroll bar is disabled when cad fits within caw; the view-2 branch sets bze
-                // and the other branch sets bza.
-                if (cad <= caw)
+                // The scroll bar is disabled when kennelScrollOffset fits within weekColumnScrollOffset; the view-2 branch sets weekScrollBar
+                // and the other branch sets kennelScrollBar.
+                if (kennelScrollOffset <= weekColumnScrollOffset)
                 {
-                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(bze, false, 137, 178);
+                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(weekScrollBar, false, 137, 178);
                 }
                 else
                 {
-                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(bze, true, 219, 224);
+                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(weekScrollBar, true, 219, 224);
                 }
             }
             else
             {
-                cav = CalendarKey.ႰႰ(bzb, 777, 769);
-                caw = KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(bzb, 219, 215);
+                previousScrollValue = CalendarKey.ႰႰ(calendarPictureBox, 777, 769);
+                weekColumnScrollOffset = KMDataSetTableAdapters.ClientDetailsTableAdapter.Ⴜ(calendarPictureBox, 219, 215);
 
-                if (cad <= caw)
+                if (kennelScrollOffset <= weekColumnScrollOffset)
                 {
-                    bza.Enabled = false;
+                    kennelScrollBar.Enabled = false;
                 }
                 else
                 {
-                    bza.Enabled = true;
+                    kennelScrollBar.Enabled = true;
                 }
             }
 
             // Both scroll bars are reset to 0 on every update, so the view always returns to its
             // top-left position.
-            bze.Value = 0;
-            bza.Value = 0;
+            weekScrollBar.Value = 0;
+            kennelScrollBar.Value = 0;
         }
 
         private void LoadBookings()
@@ -85,8 +85,8 @@ namespace KennelMaster
 
             // Both tables are read in full into memory; filtering by animal type and viewed month
             // happens afterwards in the loops below.
-            var page = from data in cbd.SplitBookingObjects select data;
-            var pagen = from towns in cbd.MaintenancePeriods select towns;
+            var page = from data in dataContext.SplitBookingObjects select data;
+            var pagen = from towns in dataContext.MaintenancePeriods select towns;
 
             splitBookings = page.ToList(); List<MaintenancePeriod> allMaintenance = pagen.ToList();
 
@@ -98,16 +98,16 @@ namespace KennelMaster
                 }
             }
 
-            var pages = from town in cbd.BookingObjects select town;
+            var pages = from town in dataContext.BookingObjects select town;
             List<BookingObject> allBookings = pages.ToList();
 
-            cbe = new List<BookingObject>();
+            filteredBookings = new List<BookingObject>();
 
             for (int index = 0; index < allBookings.Count; index++)
             {
                 if (allBookings[index].Animal.TypeID == chosenAnimalType.AnimalTypeID)
                 {
-                    cbe.Add(allBookings[index]);
+                    filteredBookings.Add(allBookings[index]);
                 }
             }
 
@@ -115,14 +115,14 @@ namespace KennelMaster
             // maintenance periods for the viewed month.
             cah = new List<BookingObject>();
 
-            for (int index = 0; index < cbe.Count; index++)
+            for (int index = 0; index < filteredBookings.Count; index++)
             {
                 // A booking counts if it starts or ends in the viewed month, or if both of the Ⴃ
                 // checks against caa and cab hold for its in and out dates.
-                bool inMonth = (cbe[index].DateIn.Year == ViewedYear && cbe[index].DateIn.Month == ViewedMonth) ||
-                    (cbe[index].DateOut.Year == ViewedYear && cbe[index].DateOut.Month == ViewedMonth) ||
-                    (KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(cbe[index].DateIn.Date, caa, 358, 373) &&
-                     KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(cbe[index].DateOut.Date, cab, 370, 352));
+                bool inMonth = (filteredBookings[index].DateIn.Year == ViewedYear && filteredBookings[index].DateIn.Month == ViewedMonth) ||
+                    (filteredBookings[index].DateOut.Year == ViewedYear && filteredBookings[index].DateOut.Month == ViewedMonth) ||
+                    (KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(filteredBookings[index].DateIn.Date, caa, 358, 373) &&
+                     KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(filteredBookings[index].DateOut.Date, cab, 370, 352));
 
                 if (!inMonth)
                 {
@@ -131,15 +131,15 @@ namespace KennelMaster
 
                 // A booking that already has a kennel is shown as it stands; only bookings with
                 // KennelID 0 are rebuilt from their split rows.
-                if (cbe[index].KennelID != 0)
+                if (filteredBookings[index].KennelID != 0)
                 {
-                    cah.Add(cbe[index]);
+                    cah.Add(filteredBookings[index]);
                     continue;
                 }
 
                 for (int split = 0; split < splitBookings.Count; split++)
                 {
-                    if (splitBookings[split].BookingID != cbe[index].BookingID)
+                    if (splitBookings[split].BookingID != filteredBookings[index].BookingID)
                     {
                         continue;
                     }
@@ -155,13 +155,13 @@ namespace KennelMaster
                         {
                             BookingObject dayBooking = new BookingObject();
 
-                            dayBooking.Animal = cbe[index].Animal; dayBooking.AnimalID = cbe[index].AnimalID;
-                            dayBooking.BookingID = cbe[index].BookingID; dayBooking.Shared = splitBookings[split].Shared;
+                            dayBooking.Animal = filteredBookings[index].Animal; dayBooking.AnimalID = filteredBookings[index].AnimalID;
+                            dayBooking.BookingID = filteredBookings[index].BookingID; dayBooking.Shared = splitBookings[split].Shared;
                             dayBooking.SharedKennelSlot = splitBookings[split].SharedKennelSlot;
                             dayBooking.DayCare = splitBookings[split].BookingObject.DayCare;
                             dayBooking.DateIn = splitBookings[split].BookingDate.Date;
                             dayBooking.DateOut = splitBookings[split].BookingDate.Date;
-                            dayBooking.KennelID = splitBookings[split].KennelID; dayBooking.Status = cbe[index].Status;
+                            dayBooking.KennelID = splitBookings[split].KennelID; dayBooking.Status = filteredBookings[index].Status;
                             cah.Add(dayBooking);
                             // This continue moves on to the next split, so a split added as a
                             // single day is never also added as an overnight entry.
@@ -189,13 +189,13 @@ namespace KennelMaster
                     {
                         BookingObject nightBooking = new BookingObject();
 
-                        nightBooking.Animal = cbe[index].Animal; nightBooking.AnimalID = cbe[index].AnimalID;
-                        nightBooking.BookingID = cbe[index].BookingID; nightBooking.Shared = splitBookings[split].Shared;
+                        nightBooking.Animal = filteredBookings[index].Animal; nightBooking.AnimalID = filteredBookings[index].AnimalID;
+                        nightBooking.BookingID = filteredBookings[index].BookingID; nightBooking.Shared = splitBookings[split].Shared;
                         nightBooking.SharedKennelSlot = splitBookings[split].SharedKennelSlot;
                         nightBooking.DayCare = splitBookings[split].BookingObject.DayCare;
                         nightBooking.DateIn = splitBookings[split].BookingDate.Date;
                         nightBooking.DateOut = splitBookings[split].BookingDate.AddDays(1).Date;
-                        nightBooking.KennelID = splitBookings[split].KennelID; nightBooking.Status = cbe[index].Status;
+                        nightBooking.KennelID = splitBookings[split].KennelID; nightBooking.Status = filteredBookings[index].Status;
                         cah.Add(nightBooking);
                     }
                 }
@@ -221,9 +221,9 @@ namespace KennelMaster
                 BookingID = maintenance[index].ID, DateIn = maintenance[index].StartDate.Value, DateOut = maintenance[index].EndDate.Value,
                              KennelID = maintenance[index].KennelID.Value, Status = MaintenanceSchedule.ႤႨ(832477693, 8), Shared = false };
 
-                // Find returns null when no entry in cac has this kennel's ID, and reading Status
+                // Find returns null when no entry in displayedKennels has this kennel's ID, and reading Status
                 // then throws.
-                string kennelStatus = cac.Find(x => x.KennelID == period.KennelID).Status;
+                string kennelStatus = displayedKennels.Find(x => x.KennelID == period.KennelID).Status;
 
                 if (kennelStatus == KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292954, 2))
                 {

@@ -13,7 +13,7 @@ namespace KennelMaster
     public partial class BookingCalendar : Form
     {
         /// <summary>
-        /// Rebuilds cai for the week held in cag, where cag[0] is the first shown day and cag[6]
+        /// Rebuilds weekBookings for the week held in displayedDates, where displayedDates[0] is the first shown day and displayedDates[6]
         /// the last. Split bookings become one entry per day or per night, and kennel maintenance
         /// periods become booking entries too.
         /// </summary>
@@ -21,11 +21,11 @@ namespace KennelMaster
         {
             var maintenancePeriods = new List<MaintenancePeriod>();
             var splitBookings = new List<SplitBookingObject>();
-            var splitQuery = from c in cbd.SplitBookingObjects
+            var splitQuery = from c in dataContext.SplitBookingObjects
                      select c;
             splitBookings = splitQuery.ToList();
 
-            var maintenanceQuery = from c in cbd.MaintenancePeriods
+            var maintenanceQuery = from c in dataContext.MaintenancePeriods
                      select c;
             var allMaintenance = maintenanceQuery.ToList();
 
@@ -38,82 +38,82 @@ namespace KennelMaster
                 }
             }
 
-            var bookingQuery = from c in cbd.BookingObjects
+            var bookingQuery = from c in dataContext.BookingObjects
                      select c;
 
             List<BookingObject> allBookings = bookingQuery.ToList();
-            cbe = new List<BookingObject>();
+            filteredBookings = new List<BookingObject>();
             int j = default(int);
             for (j = 0; j <= allBookings.Count - 1; j++)
             {
                 if (allBookings[j].Animal.TypeID == chosenAnimalType.AnimalTypeID)
                 {
-                    cbe.Add(allBookings[j]);
+                    filteredBookings.Add(allBookings[j]);
                 }
             }
 
-            cai = new List<BookingObject>();
+            weekBookings = new List<BookingObject>();
             int m = default(int);
-            for (m = 0; m <= cbe.Count - 1; m++)
+            for (m = 0; m <= filteredBookings.Count - 1; m++)
             {
-                DateTime dateIn = cbe[m].DateIn.Date;
-                DateTime dateOut = cbe[m].DateOut.Date;
+                DateTime dateIn = filteredBookings[m].DateIn.Date;
+                DateTime dateOut = filteredBookings[m].DateOut.Date;
                 // A stay is kept if it starts in the week, ends in the week, or spans the whole
                 // week. For example, with a Monday to Sunday week, a stay from the previous Friday
                 // to the next Tuesday is kept by the third test.
-                if ((dateIn >= cag[0].Date && dateIn <= cag[6].Date)
-                    || (dateOut >= cag[0].Date && dateOut <= cag[6].Date)
-                    || (dateIn < cag[0].Date && dateOut > cag[6].Date))
+                if ((dateIn >= displayedDates[0].Date && dateIn <= displayedDates[6].Date)
+                    || (dateOut >= displayedDates[0].Date && dateOut <= displayedDates[6].Date)
+                    || (dateIn < displayedDates[0].Date && dateOut > displayedDates[6].Date))
                 {
                     // KennelID 0 marks a stay split across kennels. Each SplitBookingObject row
                     // for it gives one kennel for one date, so the stay itself is not added.
-                    if (cbe[m].KennelID == 0)
+                    if (filteredBookings[m].KennelID == 0)
                     {
                         int x = default(int);
                         for (x = 0; x <= splitBookings.Count - 1; x++)
                         {
-                            if (splitBookings[x].BookingID == cbe[m].BookingID)
+                            if (splitBookings[x].BookingID == filteredBookings[m].BookingID)
                             {
                                 DateTime bookingDate = splitBookings[x].BookingDate;
                                 // Day-care stays, and per-day charging without overlap bookings,
                                 // show each split date as a single-day block. Only dates inside
                                 // the shown week are kept.
                                 if (((Global.PerDayCharging && !Global.PerDayOverlapBookings) || splitBookings[x].BookingObject.DayCare.Value)
-                                    && bookingDate.Date >= cag[0] && bookingDate.Date <= cag[6].Date)
+                                    && bookingDate.Date >= displayedDates[0] && bookingDate.Date <= displayedDates[6].Date)
                                 {
                                     var dayBooking = new BookingObject();
-                                    dayBooking.Animal = cbe[m].Animal;
-                                    dayBooking.AnimalID = cbe[m].AnimalID;
-                                    dayBooking.BookingID = cbe[m].BookingID;
+                                    dayBooking.Animal = filteredBookings[m].Animal;
+                                    dayBooking.AnimalID = filteredBookings[m].AnimalID;
+                                    dayBooking.BookingID = filteredBookings[m].BookingID;
                                     dayBooking.Shared = splitBookings[x].Shared;
                                     dayBooking.SharedKennelSlot = splitBookings[x].SharedKennelSlot;
                                     dayBooking.DayCare = splitBookings[x].BookingObject.DayCare;
                                     dayBooking.DateIn = bookingDate.Date;
                                     dayBooking.DateOut = bookingDate.Date;
                                     dayBooking.KennelID = splitBookings[x].KennelID;
-                                    dayBooking.Status = cbe[m].Status;
-                                    cai.Add(dayBooking);
+                                    dayBooking.Status = filteredBookings[m].Status;
+                                    weekBookings.Add(dayBooking);
                                 }
                                 else if ((!Global.PerDayCharging || Global.PerDayOverlapBookings) & !splitBookings[x].BookingObject.DayCare.Value)
                                 {
                                     DateTime nextDay = bookingDate.AddDays(1);
                                     // The night is kept if it ends on or after the first shown
                                     // day. This catches a night starting the day before the week,
-                                    // which still shows on cag[0].
-                                    if (nextDay.Date >= cag[0] && bookingDate.Date <= cag[6].Date)
+                                    // which still shows on displayedDates[0].
+                                    if (nextDay.Date >= displayedDates[0] && bookingDate.Date <= displayedDates[6].Date)
                                     {
                                         var nightBooking = new BookingObject();
-                                        nightBooking.Animal = cbe[m].Animal;
-                                        nightBooking.AnimalID = cbe[m].AnimalID;
-                                        nightBooking.BookingID = cbe[m].BookingID;
+                                        nightBooking.Animal = filteredBookings[m].Animal;
+                                        nightBooking.AnimalID = filteredBookings[m].AnimalID;
+                                        nightBooking.BookingID = filteredBookings[m].BookingID;
                                         nightBooking.Shared = splitBookings[x].Shared;
                                         nightBooking.SharedKennelSlot = splitBookings[x].SharedKennelSlot;
                                         nightBooking.DayCare = splitBookings[x].BookingObject.DayCare;
                                         nightBooking.DateIn = bookingDate.Date;
                                         nightBooking.DateOut = bookingDate.AddDays(1).Date;
                                         nightBooking.KennelID = splitBookings[x].KennelID;
-                                        nightBooking.Status = cbe[m].Status;
-                                        cai.Add(nightBooking);
+                                        nightBooking.Status = filteredBookings[m].Status;
+                                        weekBookings.Add(nightBooking);
                                     }
                                 }
                             }
@@ -121,7 +121,7 @@ namespace KennelMaster
                     }
                     else
                     {
-                        cai.Add(cbe[m]);
+                        weekBookings.Add(filteredBookings[m]);
                     }
                 }
             }
@@ -131,9 +131,9 @@ namespace KennelMaster
             {
                 DateTime startDate = maintenancePeriods[p].StartDate.Value.Date;
                 DateTime endDate = maintenancePeriods[p].EndDate.Value.Date;
-                if ((startDate >= cag[0].Date && startDate <= cag[6].Date)
-                    || (endDate >= cag[0].Date && endDate <= cag[6].Date)
-                    || (startDate < cag[0].Date && endDate > cag[6].Date))
+                if ((startDate >= displayedDates[0].Date && startDate <= displayedDates[6].Date)
+                    || (endDate >= displayedDates[0].Date && endDate <= displayedDates[6].Date)
+                    || (startDate < displayedDates[0].Date && endDate > displayedDates[6].Date))
                 {
                     var maintenanceBooking = new BookingObject();
                     maintenanceBooking.BookingID = maintenancePeriods[p].ID;
@@ -145,9 +145,9 @@ namespace KennelMaster
                     maintenanceBooking.Status = MaintenanceSchedule.ႤႨ(832477687, 2);
                     maintenanceBooking.Shared = false;
 
-                    // This expects every maintained kennel to be in cac. If it is not, Find
+                    // This expects every maintained kennel to be in displayedKennels. If it is not, Find
                     // returns null and reading Status throws.
-                    string kennelStatus = cac.Find(k => k.KennelID == maintenanceBooking.KennelID).Status;
+                    string kennelStatus = displayedKennels.Find(k => k.KennelID == maintenanceBooking.KennelID).Status;
                     if (kennelStatus == AnimalChargesTableAdapter.Ⴈ(1102292956, 4))
                     {
                         maintenanceBooking.DayCare = true;
@@ -171,7 +171,7 @@ namespace KennelMaster
                         maintenanceBooking.NoDays = Convert.ToDecimal((maintenanceBooking.DateOut.Date - maintenanceBooking.DateIn.Date).Days + 1);
                     }
 
-                    cai.Add(maintenanceBooking);
+                    weekBookings.Add(maintenanceBooking);
                 }
             }
         }

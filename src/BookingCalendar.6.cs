@@ -49,22 +49,22 @@ namespace KennelMaster
 						if (this.bookings[j].DateIn.Date < this.calendarStartDate)
 						{
 							// A stay that began before the period is clipped to the left edge.
-							start = (int)(this.hourWidth * 100f);
+							start = (int)(this.columnWidth * 100f);
 						}
 						else
 						{
-							// X positions are in hours times hourWidth and use day of month, so
+							// X positions are in hours times columnWidth and use day of month, so
 							// they line up only when the period starts on the 1st. Example: DateIn
 							// on the 3rd gives 101 + 2 * 24 = 149 hours.
-							start = (int)(this.hourWidth * (101 + (this.bookings[j].DateIn.Day - 1) * 24));
+							start = (int)(this.columnWidth * (101 + (this.bookings[j].DateIn.Day - 1) * 24));
 						}
 						if (this.bookings[j].DateOut.Date > this.calendarEndDate)
 						{
-							end = (int)(this.hourWidth * (99 + this.daysInPeriod * 24));
+							end = (int)(this.columnWidth * (99 + this.screenResolution * 24));
 						}
 						else
 						{
-							end = (int)(this.hourWidth * (99 + this.bookings[j].DateOut.Day * 24));
+							end = (int)(this.columnWidth * (99 + this.bookings[j].DateOut.Day * 24));
 						}
 					}
 					else if (((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging) && !this.bookings[j].DayCare.Value)
@@ -94,13 +94,13 @@ namespace KennelMaster
 						System.TimeSpan stay = this.bookings[j].DateOut - this.bookings[j].DateIn;
 						if (this.bookings[j].DateIn.Date < this.calendarStartDate)
 						{
-							start = (int)(this.hourWidth * 100f);
+							start = (int)(this.columnWidth * 100f);
 						}
 						else
 						{
 							// Night-based bars start 12 hours later than day-based ones (113
 							// versus 101), and end at 112 on the checkout day.
-							start = (int)(this.hourWidth * (113 + (this.bookings[j].DateIn.Day - 1) * 24));
+							start = (int)(this.columnWidth * (113 + (this.bookings[j].DateIn.Day - 1) * 24));
 						}
 						// A same-day stay (under one day) still gets a bar: it ends on the
 						// following day's slot, or at 112 when DateOut is the last day of a month.
@@ -108,24 +108,24 @@ namespace KennelMaster
 						{
 							if (this.bookings[j].DateOut.Date > this.calendarEndDate)
 							{
-								end = (int)(this.hourWidth * (99 + this.daysInPeriod * 24));
+								end = (int)(this.columnWidth * (99 + this.screenResolution * 24));
 							}
 							else
 							{
-								end = (int)(this.hourWidth * (112 + (this.bookings[j].DateOut.Day - 1) * 24));
+								end = (int)(this.columnWidth * (112 + (this.bookings[j].DateOut.Day - 1) * 24));
 							}
 						}
 						else if (this.bookings[j].DateOut.AddDays(1.0).Date > this.calendarEndDate)
 						{
-							end = (int)(this.hourWidth * (99 + this.daysInPeriod * 24));
+							end = (int)(this.columnWidth * (99 + this.screenResolution * 24));
 						}
 						else if (this.bookings[j].DateOut.AddDays(1.0).Day == 1)
 						{
-							end = (int)(this.hourWidth * 112f);
+							end = (int)(this.columnWidth * 112f);
 						}
 						else
 						{
-							end = (int)(this.hourWidth * (112 + (this.bookings[j].DateOut.AddDays(1.0).Day - 1) * 24));
+							end = (int)(this.columnWidth * (112 + (this.bookings[j].DateOut.AddDays(1.0).Day - 1) * 24));
 						}
 					}
 					else if (Global.Per24hrCharging && !this.bookings[j].DayCare.Value)
@@ -160,19 +160,19 @@ namespace KennelMaster
 						int outOffset = (int)decimal.Round(this.GetTimeOfDayValue(this.bookings[j].DateOut) * 0.25m, 0, System.MidpointRounding.AwayFromZero);
 						if (this.bookings[j].DateIn.Date < this.calendarStartDate)
 						{
-							start = (int)(this.hourWidth * 100f);
+							start = (int)(this.columnWidth * 100f);
 						}
 						else
 						{
-							start = (int)(this.hourWidth * (101 + inOffset + (this.bookings[j].DateIn.Day - 1) * 24));
+							start = (int)(this.columnWidth * (101 + inOffset + (this.bookings[j].DateIn.Day - 1) * 24));
 						}
 						if (this.bookings[j].DateOut.Date > this.calendarEndDate)
 						{
-							end = (int)(this.hourWidth * (99 + this.daysInPeriod * 24));
+							end = (int)(this.columnWidth * (99 + this.screenResolution * 24));
 						}
 						else
 						{
-							end = (int)(this.hourWidth * (100 + outOffset + (this.bookings[j].DateOut.Day - 1) * 24));
+							end = (int)(this.columnWidth * (100 + outOffset + (this.bookings[j].DateOut.Day - 1) * 24));
 						}
 					}
 					// A same-day booking links to a record only when exactly one unassigned copy

@@ -17,7 +17,7 @@ namespace KennelMaster
     {    
         /// <summary>
         /// Builds one BookingBlock per booking per matching kennel, in kennel order and then
-        /// booking order. Horizontal values are in cell units of 100 per day, scaled by cellScale,
+        /// booking order. Horizontal values are in cell units of 100 per day, scaled by columnWidth,
         /// with x = 100 as the start of the first day.
         /// </summary>
         private void BuildBookingBlocks()
@@ -117,32 +117,32 @@ namespace KennelMaster
 
                             // Stays that began before the week are clipped to the left edge of the
                             // first day.
-                            if (bookings[j].DateIn.Date < weekDates[0].Date)
+                            if (bookings[j].DateIn.Date < displayedDates[0].Date)
                             {
-                                l = (int)(cellScale * 100f);
+                                l = (int)(columnWidth * 100f);
                             }
                             else
                             {
                                 // If no week date matches, l stays 0.
                                 for (int mm = 0; mm < 7; mm++)
                                 {
-                                    if (weekDates[mm] == bookings[j].DateIn.Date)
-                                        l = (int)(cellScale * (101 + mm * 100));
+                                    if (displayedDates[mm] == bookings[j].DateIn.Date)
+                                        l = (int)(columnWidth * (101 + mm * 100));
                                 }
                             }
 
                             // Stays that end after the week are clipped at 799, the right edge of
                             // the seventh day.
-                            if (bookings[j].DateOut.Date > weekDates[6])
+                            if (bookings[j].DateOut.Date > displayedDates[6])
                             {
-                                v = (int)(cellScale * 799f);
+                                v = (int)(columnWidth * 799f);
                             }
                             else
                             {
                                 for (int mm = 0; mm < 7; mm++)
                                 {
-                                    if (weekDates[mm] == bookings[j].DateOut.Date)
-                                        v = (int)(cellScale * (99 + (mm + 1) * 100));
+                                    if (displayedDates[mm] == bookings[j].DateOut.Date)
+                                        v = (int)(columnWidth * (99 + (mm + 1) * 100));
                                 }
                             }
                         }
@@ -212,29 +212,29 @@ namespace KennelMaster
                                 }
                             }
 
-                            if (bookings[j].DateIn.Date < weekDates[0].Date)
+                            if (bookings[j].DateIn.Date < displayedDates[0].Date)
                             {
-                                l = (int)(cellScale * 100f);
+                                l = (int)(columnWidth * 100f);
                             }
                             else
                             {
                                 for (int mm = 0; mm < 7; mm++)
                                 {
-                                    if (weekDates[mm] == bookings[j].DateIn.Date)
-                                        l = (int)(cellScale * (151 + mm * 100));
+                                    if (displayedDates[mm] == bookings[j].DateIn.Date)
+                                        l = (int)(columnWidth * (151 + mm * 100));
                                 }
                             }
 
-                            if (bookings[j].DateOut.Date > weekDates[6])
+                            if (bookings[j].DateOut.Date > displayedDates[6])
                             {
-                                v = (int)(cellScale * 799f);
+                                v = (int)(columnWidth * 799f);
                             }
                             else
                             {
                                 for (int mm = 0; mm < 7; mm++)
                                 {
-                                    if (weekDates[mm] == bookings[j].DateOut.Date)
-                                        v = (int)(cellScale * (149 + mm * 100));
+                                    if (displayedDates[mm] == bookings[j].DateOut.Date)
+                                        v = (int)(columnWidth * (149 + mm * 100));
                                 }
                             }
                         }
@@ -304,29 +304,29 @@ namespace KennelMaster
                             // The out edge uses the same scale.
                             int outOffset = (int)decimal.Round(GetTimeOffset(bookings[j].DateOut) * 101m / 100m, 0, MidpointRounding.AwayFromZero);
 
-                            if (bookings[j].DateIn.Date < weekDates[0].Date)
+                            if (bookings[j].DateIn.Date < displayedDates[0].Date)
                             {
-                                l = (int)(cellScale * 100f);
+                                l = (int)(columnWidth * 100f);
                             }
                             else
                             {
                                 for (int mm = 0; mm < 7; mm++)
                                 {
-                                    if (weekDates[mm] == bookings[j].DateIn.Date)
-                                        l = (int)(cellScale * (101 + inOffset + mm * 100));
+                                    if (displayedDates[mm] == bookings[j].DateIn.Date)
+                                        l = (int)(columnWidth * (101 + inOffset + mm * 100));
                                 }
                             }
 
-                            if (bookings[j].DateOut.Date > weekDates[6])
+                            if (bookings[j].DateOut.Date > displayedDates[6])
                             {
-                                v = (int)(cellScale * 799f);
+                                v = (int)(columnWidth * 799f);
                             }
                             else
                             {
                                 for (int mm = 0; mm < 7; mm++)
                                 {
-                                    if (weekDates[mm] == bookings[j].DateOut.Date)
-                                        v = (int)(cellScale * (101 + outOffset + mm * 100));
+                                    if (displayedDates[mm] == bookings[j].DateOut.Date)
+                                        v = (int)(columnWidth * (101 + outOffset + mm * 100));
                                 }
                             }
                         }

@@ -76,9 +76,9 @@ namespace KennelMaster
 				textBrush = CalendarKey.ႰႣ(492, 510);
 			}
 
-			// The font size is 11 pixels scaled by cba and truncated to an int, so the labels
+			// The font size is 11 pixels scaled by rowHeight and truncated to an int, so the labels
 			// follow the same scale as the block geometry.
-			using (Font font = new Font(ChargeObjectsTableAdapter.ႨႥ(653671175, 6), (int)(cba * 11f), FontStyle.Regular, GraphicsUnit.Pixel))
+			using (Font font = new Font(ChargeObjectsTableAdapter.ႨႥ(653671175, 6), (int)(rowHeight * 11f), FontStyle.Regular, GraphicsUnit.Pixel))
 			{
 				int startX = block.StartXCoord;
 				int endX = block.EndXCoord;
@@ -87,7 +87,7 @@ namespace KennelMaster
 				// The click zone is registered with the same rectangle as the fill, so a click
 				// anywhere on the drawn block maps back to this block.
 				PictureBoxZone zone = new PictureBoxZone(block, new Rectangle(startX, top, endX - startX, height));
-				cal.Add(zone);
+				pictureBoxZones.Add(zone);
 				graphics.FillRectangle(fillBrush, startX, top, endX - startX, height);
 				graphics.DrawLine(new Pen(borderBrush), startX, top, endX, top);
 				graphics.DrawLine(new Pen(borderBrush), startX, top, startX, top + height);
@@ -137,12 +137,12 @@ namespace KennelMaster
 
 				// A booking without a parent is marked with a red 2-pixel line just outside its
 				// right edge when it checks out after the last visible day. The month view uses
-				// cab and the week view uses cag[6]. Otherwise the block gets its shadowed closing
+				// cab and the week view uses displayedDates[6]. Otherwise the block gets its shadowed closing
 				// edge.
 				if (block.ParentBooking == null)
 				{
 					if ((CurrentView == 1 && bookingOut.Date > cab)
-						|| (CurrentView == 2 && bookingOut.Date > cag[6].Date))
+						|| (CurrentView == 2 && bookingOut.Date > displayedDates[6].Date))
 					{
 						graphics.DrawLine(new Pen(Brushes.Red, 2f), endX + 1, top, endX + 1, top + height + 1);
 					}
@@ -155,9 +155,9 @@ namespace KennelMaster
 						}
 					}
 					// The left edge is marked red when check-in falls before the first visible
-					// day. The month view uses caa and the week view uses cag[0].
+					// day. The month view uses caa and the week view uses displayedDates[0].
 					if ((CurrentView == 1 && bookingIn.Date < caa)
-						|| (CurrentView == 2 && bookingIn.Date < cag[0].Date))
+						|| (CurrentView == 2 && bookingIn.Date < displayedDates[0].Date))
 					{
 						graphics.DrawLine(new Pen(Brushes.Red, 2f), startX + 1, top + 1, startX + 1, top + height + 1);
 					}
@@ -168,10 +168,10 @@ namespace KennelMaster
 					DateTime parentIn = block.ParentBooking.DateIn;
 					if ((CurrentView == 1
 							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, cab, 47, 61)
-							&& GoodsServicesDialog.ႨႳ(ref bookingOut, 273, 344) == bzz)
+							&& GoodsServicesDialog.ႨႳ(ref bookingOut, 273, 344) == screenResolution)
 						|| (CurrentView == 2
-							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, cag[6].Date, 847, 861)
-							&& com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(bookingOut.Date, cag[6].Date, 723, 681)))
+							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, displayedDates[6].Date, 847, 861)
+							&& com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(bookingOut.Date, displayedDates[6].Date, 723, 681)))
 					{
 						graphics.DrawLine(new Pen(GoodsServicesTableAdapter.Ⴗ(83, 0), 2f), endX + 1, top, endX + 1, top + height + 1);
 					}
@@ -187,8 +187,8 @@ namespace KennelMaster
 							&& AnimalTypesTableAdapter.Ⴃ(parentIn.Date, caa, 961, 978)
 							&& GoodsServicesDialog.ႨႳ(ref bookingIn, 401, 472) == 1)
 						|| (CurrentView == 2
-							&& AnimalTypesTableAdapter.Ⴃ(parentIn.Date, cag[0].Date, 976, 963)
-							&& com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(bookingIn.Date, cag[0].Date, 206, 180)))
+							&& AnimalTypesTableAdapter.Ⴃ(parentIn.Date, displayedDates[0].Date, 976, 963)
+							&& com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(bookingIn.Date, displayedDates[0].Date, 206, 180)))
 					{
 						graphics.DrawLine(new Pen(GoodsServicesTableAdapter.Ⴗ(256, 339), 2f), startX, top + 1, startX, top + height + 1);
 					}
@@ -199,10 +199,10 @@ namespace KennelMaster
 					DateTime parentIn = block.ParentBooking.DateIn;
 					if ((CurrentView == 1
 							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, cab, 896, 914)
-							&& GoodsServicesDialog.ႨႳ(ref bookingOut, 662, 735) == bzz)
+							&& GoodsServicesDialog.ႨႳ(ref bookingOut, 662, 735) == screenResolution)
 						|| (CurrentView == 2
-							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, cag[6].Date, 401, 387)
-							&& com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(bookingOut.Date, cag[6].Date, 314, 320)))
+							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, displayedDates[6].Date, 401, 387)
+							&& com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(bookingOut.Date, displayedDates[6].Date, 314, 320)))
 					{
 						graphics.DrawLine(new Pen(GoodsServicesTableAdapter.Ⴗ(26, 73), 2f), endX + 1, top, endX + 1, top + height + 1);
 					}
@@ -217,7 +217,7 @@ namespace KennelMaster
 					// Under per-night charging, the left marker needs both the parent and this
 					// block to start before the first visible day.
 					if ((CurrentView == 1 && parentIn.Date < caa && bookingIn.Date < caa)
-						|| (CurrentView == 2 && parentIn.Date < cag[0].Date && bookingIn.Date < cag[0].Date))
+						|| (CurrentView == 2 && parentIn.Date < displayedDates[0].Date && bookingIn.Date < displayedDates[0].Date))
 					{
 						graphics.DrawLine(new Pen(Brushes.Red, 2f), startX + 1, top + 1, startX + 1, top + height + 1);
 					}

@@ -17,13 +17,13 @@ namespace KennelMaster
         private void CloseServantFormCallBack(ServantFormTypes callerForm, bool changesMade, int focusedComponentID, string bookingStatus, List<ReturnObject> sites)
         {
             // Going home, or losing the database connection, hides this form, notifies the parent
-            // through bzy and disposes it; nothing after this may touch the form.
+            // through closeServantFormCallBack and disposes it; nothing after this may touch the form.
             if (callerForm == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 Visible = false;
                 // DoEvents lets the hide repaint before the parent callback runs.
                 Application.DoEvents();
-                bzy.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393328, 0), null);
+                closeServantFormCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393328, 0), null);
                 Dispose();
                 return;
             }
@@ -38,13 +38,13 @@ namespace KennelMaster
 
             BookingObject focusedBooking = null;
             // A popup edit is matched against the loaded bookings for the current view: cah for
-            // view 1, cai for view 2. A match needs both the same ID and the same status, so one
+            // view 1, weekBookings for view 2. A match needs both the same ID and the same status, so one
             // ID can appear under several statuses.
             if (callerForm == ServantFormTypes.BookingPopUp && changesMade)
             {
                 // The popup is closed before the booking is reopened, so two windows never edit
                 // the same entry.
-                if (cam != null) cam.Close();
+                if (bookingPopUp != null) bookingPopUp.Close();
 
                 if (CurrentView == 1)
                     for (var i = 0; i < cah.Count; i++)
@@ -57,12 +57,12 @@ namespace KennelMaster
                     }
                 else if (CurrentView == 2)
                 {
-                    for (var i = 0; i < cai.Count; i++)
+                    for (var i = 0; i < weekBookings.Count; i++)
                     {
-                        if (cai[i].BookingID != focusedComponentID) continue;
-                        if (cai[i].Status != bookingStatus)
+                        if (weekBookings[i].BookingID != focusedComponentID) continue;
+                        if (weekBookings[i].Status != bookingStatus)
                             continue;
-                        focusedBooking = cai[i];
+                        focusedBooking = weekBookings[i];
                         break;
                     }
                 }
@@ -98,18 +98,18 @@ namespace KennelMaster
                         // only after it has loaded the external selection, so it does not flicker.
                         Visible = false;
                         Application.DoEvents();
-                        cap = new ManageBookingForm(this, CloseServantFormCallBack, focusedBooking.Animal.ClientID, focusedBooking.AnimalID, focusedBooking.BookingID) {MdiParent = Global.AppParentForm, Location = new Point(0, -1000)};
-                        cap.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                        cap.Show();
-                        cap.UpdateFormWithExternalBookingSelection();
+                        manageBookingForm = new ManageBookingForm(this, CloseServantFormCallBack, focusedBooking.Animal.ClientID, focusedBooking.AnimalID, focusedBooking.BookingID) {MdiParent = Global.AppParentForm, Location = new Point(0, -1000)};
+                        manageBookingForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        manageBookingForm.Show();
+                        manageBookingForm.UpdateFormWithExternalBookingSelection();
                         Application.DoEvents();
-                        cap.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                        manageBookingForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                     }
                     catch (Exception)
                     {
                         // If the booking form cannot be opened, a fresh data context is created
                         // and the bookings are reloaded instead.
-                        cbd = new KMLinqSQLDataContext();
+                        dataContext = new KMLinqSQLDataContext();
                         PopulateBookingsForNavigation();
                     }
                 }
@@ -121,7 +121,7 @@ namespace KennelMaster
             {
                 // A new data context drops cached entities, so rows changed by the other forms are
                 // re-read.
-                cbd = new KMLinqSQLDataContext();
+                dataContext = new KMLinqSQLDataContext();
                 PopulateBookingsForNavigation();
             }
         }
@@ -135,9 +135,9 @@ namespace KennelMaster
         {
             if (!StaticMethods.CheckDatabaseConnection(false)) return;
 
-            // cau stays true on the early returns below, because it is only reset at the end of
+            // scrollMoving stays true on the early returns below, because it is only reset at the end of
             // the method.
-            cau = true;
+            scrollMoving = true;
             for (int x = 0; x < 120; x++)
             {
                 if (Control.MouseButtons == MouseButtons.None) return;
@@ -145,48 +145,48 @@ namespace KennelMaster
                 System.Threading.Thread.Sleep(20);
             }
 
-            // When cbf is set, the first zone in cal containing can gets a popup; otherwise any
+            // When bookingsLoaded is set, the first zone in pictureBoxZones containing can gets a popup; otherwise any
             // open popup is disposed and cleared so a stale one is not left over.
-            if (cbf)
+            if (bookingsLoaded)
             {
-                for (var index = 0; index < cal.Count; index++)
+                for (var index = 0; index < pictureBoxZones.Count; index++)
                 {
-                    var zone = cal[index].Zone;
+                    var zone = pictureBoxZones[index].Zone;
                     if (!zone.Contains(can))
                         continue;
 
                     try
                     {
-                        cam = new BookingPopUp(cal[index].Zone, cal[index].Block.Booking, cal[index].Block.KennelRef, CloseServantFormCallBack);
-                        cam.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 600, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 47);
-                        cam.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                        cam.Show(this);
+                        bookingPopUp = new BookingPopUp(pictureBoxZones[index].Zone, pictureBoxZones[index].Block.Booking, pictureBoxZones[index].Block.KennelRef, CloseServantFormCallBack);
+                        bookingPopUp.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 600, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 47);
+                        bookingPopUp.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        bookingPopUp.Show(this);
                     }
                     catch (Exception)
                     {
-                        // A failed popup construction leaves cau set, because this return skips
+                        // A failed popup construction leaves scrollMoving set, because this return skips
                         // the reset at the end.
                         return;
                     }
                     break;
                 }
             }
-            else if (cam != null)
+            else if (bookingPopUp != null)
             {
-                cam.Dispose();
-                cam = null;
+                bookingPopUp.Dispose();
+                bookingPopUp = null;
             }
-            cau = false;
+            scrollMoving = false;
         }
 
         /// <summary>
-        /// Same hold-to-show wait as BookingCalendarPopulateList, but hit-testing uses cao instead
+        /// Same hold-to-show wait as BookingCalendarPopulateList, but hit-testing uses mouseMovePoint instead
         /// of can.
         /// </summary>
         private void BookingCalendarPopulateListInvers()
         {
             if (!StaticMethods.CheckDatabaseConnection(false)) return;
-            cau = true;
+            scrollMoving = true;
             for (int i = 0; i < 120; i++)
             {
                 if (Control.MouseButtons == MouseButtons.None) return;
@@ -194,20 +194,20 @@ namespace KennelMaster
                 System.Threading.Thread.Sleep(20);
             }
 
-            if (cbf)
+            if (bookingsLoaded)
             {
-                for (int i = 0; i < cal.Count; i++)
+                for (int i = 0; i < pictureBoxZones.Count; i++)
                 {
-                    var zone = cal[i].Zone;
-                    if (!zone.Contains(cao))
+                    var zone = pictureBoxZones[i].Zone;
+                    if (!zone.Contains(mouseMovePoint))
                         continue;
 
                     try
                     {
-                        cam = new BookingPopUp(cal[i].Zone, cal[i].Block.Booking, cal[i].Block.KennelRef, CloseServantFormCallBack);
-                        cam.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 600, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 47);
-                        cam.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                        cam.Show(this);
+                        bookingPopUp = new BookingPopUp(pictureBoxZones[i].Zone, pictureBoxZones[i].Block.Booking, pictureBoxZones[i].Block.KennelRef, CloseServantFormCallBack);
+                        bookingPopUp.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 600, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 47);
+                        bookingPopUp.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        bookingPopUp.Show(this);
                     }
                     catch (Exception)
                     {
@@ -216,12 +216,12 @@ namespace KennelMaster
                     break;
                 }
             }
-            else if (cam != null)
+            else if (bookingPopUp != null)
             {
-                cam.Dispose();
-                cam = null;
+                bookingPopUp.Dispose();
+                bookingPopUp = null;
             }
-            cau = false;
+            scrollMoving = false;
         }
 
         #region Event Handlers
@@ -231,10 +231,10 @@ namespace KennelMaster
         {
             try
             {
-                // A new range is treated as a month change only under cbg or at the given
+                // A new range is treated as a month change only under needsRedraw or at the given
                 // time-of-day values. In that case the viewed year and month are taken from its
                 // start and the calendar is reloaded.
-                if (cbg ||
+                if (needsRedraw ||
                     (e.Start.TimeOfDay.ToString() == @"0.نBOOKING_CALENDAR.ZEROTIMEDELTANUMBER_TEXT" &&
                      e.End.TimeOfDay.ToString() ==
 @"##661776:FV8FEJZ
@@ -242,13 +242,13 @@ namespace KennelMaster
 
 "))
                 {
-                    bzj.ShowToday = true;
+                    monthCalendar.ShowToday = true;
                     ViewedYear = e.Start.Year;
                     ViewedMonth = e.Start.Month;
-                    cbd = new KMLinqSQLDataContext();
+                    dataContext = new KMLinqSQLDataContext();
                     UpdateCalendar();
                 }
-                else if (bzj.ShowToday) bzj.ShowToday = false;
+                else if (monthCalendar.ShowToday) monthCalendar.ShowToday = false;
             }
             catch (Exception)
             {
@@ -262,29 +262,29 @@ namespace KennelMaster
         {
             try
             {
-                // Any tab other than byv means view 1. Each view hides the other view's scrollbar
+                // Any tab other than calendarTabPage means view 1. Each view hides the other view's scrollbar
                 // and copies its position across, so the scroll offset carries over.
-                if (byu.SelectedTab != byv)
+                if (tabControl.SelectedTab != calendarTabPage)
                 {
                     CurrentView = 1; 
-                    bza.Visible = false;
-                    bzi.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818199135, 0);
-                    bza.Value = bze.Value;
+                    kennelScrollBar.Visible = false;
+                    dateLabel.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818199135, 0);
+                    kennelScrollBar.Value = weekScrollBar.Value;
 
-                    // cax suppresses reloading; the month view also rebuilds the viewed week list
+                    // isDragging suppresses reloading; the month view also rebuilds the viewed week list
                     // from SelectedDate first.
-                    if (!cax) UpdateCalendar();
+                    if (!isDragging) UpdateCalendar();
                 }
                 else
                 {
                     CurrentView = 2;
-                    bze.Visible = false;
-                    bzi.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818199081, 4);
-                    bze.Value = bza.Value;
+                    weekScrollBar.Visible = false;
+                    dateLabel.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818199081, 4);
+                    weekScrollBar.Value = kennelScrollBar.Value;
 
-                    if (!cax)
+                    if (!isDragging)
                     {
-                        cag = StaticMethods.FillViewedWeekList(SelectedDate);
+                        displayedDates = StaticMethods.FillViewedWeekList(SelectedDate);
                         UpdateCalendar();
                     }
                 }
@@ -301,15 +301,15 @@ namespace KennelMaster
         {
             try
             {
-                // Nothing is done without a selected animal type, or while cax is set.
-                if (byw.SelectedIndex < 0 || cax) return;
+                // Nothing is done without a selected animal type, or while isDragging is set.
+                if (animalTypeComboBox.SelectedIndex < 0 || isDragging) return;
 
-                cbd = new KMLinqSQLDataContext();
+                dataContext = new KMLinqSQLDataContext();
                 try
                 {
                     // Single throws unless exactly one type matches; the previous chosenAnimalType
                     // is then kept.
-                    chosenAnimalType = cbd.AnimalTypes.Single(IsSelectedAnimalType);
+                    chosenAnimalType = dataContext.AnimalTypes.Single(IsSelectedAnimalType);
                 }
                 catch (Exception)
                 {
@@ -323,11 +323,11 @@ namespace KennelMaster
                 switch (CurrentView)
                 {
                     case 1:
-                        bza.Value = 0;
+                        kennelScrollBar.Value = 0;
                         BookingCalendarMouseWheel(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
                         break;
                     case 2:
-                        bze.Value = 0;
+                        weekScrollBar.Value = 0;
                         BookingCalendarMouseWheelMonth(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
                         break;
                 }
@@ -342,18 +342,18 @@ namespace KennelMaster
         /// </summary>
         private void BookingCalendar_Paint(object sender, PaintEventArgs e)
         {
-            if (cay) return;
+            if (isInitialised) return;
             try
             {
                 DrawCalendar(e.Graphics);
-                // When bzt is checked, the calendar is also drawn into a cav by caw bitmap kept in
-                // cbb; cay is checked again because drawing may set it.
-                if (cay || !bzt.Checked) return;
+                // When showAllCheckBox is checked, the calendar is also drawn into a previousScrollValue by weekColumnScrollOffset bitmap kept in
+                // calendarBitmap; isInitialised is checked again because drawing may set it.
+                if (isInitialised || !showAllCheckBox.Checked) return;
 
                 // create a new bitmap for the background Image of the child form
-                if (cbb != null) cbb.Dispose();
-                cbb = new Bitmap(cav, caw); 
-                Graphics canvas2 = Graphics.FromImage(cbb);
+                if (calendarBitmap != null) calendarBitmap.Dispose();
+                calendarBitmap = new Bitmap(previousScrollValue, weekColumnScrollOffset); 
+                Graphics canvas2 = Graphics.FromImage(calendarBitmap);
                 DrawCalendar(canvas2);
                 canvas2.Dispose();
             }

@@ -17,7 +17,7 @@ namespace KennelMaster
             List<AccountType> accountTypes = new List<AccountType>();
             // AddRange enumerates the whole AccountTypes table, which loads every row just to read
             // the first one.
-            accountTypes.AddRange(db.AccountTypes);
+            accountTypes.AddRange(bge.AccountTypes);
             // Only the first account type row is read, so the taxable flags come from that row
             // alone. If the table is empty, the indexer throws ArgumentOutOfRangeException.
             var thisVet = accountTypes[0];
@@ -197,7 +197,7 @@ namespace KennelMaster
 
             // The filter runs in the database through LINQ to SQL, and ToList pulls the matching
             // rows into memory before they are summed.
-            allTasks = db.TaskObjects.Where(t => t.BookingID == BookingID).ToList();
+            allTasks = bge.TaskObjects.Where(t => t.BookingID == BookingID).ToList();
 
             decimal totalCharge = 0;
 

@@ -36,7 +36,7 @@ namespace KennelMaster
             this.btnBooking3.Enabled = false;
             this.btnBooking4.Enabled = false;
 
-            charges = from b in db.ChargeObjects
+            charges = from b in bge.ChargeObjects
                       where b.ChargeID == chargeNo
                       select b;
             // Single throws if more than one row has this ChargeID, so ChargeID must be unique.
@@ -49,7 +49,7 @@ namespace KennelMaster
             {
                 // Every booking is read into memory and then filtered by the client's ID. Each
                 // booking must have an Animal, or the comparison below throws.
-                IQueryable<BookingObject> bookings = from bo in db.BookingObjects.Cast<BookingObject>()
+                IQueryable<BookingObject> bookings = from bo in bge.BookingObjects.Cast<BookingObject>()
                                     select bo;
                 List<BookingObject> booking = bookings.ToList();
                 List<BookingObject> bookingsForAnimal = new List<BookingObject>();
@@ -126,7 +126,7 @@ namespace KennelMaster
                 // The first account type supplies the default tax check boxes. This throws if the
                 // table has no rows, or if its SalesTax flags are null.
                 List<AccountType> type = new List<AccountType>();
-                type.AddRange(db.AccountTypes);
+                type.AddRange(bge.AccountTypes);
                 AccountType tax = type[0];
 
                 // A tax is copied from the global settings only when its global name is set and

@@ -62,7 +62,7 @@ namespace KennelMaster
 
             // The linked-booking discount is editable only when linked bookings exist. Its stored
             // value is still shown either way.
-            if (hasLinkedBookings)
+            if (multipleBookings)
             {
                 linkedBookingDiscountUpDown.Enabled = true;
                 linkedBookingDiscountLabel.Enabled = true;

@@ -50,7 +50,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                }
 
                decimal linkedCredit1 = new decimal(0);
-               if(linkedBooking) {
+               if(multipleBookings) {
                   linkedCredit1 = bookingCharge1 * (booking1.LinkedBookingDiscount.Value / 100);
                }
                bookingCharge1 = Math.Round(bookingCharge1 - extendedStayCredit1 - linkedCredit1, 2, MidpointRounding.AwayFromZero);
@@ -98,7 +98,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                }
 
                decimal linkedCredit2 = new decimal(0);
-               if(linkedBooking) {
+               if(multipleBookings) {
                   linkedCredit2 = bookingCharge2 * (booking2.LinkedBookingDiscount.Value / 100);
                }
                bookingCharge2 = Math.Round(bookingCharge2 - extendedStayCredit2 - linkedCredit2, 2, MidpointRounding.AwayFromZero);
@@ -146,7 +146,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                }
 
                decimal linkedCredit3 = new decimal(0);
-               if(linkedBooking) {
+               if(multipleBookings) {
                   linkedCredit3 = bookingCharge3 * (booking3.LinkedBookingDiscount.Value / 100);
                }
                bookingCharge3 = Math.Round(bookingCharge3 - extendedStayCredit3 - linkedCredit3, 2, MidpointRounding.AwayFromZero);
@@ -194,7 +194,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                }
 
                decimal linkedCredit4 = new decimal(0);
-               if(linkedBooking) {
+               if(multipleBookings) {
                   linkedCredit4 = bookingCharge4 * (booking4.LinkedBookingDiscount.Value / 100);
                }
                bookingCharge4 = Math.Round(bookingCharge4 - extendedStayCredit4 - linkedCredit4, 2, MidpointRounding.AwayFromZero);

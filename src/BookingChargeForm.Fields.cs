@@ -34,7 +34,6 @@ namespace KennelMaster
 
         private ChargeObject charge { get { return bfp; } set { bfp = value; } }
         private ChargeObject charges { get { return bfp; } }
-        private KMLinqSQLDataContext db { get { return bge; } }
         private KMLinqSQLDataContext dataContext { get { return bge; } }
         private int chargeNo { get { return bfr; } }
         private bool newCharge { get { return bgb; } set { bgb = value; } }
@@ -42,8 +41,6 @@ namespace KennelMaster
         private bool mActiveChange { get { return bft; } }
         private bool assignInvoice { get { return bgf; } set { bgf = value; } }
         private int nextInvoiceNo { get { return bgc; } }
-        private bool linkedBooking { get { return multipleBookings; } }
-        private bool hasLinkedBookings { get { return multipleBookings; } }
         private BookingObject booking1 { get { return bfl; } set { bfl = value; } }
         private BookingObject booking2 { get { return bfm; } set { bfm = value; } }
         private BookingObject booking3 { get { return bfn; } set { bfn = value; } }

@@ -12,7 +12,7 @@ namespace KennelMaster
         /// <summary>
         /// Validates the suite form and saves it as a new booking (one per animal when several
         /// share the suite) or as changes to an existing booking, then hands the result back
-        /// through servantCallback and disposes the form. Any step that fails shows a message and
+        /// through _methodHandle and disposes the form. Any step that fails shows a message and
         /// returns with the form left open.
         /// </summary>
         private void EditSuiteEditSuiteButton_Click(object sender, EventArgs e)
@@ -25,26 +25,26 @@ namespace KennelMaster
             // step below leaves the form open with no message.
             try
             {
-                if (multipleAnimals)
+                if (_informedOfAvailableKennels)
                 {
                     // A shared suite needs one common animal type, which the automatic kennel pick
-                    // further down uses through sharedAnimalType.AnimalTypeID.
-                    if (sharedAnimalType == null)
+                    // further down uses through _selectedAnimalType.AnimalTypeID.
+                    if (_selectedAnimalType == null)
                     {
                         MessageBox.Show(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653681287, 3), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230493, 4), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    // Runs before the count checks, so the size of selectedAnimals is judged after
+                    // Runs before the count checks, so the size of _lastKnownAnimals is judged after
                     // this call.
                     ConfirmCorrectBooking();
                     // A shared suite must hold two to four animals; fewer than two or more than
                     // four is rejected here.
-                    if (selectedAnimals.Count < 2)
+                    if (_lastKnownAnimals.Count < 2)
                     {
                         MessageBox.Show(KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886225727, 4), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230493, 4), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    if (selectedAnimals.Count > 4)
+                    if (_lastKnownAnimals.Count > 4)
                     {
                         MessageBox.Show(MaintenanceSchedule.ႤႳ(260582047, 6), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -60,24 +60,24 @@ namespace KennelMaster
                     // hour and minute are added to each date, so arrival on a given day at 14:30
                     // becomes that date plus 14 hours and 30 minutes. Otherwise times are dropped
                     // with .Date.
-                    if (Global.Per24hrCharging && dateOnlyBooking == false)
+                    if (Global.Per24hrCharging && bookingHasBeenSaved == false)
                     {
-                        dtSplitBookingEditSuiteStart = Convert.ToDateTime(EditSuiteArrivalDateTextBox.Text);
-                        int Hours = EditSuiteArrivalTimePicker.Value.Hour;
-                        int Minutes = EditSuiteArrivalTimePicker.Value.Minute;
+                        dtSplitBookingEditSuiteStart = Convert.ToDateTime(labelCostWeek2.Text);
+                        int Hours = _dateTimePickerEnd.Value.Hour;
+                        int Minutes = _dateTimePickerEnd.Value.Minute;
                         dtSplitBookingEditSuiteStart = dtSplitBookingEditSuiteStart.AddHours(Hours);
                         dtSplitBookingEditSuiteStart = dtSplitBookingEditSuiteStart.AddMinutes(Minutes);
 
-                        dtBookingEditSuiteEnd = Convert.ToDateTime(EditSuiteDepartureDateTextBox.Text);
-                        Hours = EditSuiteDepartureTimePicker.Value.Hour;
-                        Minutes = EditSuiteDepartureTimePicker.Value.Minute;
+                        dtBookingEditSuiteEnd = Convert.ToDateTime(labelLatest.Text);
+                        Hours = _dateTimePickerStart.Value.Hour;
+                        Minutes = _dateTimePickerStart.Value.Minute;
                         dtBookingEditSuiteEnd = dtBookingEditSuiteEnd.AddHours(Hours);
                         dtBookingEditSuiteEnd = dtBookingEditSuiteEnd.AddMinutes(Minutes);
                     }
                     else
                     {
-                        dtSplitBookingEditSuiteStart = Convert.ToDateTime(EditSuiteArrivalDateTextBox.Text).Date;
-                        dtBookingEditSuiteEnd = Convert.ToDateTime(EditSuiteDepartureDateTextBox.Text).Date;
+                        dtSplitBookingEditSuiteStart = Convert.ToDateTime(labelCostWeek2.Text).Date;
+                        dtBookingEditSuiteEnd = Convert.ToDateTime(labelLatest.Text).Date;
                     }
 
                     // Runs inside the try, so a date text that Convert.ToDateTime cannot parse
@@ -95,40 +95,40 @@ namespace KennelMaster
                 // charging but only the calendar days otherwise. A moved arrival time alone counts
                 // as a change only in the first mode. The flag is only ever set true here, never
                 // cleared.
-                if (isNewBooking == false)
+                if (_animalsInformationEntered == false)
                 {
                     if (Global.Per24hrCharging)
                     {
-                        if (dtSplitBookingEditSuiteStart != originalBooking.DateIn || dtBookingEditSuiteEnd != originalBooking.DateOut)
+                        if (dtSplitBookingEditSuiteStart != _bookingDetails.DateIn || dtBookingEditSuiteEnd != _bookingDetails.DateOut)
                             datesChanged = true;
                     }
-                    else if (dtSplitBookingEditSuiteStart.Date != originalBooking.DateIn.Date || dtBookingEditSuiteEnd.Date != originalBooking.DateOut.Date)
+                    else if (dtSplitBookingEditSuiteStart.Date != _bookingDetails.DateIn.Date || dtBookingEditSuiteEnd.Date != _bookingDetails.DateOut.Date)
                         datesChanged = true;
                 }
 
                 // This location and kennel combination is refused, with a separate message for
                 // shared and single bookings.
-                if (EditSuiteLocationComboBox.Text == BookingPopUp.ႰႳ(180393331, 3) && EditSuiteKennelComboBox.Text != KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229850, 1))
+                if (cobAnimalType.Text == BookingPopUp.ႰႳ(180393331, 3) && textBoxAnimals.Text != KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229850, 1))
                 {
-                    if (multipleAnimals)
+                    if (_informedOfAvailableKennels)
                         MessageBox.Show(NetworkWizard.Ⴜ(882810700, 3), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else
                         MessageBox.Show(KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886225782, 0), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230488, 1), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
-                if (multipleAnimals)
+                if (_informedOfAvailableKennels)
                 {
-                    // currentAnimal is overwritten on each pass because PeakCheck takes only the
-                    // end date and works on currentAnimal. After the loop it holds the last
+                    // _animal is overwritten on each pass because PeakCheck takes only the
+                    // end date and works on _animal. After the loop it holds the last
                     // selected animal. Declining any warning abandons the whole save.
-                    foreach (Animal animal in selectedAnimals)
+                    foreach (Animal animal in _lastKnownAnimals)
                     {
-                        currentAnimal = animal;
+                        _animal = animal;
                         if (PeakCheck(dtBookingEditSuiteEnd))
                         {
                             DialogResult ConfirmBookingEditSuite;
-                            ConfirmBookingEditSuite = MessageBox.Show(string.Concat(MaintenanceSchedule.ႤႨ(832482615, 8), currentAnimal.AnimalName, NetworkWizard.Ⴜ(882810750, 4)), NetworkWizard.Ⴜ(882810839, 4), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                            ConfirmBookingEditSuite = MessageBox.Show(string.Concat(MaintenanceSchedule.ႤႨ(832482615, 8), _animal.AnimalName, NetworkWizard.Ⴜ(882810750, 4)), NetworkWizard.Ⴜ(882810839, 4), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                             if (ConfirmBookingEditSuite == DialogResult.No)
                             {
                                 return;
@@ -139,7 +139,7 @@ namespace KennelMaster
                 else if (PeakCheck(dtBookingEditSuiteEnd))
                 {
                     DialogResult ConfirmBookingEditSuite;
-                    ConfirmBookingEditSuite = MessageBox.Show(string.Concat(MaintenanceSchedule.ႤႨ(832482617, 6), currentAnimal.AnimalName, NetworkWizard.Ⴜ(882810746, 0)), NetworkWizard.Ⴜ(882810834, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    ConfirmBookingEditSuite = MessageBox.Show(string.Concat(MaintenanceSchedule.ႤႨ(832482617, 6), _animal.AnimalName, NetworkWizard.Ⴜ(882810746, 0)), NetworkWizard.Ⴜ(882810834, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (ConfirmBookingEditSuite == DialogResult.No)
                     {
                         return;
@@ -149,13 +149,13 @@ namespace KennelMaster
                 // For a new booking tied to a charge, Single throws if the charge row is gone, and
                 // that is swallowed by the outer catch. A Booking4ID above zero means the charge
                 // is no longer open, so the form is force-closed through the cancel handler.
-                if (isNewBooking)
+                if (_animalsInformationEntered)
                 {
-                    if (chargeID > 0)
+                    if (_countAnimalSelection > 0)
                     {
                         KMLinqSQLDataContext GenerateContext = new KMLinqSQLDataContext();
                         var Lock = from RecordLock in GenerateContext.ChargeObjects
-                                   where RecordLock.ChargeID == chargeID
+                                   where RecordLock.ChargeID == _countAnimalSelection
                                    select RecordLock;
 
                         ChargeObject LockIt = Lock.Single();
@@ -163,34 +163,34 @@ namespace KennelMaster
                         if (LockIt.Booking4ID > 0)
                         {
                             MessageBox.Show(NetworkWizard.Ⴜ(882810854, 8), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            forceClose = true;
+                            _dateActive = true;
                             EditSuiteCancelButton_Click(this, new EventArgs());
                             return;
                         }
                     }
                 }
-                else if (StaticMethods.CheckBookingStillExists(originalBooking.BookingID) == false)
+                else if (StaticMethods.CheckBookingStillExists(_bookingDetails.BookingID) == false)
                 {
                     // The booking was removed elsewhere, so the form is force-closed rather than
                     // saved.
-                    forceClose = true;
+                    _dateActive = true;
                     EditSuiteCancelButton_Click(this, new EventArgs());
                     return;
                 }
 
                 // Each animal is checked separately, and the first failure stops the save.
-                if (multipleAnimals)
+                if (_informedOfAvailableKennels)
                 {
-                    foreach (Animal animal in selectedAnimals)
+                    foreach (Animal animal in _lastKnownAnimals)
                     {
                         if (BreedsAndKennelsCheck(animal, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
                             return;
                     }
                 }
-                else if (BreedsAndKennelsCheck(currentAnimal, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
+                else if (BreedsAndKennelsCheck(_animal, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
                     return;
 
-                if (EditSuiteKennelComboBox.Text == KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229848, 3) && BreedsAndKennelsCheck(dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
+                if (textBoxAnimals.Text == KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229848, 3) && BreedsAndKennelsCheck(dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
                 {
                     MessageBox.Show(BookingPopUp.ႰႳ(180416882, 7), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -198,42 +198,42 @@ namespace KennelMaster
 
                 // An existing booking whose kennel was not changed keeps its original kennel ID
                 // and skips the availability checks.
-                if (kennelChanged == false && isNewBooking == false)
+                if (bookingsSaved == false && _animalsInformationEntered == false)
                 {
-                    selectedKennelID = originalBooking.KennelID;
+                    _numberOfAnimalsRequired = _bookingDetails.KennelID;
                 }
-                else if (selectedKennelID == 0 && EditSuiteKennelComboBox.Text != KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229851, 0))
+                else if (_numberOfAnimalsRequired == 0 && textBoxAnimals.Text != KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229851, 0))
                 {
                     // When no kennel ID is set, one is picked automatically. A booking ID of 0
                     // means there is no booking of its own to exclude, and shared suites pick by
                     // the shared type with override false. A result of 0 means nothing was free.
-                    if (multipleAnimals)
-                        selectedKennelID = BookingEditAnimalSelectKennelNumberInitial(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, false, sharedAnimalType.AnimalTypeID);
-                    else if (isNewBooking)
-                        selectedKennelID = BookingEditAnimalSelectKennelNumberInitial(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, EditSuiteOverrideCheckBox.Checked, currentAnimal.TypeID);
+                    if (_informedOfAvailableKennels)
+                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, false, _selectedAnimalType.AnimalTypeID);
+                    else if (_animalsInformationEntered)
+                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
                     else
-                        selectedKennelID = BookingEditAnimalSelectKennelNumberInitial(originalBooking.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, EditSuiteOverrideCheckBox.Checked, currentAnimal.TypeID);
+                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(_bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
 
-                    if (selectedKennelID == 0)
+                    if (_numberOfAnimalsRequired == 0)
                     {
-                        MessageBox.Show(string.Concat(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200427179, 0), EditSuiteLocationComboBox.Text, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886225586, 2)));
+                        MessageBox.Show(string.Concat(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200427179, 0), cobAnimalType.Text, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886225586, 2)));
                         return;
                     }
                 }
-                else if (multipleAnimals == false && isNewBooking == false && selectedKennelID != 0 && EditSuiteKennelComboBox.Text != KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229851, 0))
+                else if (_informedOfAvailableKennels == false && _animalsInformationEntered == false && _numberOfAnimalsRequired != 0 && textBoxAnimals.Text != KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229851, 0))
                 {
                     // A hand-picked kennel on an edited single booking is rechecked, leaving out
                     // the booking itself. If it is taken, the user can accept an automatic pick
                     // instead.
-                    if (CheckKennelAvailability(selectedKennelID, originalBooking.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, EditSuiteOverrideCheckBox.Checked) == false)
+                    if (CheckKennelAvailability(_numberOfAnimalsRequired, _bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked) == false)
                     {
                         DialogResult KennelShortCircuit;
                         KennelShortCircuit = MessageBox.Show(MaintenanceSchedule.ႤႳ(260582108, 4), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Error);
                         if (KennelShortCircuit != DialogResult.Yes)
                             return;
 
-                        selectedKennelID = BookingEditAnimalSelectKennelNumberInitial(originalBooking.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, EditSuiteOverrideCheckBox.Checked, currentAnimal.TypeID);
-                        if (selectedKennelID == 0)
+                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(_bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
+                        if (_numberOfAnimalsRequired == 0)
                         {
                             MessageBox.Show(MaintenanceSchedule.ႤႳ(260582311, 8), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230493, 4), MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -244,21 +244,21 @@ namespace KennelMaster
                 resultBookingID = 0;
                 try
                 {
-                    if (isNewBooking)
+                    if (_animalsInformationEntered)
                     {
-                        if (multipleAnimals)
+                        if (_informedOfAvailableKennels)
                         {
                             // Bookings are created in order, and the first animal sets
                             // additionalAnimal to false. Only a failure on the first animal aborts
                             // the save. A later failure still adds a ReturnObject, with ID 0, and
                             // the success message is still shown.
                             returnObjects = new List<ReturnObject>();
-                            bookingsCreated = 0;
-                            for (int AnimalIndex = 0; AnimalIndex < selectedAnimals.Count; AnimalIndex++)
+                            _savedValue = 0;
+                            for (int AnimalIndex = 0; AnimalIndex < _lastKnownAnimals.Count; AnimalIndex++)
                             {
                                 additionalAnimal = AnimalIndex != 0;
-                                bookingsCreated++;
-                                resultBookingID = CreateBookingForAnimal(selectedAnimals[AnimalIndex], selectedKennelID, true);
+                                _savedValue++;
+                                resultBookingID = CreateBookingForAnimal(_lastKnownAnimals[AnimalIndex], _numberOfAnimalsRequired, true);
                                 if (resultBookingID == 0 && AnimalIndex == 0)
                                     return;
 
@@ -269,7 +269,7 @@ namespace KennelMaster
                         }
                         else
                         {
-                            resultBookingID = CreateBookingForAnimal(currentAnimal, selectedKennelID, EditSuiteOverrideCheckBox.Checked);
+                            resultBookingID = CreateBookingForAnimal(_animal, _numberOfAnimalsRequired, checkBoxDateDefined.Checked);
                             if (resultBookingID == 0)
                                 return;
                         }
@@ -277,8 +277,8 @@ namespace KennelMaster
                     else
                     {
                         // Updates in place. The ID returned is the original booking's ID.
-                        SaveBookingChanges(selectedKennelID, kennelChanged);
-                        resultBookingID = originalBooking.BookingID;
+                        SaveBookingChanges(_numberOfAnimalsRequired, bookingsSaved);
+                        resultBookingID = _bookingDetails.BookingID;
                     }
                 }
                 catch (ChangeConflictException)
@@ -286,7 +286,7 @@ namespace KennelMaster
                     // On a concurrency conflict the caller is told the save failed. Because there
                     // is no return, execution continues to the success callback and Dispose below.
                     MessageBox.Show(MaintenanceSchedule.ႤႨ(832482582, 2), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230489, 0), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    servantCallback(ServantFormTypes.BookingEditSuite, false, 0, BookingPopUp.ႰႳ(180393333, 5), null);
+                    _methodHandle(ServantFormTypes.BookingEditSuite, false, 0, BookingPopUp.ႰႳ(180393333, 5), null);
                 }
                 catch (Exception)
                 {
@@ -294,10 +294,10 @@ namespace KennelMaster
                     return;
                 }
 
-                if (multipleAnimals)
-                    servantCallback(ServantFormTypes.BookingEditSuite, true, 0, NetworkWizard.Ⴜ(882814439, 4), returnObjects);
+                if (_informedOfAvailableKennels)
+                    _methodHandle(ServantFormTypes.BookingEditSuite, true, 0, NetworkWizard.Ⴜ(882814439, 4), returnObjects);
                 else
-                    servantCallback(ServantFormTypes.BookingEditSuite, true, resultBookingID, BookingPopUp.ႰႳ(180393330, 2), null);
+                    _methodHandle(ServantFormTypes.BookingEditSuite, true, resultBookingID, BookingPopUp.ႰႳ(180393330, 2), null);
                 // Disposes the form only after the caller has received the result.
                 this.Dispose();
             }

@@ -8,9 +8,9 @@ namespace KennelMaster
 	{
 		private void ႣႳ(object sender, EventArgs e)
 		{
-			// While cjd is set this handler does nothing, so changes made while it is true leave
+			// While _updatingDetailsChange is set this handler does nothing, so changes made while it is true leave
 			// the stay length and controls untouched.
-			if (this.cjd)
+			if (this._updatingDetailsChange)
 			{
 				return;
 			}
@@ -18,72 +18,72 @@ namespace KennelMaster
 			{
 				// In this mode only the save button reacts; the stay length and charging controls
 				// are left alone here and the method returns.
-				if (!Global.Per24hrCharging || this.ciz)
+				if (!Global.Per24hrCharging || this.bookingHasBeenSaved)
 				{
 					// Both date boxes must differ from the ႰႳ values before the save button is
 					// re-enabled; DarkRed marks it as active, DarkSlateGray as inactive.
-					if (this.chy.Text != BookingPopUp.ႰႳ(180393329, 1) && this.cht.Text != BookingPopUp.ႰႳ(180393332, 4))
+					if (this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393329, 1) && this.labelLatest.Text != BookingPopUp.ႰႳ(180393332, 4))
 					{
-						this.cgw.Enabled = true;
-						this.cgw.ForeColor = Color.DarkRed;
+						this._buttonAssignAnimal.Enabled = true;
+						this._buttonAssignAnimal.ForeColor = Color.DarkRed;
 					}
 					return;
 				}
 
-				// Per-24-hour charging needs both cig and cif checked; otherwise every charging
+				// Per-24-hour charging needs both checkBoxOwnPrice and checkBoxOwnDiscount checked; otherwise every charging
 				// control is hidden or disabled below.
-				if (this.cig.Checked && this.cif.Checked)
+				if (this.checkBoxOwnPrice.Checked && this.checkBoxOwnDiscount.Checked)
 				{
-					this.ciw = 0;
+					this._numberOfAnimalsRequired = 0;
 					// If the arrival text cannot be parsed, the outer catch swallows the exception
 					// and nothing after this line runs.
-					if (this.cir != null && DateTime.Parse(this.chy.Text) != this.cir.DateIn)
+					if (this._bookingDetails != null && DateTime.Parse(this.labelCostWeek2.Text) != this._bookingDetails.DateIn)
 					{
-						this.cgm.Text = BookingPopUp.ႰႳ(180393333, 5);
+						this.textBoxAnimals.Text = BookingPopUp.ႰႳ(180393333, 5);
 					}
-					if (this.cht.Text != BookingPopUp.ႰႳ(180393329, 1) && this.chy.Text != BookingPopUp.ႰႳ(180393330, 2) && this.cif.Checked)
+					if (this.labelLatest.Text != BookingPopUp.ႰႳ(180393329, 1) && this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393330, 2) && this.checkBoxOwnDiscount.Checked)
 					{
 						this.Ⴃ();
-						this.chz.Enabled = true;
-						this.cgu.Visible = true;
-						this.cgq.Visible = true;
-						this.cgp.Enabled = true;
-						this.cgv.Enabled = true;
+						this.labelCostWeek1.Enabled = true;
+						this._buttonAssignClient.Visible = true;
+						this.label1.Visible = true;
+						this.checkBoxDateDefined.Enabled = true;
+						this.cobAnimalType.Enabled = true;
 						try
 						{
-							DateTime dateIn = DateTime.Parse(this.chy.Text);
-							dateIn = dateIn.AddHours(this.cie.Value.Hour);
-							dateIn = dateIn.AddMinutes(this.cie.Value.Minute);
-							DateTime dateOut = DateTime.Parse(this.cht.Text);
-							dateOut = dateOut.AddHours(this.cid.Value.Hour);
-							dateOut = dateOut.AddMinutes(this.cid.Value.Minute);
-							this.chu.Text = this.Ⴓ(dateIn, dateOut).ToString();
+							DateTime dateIn = DateTime.Parse(this.labelCostWeek2.Text);
+							dateIn = dateIn.AddHours(this._dateTimePickerEnd.Value.Hour);
+							dateIn = dateIn.AddMinutes(this._dateTimePickerEnd.Value.Minute);
+							DateTime dateOut = DateTime.Parse(this.labelLatest.Text);
+							dateOut = dateOut.AddHours(this._dateTimePickerStart.Value.Hour);
+							dateOut = dateOut.AddMinutes(this._dateTimePickerStart.Value.Minute);
+							this.labelEarliest.Text = this.Ⴓ(dateIn, dateOut).ToString();
 						}
 						catch (Exception)
 						{
-							this.chu.Text = BookingPopUp.ႰႳ(180393332, 4);
-							this.cgu.Visible = false;
-							this.cgq.Visible = false;
-							this.cgp.Enabled = false;
-							this.cgv.Enabled = false;
-							this.cgw.Enabled = false;
-							this.cgw.ForeColor = Color.DarkSlateGray;
+							this.labelEarliest.Text = BookingPopUp.ႰႳ(180393332, 4);
+							this._buttonAssignClient.Visible = false;
+							this.label1.Visible = false;
+							this.checkBoxDateDefined.Enabled = false;
+							this.cobAnimalType.Enabled = false;
+							this._buttonAssignAnimal.Enabled = false;
+							this._buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
 						}
 					}
 					else
 					{
-						this.chu.Text = BookingPopUp.ႰႳ(180393332, 4);
+						this.labelEarliest.Text = BookingPopUp.ႰႳ(180393332, 4);
 					}
 				}
 				else
 				{
-					this.cgw.Enabled = false;
-					this.cgw.ForeColor = Color.DarkSlateGray;
-					this.cgu.Visible = false;
-					this.cgq.Visible = false;
-					this.cgp.Enabled = false;
-					this.cgv.Enabled = false;
-					this.chu.Text = BookingPopUp.ႰႳ(180393328, 0);
+					this._buttonAssignAnimal.Enabled = false;
+					this._buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
+					this._buttonAssignClient.Visible = false;
+					this.label1.Visible = false;
+					this.checkBoxDateDefined.Enabled = false;
+					this.cobAnimalType.Enabled = false;
+					this.labelEarliest.Text = BookingPopUp.ႰႳ(180393328, 0);
 				}
 			}
 			catch (Exception)
@@ -93,64 +93,64 @@ namespace KennelMaster
 
 		private void ႣႨ(object sender, EventArgs e)
 		{
-			if (this.cjd)
+			if (this._updatingDetailsChange)
 			{
 				return;
 			}
 			try
 			{
-				if (!this.cjd && this.cht.Text != BookingPopUp.ႰႳ(180393329, 1))
+				if (!this._updatingDetailsChange && this.labelLatest.Text != BookingPopUp.ႰႳ(180393329, 1))
 				{
 					try
 					{
-						// ciw is reset only when cis is set, unlike the other handlers, which
+						// _numberOfAnimalsRequired is reset only when _animalsInformationEntered is set, unlike the other handlers, which
 						// reset it on every accepted change.
-						if (this.cis)
+						if (this._animalsInformationEntered)
 						{
-							this.ciw = 0;
+							this._numberOfAnimalsRequired = 0;
 						}
-						this.cgy.Visible = false;
+						this._panelDisplayAnimal.Visible = false;
 						// Unlike the other handlers, this one also computes the stay outside
 						// per-24-hour mode, using whole dates with no picker times.
-						if (this.chy.Text != BookingPopUp.ႰႳ(180393331, 3) && (!Global.Per24hrCharging || this.ciz || (this.cig.Checked && this.cif.Checked)))
+						if (this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393331, 3) && (!Global.Per24hrCharging || this.bookingHasBeenSaved || (this.checkBoxOwnPrice.Checked && this.checkBoxOwnDiscount.Checked)))
 						{
 							this.Ⴃ();
-							this.chz.Enabled = true;
-							this.cgu.Visible = true;
-							this.cgq.Visible = true;
-							this.cgp.Enabled = true;
-							this.cgv.Enabled = true;
+							this.labelCostWeek1.Enabled = true;
+							this._buttonAssignClient.Visible = true;
+							this.label1.Visible = true;
+							this.checkBoxDateDefined.Enabled = true;
+							this.cobAnimalType.Enabled = true;
 							try
 							{
-								if (!Global.Per24hrCharging || this.ciz)
+								if (!Global.Per24hrCharging || this.bookingHasBeenSaved)
 								{
-									this.chu.Text = this.Ⴓ(DateTime.Parse(this.chy.Text), DateTime.Parse(this.cht.Text)).ToString();
+									this.labelEarliest.Text = this.Ⴓ(DateTime.Parse(this.labelCostWeek2.Text), DateTime.Parse(this.labelLatest.Text)).ToString();
 								}
 								else
 								{
-									DateTime dateIn = DateTime.Parse(this.chy.Text);
-									dateIn = dateIn.AddHours(this.cie.Value.Hour);
-									dateIn = dateIn.AddMinutes(this.cie.Value.Minute);
-									DateTime dateOut = DateTime.Parse(this.cht.Text);
-									dateOut = dateOut.AddHours(this.cid.Value.Hour);
-									dateOut = dateOut.AddMinutes(this.cid.Value.Minute);
-									this.chu.Text = this.Ⴓ(dateIn, dateOut).ToString();
+									DateTime dateIn = DateTime.Parse(this.labelCostWeek2.Text);
+									dateIn = dateIn.AddHours(this._dateTimePickerEnd.Value.Hour);
+									dateIn = dateIn.AddMinutes(this._dateTimePickerEnd.Value.Minute);
+									DateTime dateOut = DateTime.Parse(this.labelLatest.Text);
+									dateOut = dateOut.AddHours(this._dateTimePickerStart.Value.Hour);
+									dateOut = dateOut.AddMinutes(this._dateTimePickerStart.Value.Minute);
+									this.labelEarliest.Text = this.Ⴓ(dateIn, dateOut).ToString();
 								}
 							}
 							catch (Exception)
 							{
-								this.chu.Text = BookingPopUp.ႰႳ(180393333, 5);
-								this.cgu.Visible = false;
-								this.cgq.Visible = false;
-								this.cgv.Enabled = false;
-								this.cgp.Enabled = false;
-								this.cgw.Enabled = false;
-								this.cgw.ForeColor = Color.DarkSlateGray;
+								this.labelEarliest.Text = BookingPopUp.ႰႳ(180393333, 5);
+								this._buttonAssignClient.Visible = false;
+								this.label1.Visible = false;
+								this.cobAnimalType.Enabled = false;
+								this.checkBoxDateDefined.Enabled = false;
+								this._buttonAssignAnimal.Enabled = false;
+								this._buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
 							}
 						}
 						else
 						{
-							this.chu.Text = BookingPopUp.ႰႳ(180393336, 8);
+							this.labelEarliest.Text = BookingPopUp.ႰႳ(180393336, 8);
 						}
 					}
 					catch (Exception)
@@ -159,13 +159,13 @@ namespace KennelMaster
 				}
 				else
 				{
-					this.cgw.Enabled = false;
-					this.cgw.ForeColor = Color.DarkSlateGray;
-					this.cgu.Visible = false;
-					this.cgq.Visible = false;
-					this.cgp.Enabled = false;
-					this.cgv.Enabled = false;
-					this.chu.Text = BookingPopUp.ႰႳ(180393334, 6);
+					this._buttonAssignAnimal.Enabled = false;
+					this._buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
+					this._buttonAssignClient.Visible = false;
+					this.label1.Visible = false;
+					this.checkBoxDateDefined.Enabled = false;
+					this.cobAnimalType.Enabled = false;
+					this.labelEarliest.Text = BookingPopUp.ႰႳ(180393334, 6);
 				}
 			}
 			catch (Exception)
@@ -175,76 +175,76 @@ namespace KennelMaster
 
 		private void ႣႷ(object sender, EventArgs e)
 		{
-			if (this.cjd)
+			if (this._updatingDetailsChange)
 			{
 				return;
 			}
 			try
 			{
-				if (!Global.Per24hrCharging || this.ciz)
+				if (!Global.Per24hrCharging || this.bookingHasBeenSaved)
 				{
-					if (this.chy.Text != BookingPopUp.ႰႳ(180393328, 0) && this.cht.Text != BookingPopUp.ႰႳ(180393336, 8))
+					if (this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393328, 0) && this.labelLatest.Text != BookingPopUp.ႰႳ(180393336, 8))
 					{
-						this.cgw.Enabled = true;
-						this.cgw.ForeColor = Color.DarkRed;
+						this._buttonAssignAnimal.Enabled = true;
+						this._buttonAssignAnimal.ForeColor = Color.DarkRed;
 					}
 					return;
 				}
 
-				if (this.cif.Checked)
+				if (this.checkBoxOwnDiscount.Checked)
 				{
-					this.ciw = 0;
+					this._numberOfAnimalsRequired = 0;
 					// Only the departure date is compared, so a changed departure time alone
-					// leaves cgm unchanged.
-					if (this.cir != null && DateTime.Parse(this.cht.Text) != this.cir.DateOut)
+					// leaves textBoxAnimals unchanged.
+					if (this._bookingDetails != null && DateTime.Parse(this.labelLatest.Text) != this._bookingDetails.DateOut)
 					{
-						this.cgm.Text = BookingPopUp.ႰႳ(180393330, 2);
+						this.textBoxAnimals.Text = BookingPopUp.ႰႳ(180393330, 2);
 					}
-					// Departure needs cig checked here, mirroring the check on cif made for
+					// Departure needs checkBoxOwnPrice checked here, mirroring the check on checkBoxOwnDiscount made for
 					// arrival.
-					if (this.chy.Text != BookingPopUp.ႰႳ(180393328, 0) && this.cht.Text != BookingPopUp.ႰႳ(180393328, 0) && this.cig.Checked)
+					if (this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393328, 0) && this.labelLatest.Text != BookingPopUp.ႰႳ(180393328, 0) && this.checkBoxOwnPrice.Checked)
 					{
 						this.Ⴃ();
-						this.chz.Enabled = true;
-						this.cgu.Visible = true;
-						this.cgq.Visible = true;
-						this.cgp.Enabled = true;
-						this.cgv.Enabled = true;
+						this.labelCostWeek1.Enabled = true;
+						this._buttonAssignClient.Visible = true;
+						this.label1.Visible = true;
+						this.checkBoxDateDefined.Enabled = true;
+						this.cobAnimalType.Enabled = true;
 						try
 						{
-							DateTime dateIn = DateTime.Parse(this.chy.Text);
-							dateIn = dateIn.AddHours(this.cie.Value.Hour);
-							dateIn = dateIn.AddMinutes(this.cie.Value.Minute);
-							DateTime dateOut = DateTime.Parse(this.cht.Text);
-							dateOut = dateOut.AddHours(this.cid.Value.Hour);
-							dateOut = dateOut.AddMinutes(this.cid.Value.Minute);
-							this.chu.Text = this.Ⴓ(dateIn, dateOut).ToString();
+							DateTime dateIn = DateTime.Parse(this.labelCostWeek2.Text);
+							dateIn = dateIn.AddHours(this._dateTimePickerEnd.Value.Hour);
+							dateIn = dateIn.AddMinutes(this._dateTimePickerEnd.Value.Minute);
+							DateTime dateOut = DateTime.Parse(this.labelLatest.Text);
+							dateOut = dateOut.AddHours(this._dateTimePickerStart.Value.Hour);
+							dateOut = dateOut.AddMinutes(this._dateTimePickerStart.Value.Minute);
+							this.labelEarliest.Text = this.Ⴓ(dateIn, dateOut).ToString();
 						}
 						catch (Exception)
 						{
-							this.chu.Text = BookingPopUp.ႰႳ(180393336, 8);
-							this.cgu.Visible = false;
-							this.cgq.Visible = false;
-							this.cgv.Enabled = false;
-							this.cgp.Enabled = false;
-							this.cgw.Enabled = false;
-							this.cgw.ForeColor = Color.DarkSlateGray;
+							this.labelEarliest.Text = BookingPopUp.ႰႳ(180393336, 8);
+							this._buttonAssignClient.Visible = false;
+							this.label1.Visible = false;
+							this.cobAnimalType.Enabled = false;
+							this.checkBoxDateDefined.Enabled = false;
+							this._buttonAssignAnimal.Enabled = false;
+							this._buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
 						}
 					}
 					else
 					{
-						this.chu.Text = BookingPopUp.ႰႳ(180393336, 8);
+						this.labelEarliest.Text = BookingPopUp.ႰႳ(180393336, 8);
 					}
 				}
 				else
 				{
-					this.cgw.Enabled = false;
-					this.cgw.ForeColor = Color.DarkSlateGray;
-					this.cgu.Visible = false;
-					this.cgq.Visible = false;
-					this.cgv.Enabled = false;
-					this.cgp.Enabled = false;
-					this.chu.Text = BookingPopUp.ႰႳ(180393329, 1);
+					this._buttonAssignAnimal.Enabled = false;
+					this._buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
+					this._buttonAssignClient.Visible = false;
+					this.label1.Visible = false;
+					this.cobAnimalType.Enabled = false;
+					this.checkBoxDateDefined.Enabled = false;
+					this.labelEarliest.Text = BookingPopUp.ႰႳ(180393329, 1);
 				}
 			}
 			catch (Exception)
@@ -253,11 +253,11 @@ namespace KennelMaster
 		}
 
 		/// <summary>
-		/// Any date-range change on the calendar shows cgy again; the handler at line 88 hides it.
+		/// Any date-range change on the calendar shows _panelDisplayAnimal again; the handler at line 88 hides it.
 		/// </summary>
 		private void ႣႤ(object sender, DateRangeEventArgs e)
 		{
-			this.cgy.Visible = true;
+			this._panelDisplayAnimal.Visible = true;
 		}
 	}
 }

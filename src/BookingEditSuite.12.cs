@@ -10,16 +10,16 @@ namespace KennelMaster
         {
             try
             {
-                if (!KennelMaster.KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(cgp, 259, 287))
+                if (!KennelMaster.KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(checkBoxDateDefined, 259, 287))
                 {
-                    ciw = 0;
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(cgm, BookingPopUp.ႰႳ(180393335, 7), 956, 944);
-                    ciu = true;
+                    _numberOfAnimalsRequired = 0;
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(textBoxAnimals, BookingPopUp.ႰႳ(180393335, 7), 956, 944);
+                    bookingsSaved = true;
                 }
 
-                if (FindAnimalDialog.ႰႰ(global::Ⴀ.Ⴀ.Ⴗ(chy, 543, 581), BookingPopUp.ႰႳ(180393333, 5), 622, 557))
+                if (FindAnimalDialog.ႰႰ(global::Ⴀ.Ⴀ.Ⴗ(labelCostWeek2, 543, 581), BookingPopUp.ႰႳ(180393333, 5), 622, 557))
                 {
-                    if (cht.Text != BookingPopUp.ႰႳ(180393328, 0))
+                    if (labelLatest.Text != BookingPopUp.ႰႳ(180393328, 0))
                     {
                         Ⴃ();
                     }
@@ -34,9 +34,9 @@ namespace KennelMaster
         {
             try
             {
-                if (ႰႼ(cgo, 648, 659) >= 0)
+                if (ႰႼ(cobAnimals, 648, 659) >= 0)
                 {
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(cgn, global::Ⴀ.Ⴀ.Ⴗ(cgo, 851, 777), 939, 935);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(textBoxClient, global::Ⴀ.Ⴀ.Ⴗ(cobAnimals, 851, 777), 939, 935);
                     this.Ⴀ();
                     Ⴃ();
                 }
@@ -53,138 +53,138 @@ namespace KennelMaster
             DateTime arrival = default(DateTime);
             try
             {
-                if (ႰႼ(cho, 197, 222) == 0)
+                if (ႰႼ(comboBoxSex, 197, 222) == 0)
                 {
-                    ciz = false;
+                    bookingHasBeenSaved = false;
                 }
-                else if (ႰႼ(cho, 597, 590) == 1)
+                else if (ႰႼ(comboBoxSex, 597, 590) == 1)
                 {
-                    ciz = true;
+                    bookingHasBeenSaved = true;
                 }
 
-                // Skipped while cjd is true. OnFormLoad sets cjd to false only at the end, so
-                // combo changes raised while the form is still loading leave ciw and ciu
+                // Skipped while _updatingDetailsChange is true. OnFormLoad sets _updatingDetailsChange to false only at the end, so
+                // combo changes raised while the form is still loading leave _numberOfAnimalsRequired and bookingsSaved
                 // untouched.
-                if (!cjd)
+                if (!_updatingDetailsChange)
                 {
-                    // With per-day charging, ciw is reset only if overlap bookings are allowed or
-                    // ciz is false. Per-night and per-24-hour charging always reset it.
-                    if ((Global.PerDayCharging && (Global.PerDayOverlapBookings || !ciz))
+                    // With per-day charging, _numberOfAnimalsRequired is reset only if overlap bookings are allowed or
+                    // bookingHasBeenSaved is false. Per-night and per-24-hour charging always reset it.
+                    if ((Global.PerDayCharging && (Global.PerDayOverlapBookings || !bookingHasBeenSaved))
                         || Global.PerNightCharging
                         || Global.Per24hrCharging)
                     {
-                        ciw = 0;
-                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(cgm, BookingPopUp.ႰႳ(180393334, 6), 215, 219);
-                        ciu = true;
+                        _numberOfAnimalsRequired = 0;
+                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(textBoxAnimals, BookingPopUp.ႰႳ(180393334, 6), 215, 219);
+                        bookingsSaved = true;
                     }
                 }
 
                 // Hide the time-related controls first, so that only the per-24-hour branch below
                 // shows them again.
-                SetControlVisible(chr, false, 728, 743);
-                SetControlVisible(chp, false, 1000, 983);
-                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chs, KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294580, 2), 34, 46);
+                SetControlVisible(labelBedsRequired, false, 728, 743);
+                SetControlVisible(label8, false, 1000, 983);
+                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelCost, KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294580, 2), 34, 46);
                 SetControlVisible(ႰႠ, false, 20, 43);
 
-                // ciz follows the combo index: 0 clears it and 1 sets it. Any other index keeps
+                // bookingHasBeenSaved follows the combo index: 0 clears it and 1 sets it. Any other index keeps
                 // the previous value.
-                if (ciz)
+                if (bookingHasBeenSaved)
                 {
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chx, NetworkWizard.Ⴜ(882813914, 2), 622, 610);
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chv, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441759, 1), 449, 461);
-                    SetControlVisible(chr, false, 983, 1000);
-                    SetControlVisible(chp, false, 158, 161);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelVariance, NetworkWizard.Ⴜ(882813914, 2), 622, 610);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(textBoxNumberOfBeds, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441759, 1), 449, 461);
+                    SetControlVisible(labelBedsRequired, false, 983, 1000);
+                    SetControlVisible(label8, false, 158, 161);
                     SetControlVisible(ႥႰ, true, 822, 777);
                 }
                 else
                 {
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chx, KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294707, 3), 654, 642);
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chv, MaintenanceSchedule.ႤႳ(260615964, 6), 417, 429);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelVariance, KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294707, 3), 654, 642);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(textBoxNumberOfBeds, MaintenanceSchedule.ႤႳ(260615964, 6), 417, 429);
                     SetControlVisible(ႥႰ, false, 601, 614);
                     if (Global.PerNightCharging)
                     {
-                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chs, MaintenanceSchedule.ႤႨ(832478595, 0), 115, 127);
+                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelCost, MaintenanceSchedule.ႤႨ(832478595, 0), 115, 127);
                     }
                     else if (Global.Per24hrCharging)
                     {
-                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chs, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653668916, 2), 231, 235);
-                        SetControlVisible(chr, true, 326, 377);
-                        SetControlVisible(chp, true, 3, 60);
+                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelCost, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653668916, 2), 231, 235);
+                        SetControlVisible(labelBedsRequired, true, 326, 377);
+                        SetControlVisible(label8, true, 3, 60);
                         SetControlVisible(ႰႠ, true, 96, 95);
                     }
                 }
 
                 try
                 {
-                    // Only per-24-hour charging with ciz false folds the hour and minute from cie
-                    // and cid into the departure and arrival dates. All other modes pass the dates
+                    // Only per-24-hour charging with bookingHasBeenSaved false folds the hour and minute from _dateTimePickerEnd
+                    // and _dateTimePickerStart into the departure and arrival dates. All other modes pass the dates
                     // alone to Ⴓ.
-                    if (Global.Per24hrCharging && !ciz)
+                    if (Global.Per24hrCharging && !bookingHasBeenSaved)
                     {
                         // hours and minutes are reused: the departure values are fully applied
                         // before the arrival values overwrite them.
-                        departure = KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(chy, 913, 971), 50, 72);
-                        DateTime departureHourSource = ImagePopUp.Ⴃ(cie, 375, 274);
+                        departure = KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(labelCostWeek2, 913, 971), 50, 72);
+                        DateTime departureHourSource = ImagePopUp.Ⴃ(_dateTimePickerEnd, 375, 274);
                         hours = KennelMaster.KMDataSetTableAdapters.TitleTableAdapter.ႷႠ(ref departureHourSource, 606, 544);
-                        DateTime departureMinuteSource = ImagePopUp.Ⴃ(cie, 22, 115);
+                        DateTime departureMinuteSource = ImagePopUp.Ⴃ(_dateTimePickerEnd, 22, 115);
                         minutes = ScrollEventListBox.Ⴄ(ref departureMinuteSource, 506, 478);
                         departure = KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref departure, hours, 407, 427);
                         departure = KennelMaster.KMDataSetTableAdapters.SexTableAdapter.Ⴍ(ref departure, minutes, 659, 692);
 
-                        arrival = KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(cht, 449, 411), 507, 385);
-                        DateTime arrivalHourSource = ImagePopUp.Ⴃ(cid, 192, 165);
+                        arrival = KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(labelLatest, 449, 411), 507, 385);
+                        DateTime arrivalHourSource = ImagePopUp.Ⴃ(_dateTimePickerStart, 192, 165);
                         hours = KennelMaster.KMDataSetTableAdapters.TitleTableAdapter.ႷႠ(ref arrivalHourSource, 221, 163);
-                        DateTime arrivalMinuteSource = ImagePopUp.Ⴃ(cid, 166, 195);
+                        DateTime arrivalMinuteSource = ImagePopUp.Ⴃ(_dateTimePickerStart, 166, 195);
                         minutes = ScrollEventListBox.Ⴄ(ref arrivalMinuteSource, 679, 643);
                         arrival = KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref arrival, hours, 999, 987);
                         arrival = KennelMaster.KMDataSetTableAdapters.SexTableAdapter.Ⴍ(ref arrival, minutes, 563, 532);
 
                         // Departure is passed first and arrival second, in both branches.
                         decimal duration = Ⴓ(departure, arrival);
-                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chu, duration.ToString(), 748, 736);
+                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelEarliest, duration.ToString(), 748, 736);
                     }
                     else
                     {
                         decimal duration = Ⴓ(
-                            KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(chy, 617, 563), 94, 36),
-                            KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(cht, 260, 350), 570, 576));
-                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chu, duration.ToString(), 177, 189);
+                            KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(labelCostWeek2, 617, 563), 94, 36),
+                            KennelMaster.KMDataSetTableAdapters.BreedsTableAdapter.ႣႣ(global::Ⴀ.Ⴀ.Ⴗ(labelLatest, 260, 350), 570, 576));
+                        com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelEarliest, duration.ToString(), 177, 189);
                     }
                 }
                 catch (Exception)
                 {
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(chu, BookingPopUp.ႰႳ(180393329, 1), 499, 511);
-                    SetControlVisible(cgu, false, 739, 732);
-                    SetControlVisible(cgq, false, 327, 376);
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgv, false, 442, 385);
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgw, false, 400, 427);
-                    KennelMaster.KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(cgw, SplitAvailabilityCheck.ႭႰ(817, 884), 681, 654);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelEarliest, BookingPopUp.ႰႳ(180393329, 1), 499, 511);
+                    SetControlVisible(_buttonAssignClient, false, 739, 732);
+                    SetControlVisible(label1, false, 327, 376);
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cobAnimalType, false, 442, 385);
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_buttonAssignAnimal, false, 400, 427);
+                    KennelMaster.KMDataSetTableAdapters.KennelStatusTableAdapter.Ⴜ(_buttonAssignAnimal, SplitAvailabilityCheck.ႭႰ(817, 884), 681, 654);
                 }
 
                 bool enableControls;
-                // The per-24-hour rule with ciz false also needs both time check boxes ticked. A
+                // The per-24-hour rule with bookingHasBeenSaved false also needs both time check boxes ticked. A
                 // date with no time cannot give a 24-hour length.
-                if (Global.Per24hrCharging && !ciz)
+                if (Global.Per24hrCharging && !bookingHasBeenSaved)
                 {
-                    enableControls = chy.Text != BookingPopUp.ႰႳ(180393336, 8)
-                        && cht.Text != BookingPopUp.ႰႳ(180393336, 8)
-                        && cig.Checked
-                        && cif.Checked;
+                    enableControls = labelCostWeek2.Text != BookingPopUp.ႰႳ(180393336, 8)
+                        && labelLatest.Text != BookingPopUp.ႰႳ(180393336, 8)
+                        && checkBoxOwnPrice.Checked
+                        && checkBoxOwnDiscount.Checked;
                 }
                 else
                 {
-                    enableControls = chy.Text != BookingPopUp.ႰႳ(180393329, 1)
-                        && cht.Text != BookingPopUp.ႰႳ(180393332, 4);
+                    enableControls = labelCostWeek2.Text != BookingPopUp.ႰႳ(180393329, 1)
+                        && labelLatest.Text != BookingPopUp.ႰႳ(180393332, 4);
                 }
 
                 // One flag drives all six settings, so these controls are always shown or enabled
                 // together.
-                cgu.Visible = enableControls;
-                cgq.Visible = enableControls;
-                cgv.Enabled = enableControls;
-                cgp.Enabled = enableControls;
-                cgw.Enabled = enableControls;
-                cgw.ForeColor = enableControls ? Color.DarkRed : Color.DarkSlateGray;
+                _buttonAssignClient.Visible = enableControls;
+                label1.Visible = enableControls;
+                cobAnimalType.Enabled = enableControls;
+                checkBoxDateDefined.Enabled = enableControls;
+                _buttonAssignAnimal.Enabled = enableControls;
+                _buttonAssignAnimal.ForeColor = enableControls ? Color.DarkRed : Color.DarkSlateGray;
             }
             catch (Exception)
             {
@@ -193,15 +193,15 @@ namespace KennelMaster
 
         private void OnFormClosed(object sender, EventArgs e)
         {
-            // The text passed to the callback depends on cjj. Everything else in the call is the
+            // The text passed to the callback depends on _dateActive. Everything else in the call is the
             // same in both branches.
-            if (cjj)
+            if (_dateActive)
             {
-                cip.Invoke(ServantFormTypes.BookingEditSuite, false, 0, BookingPopUp.ႰႳ(180392451, 3), null);
+                _methodHandle.Invoke(ServantFormTypes.BookingEditSuite, false, 0, BookingPopUp.ႰႳ(180392451, 3), null);
             }
             else
             {
-                cip.Invoke(ServantFormTypes.BookingEditSuite, false, 0, BookingPopUp.ႰႳ(180393333, 5), null);
+                _methodHandle.Invoke(ServantFormTypes.BookingEditSuite, false, 0, BookingPopUp.ႰႳ(180393333, 5), null);
             }
 
             KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(840, 840);
@@ -214,16 +214,16 @@ namespace KennelMaster
         {
             try
             {
-                chi.Fill(chg.Sizes);
-                // Clear cgv first, so it is left empty when cir is null.
-                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.cgv, null, 312, 308);
-                if (cir != null)
+                sizesTableAdapter.Fill(kMDataSet.Sizes);
+                // Clear cobAnimalType first, so it is left empty when _bookingDetails is null.
+                com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.cobAnimalType, null, 312, 308);
+                if (_bookingDetails != null)
                 {
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.cgv, cjc, 296, 292);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.cobAnimalType, _modification, 296, 292);
                 }
 
-                // Clearing cjd here lets the change handlers act on user edits from now on.
-                cjd = false;
+                // Clearing _updatingDetailsChange here lets the change handlers act on user edits from now on.
+                _updatingDetailsChange = false;
             }
             catch (Exception)
             {
@@ -234,13 +234,13 @@ namespace KennelMaster
         {
             try
             {
-                // cjd blocks updates during load. A negative index means no selection, and then
-                // nothing is read from cij.
-                if (!cjd && ႰႼ(this.cia, 645, 670) >= 0)
+                // _updatingDetailsChange blocks updates during load. A negative index means no selection, and then
+                // nothing is read from _animalTypes.
+                if (!_updatingDetailsChange && ႰႼ(this.cobKennelAssociation, 645, 670) >= 0)
                 {
-                    // cij is indexed by the combo position, so it must stay in the same order as
-                    // the items of cia.
-                    cjf = cij[ႰႼ(this.cia, 755, 744)];
+                    // _animalTypes is indexed by the combo position, so it must stay in the same order as
+                    // the items of cobKennelAssociation.
+                    _selectedAnimalType = _animalTypes[ႰႼ(this.cobKennelAssociation, 755, 744)];
                     Ⴍ();
                 }
             }
@@ -250,23 +250,23 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// This re-enables cgw without checking the dates.
+        /// This re-enables _buttonAssignAnimal without checking the dates.
         /// </summary>
         private void OnButton2Enable(object sender, EventArgs e)
         {
-            KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgw, true, 26, 33);
-            cgw.ForeColor = Color.DarkRed;
+            KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_buttonAssignAnimal, true, 26, 33);
+            _buttonAssignAnimal.ForeColor = Color.DarkRed;
         }
 
         private void OnDepartureTimeChecked(object sender, EventArgs e)
         {
-            if (KennelMaster.KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(cig, 146, 142))
+            if (KennelMaster.KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(checkBoxOwnPrice, 146, 142))
             {
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cie, true, 221, 230);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_dateTimePickerEnd, true, 221, 230);
                 // The time control shows a value derived from cjl whether the box is ticked or
                 // not. Only its enabled state changes.
                 DateTime time = BookingChargeForm.ႭႠႠ(ref cjl, 633, 600);
-                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(cie, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 705, 765), 494, 392);
+                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(_dateTimePickerEnd, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 705, 765), 494, 392);
                 if (Global.Per24hrCharging)
                 {
                     // Ticking the box reruns the per-24-hour recalculation through ႣႳ, because the
@@ -276,33 +276,33 @@ namespace KennelMaster
             }
             else
             {
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cie, false, 651, 688);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_dateTimePickerEnd, false, 651, 688);
                 DateTime time = BookingChargeForm.ႭႠႠ(ref cjl, 385, 416);
-                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(cie, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 172, 144), 966, 928);
+                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(_dateTimePickerEnd, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 172, 144), 966, 928);
                 // The non-short-circuit & still evaluates both flags. The outcome matches &&.
-                if (Global.Per24hrCharging & !ciz)
+                if (Global.Per24hrCharging & !bookingHasBeenSaved)
                 {
-                    // Unticking a time under per-24-hour charging with ciz false makes the
+                    // Unticking a time under per-24-hour charging with bookingHasBeenSaved false makes the
                     // duration unusable. These controls are therefore disabled here directly,
                     // without a recalculation.
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgw, false, 791, 812);
-                    cgw.ForeColor = Color.DarkSlateGray;
-                    cgu.Visible = false;
-                    cgq.Visible = false;
-                    cgv.Enabled = false;
-                    cgp.Enabled = false;
-                    chu.Text = BookingPopUp.ႰႳ(180393336, 8);
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_buttonAssignAnimal, false, 791, 812);
+                    _buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
+                    _buttonAssignClient.Visible = false;
+                    label1.Visible = false;
+                    cobAnimalType.Enabled = false;
+                    checkBoxDateDefined.Enabled = false;
+                    labelEarliest.Text = BookingPopUp.ႰႳ(180393336, 8);
                 }
             }
         }
 
         private void OnArrivalTimeChecked(object sender, EventArgs e)
         {
-            if (KennelMaster.KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(cif, 960, 988))
+            if (KennelMaster.KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(checkBoxOwnDiscount, 960, 988))
             {
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cid, true, 655, 692);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_dateTimePickerStart, true, 655, 692);
                 DateTime time = BookingChargeForm.ႭႠႠ(ref cjm, 998, 967);
-                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(cid, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 441, 389), 38, 64);
+                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(_dateTimePickerStart, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 441, 389), 38, 64);
                 if (Global.Per24hrCharging)
                 {
                     // Same as for departure: ticking the arrival time reruns the recalculation
@@ -312,33 +312,33 @@ namespace KennelMaster
             }
             else
             {
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cid, false, 391, 444);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_dateTimePickerStart, false, 391, 444);
                 DateTime time = BookingChargeForm.ႭႠႠ(ref cjm, 637, 604);
-                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(cid, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 231, 219), 766, 664);
-                if (Global.Per24hrCharging & !ciz)
+                KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(_dateTimePickerStart, KennelMaster.KMDataSetTableAdapters.SplitBookingObjectsTableAdapter.ႥႠ(ref time, 12d, 231, 219), 766, 664);
+                if (Global.Per24hrCharging & !bookingHasBeenSaved)
                 {
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgw, false, 550, 541);
-                    cgw.ForeColor = Color.DarkSlateGray;
-                    cgu.Visible = false;
-                    cgq.Visible = false;
-                    cgv.Enabled = false;
-                    cgp.Enabled = false;
-                    chu.Text = BookingPopUp.ႰႳ(180393336, 8);
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_buttonAssignAnimal, false, 550, 541);
+                    _buttonAssignAnimal.ForeColor = Color.DarkSlateGray;
+                    _buttonAssignClient.Visible = false;
+                    label1.Visible = false;
+                    cobAnimalType.Enabled = false;
+                    checkBoxDateDefined.Enabled = false;
+                    labelEarliest.Text = BookingPopUp.ႰႳ(180393336, 8);
                 }
             }
         }
 
         /// <summary>
-        /// cir must be non-null here. Otherwise reading KennelID throws NullReferenceException.
+        /// _bookingDetails must be non-null here. Otherwise reading KennelID throws NullReferenceException.
         /// </summary>
         private bool IsBookedKennel(Kennel kennel)
         {
-            return kennel.KennelID == cir.KennelID;
+            return kennel.KennelID == _bookingDetails.KennelID;
         }
 
         private bool MatchesBookedKennel(Kennel kennel)
         {
-            return kennel.KennelID == cir.KennelID;
+            return kennel.KennelID == _bookingDetails.KennelID;
         }
 
         private static string GetKennelSize(Kennel kennel)

@@ -17,20 +17,20 @@ namespace KennelMaster
             KMLinqSQLDataContext bookingsData = new KMLinqSQLDataContext();
             List<BookingObject> allBookings = bookingsData.BookingObjects.OrderByDescending(x => x.DateIn).ToList();
 
-            cim = new List<BookingObject>();
+            _linkedBookingObject = new List<BookingObject>();
             for (int i = 0; i < allBookings.Count; i++)
             {
                 if (allBookings[i].AnimalID == animal.AnimalID)
-                    cim.Add(allBookings[i]);
+                    _linkedBookingObject.Add(allBookings[i]);
             }
 
-            for (int i = 0; i < cim.Count; i++)
+            for (int i = 0; i < _linkedBookingObject.Count; i++)
             {
-                BookingObject booking = cim[i];
+                BookingObject booking = _linkedBookingObject[i];
 
                 if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || booking.DayCare.Value)
                 {
-                    if (!cis && cir.BookingID == booking.BookingID)
+                    if (!_animalsInformationEntered && _bookingDetails.BookingID == booking.BookingID)
                         continue;
 
                     DateTime bookedIn = booking.DateIn;
@@ -46,7 +46,7 @@ namespace KennelMaster
                 }
                 else if ((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging)
                 {
-                    if (!cis && cir.BookingID == booking.BookingID)
+                    if (!_animalsInformationEntered && _bookingDetails.BookingID == booking.BookingID)
                         continue;
 
                     DateTime firstNight = booking.DateIn.Date;
@@ -64,7 +64,7 @@ namespace KennelMaster
                 }
                 else if (Global.Per24hrCharging)
                 {
-                    if (!cis && cir.BookingID == booking.BookingID)
+                    if (!_animalsInformationEntered && _bookingDetails.BookingID == booking.BookingID)
                         continue;
 
                     DateTime bookedIn = booking.DateIn;

@@ -14,8 +14,8 @@ namespace KennelMaster
     {
         private void LoadKennelList()
         {
-            ciq = new List<Kennel>();
-            IQueryable<Kennel> kennelQuery = from Kennel1 in cji.Kennels select Kennel1;
+            _kennels = new List<Kennel>();
+            IQueryable<Kennel> kennelQuery = from Kennel1 in _dataContext.Kennels select Kennel1;
             // ToList runs the query once and loads every kennel, so the sorting below happens in
             // memory rather than in SQL.
             List<Kennel> k = kennelQuery.ToList<Kennel>();
@@ -25,10 +25,10 @@ namespace KennelMaster
             }
             catch (Exception e)
             {}
-            // OrderBy on the in-memory list is a stable sort, so kennels with equal Ref keep the
+            // OrderBy on the in-memory list is a stable sort, so _kennels with equal Ref keep the
             // order KennelRefComparer left them in.
             var OrderedList = from Kennel2 in k orderby Kennel2.KennelRef select Kennel2;
-            ciq = OrderedList.ToList<Kennel>();
+            _kennels = OrderedList.ToList<Kennel>();
         }
     }
 }

@@ -18,17 +18,17 @@ namespace KennelMaster
             // Stays 0 when no kennel fits; callers get 0 as "none found".
             int KennelID = 0;
             KMLinqSQLDataContext db = new KMLinqSQLDataContext();
-            // The kennel list is reloaded before each search so the scan sees current kennels.
+            // The kennel list is reloaded before each search so the scan sees current _kennels.
             LoadKennels();
 
-            foreach (Kennel kennel in kennels)
+            foreach (Kennel kennel in _kennels)
             {
-                // Only kennels for the same animal type and the size chosen on the form are
+                // Only _kennels for the same animal type and the size chosen on the form are
                 // considered.
                 if (kennel.AnimalTypeID != AnimalTypeID)
                     continue;
 
-                if (kennel.Size != sizeComboBox.Text)
+                if (kennel.Size != cobAnimalType.Text)
                     continue;
 
                 // A kennel with a sharing limit of zero or less is never offered.
@@ -38,14 +38,14 @@ namespace KennelMaster
                 // Which status a kennel must carry depends on whether this is a day booking and on
                 // the day-charging and overlap settings; each branch below applies its own
                 // day-counting rule.
-                if ((isDayBooking && Global.PerDayCharging && !Global.PerDayOverlapBookings
+                if ((bookingHasBeenSaved && Global.PerDayCharging && !Global.PerDayOverlapBookings
                         && (kennel.Status == KMDataSetTableAdapters.AnimalChargesTableAdapter.GetString(1102292954, 2)
                             || kennel.Status == NetworkWizard.GetString(882811794, 6)))
-                    || (isDayBooking && Global.PerDayCharging && Global.PerDayOverlapBookings
+                    || (bookingHasBeenSaved && Global.PerDayCharging && Global.PerDayOverlapBookings
                         && kennel.Status == KMDataSetTableAdapters.AnimalChargesTableAdapter.GetString(1102292957, 5))
-                    || (isDayBooking && !Global.PerDayCharging
+                    || (bookingHasBeenSaved && !Global.PerDayCharging
                         && kennel.Status == KMDataSetTableAdapters.AnimalChargesTableAdapter.GetString(1102292952, 0))
-                    || (!isDayBooking && Global.PerDayCharging && !Global.PerDayOverlapBookings
+                    || (!bookingHasBeenSaved && Global.PerDayCharging && !Global.PerDayOverlapBookings
                         && kennel.Status == NetworkWizard.GetString(882811795, 7)))
                 {
                     // Bookings that end before the arrival day cannot overlap, so they are
@@ -79,8 +79,8 @@ namespace KennelMaster
                         int x = 0;
                         // When this booking's own animals share one kennel, they take places
                         // before any other booking is counted: 3 animals start the count at 2.
-                        if (animalsShareKennel && bookingAnimals.Count() > 1)
-                            x = bookingAnimals.Count() - 1;
+                        if (_informedOfAvailableKennels && _lastKnownAnimals.Count() > 1)
+                            x = _lastKnownAnimals.Count() - 1;
 
                         foreach (BookingObject booking in potentialBookings)
                         {
@@ -126,12 +126,12 @@ namespace KennelMaster
                             }
                         }
 
-                        if (animalsShareKennel)
+                        if (_informedOfAvailableKennels)
                         {
                             // A shared stay of the booking's own animals fits only while the count
                             // is no more than those animals' places, and also within the kennel's
                             // sharing limit.
-                            if (x > bookingAnimals.Count() - 1)
+                            if (x > _lastKnownAnimals.Count() - 1)
                                 kennelFull = true;
                             if (x > kennel.SharingLimit - 1)
                                 kennelFull = true;
@@ -157,7 +157,7 @@ namespace KennelMaster
                     return KennelID;
                 }
                 else if (((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging)
-                    && !isDayBooking
+                    && !bookingHasBeenSaved
                     && kennel.Status == NetworkWizard.GetString(882811804, 8))
                 {
                     // Bookings leaving on the arrival day are dropped here, because their last
@@ -185,8 +185,8 @@ namespace KennelMaster
                     while (date <= Date_Out.AddDays(-1).Date)
                     {
                         int x = 0;
-                        if (animalsShareKennel && bookingAnimals.Count() > 1)
-                            x = bookingAnimals.Count() - 1;
+                        if (_informedOfAvailableKennels && _lastKnownAnimals.Count() > 1)
+                            x = _lastKnownAnimals.Count() - 1;
 
                         foreach (BookingObject booking in potentialBookings)
                         {
@@ -231,9 +231,9 @@ namespace KennelMaster
                             }
                         }
 
-                        if (animalsShareKennel)
+                        if (_informedOfAvailableKennels)
                         {
-                            if (x > bookingAnimals.Count() - 1)
+                            if (x > _lastKnownAnimals.Count() - 1)
                                 kennelFull = true;
                             if (x > kennel.SharingLimit - 1)
                                 kennelFull = true;
@@ -257,7 +257,7 @@ namespace KennelMaster
                     return KennelID;
                 }
                 else if (Global.Per24hrCharging
-                    && !isDayBooking
+                    && !bookingHasBeenSaved
                     && kennel.Status == NetworkWizard.GetString(882811799, 3))
                 {
                     // For 24-hour charging the whole stay is checked once rather than day by day,
@@ -275,8 +275,8 @@ namespace KennelMaster
                     // x here totals every overlapping booking over the whole stay, not the count
                     // on a single day.
                     int x = 0;
-                    if (animalsShareKennel && bookingAnimals.Count() > 1)
-                        x = bookingAnimals.Count() - 1;
+                    if (_informedOfAvailableKennels && _lastKnownAnimals.Count() > 1)
+                        x = _lastKnownAnimals.Count() - 1;
 
                     foreach (BookingObject booking in potentialBookings)
                     {
@@ -314,9 +314,9 @@ namespace KennelMaster
 
                     // In this branch a fitting kennel is returned directly; a full one is skipped
                     // so the next kennel is checked.
-                    if (animalsShareKennel)
+                    if (_informedOfAvailableKennels)
                     {
-                        if (x > bookingAnimals.Count() - 1)
+                        if (x > _lastKnownAnimals.Count() - 1)
                             continue;
                         if (x > kennel.SharingLimit - 1)
                             continue;

@@ -24,8 +24,8 @@ namespace KennelMaster
             try
             {
                 // List.Find returns null when there is no match. The catch covers only the case
-                // where the call itself throws, for example when kennelList is null.
-                kennelRow = kennelList.Find(_kennel => _kennel.KennelID == KennelID);
+                // where the call itself throws, for example when _kennels is null.
+                kennelRow = _kennels.Find(_kennel => _kennel.KennelID == KennelID);
             }
             catch (Exception)
             {
@@ -44,13 +44,13 @@ namespace KennelMaster
                 return false;
             }
 
-            // Which branch runs depends on useAlternateStatus, the global charging-mode flags and
+            // Which branch runs depends on bookingHasBeenSaved, the global charging-mode flags and
             // the kennel Status string. The Status must equal one of these literals exactly.
-            if ((useAlternateStatus && Global.PerDayCharging && !Global.PerDayOverlapBookings &&
+            if ((bookingHasBeenSaved && Global.PerDayCharging && !Global.PerDayOverlapBookings &&
                  (kennelRow.Status == "StatusA" || kennelRow.Status == "StatusB")) ||
-                (useAlternateStatus && Global.PerDayCharging && Global.PerDayOverlapBookings && kennelRow.Status == "StatusC") ||
-                (useAlternateStatus && !Global.PerDayCharging && kennelRow.Status == "StatusD") ||
-                (!useAlternateStatus && Global.PerDayCharging && !Global.PerDayOverlapBookings && kennelRow.Status == "StatusE"))
+                (bookingHasBeenSaved && Global.PerDayCharging && Global.PerDayOverlapBookings && kennelRow.Status == "StatusC") ||
+                (bookingHasBeenSaved && !Global.PerDayCharging && kennelRow.Status == "StatusD") ||
+                (!bookingHasBeenSaved && Global.PerDayCharging && !Global.PerDayOverlapBookings && kennelRow.Status == "StatusE"))
             {
                 IQueryable<BookingObject> bookingQuery = from _book in LinqContext.BookingObjects
                                                          select _book;
@@ -180,9 +180,9 @@ namespace KennelMaster
                         }
                     }
 
-                    // With ignoreSharedFlag the Shared argument is not used, and the request is
+                    // With _informedOfAvailableKennels the Shared argument is not used, and the request is
                     // tested against the sharing limit as if it could share.
-                    if (ignoreSharedFlag)
+                    if (_informedOfAvailableKennels)
                     {
                         // The request itself takes one place, so other bookings may hold at most
                         // SharingLimit - 1. For example, with a limit of 3, two shared bookings
@@ -217,8 +217,8 @@ namespace KennelMaster
                 return !overLimit;
             }
 
-            if ((Global.PerDayCharging && Global.PerDayOverlapBookings && !useAlternateStatus && kennelRow.Status == "StatusE") ||
-                (Global.PerNightCharging && !useAlternateStatus && kennelRow.Status == "StatusB"))
+            if ((Global.PerDayCharging && Global.PerDayOverlapBookings && !bookingHasBeenSaved && kennelRow.Status == "StatusE") ||
+                (Global.PerNightCharging && !bookingHasBeenSaved && kennelRow.Status == "StatusB"))
             {
                 IQueryable<BookingObject> bookingQuery = from _book in LinqContext.BookingObjects
                                                          select _book;
@@ -331,7 +331,7 @@ namespace KennelMaster
                         }
                     }
 
-                    if (ignoreSharedFlag)
+                    if (_informedOfAvailableKennels)
                     {
                         if (SharedCount > kennelRow.SharingLimit - 1)
                         {
@@ -359,7 +359,7 @@ namespace KennelMaster
                 return !overLimit;
             }
 
-            if (Global.Per24hrCharging && !useAlternateStatus && kennelRow.Status == "StatusF")
+            if (Global.Per24hrCharging && !bookingHasBeenSaved && kennelRow.Status == "StatusF")
             {
                 // In 24-hour mode full timestamps are compared, not dates. A booking whose DateOut
                 // is earlier on the same day as the new DateIn is excluded.
@@ -416,7 +416,7 @@ namespace KennelMaster
                     }
                 }
 
-                if (ignoreSharedFlag)
+                if (_informedOfAvailableKennels)
                 {
                     // The same limit rule applies as in the day-by-day branches: others may hold
                     // at most SharingLimit - 1.

@@ -14,7 +14,7 @@ public partial class BookingEditSuite : Form
 
             // The days checked here must be built the same way as in SaveSplitBookings, or a
             // booking could pass this check and still be saved for different days.
-            if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || ciz)
+            if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || bookingHasBeenSaved)
             {
                 while (SplitBookingTransfers.ႳႣ(startDate, BookingChargeForm.ႭႠႠ(ref dateOut, 721, 752), 238, 148))
                 {
@@ -39,13 +39,13 @@ public partial class BookingEditSuite : Form
             // nothing checked.
             for (int i = 0; i < DateList.Count; i++)
             {
-                // Each day needs exactly one matching entry in cja. No match or a second match
+                // Each day needs exactly one matching entry in _kennelSummary. No match or a second match
                 // rejects the whole range.
                 bool matched = false, matchedTwice = false;
 
-                for (int FIF = 0; FIF < cja.Count; FIF++)
+                for (int FIF = 0; FIF < _kennelSummary.Count; FIF++)
                 {
-                    DateTime kennelDate = cja[FIF].thisDate;
+                    DateTime kennelDate = _kennelSummary[FIF].thisDate;
                     DateTime listDate = DateList[i];
 
                     if (com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(BookingChargeForm.ႭႠႠ(ref kennelDate, 106, 75),
@@ -93,8 +93,8 @@ public partial class BookingEditSuite : Form
             DateTime startDate = BookingChargeForm.ႭႠႠ(ref dateIn, 530, 563);
 
             // These days must match the ones DatesAvailable checked, since each is looked up in
-            // cja below.
-            if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || ciz)
+            // _kennelSummary below.
+            if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || bookingHasBeenSaved)
             {
                 while (SplitBookingTransfers.ႳႣ(startDate, BookingChargeForm.ႭႠႠ(ref dateOut, 998, 967), 841, 819))
                 {
@@ -120,7 +120,7 @@ public partial class BookingEditSuite : Form
                 {
                     BookingDate = D,
                     KennelID
-                        = cja.Find
+                        = _kennelSummary.Find
                         (
                             delegate (ReturnObject O)
                             {
@@ -132,16 +132,16 @@ public partial class BookingEditSuite : Form
                     BookingID = booking.BookingID
                 };
 
-                // When cjg is set, every day gets the passed slot and is marked shared, and the
+                // When _informedOfAvailableKennels is set, every day gets the passed slot and is marked shared, and the
                 // shared argument is not used.
-                if (cjg)
+                if (_informedOfAvailableKennels)
                 {
                     Z.SharedKennelSlot = sharedKennelSlot;
                     Z.Shared = true;
                 }
                 else
                 {
-                    Z.SharedKennelSlot = cja.Find
+                    Z.SharedKennelSlot = _kennelSummary.Find
                         (
                             delegate (ReturnObject O)
                             {
@@ -151,11 +151,11 @@ public partial class BookingEditSuite : Form
                     Z.Shared = shared;
                 }
 
-                cji.SplitBookingObjects.InsertOnSubmit(Z);
+                _dataContext.SplitBookingObjects.InsertOnSubmit(Z);
             }
 
             // One submit for all days, after every record has been queued.
-            cji.SubmitChanges();
+            _dataContext.SubmitChanges();
 
             return true;
         }

@@ -20,7 +20,7 @@ namespace KennelMaster
             if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || theQLstatus)
             {
                 //get LinqToSQL all instances of BookingObjects
-                List<BookingObject> Results0 = cji.BookingObjects.Cast<BookingObject>().Select(b => b).ToList();
+                List<BookingObject> Results0 = _dataContext.BookingObjects.Cast<BookingObject>().Select(b => b).ToList();
                 List<BookingObject> filteredBookingObjects = new List<BookingObject>();
 
                 //compile filteredBookingObjects - using only shared BookingObjects for selected kennel that are not for the selected booking
@@ -41,7 +41,7 @@ namespace KennelMaster
                 }
 
                 //get LinqToSQL all shared Split BookingObjects for selected kennel
-                IQueryable<SplitBookingObject> requiredSplitBookingObjectsForKennel = cji.SplitBookingObjects.Cast<SplitBookingObject>().Where(s => s.KennelID == theActiveKennelID && (bool)s.Shared);
+                IQueryable<SplitBookingObject> requiredSplitBookingObjectsForKennel = _dataContext.SplitBookingObjects.Cast<SplitBookingObject>().Where(s => s.KennelID == theActiveKennelID && (bool)s.Shared);
 
                 //check existing bookings assigned to selected kennel for one or more occupied days in date range
                 for (int j = 0; j < filteredBookingObjects.Count; j++)
@@ -75,7 +75,7 @@ namespace KennelMaster
             else if ((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging)
             {
                 //get LinqToSQL all instances of BookingObjects
-                List<BookingObject> Results0 = cji.BookingObjects.Cast<BookingObject>().Select(b => b).ToList();
+                List<BookingObject> Results0 = _dataContext.BookingObjects.Cast<BookingObject>().Select(b => b).ToList();
                 // Unlike the first branch, this list keeps the booking being edited, so the loop
                 // below must skip it.
                 List<BookingObject> filteredBookingObjects = new List<BookingObject>();
@@ -93,7 +93,7 @@ namespace KennelMaster
                 }
 
                 //get LinqToSQL all shared Split BookingObjects for selected kennel
-                IQueryable<SplitBookingObject> requiredSplitBookingObjectsForKennel = cji.SplitBookingObjects.Cast<SplitBookingObject>().Where(s => s.KennelID == theActiveKennelID && (bool)s.Shared);
+                IQueryable<SplitBookingObject> requiredSplitBookingObjectsForKennel = _dataContext.SplitBookingObjects.Cast<SplitBookingObject>().Where(s => s.KennelID == theActiveKennelID && (bool)s.Shared);
 
                 //check existing bookings assigned to selected kennel for one or more occupied nights in date range
                 for (int j = 0; j < filteredBookingObjects.Count; j++)
@@ -154,7 +154,7 @@ namespace KennelMaster
             else if (Global.Per24hrCharging)
             {
                 //get LinqToSQL all instances of BookingObjects
-                List<BookingObject> Results0 = cji.BookingObjects.Cast<BookingObject>().Select(b => b).ToList();
+                List<BookingObject> Results0 = _dataContext.BookingObjects.Cast<BookingObject>().Select(b => b).ToList();
                 List<BookingObject> filteredBookingObjects = new List<BookingObject>();
 
                 //compile filteredBookingObjects - using only shared BookingObjects for selected kennel

@@ -19,9 +19,9 @@ namespace KennelMaster
         /// </summary>
         private decimal CalculateNumberUnits(DateTime startDate, DateTime endDate)
         {
-            // The 24-hour path applies only when per-24hr charging is on and ciz is not set.
+            // The 24-hour path applies only when per-24hr charging is on and bookingHasBeenSaved is not set.
             // Otherwise the calendar-day path below is used.
-            if (Global.Per24hrCharging && !ciz)
+            if (Global.Per24hrCharging && !bookingHasBeenSaved)
             {
                 TimeSpan span = ClientDetailForm.ႠႠ(endDate, startDate, 560, 522);
                 int wholeUnits = KennelMaster.KMDataSetTableAdapters.FrequencyTableAdapter.ႳႳ(global::Ⴀ.Ⴄ.Ⴀ(ref span, 350, 306), 272, 261);
@@ -63,8 +63,8 @@ namespace KennelMaster
             {
                 return new decimal(0);
             }
-            // Per-day charging, or ciz, bills every calendar day touched by the stay.
-            if (Global.PerDayCharging || ciz)
+            // Per-day charging, or bookingHasBeenSaved, bills every calendar day touched by the stay.
+            if (Global.PerDayCharging || bookingHasBeenSaved)
             {
                 return numberOfDays;
             }
@@ -74,8 +74,8 @@ namespace KennelMaster
 
         private void HighlightReloadButton()
         {
-            KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgw, true, 117, 78);
-            cgw.ForeColor = System.Drawing.Color.DarkRed;
+            KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_buttonAssignAnimal, true, 117, 78);
+            _buttonAssignAnimal.ForeColor = System.Drawing.Color.DarkRed;
         }
 
         /// <summary>
@@ -84,45 +84,45 @@ namespace KennelMaster
         /// </summary>
         private void UpdateChargeControls()
         {
-            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(cgn, 465, 395), FindClientDialog.ႣႤ(BookingStatus.Complete, 372, 269), 965, 906)
-                || ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(cgo, 923, 961), FindClientDialog.ႣႤ(BookingStatus.Complete, 21, 108), 548, 619))
+            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(textBoxClient, 465, 395), FindClientDialog.ႣႤ(BookingStatus.Complete, 372, 269), 965, 906)
+                || ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(cobAnimals, 923, 961), FindClientDialog.ႣႤ(BookingStatus.Complete, 21, 108), 548, 619))
             {
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgv, false, 300, 279);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cgp, false, 1021, 966);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cho, false, 312, 259);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(chy, false, 685, 662);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cie, false, 616, 595);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cig, false, 253, 198);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cht, false, 1005, 982);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cid, false, 442, 385);
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cif, false, 986, 993);
-                ႰႷ(cgq, false, 781, 818);
-                ႰႷ(cgu, false, 13, 50);
-                ႰႷ(cgy, false, 801, 798);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(cobAnimalType, false, 300, 279);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(checkBoxDateDefined, false, 1021, 966);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(comboBoxSex, false, 312, 259);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(labelCostWeek2, false, 685, 662);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_dateTimePickerEnd, false, 616, 595);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(checkBoxOwnPrice, false, 253, 198);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(labelLatest, false, 1005, 982);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(_dateTimePickerStart, false, 442, 385);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(checkBoxOwnDiscount, false, 986, 993);
+                ႰႷ(label1, false, 781, 818);
+                ႰႷ(_buttonAssignClient, false, 13, 50);
+                ႰႷ(_panelDisplayAnimal, false, 801, 798);
                 // Returning here keeps the unlock steps below from running on a locked booking.
                 return;
             }
 
-            cgv.Enabled = true;
-            cgp.Enabled = true;
-            cho.Enabled = true;
-            chy.Enabled = true;
-            cig.Enabled = true;
-            // cie is re-enabled only when cig is checked, so it stays disabled while its checkbox
+            cobAnimalType.Enabled = true;
+            checkBoxDateDefined.Enabled = true;
+            comboBoxSex.Enabled = true;
+            labelCostWeek2.Enabled = true;
+            checkBoxOwnPrice.Enabled = true;
+            // _dateTimePickerEnd is re-enabled only when checkBoxOwnPrice is checked, so it stays disabled while its checkbox
             // is clear.
-            if (cig.Checked)
+            if (checkBoxOwnPrice.Checked)
             {
-                cie.Enabled = true;
+                _dateTimePickerEnd.Enabled = true;
             }
-            cht.Enabled = true;
-            cif.Enabled = true;
-            if (cif.Checked)
+            labelLatest.Enabled = true;
+            checkBoxOwnDiscount.Enabled = true;
+            if (checkBoxOwnDiscount.Checked)
             {
-                // cid follows cif in the same way.
-                cid.Enabled = true;
+                // _dateTimePickerStart follows checkBoxOwnDiscount in the same way.
+                _dateTimePickerStart.Enabled = true;
             }
-            cgq.Visible = true;
-            cgu.Visible = true;
+            label1.Visible = true;
+            _buttonAssignClient.Visible = true;
         }
 
         /// <summary>
@@ -131,13 +131,13 @@ namespace KennelMaster
         /// </summary>
         private bool DecideToContinue(DateTime fromDate, DateTime toDate)
         {
-            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(chy, 527, 597), BookingPopUp.ႰႳ(180393336, 8), 940, 995))
+            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(labelCostWeek2, 527, 597), BookingPopUp.ႰႳ(180393336, 8), 940, 995))
             {
                 KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(NetworkWizard.Ⴜ(882808997, 8), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230481, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand, 819, 807);
                 return false;
             }
 
-            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(cht, 693, 751), BookingPopUp.ႰႳ(180393335, 7), 281, 342))
+            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(global::Ⴀ.Ⴀ.Ⴗ(labelLatest, 693, 751), BookingPopUp.ႰႳ(180393335, 7), 281, 342))
             {
                 KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(MaintenanceSchedule.ႤႨ(832482632, 0), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230490, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand, 560, 548);
                 return false;
@@ -149,8 +149,8 @@ namespace KennelMaster
                 return false;
             }
 
-            // This date check applies only to per-night charging without ciz.
-            if (Global.PerNightCharging && !ciz
+            // This date check applies only to per-night charging without bookingHasBeenSaved.
+            if (Global.PerNightCharging && !bookingHasBeenSaved
                 && com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႨ(fromDate, toDate, 208, 170))
             {
                 KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(MaintenanceSchedule.ႤႳ(260621989, 3), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Hand, 339, 327);
@@ -158,8 +158,8 @@ namespace KennelMaster
             }
 
             // With per-day charging and overlapping bookings allowed, a booking that starts and
-            // ends at the same moment is rejected unless ciz is set.
-            if (Global.PerDayCharging && Global.PerDayOverlapBookings && !ciz && fromDate == toDate)
+            // ends at the same moment is rejected unless bookingHasBeenSaved is set.
+            if (Global.PerDayCharging && Global.PerDayOverlapBookings && !bookingHasBeenSaved && fromDate == toDate)
             {
                 MessageBox.Show(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287660, 7), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;

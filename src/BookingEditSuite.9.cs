@@ -20,30 +20,30 @@ namespace KennelMaster
             {
                 BookingObject booking = new BookingObject();
                 booking.AnimalID = animal.AnimalID;
-                booking.DateIn = Convert.ToDateTime(chy.Text);
-                booking.DateOut = Convert.ToDateTime(cht.Text);
+                booking.DateIn = Convert.ToDateTime(labelCostWeek2.Text);
+                booking.DateOut = Convert.ToDateTime(labelLatest.Text);
                 booking.KennelID = kennelID;
 
                 // The date boxes hold only the day, so the chosen time of day is added on top.
                 // When the box is unchecked, the arrival stays at midnight.
-                if (cig.Checked == true)
+                if (checkBoxOwnPrice.Checked == true)
                 {
-                    int hIn = cie.Value.Hour;
-                    int minIn = cie.Value.Minute;
+                    int hIn = _dateTimePickerEnd.Value.Hour;
+                    int minIn = _dateTimePickerEnd.Value.Minute;
                     booking.DateIn = booking.DateIn.AddHours(hIn);
                     booking.DateIn = booking.DateIn.AddMinutes(minIn);
                 }
 
-                if (cif.Checked == true)
+                if (checkBoxOwnDiscount.Checked == true)
                 {
-                    int hOut = cid.Value.Hour;        // hour value of time selected in time dropdown
-                    int minOut = cid.Value.Minute;     // minutes value of time selected in time dropdown
+                    int hOut = _dateTimePickerStart.Value.Hour;        // hour value of time selected in time dropdown
+                    int minOut = _dateTimePickerStart.Value.Minute;     // minutes value of time selected in time dropdown
                     booking.DateOut = booking.DateOut.AddHours(hOut);
                     booking.DateOut = booking.DateOut.AddMinutes(minOut);
                 }
 
                 booking.Shared = bShared;
-                booking.DayCare = ciz;
+                booking.DayCare = bookingHasBeenSaved;
 
                 if (Global.DepositReqdToConfirm == true)
                     booking.Status = BookingStatus.Booked.ToString();
@@ -52,7 +52,7 @@ namespace KennelMaster
 
                 // Throws if the days box is not a number; every failure ends up in the outer
                 // catch.
-                booking.NoDays = Convert.ToDecimal(chu.Text);
+                booking.NoDays = Convert.ToDecimal(labelEarliest.Text);
 
                 booking.Discount = animal.ClientDetail.Discount;
                 booking.CollectionDayDiscount = Global.FinalDayDiscount;
@@ -69,7 +69,7 @@ namespace KennelMaster
                     {
                         // Single throws when no kennel matches, and the empty catch leaves kennel
                         // null, so surcharges fall back to zero rather than stopping the save.
-                        kennel = cji.Kennels.Single(k => k.KennelID == kennelID);
+                        kennel = _dataContext.Kennels.Single(k => k.KennelID == kennelID);
                     }
                     catch (Exception)
                     {
@@ -79,9 +79,9 @@ namespace KennelMaster
                 {
                     try
                     {
-                        // Without a chosen kennel, the first entry of cja is used only to look up
+                        // Without a chosen kennel, the first entry of _kennelSummary is used only to look up
                         // size and surcharge; KennelID on the booking stays 0.
-                        kennel = cji.Kennels.Single(k => k.KennelID == cja[0].Integer);
+                        kennel = _dataContext.Kennels.Single(k => k.KennelID == _kennelSummary[0].Integer);
                     }
                     catch (Exception)
                     {
@@ -102,7 +102,7 @@ namespace KennelMaster
                         size = kennel.Size;
                 }
 
-                AnimalCharge charge = StaticMethods.SelectRequiredCharge(cji, animal.AnimalType1, size);
+                AnimalCharge charge = StaticMethods.SelectRequiredCharge(_dataContext, animal.AnimalType1, size);
 
                 if (charge != null)
                 {
@@ -112,23 +112,23 @@ namespace KennelMaster
                     // The multi-animal discount applies only to the 2nd, 3rd and 4th animal; other
                     // counts keep the full rate. For example, a daily charge of 20 less a
                     // 2nd-animal discount of 3 gives a BoardingRate of 17.
-                    if (cjg == true)
+                    if (_informedOfAvailableKennels == true)
                     {
-                        if (cjn == 2)
+                        if (_savedValue == 2)
                         {
                             booking.BoardingRate = booking.BoardingRate - charge.Boarding2ndAnimalDisc;
                             booking.DayCareRate = booking.DayCareRate - charge.Daycare2ndAnimalDisc;
 
                         }
 
-                        if (cjn == 3)
+                        if (_savedValue == 3)
                         {
                             booking.BoardingRate = booking.BoardingRate - charge.Boarding3rdAnimalDisc;
                             booking.DayCareRate = booking.DayCareRate - charge.Daycare3rdAnimalDisc;
 
                         }
 
-                        if (cjn == 4)
+                        if (_savedValue == 4)
                         {
                             booking.BoardingRate = booking.BoardingRate - charge.Boarding4thAnimalDisc;
                             booking.DayCareRate = booking.DayCareRate - charge.Daycare4thAnimalDisc;
@@ -137,7 +137,7 @@ namespace KennelMaster
 
                     // Day care and boarding use separate peak and unit-type surcharge columns from
                     // the same charge row.
-                    if (ciz == true)
+                    if (bookingHasBeenSaved == true)
                     {
                         booking.PeakPeriodSurRate = charge.DaycarePeakPeriodSur;
 
@@ -175,12 +175,12 @@ namespace KennelMaster
                 booking.ExtendedStayDiscount = Global.ExtendedStayDiscount;
                 booking.MiscSurcharge = 0;
 
-                booking.StaffCode = cic.Text;
+                booking.StaffCode = textBoxCommonBeds.Text;
                 booking.EditDate = DateTime.Now;
                 booking.Notes = "";
                 booking.EmergencyContactNo = "";
 
-                if (cje == true)
+                if (_loadOptionsCompleted == true)
                 {
                     booking.LinkedBookingDiscount = Global.LinkedBookingDiscount;
                     booking.Linked = true;
@@ -193,9 +193,9 @@ namespace KennelMaster
 
                 booking.TaskCharges = 0;
 
-                // Ⴄ is called whenever a kennel is set or cjg is true, otherwise the slot is 0.
+                // Ⴄ is called whenever a kennel is set or _informedOfAvailableKennels is true, otherwise the slot is 0.
                 // Its result is later cast to int, so it must not be null when KennelID is 0.
-                if (booking.KennelID != 0 || cjg == true)
+                if (booking.KennelID != 0 || _informedOfAvailableKennels == true)
                 {
                     booking.SharedKennelSlot = Ⴄ(0, booking.KennelID, booking.DateIn, booking.DateOut, (bool)booking.DayCare, false);
                 }
@@ -209,7 +209,7 @@ namespace KennelMaster
                 {
                     if (Ⴓ(booking.KennelID, 0, booking.DateIn, booking.DateOut, bShared) == false)
                     {
-                        if (cjg == true)
+                        if (_informedOfAvailableKennels == true)
                             MessageBox.Show("Booking Not Possible. Requested kennel not available.", "Booking", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         else
                             MessageBox.Show("Booking Not Possible. Requested kennel not available.", "Booking", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -217,8 +217,8 @@ namespace KennelMaster
                     }
                 }
 
-                cji.BookingObjects.InsertOnSubmit(booking);
-                cji.SubmitChanges();
+                _dataContext.BookingObjects.InsertOnSubmit(booking);
+                _dataContext.SubmitChanges();
 
                 // Only unassigned bookings go through Ⴈ, and only after SubmitChanges, so the
                 // booking already has its generated ID.
@@ -239,31 +239,31 @@ namespace KennelMaster
 
 
         /// <summary>
-        /// Rebuilds cil from the rows selected in cib. This relies on cik having the same order and
+        /// Rebuilds _lastKnownAnimals from the rows selected in _listBoxKennels. This relies on _animals having the same order and
         /// count as the list items.
         /// </summary>
         private void Check()
         {
-            cil = new List<Animal>();
+            _lastKnownAnimals = new List<Animal>();
 
-            for (int i = 0; i < cik.Count(); i++)
+            for (int i = 0; i < _animals.Count(); i++)
             {
-                if (cib.GetSelected(i) == false)
+                if (_listBoxKennels.GetSelected(i) == false)
                     continue;
 
-                cil.Add(cik[i]);
+                _lastKnownAnimals.Add(_animals[i]);
             }
         }
 
         /// <summary>
-        /// Returns true when any vaccination record of cih expires on or before the departure day.
+        /// Returns true when any vaccination record of _animal expires on or before the departure day.
         /// Time of day is ignored, so a record expiring on the departure date counts. An animal
         /// with no records returns false.
         /// </summary>
         private bool VaccinationCheck(DateTime dateOut)
         {
-            var vaccrecords = cji.VaccinationRecords
-                .Where(vr => vr.AnimalID == cih.AnimalID);
+            var vaccrecords = _dataContext.VaccinationRecords
+                .Where(vr => vr.AnimalID == _animal.AnimalID);
 
             DateTime date;
 

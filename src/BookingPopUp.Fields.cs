@@ -42,19 +42,13 @@ namespace KennelMaster
         internal Button cmdClose;
 
         private TextBox aru = new TextBox();
-        private TextBox arv { get { return txtName; } }
-        private TextBox arw { get { return txtEndDate; } }
         private Label ary = new Label();
         private Label arz = new Label();
         private Label asb = new Label();
-        private TextBox asd { get { return txtStartDate; } }
         private TextBox ase = new TextBox();
-        private TextBox asf { get { return txtKennel; } }
         private TextBox asg = new TextBox();
         private TextBox ash = new TextBox();
         private Label asi = new Label();
-        private TextBox asj { get { return txtOwner; } }
-        private TextBox ask { get { return txtDays; } }
         private BookingObject asn;
         private CloseServantFormCallBackDelegate aso;
         private Point asp;
@@ -67,7 +61,6 @@ namespace KennelMaster
         private TextBox ႤႤ = new TextBox();
         private Label ႤႰ = new Label();
         private TextBox ႤႳ = new TextBox();
-        private TextBox ႤႷ { get { return txtNotes; } }
         private Label Ⴅ = new Label();
     }
 }

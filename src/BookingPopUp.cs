@@ -56,7 +56,7 @@ namespace KennelMaster
             // Saved for the refresh and close handlers, which report back to the master form.
             aso = masterFormCallBack;
 
-            asf.Text = kennelRef.ToString();
+            txtKennel.Text = kennelRef.ToString();
             // These labels use the booking passed in, not the reloaded copy, so they may differ
             // from the fields filled in by RefreshBookingInformation.
             asg.Text = booking.Status.ToString();
@@ -76,8 +76,8 @@ namespace KennelMaster
             if (asn.Status != MaintenanceSchedule.ႤႨ(832477680, 5))
             {
                 aru.Text = asn.BookingID.ToString();
-                arv.Text = asn.Animal.AnimalName.ToString();
-                asj.Text = asn.Animal.ClientDetail.LastName.ToString();
+                txtName.Text = asn.Animal.AnimalName.ToString();
+                txtOwner.Text = asn.Animal.ClientDetail.LastName.ToString();
                 ႤႤ.Text = asn.EmergencyContactNo;
 
                 // DayCare is nullable; reading Value throws when it has no value, and the same
@@ -103,13 +103,13 @@ namespace KennelMaster
             if (Global.Per24hrCharging && !asn.DayCare.Value)
             {
                 // display the number of days booked
-                ask.Text = asn.NoDays.ToString();
+                txtDays.Text = asn.NoDays.ToString();
                 asb.Text = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102288638, 6);
             }
             else
             {
                 // remove the decimal places
-                ask.Text = Math.Round(asn.NoDays.Value, 0, MidpointRounding.AwayFromZero).ToString();
+                txtDays.Text = Math.Round(asn.NoDays.Value, 0, MidpointRounding.AwayFromZero).ToString();
 
                 if (asn.Status == MaintenanceSchedule.ႤႨ(832477687, 2) || asn.DayCare.Value)
                 {
@@ -141,8 +141,8 @@ namespace KennelMaster
             }
 
             // set the date and time fields
-            asd.Text = asn.DateIn.ToShortDateString();
-            arw.Text = asn.DateOut.ToShortDateString();
+            txtStartDate.Text = asn.DateIn.ToShortDateString();
+            txtEndDate.Text = asn.DateOut.ToShortDateString();
             // if the animal is not in for day care don't display a time
             if (asn.DateIn.TimeOfDay.ToString() == "00:00:00")
             {
@@ -167,7 +167,7 @@ namespace KennelMaster
                 ash.Text = asn.DateOut.ToShortTimeString();
             }
             // set the notes section
-            ႤႷ.Text = asn.Notes;
+            txtNotes.Text = asn.Notes;
             ႤႳ.Text = asn.StaffCode;
         }
 

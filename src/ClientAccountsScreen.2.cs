@@ -93,8 +93,8 @@ namespace KennelMaster
             cth = null;
             
             //Hide the link and disable the allocation button during updates
-            crs.Visible = false;
-            csr.Enabled = false;
+            lblAccountNote.Visible = false;
+            btnVacTypes.Enabled = false;
 
             #region filter the list of charges on the server on the client system if their is no change to charge data
             List<ChargeObject> allCharges = new List<ChargeObject>();
@@ -126,40 +126,40 @@ namespace KennelMaster
                     // list rows and ctd indexes can differ.
                     if ((ctd[cnt].TotalCharge != null) && (ctd[cnt].AmountPaid != null))
                     {
-                        cre.Items.Add(ctd[cnt].ChargeID);
+                        lstAccountCol1.Items.Add(ctd[cnt].ChargeID);
 
                         //Charges without an invoice show their creation date
                         if ((ctd[cnt].InvoiceNo != null) && (ctd[cnt].InvoiceNo != 0))
                         {
-                            ႨႨ.Items.Add(ctd[cnt].InvoiceNo);
-                            crl.Items.Add(ctd[cnt].InvoiceDate);
+                            lstAccountCol2.Items.Add(ctd[cnt].InvoiceNo);
+                            lstAccountCol3.Items.Add(ctd[cnt].InvoiceDate);
                         }
                         else
                         {
-                            ႨႨ.Items.Add("N/A");
+                            lstAccountCol2.Items.Add("N/A");
                             // CreationDate is cast without a null check, so a charge with neither
                             // invoice nor creation date would throw here.
-                            crl.Items.Add(((DateTime)ctd[cnt].CreationDate).ToString());
+                            lstAccountCol3.Items.Add(((DateTime)ctd[cnt].CreationDate).ToString());
                         }
 
-                        crd.Items.Add(ctd[cnt].StartDate != null ? ((DateTime)ctd[cnt].StartDate).ToShortDateString() : "N/A");
-                        crc.Items.Add(ctd[cnt].EndDate != null ? ((DateTime)ctd[cnt].EndDate).ToShortDateString() : "N/A");
+                        lstAccountCol4.Items.Add(ctd[cnt].StartDate != null ? ((DateTime)ctd[cnt].StartDate).ToShortDateString() : "N/A");
+                        lstAccountCol5.Items.Add(ctd[cnt].EndDate != null ? ((DateTime)ctd[cnt].EndDate).ToShortDateString() : "N/A");
                         // Amounts are rounded half away from zero to two places, e.g. 12.345 shows
                         // as 12.35.
-                        crr.Items.Add(Math.Round((decimal)(ctd[cnt].TotalCharge), 2, MidpointRounding.AwayFromZero).ToString());
+                        lstAccountCol6.Items.Add(Math.Round((decimal)(ctd[cnt].TotalCharge), 2, MidpointRounding.AwayFromZero).ToString());
                         // Outstanding is total minus paid minus write-off; a null write-off
                         // counts as zero.
-                        crp.Items.Add(Math.Round((decimal)(ctd[cnt].TotalCharge - ctd[cnt].AmountPaid - (ctd[cnt].WriteOff ?? 0)), 2, MidpointRounding.AwayFromZero).ToString());
-                        crj.Items.Add(ctd[cnt].PaymentStatus);
+                        lstAccountCol7.Items.Add(Math.Round((decimal)(ctd[cnt].TotalCharge - ctd[cnt].AmountPaid - (ctd[cnt].WriteOff ?? 0)), 2, MidpointRounding.AwayFromZero).ToString());
+                        lstAccountCol8.Items.Add(ctd[cnt].PaymentStatus);
                     }
                 }
 
-                crs.Visible = true;
+                lblAccountNote.Visible = true;
 
                 // The allocation button needs at least two charges to spread credit over.
                 if (ctd.Count > 1)
                 {
-                    csr.Enabled = true;
+                    btnVacTypes.Enabled = true;
                 }
 
                 // Both scroll calls keep the columns scrolled together once the rows are loaded.
@@ -175,14 +175,14 @@ namespace KennelMaster
         //This method is called when the charges of the client are reloaded.
         private void ResetLists()
         {
-            cre.Items.Clear();
-            ႨႨ.Items.Clear();
-            crl.Items.Clear();
-            crd.Items.Clear();
-            crc.Items.Clear();
-            crr.Items.Clear();
-            crp.Items.Clear();
-            crj.Items.Clear();
+            lstAccountCol1.Items.Clear();
+            lstAccountCol2.Items.Clear();
+            lstAccountCol3.Items.Clear();
+            lstAccountCol4.Items.Clear();
+            lstAccountCol5.Items.Clear();
+            lstAccountCol6.Items.Clear();
+            lstAccountCol7.Items.Clear();
+            lstAccountCol8.Items.Clear();
         }
 
         //This method is called whenever the user moves between the edit charge and
@@ -191,26 +191,26 @@ namespace KennelMaster
         //to move between the panels
         private void ResetChargePaymentList()
         {
-            csa.Items.Clear();
-            ႨႣ.Items.Clear();
-            crx.Items.Clear();
-            csf.Items.Clear();
-            cry.Items.Clear();
-            csd.Items.Clear();
-            ႰႷ.Visible = false;
+            lstTab1Col1.Items.Clear();
+            lstTab1Col2.Items.Clear();
+            lstTab1Col4.Items.Clear();
+            lstTab1Col3.Items.Clear();
+            lstTab1Col5.Items.Clear();
+            lstTab1Col6.Items.Clear();
+            lblTab1Note.Visible = false;
         }
 
         //This method clears the charge or payment details that are
         //being displayed on the update charge or add charge panel.
         private void ClearUpdateCharge()
         {
-            csu.Items.Clear();
-            ႨႷ.Items.Clear();
-            ႨႭ.Items.Clear();
-            ႨႳ.Items.Clear();
-            ႨႰ.Items.Clear();
-            ႨႠ.Items.Clear();
-            ႰႳ.Visible = false;
+            lstTab2Col1.Items.Clear();
+            lstTab2Col2.Items.Clear();
+            lstTab2Col3.Items.Clear();
+            lstTab2Col4.Items.Clear();
+            lstTab2Col5.Items.Clear();
+            lstTab2Col6.Items.Clear();
+            lblTab2Note.Visible = false;
         }
         #endregion
 
@@ -285,11 +285,11 @@ namespace KennelMaster
                 // recorded.
                 if (clientBalance < 0)
                 {
-                    csm.Enabled = true;
+                    btnMaintenance.Enabled = true;
                 }
                 else
                 {
-                    csm.Enabled = false;
+                    btnMaintenance.Enabled = false;
                 }
             }
         }

@@ -44,13 +44,13 @@ namespace KennelMaster
             {
                 foreach (ChargePayment chargePaymentForClient1 in cte)
                 {
-                    (csa.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.PaymentID);
+                    (lstTab1Col1.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.PaymentID);
                     DateTime datePaid = chargePaymentForClient1.DatePaid;
-                    (ႨႣ.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(BookingChargeForm.ႭႠႠ(ref datePaid, 41, 8));
-                    (crx.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.Amount.Value.ToString());
-                    (csf.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.ChargeID);
-                    (cry.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.Type);
-                    (csd.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.ChqNo);
+                    (lstTab1Col2.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(BookingChargeForm.ႭႠႠ(ref datePaid, 41, 8));
+                    (lstTab1Col4.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.Amount.Value.ToString());
+                    (lstTab1Col3.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.ChargeID);
+                    (lstTab1Col5.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.Type);
+                    (lstTab1Col6.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(chargePaymentForClient1.ChqNo);
 
                     // Only payments of one given type count toward the total, so the total can
                     // differ from the sum of the listed amounts.
@@ -62,21 +62,21 @@ namespace KennelMaster
                 {
                     if (Global.LoggedInUser != null)
                     {
-                        if (Global.LoggedInUser.AdminLevel) ႰႷ.Visible = true;
-                        else ႰႷ.Visible = false;
-                    } else ႰႷ.Visible = false;
+                        if (Global.LoggedInUser.AdminLevel) lblTab1Note.Visible = true;
+                        else lblTab1Note.Visible = false;
+                    } else lblTab1Note.Visible = false;
                 }
                 else
                 {
-                    ႰႷ.Visible = true;
+                    lblTab1Note.Visible = true;
                 }
             }
             else
             {
-                ႰႷ.Visible = false;
+                lblTab1Note.Visible = false;
             }
             //display total at bottom
-            crt.Text = totalPayments1.ToString(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441783, 4));
+            txtTab1Total.Text = totalPayments1.ToString(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441783, 4));
             // Scrolling both lists to the start keeps the parallel column lists in step after
             // refilling.
             this.Ⴗ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
@@ -111,13 +111,13 @@ namespace KennelMaster
             {
                 foreach (ClientAccountPayment clientPaymentForClient in ctf)
                 {
-                    (csu.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.ID);
+                    (lstTab2Col1.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.ID);
                     DateTime paymentDate = clientPaymentForClient.PaymentDate.Value;
-                    (ႨႷ.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(KennelMaster.KMDataSetTableAdapters.TitleTableAdapter.Ⴄ(ref paymentDate, 541, 532));
-                    (ႨႭ.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.Amount.Value.ToString());
-                    (ႨႳ.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.PaymentType);
-                    (ႨႰ.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.POSRcptChqNo);
-                    (ႨႠ.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.Notes);
+                    (lstTab2Col2.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(KennelMaster.KMDataSetTableAdapters.TitleTableAdapter.Ⴄ(ref paymentDate, 541, 532));
+                    (lstTab2Col3.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.Amount.Value.ToString());
+                    (lstTab2Col4.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.PaymentType);
+                    (lstTab2Col5.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.POSRcptChqNo);
+                    (lstTab2Col6.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.Notes);
 
                     if (FindAnimalDialog.ႰႰ(clientPaymentForClient.PaymentType, NetworkWizard.Ⴜ(882805748, 3), 185, 250)) totalPayments1 = MedicationRecordsComparer.Ⴗ(totalPayments1, clientPaymentForClient.Amount.Value, 538, 602);
                 }
@@ -125,25 +125,25 @@ namespace KennelMaster
                 {
                     if (Global.LoggedInUser != null)
                     {
-                        if (Global.LoggedInUser.AdminLevel) ႰႳ.Visible = true;
-                        else ႰႳ.Visible = false;
+                        if (Global.LoggedInUser.AdminLevel) lblTab2Note.Visible = true;
+                        else lblTab2Note.Visible = false;
                     }
-                    else ႰႳ.Visible = false;
+                    else lblTab2Note.Visible = false;
                 } else
                 {
-                    ႰႳ.Visible = true;
+                    lblTab2Note.Visible = true;
                 }
             }
             else
             {
-                ႰႳ.Visible = false;
+                lblTab2Note.Visible = false;
             }
             // The control is enabled only when the counted total is above zero, so a zero or
             // negative balance cannot be used.
-            if (totalPayments1 > 0) csw.Enabled = true;
-            else csw.Enabled = false;
+            if (totalPayments1 > 0) btnStatus.Enabled = true;
+            else btnStatus.Enabled = false;
             //display total at bottom
-            cst.Text = totalPayments1.ToString(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441779, 0));
+            txtTab2Total.Text = totalPayments1.ToString(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441779, 0));
             ႣႥ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
             ႣႥ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
         }

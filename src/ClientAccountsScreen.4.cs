@@ -79,14 +79,14 @@ namespace KennelMaster
 		{
 			try
 			{
-				if (crh.SelectedIndex < 0)
+				if (cmbClientStatus.SelectedIndex < 0)
 				{
 					return;
 				}
 				Ⴅ();
-				csl.Enabled = true;
-				csn.Enabled = true;
-				csv.Enabled = true;
+				btnTop.Enabled = true;
+				btnExtra1.Enabled = true;
+				btnExtra2.Enabled = true;
 			}
 			catch (Exception)
 			{
@@ -99,13 +99,13 @@ namespace KennelMaster
 			{
 				// Every column list scrolls to the same top row, so each row stays lined up across
 				// the columns.
-				ႨႨ.TopIndex = e.Top;
-				crl.TopIndex = e.Top;
-				crd.TopIndex = e.Top;
-				crc.TopIndex = e.Top;
-				crr.TopIndex = e.Top;
-				crp.TopIndex = e.Top;
-				crj.TopIndex = e.Top;
+				lstAccountCol2.TopIndex = e.Top;
+				lstAccountCol3.TopIndex = e.Top;
+				lstAccountCol4.TopIndex = e.Top;
+				lstAccountCol5.TopIndex = e.Top;
+				lstAccountCol6.TopIndex = e.Top;
+				lstAccountCol7.TopIndex = e.Top;
+				lstAccountCol8.TopIndex = e.Top;
 			}
 			catch (Exception)
 			{
@@ -116,7 +116,7 @@ namespace KennelMaster
 		{
 			try
 			{
-				if (cre.SelectedIndex < 0)
+				if (lstAccountCol1.SelectedIndex < 0)
 				{
 					return;
 				}
@@ -130,7 +130,7 @@ namespace KennelMaster
 				}
 				else
 				{
-					cth = ctd[cre.SelectedIndex];
+					cth = ctd[lstAccountCol1.SelectedIndex];
 					Ⴀ(false, false);
 				}
 			}
@@ -145,9 +145,9 @@ namespace KennelMaster
 		{
 			try
 			{
-                if (csa.SelectedIndex < 0)
+                if (lstTab1Col1.SelectedIndex < 0)
 				{
-					csk.Visible = false;
+					btnTab1Hidden.Visible = false;
 					return;
 				}
 				// Only the single payment case sets the remove button visible here; the security
@@ -155,20 +155,20 @@ namespace KennelMaster
 				if (cte.Count() == 1)
 				{
 					cti = cte[0];
-					csk.Visible = true;
+					btnTab1Hidden.Visible = true;
 				}
 				else
 				{
-					cti = cte[csa.SelectedIndex];
+					cti = cte[lstTab1Col1.SelectedIndex];
 				}
 				if (!Global.Security)
 				{
-					csk.Visible = true;
+					btnTab1Hidden.Visible = true;
 				}
 				else
 				{
 					// When security is on, only a logged in admin user may remove payments.
-					csk.Visible = ((Global.LoggedInUser != null) && (Global.LoggedInUser.AdminLevel));
+					btnTab1Hidden.Visible = ((Global.LoggedInUser != null) && (Global.LoggedInUser.AdminLevel));
 				}
 			}
 			catch (Exception)
@@ -180,11 +180,11 @@ namespace KennelMaster
 		{
 			try
 			{
-				ႨႣ.TopIndex = e.Top;
-				csf.TopIndex = e.Top;
-				crx.TopIndex = e.Top;
-				cry.TopIndex = e.Top;
-				csd.TopIndex = e.Top;
+				lstTab1Col2.TopIndex = e.Top;
+				lstTab1Col3.TopIndex = e.Top;
+				lstTab1Col4.TopIndex = e.Top;
+				lstTab1Col5.TopIndex = e.Top;
+				lstTab1Col6.TopIndex = e.Top;
 			}
 			catch (Exception)
 			{
@@ -384,11 +384,11 @@ namespace KennelMaster
 
 		private void ChargeDetailsScroller_Scroll(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e)
 		{
-			ႨႷ.TopIndex = e.Top;
-			ႨႭ.TopIndex = e.Top;
-			ႨႳ.TopIndex = e.Top;
-			ႨႰ.TopIndex = e.Top;
-			ႨႠ.TopIndex = e.Top;
+			lstTab2Col2.TopIndex = e.Top;
+			lstTab2Col3.TopIndex = e.Top;
+			lstTab2Col4.TopIndex = e.Top;
+			lstTab2Col5.TopIndex = e.Top;
+			lstTab2Col6.TopIndex = e.Top;
 		}
 	}
 }

@@ -331,7 +331,7 @@ namespace KennelMaster
         {
             try
             {
-                if (lstPayments.SelectedIndex >= 0)
+                if (lstTab2Col1.SelectedIndex >= 0)
                 {
                     // With a single payment its entry is used whatever index is reported, and the
                     // removal button is shown at once; the security check below can still hide it
@@ -339,11 +339,11 @@ namespace KennelMaster
                     if (lstAccountPayments.Count() == 1)
                     {
                         selAccountPayment = lstAccountPayments[0];
-                        btnEditPayment.Visible = true;
+                        btnTab2Hidden.Visible = true;
                     }
                     else
                     {
-                        selAccountPayment = lstAccountPayments[lstPayments.SelectedIndex];
+                        selAccountPayment = lstAccountPayments[lstTab2Col1.SelectedIndex];
                     }
                     // With security on, only a logged-in administrator sees the removal button; no
                     // user logged in counts as not an administrator. With security off it is
@@ -351,21 +351,21 @@ namespace KennelMaster
                     if (Global.Security == true)
                     {
                         if (Global.LoggedInUser == null)
-                            btnEditPayment.Visible = false;
+                            btnTab2Hidden.Visible = false;
                         else
                         {
                             if (Global.LoggedInUser.AdminLevel == true)
-                                btnEditPayment.Visible = true;
+                                btnTab2Hidden.Visible = true;
                             else
-                                btnEditPayment.Visible = false;
+                                btnTab2Hidden.Visible = false;
                         }
                     }
                     else
-                        btnEditPayment.Visible = true;
+                        btnTab2Hidden.Visible = true;
                 }
                 else
                 {
-                    btnEditPayment.Visible = false;
+                    btnTab2Hidden.Visible = false;
                 }
             }
             catch { }
@@ -435,7 +435,7 @@ namespace KennelMaster
                 // Reached for both Yes and No, so the account view is rebuilt even when the user
                 // cancels the removal.
                 SetupClientAccount();
-                tabsClients.SelectedTab = tabAccountPayments;
+                tabControl.SelectedTab = tabPage2;
             }
         }
 

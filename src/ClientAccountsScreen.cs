@@ -21,9 +21,9 @@ namespace KennelMaster
             csx = parentForm;
             csy = masterFormCallBack;
 
-            ႰႣ.Text = Global.CurrencySymbol;
-            ႰႰ.Text = Global.CurrencySymbol;
-            ႷႭ.Text = Global.CurrencySymbol;
+            lblAccountCol6Sub.Text = Global.CurrencySymbol;
+            lblTab1Col4Sub.Text = Global.CurrencySymbol;
+            lblTab2Col3Sub.Text = Global.CurrencySymbol;
 
             SetupButtons();
             PopulateClientList();
@@ -32,8 +32,8 @@ namespace KennelMaster
             // in this constructor.
             if (Global.MaintainPerf == true)
             {
-                ႰႭ.Visible = true;
-                ႷႣ.Visible = true;
+                lblTab1Hidden.Visible = true;
+                lblTab2Hidden.Visible = true;
             }
         }
 
@@ -47,9 +47,9 @@ namespace KennelMaster
             csx = parentForm;
             csy = masterFormCallBack;
 
-            ႰႣ.Text = Global.CurrencySymbol;
-            ႰႰ.Text = Global.CurrencySymbol;
-            ႷႭ.Text = Global.CurrencySymbol;
+            lblAccountCol6Sub.Text = Global.CurrencySymbol;
+            lblTab1Col4Sub.Text = Global.CurrencySymbol;
+            lblTab2Col3Sub.Text = Global.CurrencySymbol;
 
             SetupButtons();
             PopulateClientList();
@@ -77,9 +77,9 @@ namespace KennelMaster
             if (ctb != null)
                 clientID = ctb.ClientID;
 
-            ႰႣ.Text = Global.CurrencySymbol;
-            ႰႰ.Text = Global.CurrencySymbol;
-            ႷႭ.Text = Global.CurrencySymbol;
+            lblAccountCol6Sub.Text = Global.CurrencySymbol;
+            lblTab1Col4Sub.Text = Global.CurrencySymbol;
+            lblTab2Col3Sub.Text = Global.CurrencySymbol;
 
             SetupButtons();
             PopulateClientList();
@@ -98,13 +98,13 @@ namespace KennelMaster
         {
             if (csx is MainForm)
             {
-                csj.Visible = false;
-                cqu.Text = BookingPopUp.ႰႳ(180392457, 2);
+                btnClose.Visible = false;
+                btnBottom.Text = BookingPopUp.ႰႳ(180392457, 2);
             }
             else
             {
-                csj.Visible = true;
-                cqu.Text = ManageKennelsDialog.ႰႣ(1754882546, 5);
+                btnClose.Visible = true;
+                btnBottom.Text = ManageKennelsDialog.ႰႣ(1754882546, 5);
             }
         }
 
@@ -119,7 +119,7 @@ namespace KennelMaster
                 {
                     if (ctc[count].ClientID == clientID)
                     {
-                        crh.SelectedIndex = count;
+                        cmbClientStatus.SelectedIndex = count;
                         break;
                     }
                 }
@@ -137,7 +137,7 @@ namespace KennelMaster
             // other dialogs rather than cached entities.
             ctl = new KMLinqSQLDataContext();
             ctc = new List<ClientDetail>();
-            crh.Items.Clear();
+            cmbClientStatus.Items.Clear();
 
             var clientQuery =
             from client in ctl.ClientDetails
@@ -156,24 +156,24 @@ namespace KennelMaster
                 if ((showArchived == false) && (result[i].Archived.Value == true))
                     continue;
 
-                // ctc must gain exactly one entry per item added to crh, because PopulateClient
+                // ctc must gain exactly one entry per item added to cmbClientStatus, because PopulateClient
                 // and the ID lookup map the list box index straight into ctc.
                 ctc.Add(result[i]);
 
                 if ((result[i].FirstName != null) && (result[i].FirstName != excludedFirstName))
-                    crh.Items.Add(result[i].LastName + " " + result[i].FirstName);
+                    cmbClientStatus.Items.Add(result[i].LastName + " " + result[i].FirstName);
                 else
-                    crh.Items.Add(result[i].LastName);
+                    cmbClientStatus.Items.Add(result[i].LastName);
             }
         }
 
         private void PopulateClient()
         {
-            int index = crh.SelectedIndex;
+            int index = cmbClientStatus.SelectedIndex;
             // SelectedIndex must be valid here; a value of -1 with nothing selected would throw.
             ctb = ctc[index];
 
-            cqw.Text = ctb.ClientID.ToString();
+            txtInfo.Text = ctb.ClientID.ToString();
 
             PopulateAccountDetails();
         }
@@ -186,7 +186,7 @@ namespace KennelMaster
             // The stored balance is recalculated before it is shown, so the displayed figure
             // reflects recent charges and payments.
             StaticMethods.UpdateClientAccountBalance(ctl, ctb.ClientID);
-            crm.Text = ctb.AccountBalance.Value.ToString(ChargeObjectsTableAdapter.ႰႷ(1200441783, 4));
+            txtSummary.Text = ctb.AccountBalance.Value.ToString(ChargeObjectsTableAdapter.ႰႷ(1200441783, 4));
         }
 
         private void ExitForm(ServantFormTypes ownerFormType, bool performBackAction, int currentDataIndex, string actionID, List<ReturnObject> returnObjects)
@@ -212,7 +212,7 @@ namespace KennelMaster
                 {
                     ResetForm();
                     PopulateAccountDetails();
-                    cso.SelectedTab = csq;
+                    tabControl.SelectedTab = tabPage2;
                 }
 
                 this.Enabled = true;

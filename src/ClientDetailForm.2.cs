@@ -12,13 +12,13 @@ namespace KennelMaster
     {
       try
       {
-        dfi = true;
+        populatingClient = true;
         InitializeComponent();
-        dfk = new KMLinqSQLDataContext();
+        dataContext = new KMLinqSQLDataContext();
         LoginDialog.Ⴜ(Global.AppParentForm, new System.EventHandler(ParentForm_Resize), 364, 379);
         global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new System.EventHandler(ReturnToMainMenu_Click), 471, 504);
-        dex = parentForm;
-        dew = masterFormCallBack;
+        callingForm = parentForm;
+        callBackWhenClosed = masterFormCallBack;
         SelectedIndex = -1;
         SetControlStates();
       }
@@ -30,15 +30,15 @@ namespace KennelMaster
 
     private void GetRecord()
     {
-      // dfi is set before the record is loaded, the same as in the constructor.
-      dfi = true;
+      // populatingClient is set before the record is loaded, the same as in the constructor.
+      populatingClient = true;
       ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴗ(this, new System.Drawing.Point(-1500, 0), 970, 911);
 
-      int clientID = dfd.ClientID;
+      int clientID = PrivateClientDetailsRow.ClientID;
       string vetName = BookingPopUp.ႰႳ(180393336, 8);
-      if (dfe != null)
+      if (PrivateAnimalRow != null)
       {
-        vetName = dfe.AnimalName;
+        vetName = PrivateAnimalRow.AnimalName;
       }
       ClientRecordChanged(this, new System.EventArgs());
       SetControlStates();
@@ -65,13 +65,13 @@ namespace KennelMaster
       dec.Enabled = false;
       deg.Enabled = false;
       dcp.Enabled = false;
-      dev.Enabled = false;
+      lblClientStatus.Enabled = false;
       ႠႷ.Enabled = false;
     }
 
     public  void EnableButtons()
     {
-      if (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(ddm, 54, 19) > 1)
+      if (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(clientDetailsBindingSource, 54, 19) > 1)
       {
         ManageIncidents.ႭႭ(dds, true, 951, 924);
         ManageIncidents.ႭႭ(ddt, true, 469, 510);
@@ -80,8 +80,8 @@ namespace KennelMaster
       }
       // While edits are pending (dfh), or when the list is on its last row, ddx and ddy are turned
       // back off after the block above may have enabled them.
-      if (dfh || (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(ddm, 713, 748) > 0
-          && ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴄ(ddm, 548, 556) == ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(ddm, 27, 62) - 1))
+      if (dfh || (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(clientDetailsBindingSource, 713, 748) > 0
+          && ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴄ(clientDetailsBindingSource, 548, 556) == ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(clientDetailsBindingSource, 27, 62) - 1))
       {
         ManageIncidents.ႭႭ(ddx, false, 336, 379);
         ManageIncidents.ႭႭ(ddy, false, 23, 60);
@@ -92,21 +92,21 @@ namespace KennelMaster
       ManageIncidents.ႭႭ(dec, true, 89, 114);
       KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(dcn, true, 175, 148);
 
-      // ddh stays disabled when the form was opened from MainForm.
-      if (dex is MainForm)
-        ddh.Enabled = false;
+      // btnReturnToCaller stays disabled when the form was opened from MainForm.
+      if (callingForm is MainForm)
+        btnReturnToCaller.Enabled = false;
       else
-        ddh.Enabled = true;
+        btnReturnToCaller.Enabled = true;
 
       deg.Enabled = true;
       dcp.Enabled = true;
       this.Text = KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230620, 3);
 
-      dde.Enabled = true;
-      ddd.Enabled = true;
+      cboVet.Enabled = true;
+      cmdViewVet.Enabled = true;
       dcv.Enabled = true;
-      ddg.Visible = false;
-      dev.Enabled = true;
+      lblNewClient.Visible = false;
+      lblClientStatus.Enabled = true;
       ႠႷ.Enabled = true;
     }
 
@@ -120,7 +120,7 @@ namespace KennelMaster
       // unchanged.
       if (clientID >= 0)
       {
-        ddm.Position = ManageBookingForm.ႼႷ(ddm, MaintenanceSchedule.ႤႳ(260614950, 1), clientID, 376, 362);
+        clientDetailsBindingSource.Position = ManageBookingForm.ႼႷ(clientDetailsBindingSource, MaintenanceSchedule.ႤႳ(260614950, 1), clientID, 376, 362);
       }
     }
 
@@ -132,7 +132,7 @@ namespace KennelMaster
     private bool SaveBookingObjects()
     {
       System.Collections.Generic.List<BookingObject> bookingObjectList =
-          (from o in dfk.BookingObjects
+          (from o in dataContext.BookingObjects
            select o).ToList();
       try
       {
@@ -140,7 +140,7 @@ namespace KennelMaster
         // whose DateOut passes the check, so the loop returns false on the first hit without
         // looking at the rest.
         for (int i = 0; i < bookingObjectList.Count; i++)
-          if (bookingObjectList[i].Animal.ClientID == dfd.ClientID)
+          if (bookingObjectList[i].Animal.ClientID == PrivateClientDetailsRow.ClientID)
             if (KennelMaster.KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(bookingObjectList[i].DateOut, KennelMaster.KMDataSetTableAdapters.AnimalsTableAdapter.ႰႷ(544, 562), 284, 270))
                 return false;
         return true;
@@ -161,7 +161,7 @@ namespace KennelMaster
       // With no current client, or a negative ClientID, the confirmation and booking check are
       // skipped and the record is saved as new; lastMethod stays false so the list moves to the
       // first row afterwards.
-      if (dfd == null || dfd.ClientID < 0)
+      if (PrivateClientDetailsRow == null || PrivateClientDetailsRow.ClientID < 0)
       {
         lastMethod = false;
       }
@@ -192,12 +192,12 @@ namespace KennelMaster
       {
         // The ID is taken before the save so that, after a concurrency clash and a reload, the
         // form can return to the same client.
-        clientID = KennelMaster.KMDataSetTableAdapters.TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(dby, 440, 482), 631, 563);
+        clientID = KennelMaster.KMDataSetTableAdapters.TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(txtClientID, 440, 482), 631, 563);
 
         // The pending edit is pushed into the dataset before UpdateAll; the order matters, or the
         // change on screen would not be written.
-        ManageAccountTypes.ႰႣ(ddm, 19, 45);
-        ddo.UpdateAll(ddl);
+        ManageAccountTypes.ႰႣ(clientDetailsBindingSource, 19, 45);
+        tableAdapterManager.UpdateAll(kMDataSet);
       }
       catch (System.Data.DBConcurrencyException)
       {
@@ -209,9 +209,9 @@ namespace KennelMaster
         // The reload honours the archived setting, so the list shows the same set of clients it
         // did before the clash.
         if (Global.ShowArchivedData)
-          ddn.Fill(ddl.ClientDetails);
+          clientDetailsTableAdapter.Fill(kMDataSet.ClientDetails);
         else
-          ddn.FillByNonArchived(ddl.ClientDetails);
+          clientDetailsTableAdapter.FillByNonArchived(kMDataSet.ClientDetails);
 
         try
         {
@@ -240,7 +240,7 @@ namespace KennelMaster
       // existing record was being edited.
       if (!lastMethod)
       {
-        ddm.MoveFirst();
+        clientDetailsBindingSource.MoveFirst();
         dds.Enabled = false;
         ddt.Enabled = false;
       }
@@ -256,7 +256,7 @@ namespace KennelMaster
     private bool CheckForDuplicateName()
     {
       List<ClientDetail> clientDetailList =
-     (from c in dfk.ClientDetails
+     (from c in dataContext.ClientDetails
       select c).ToList();
 
       for (int i = 0; i < clientDetailList.Count; i++)
@@ -269,7 +269,7 @@ namespace KennelMaster
 
           if (!phoneMatches)
           {
-            if (!ManageAnimalTypePeakPeriodDialog.ႤႰ(AvailabilityCheck.ႤႤ(clientDetailList[i].LastName, 828, 871), AvailabilityCheck.ႤႤ(global::Ⴀ.Ⴀ.Ⴗ(dbz, 365, 311), 323, 280), 327, 264))
+            if (!ManageAnimalTypePeakPeriodDialog.ႤႰ(AvailabilityCheck.ႤႤ(clientDetailList[i].LastName, 828, 871), AvailabilityCheck.ႤႤ(global::Ⴀ.Ⴀ.Ⴗ(txtSurname, 365, 311), 323, 280), 327, 264))
               continue;
             // A client with no postcode cannot match on name and postcode, so it is skipped before
             // the string checks.
@@ -277,7 +277,7 @@ namespace KennelMaster
               continue;
             if (!FindAnimalDialog.ႰႰ(clientDetailList[i].PostcodeZIP, BookingPopUp.ႰႳ(180393329, 1), 263, 324))
               continue;
-            if (!ManageAnimalTypePeakPeriodDialog.ႤႰ(AvailabilityCheck.ႤႤ(clientDetailList[i].PostcodeZIP, 818, 873), AvailabilityCheck.ႤႤ(global::Ⴀ.Ⴀ.Ⴗ(dcf, 219, 129), 405, 462), 981, 922))
+            if (!ManageAnimalTypePeakPeriodDialog.ႤႰ(AvailabilityCheck.ႤႤ(clientDetailList[i].PostcodeZIP, 818, 873), AvailabilityCheck.ႤႤ(global::Ⴀ.Ⴀ.Ⴗ(txtZipCode, 219, 129), 405, 462), 981, 922))
               continue;
           }
 

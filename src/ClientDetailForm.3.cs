@@ -13,15 +13,15 @@ namespace KennelMaster
         /// </summary>
         private bool SaveClientRecord()
         {
-            // When the check on deu's text holds, the value is reset to zero before saving.
-            if (MaintenanceSchedule.ႣႤ(deu.Text, 702, 685))
+            // When the check on nudClientValue's text holds, the value is reset to zero before saving.
+            if (MaintenanceSchedule.ႣႤ(nudClientValue.Text, 702, 685))
             {
-                deu.Value = 0m;
+                nudClientValue.Value = 0m;
             }
 
-            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(dbz.Text, BookingPopUp.ႰႳ(180393335, 7), 704, 655)
-                || global::Ⴀ.Ⴍ.ႣႣ(dbz.Text, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230484, 1), 734, 721)
-                || (ManageAnimalTypePeakPeriodDialog.ႤႰ(dcf.Text, BookingPopUp.ႰႳ(180393336, 8), 420, 491)
+            if (ManageAnimalTypePeakPeriodDialog.ႤႰ(txtSurname.Text, BookingPopUp.ႰႳ(180393335, 7), 704, 655)
+                || global::Ⴀ.Ⴍ.ႣႣ(txtSurname.Text, KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230484, 1), 734, 721)
+                || (ManageAnimalTypePeakPeriodDialog.ႤႰ(txtZipCode.Text, BookingPopUp.ႰႳ(180393336, 8), 420, 491)
                     && ManageAnimalTypePeakPeriodDialog.ႤႰ(dch.Text, BookingPopUp.ႰႳ(180393329, 1), 613, 554)))
             {
                 MessageBox.Show(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441888, 2), BookingPopUp.ႰႳ(180393389, 6), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -38,25 +38,25 @@ namespace KennelMaster
             try
             {
                 Validate();
-                ddm.EndEdit();
+                clientDetailsBindingSource.EndEdit();
                 // The order matters. Validate commits the value still being edited in the focused
                 // control, and EndEdit pushes the bound row into the DataSet. Only after both does
                 // UpdateAll write every pending change.
-                ddo.UpdateAll(ddl);
+                tableAdapterManager.UpdateAll(kMDataSet);
             }
             catch (DBConcurrencyException)
             {
                 MessageBox.Show(BookingPopUp.ႰႳ(180393536, 2), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 // The client number is read before the table is refilled, because the refill
                 // rebinds the controls and the text can change.
-                int clientId = Convert.ToInt32(dby.Text);
+                int clientId = Convert.ToInt32(txtClientID.Text);
                 if (Global.ShowArchivedData)
                 {
-                    ddn.Fill(ddl.ClientDetails);
+                    clientDetailsTableAdapter.Fill(kMDataSet.ClientDetails);
                 }
                 else
                 {
-                    ddn.FillByNonArchived(ddl.ClientDetails);
+                    clientDetailsTableAdapter.FillByNonArchived(kMDataSet.ClientDetails);
                 }
                 // Any failure while redisplaying is ignored. The save has already failed and the
                 // user has been told, so false is returned either way.
@@ -79,19 +79,19 @@ namespace KennelMaster
                 dfh = false;
                 if (Global.ShowArchivedData)
                 {
-                    ddn.Fill(ddl.ClientDetails);
+                    clientDetailsTableAdapter.Fill(kMDataSet.ClientDetails);
                 }
                 else
                 {
-                    ddn.FillByNonArchived(ddl.ClientDetails);
+                    clientDetailsTableAdapter.FillByNonArchived(kMDataSet.ClientDetails);
                 }
-                List<ClientDetail> clients = dfk.ClientDetails.OrderBy(str => str.ClientID).ToList();
+                List<ClientDetail> clients = dataContext.ClientDetails.OrderBy(str => str.ClientID).ToList();
                 // With no clients there is nothing to position on, so the current position is
                 // kept.
                 if (clients.Count > 0)
                 {
                     int lastClientId = clients[clients.Count - 1].ClientID;
-                    ddm.Position = ddm.Find(MaintenanceSchedule.ႤႳ(260614951, 0), lastClientId);
+                    clientDetailsBindingSource.Position = clientDetailsBindingSource.Find(MaintenanceSchedule.ႤႳ(260614951, 0), lastClientId);
                 }
             }
             return true;
@@ -104,13 +104,13 @@ namespace KennelMaster
         {
             if (Global.ShowArchivedData)
             {
-                dee.Fill(ddl.Animals);
+                animalsTableAdapter.Fill(kMDataSet.Animals);
             }
             else
             {
-                dee.FillByNonArchived(ddl.Animals);
+                animalsTableAdapter.FillByNonArchived(kMDataSet.Animals);
             }
-            KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(dck, 381, 358);
+            KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(cboPetSelector, 381, 358);
         }
 
         /// <summary>
@@ -121,13 +121,13 @@ namespace KennelMaster
         {
             if (Global.ShowArchivedData)
             {
-                dee.Fill(ddl.Animals);
+                animalsTableAdapter.Fill(kMDataSet.Animals);
             }
             else
             {
-                dee.FillByNonArchived(ddl.Animals);
+                animalsTableAdapter.FillByNonArchived(kMDataSet.Animals);
             }
-            KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(dck, 402, 393);
+            KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(cboPetSelector, 402, 393);
             SelectAnimal(selection);
         }
 
@@ -139,7 +139,7 @@ namespace KennelMaster
         {
             try
             {
-                BookingEditSuite.ႳႭ(dck, selection, 277, 324);
+                BookingEditSuite.ႳႭ(cboPetSelector, selection, 277, 324);
             }
             catch (Exception)
             {
@@ -155,7 +155,7 @@ namespace KennelMaster
             {
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 819, 807);
                 KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(429, 429);
-                dew(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393332, 4), null);
+                callBackWhenClosed(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393332, 4), null);
                 base.Dispose();
                 return;
             }
@@ -165,9 +165,9 @@ namespace KennelMaster
                 if (success)
                 {
                     // A new data context is created so that changes made in the dialog are read
-                    // fresh rather than from the old context. dfe is cleared with it.
-                    dfk = new KMLinqSQLDataContext();
-                    dfe = null;
+                    // fresh rather than from the old context. PrivateAnimalRow is cleared with it.
+                    dataContext = new KMLinqSQLDataContext();
+                    PrivateAnimalRow = null;
                     Ⴄ();
                     ShowClientRecord(recordId);
                 }
@@ -182,8 +182,8 @@ namespace KennelMaster
 
             if (formType == ServantFormTypes.AnimalDetails)
             {
-                dfk = new KMLinqSQLDataContext();
-                dfe = null;
+                dataContext = new KMLinqSQLDataContext();
+                PrivateAnimalRow = null;
                 Ⴄ();
                 if (success)
                 {
@@ -194,8 +194,8 @@ namespace KennelMaster
 
             if (formType == ServantFormTypes.PaymentRecord)
             {
-                dfk = new KMLinqSQLDataContext();
-                dfe = null;
+                dataContext = new KMLinqSQLDataContext();
+                PrivateAnimalRow = null;
                 Ⴄ();
                 ShowClientRecord(recordId);
                 return;
@@ -206,13 +206,13 @@ namespace KennelMaster
                 if (success)
                 {
                     // The vet returned by the dialog is located by its name, and its ID is written
-                    // to ႤႠ so that ShowSelectedVet can select it.
+                    // to txtVetID so that ShowSelectedVet can select it.
                     ClientDetailForm.ႳႰ vetMatch = new ClientDetailForm.ႳႰ();
                     vetMatch.Ⴐ = recordName;
-                    dfk = new KMLinqSQLDataContext();
-                    dfe = null;
+                    dataContext = new KMLinqSQLDataContext();
+                    PrivateAnimalRow = null;
                     Ⴄ();
-                    ႤႠ.Text = dff.Find(vetMatch.Ⴅ).ID.ToString();
+                    txtVetID.Text = dff.Find(vetMatch.Ⴅ).ID.ToString();
                     ShowSelectedVet();
                 }
                 else
@@ -237,12 +237,12 @@ namespace KennelMaster
         {
             // A new record is started only when the current client number is above zero. Otherwise
             // the call does nothing.
-            if (Convert.ToInt32(dby.Text) > 0)
+            if (Convert.ToInt32(txtClientID.Text) > 0)
             {
-                KennelMaster.ParentForm.ႨႭ(ddm, 365, 358);
+                KennelMaster.ParentForm.ႨႭ(clientDetailsBindingSource, 365, 358);
                 Ⴄ(this, new EventArgs());
-                // The value in deu is reset to zero for the new client.
-                deu.Value = 0m;
+                // The value in nudClientValue is reset to zero for the new client.
+                nudClientValue.Value = 0m;
             }
         }
 
@@ -251,19 +251,19 @@ namespace KennelMaster
             // The combo box items are added in the same order as dff. ShowSelectedVet relies on
             // this, using the index in dff as the combo index.
             dff = new List<VetDetail>();
-            dff = dfk.VetDetails.OrderBy(str => str.PracticeName).ToList();
-            dde.Items.Clear();
+            dff = dataContext.VetDetails.OrderBy(str => str.PracticeName).ToList();
+            cboVet.Items.Clear();
             foreach (VetDetail vet in dff)
             {
                 // The first practice is listed by name only. Every later one has its town
                 // appended.
                 if (dff.IndexOf(vet) == 0)
                 {
-                    dde.Items.Add(vet.PracticeName);
+                    cboVet.Items.Add(vet.PracticeName);
                 }
                 else
                 {
-                    dde.Items.Add(string.Concat(vet.PracticeName, KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293397, 5), vet.Town));
+                    cboVet.Items.Add(string.Concat(vet.PracticeName, KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293397, 5), vet.Town));
                 }
             }
         }
@@ -284,11 +284,11 @@ namespace KennelMaster
         {
             // Only a positive numeric vet ID is looked up. Anything else, or an ID with no
             // matching vet, clears the vet fields.
-            if (FindAnimalDialog.ႰႰ(ႤႠ.Text, BookingPopUp.ႰႳ(180393328, 0), 166, 229) && Convert.ToInt32(ႤႠ.Text) > 0)
+            if (FindAnimalDialog.ႰႰ(txtVetID.Text, BookingPopUp.ႰႳ(180393328, 0), 166, 229) && Convert.ToInt32(txtVetID.Text) > 0)
             {
                 foreach (VetDetail vet in dff)
                 {
-                    if (vet.ID != Convert.ToInt32(ႤႠ.Text))
+                    if (vet.ID != Convert.ToInt32(txtVetID.Text))
                     {
                         continue;
                     }
@@ -301,9 +301,9 @@ namespace KennelMaster
                     // dfj is true only while the selection is set here, so code that checks it can
                     // tell this change from a user's choice.
                     dfj = true;
-                    dde.SelectedIndex = index;
+                    cboVet.SelectedIndex = index;
                     dfj = false;
-                    ႤႠ.Text = dfg.ID.ToString();
+                    txtVetID.Text = dfg.ID.ToString();
                     dcw.Text = dfg.ContactNo;
                     ddb.Text = dfg.VetName;
                     ddc.Text = dfg.Address1;
@@ -316,7 +316,7 @@ namespace KennelMaster
                 }
             }
             ClearVetFields();
-            dde.Text = null;
+            cboVet.Text = null;
         }
 
         private void ClearContactFields()

@@ -38,7 +38,7 @@ namespace KennelMaster
                 }
                 // Opened from the main menu there is no caller to go back to, so the
                 // return-to-caller button is only shown when another screen opened this one.
-                if (this._parentForm is MainForm)
+                if (this.callingForm is MainForm)
                 {
                     this.btnReturnToCaller.Visible = false;
                     this.btnBack.Text = "";
@@ -50,7 +50,7 @@ namespace KennelMaster
                 }
                 // Cleared before touching the binding source so later CurrentChanged events
                 // refresh labels and animals; while it was true those refreshes were skipped.
-                this._formLoading = false;
+                this.populatingClient = false;
                 // With at least one client the first record is shown; with none a blank row is
                 // added and the form goes straight into new-client entry.
                 if (this.clientDetailsBindingSource.Count > 0)
@@ -58,9 +58,9 @@ namespace KennelMaster
                     this.cboClientSearch.Text = "";
                     this.LoadSelectedClient();
                     this.RefreshClientRow();
-                    this.labelBalance.Text = this._currentClient.AccountBalance.ToString("N2");
+                    this.labelBalance.Text = this.PrivateClientDetailsRow.AccountBalance.ToString("N2");
                     this.btnDelete.Enabled = true;
-                    if (this._currentClient.Archived)
+                    if (this.PrivateClientDetailsRow.Archived)
                     {
                         this.lblClientStatus.Text = "";
                     }
@@ -108,28 +108,28 @@ namespace KennelMaster
                 // Hidden before the callback so the caller's screen appears without this form
                 // drawn over it.
                 this.Visible = false;
-                if (this._parentForm is AnimalDetailsForm)
+                if (this.callingForm is AnimalDetailsForm)
                 {
                     // Each caller gets a different ID back: the animal for the animal screen, the
                     // client for the booking screen, or the selected index otherwise.
-                    this._closeCallBack.Invoke(ServantFormTypes.ClientDetail, true, this._currentAnimal.AnimalID, "", null);
+                    this.callBackWhenClosed.Invoke(ServantFormTypes.ClientDetail, true, this.PrivateAnimalRow.AnimalID, "", null);
                 }
-                else if (this._parentForm is ManageBookingForm)
+                else if (this.callingForm is ManageBookingForm)
                 {
                     // On the booking screen a null client means nothing usable was chosen, so
                     // false and 0 are passed back.
-                    if (this._currentClient != null)
+                    if (this.PrivateClientDetailsRow != null)
                     {
-                        this._closeCallBack.Invoke(ServantFormTypes.ClientDetail, true, this._currentClient.ClientID, "", null);
+                        this.callBackWhenClosed.Invoke(ServantFormTypes.ClientDetail, true, this.PrivateClientDetailsRow.ClientID, "", null);
                     }
                     else
                     {
-                        this._closeCallBack.Invoke(ServantFormTypes.ClientDetail, false, 0, "", null);
+                        this.callBackWhenClosed.Invoke(ServantFormTypes.ClientDetail, false, 0, "", null);
                     }
                 }
                 else
                 {
-                    this._closeCallBack.Invoke(ServantFormTypes.ClientDetail, false, SelectedIndex, "", null);
+                    this.callBackWhenClosed.Invoke(ServantFormTypes.ClientDetail, false, SelectedIndex, "", null);
                 }
                 // Handlers on the application parent form are removed before disposing; left
                 // attached, they would keep calling into a disposed form.
@@ -144,7 +144,7 @@ namespace KennelMaster
             {
                 this.Visible = false;
                 Application.DoEvents();
-                this._closeCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, "", null);
+                this.callBackWhenClosed.Invoke(ServantFormTypes.HomeButton, false, 0, "", null);
                 Global.AppParentForm.Resize -= new EventHandler(this.ParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.ReturnToMainMenu_Click);
                 this.toolTip.Dispose();
@@ -164,7 +164,7 @@ namespace KennelMaster
             this.btnBack.Enabled = false;
             this.btnReturnToCaller.Enabled = false;
             this.btnCancel.Enabled = true;
-            this.cboAnimal.Enabled = false;
+            this.cboPetSelector.Enabled = false;
             this.Text = "";
             this.txtSurname.Focus();
             // Set before the fields are cleared so clientDetailsBindingSource_CurrentChanged
@@ -181,7 +181,7 @@ namespace KennelMaster
             // already holds 0.
             this.nudClientValue.Value = 1;
             this.nudClientValue.Value = 0;
-            this.cboAnimal.SelectedItem = null;
+            this.cboPetSelector.SelectedItem = null;
             this.ClearClientFields();
             this.cboClientSearch.SelectedItem = null;
             this.ClearAnimalFields();
@@ -224,11 +224,11 @@ namespace KennelMaster
             }
             // From the booking screen, cancelling closes this form and returns false with ID 0;
             // elsewhere it only re-enables buttons.
-            if (this._parentForm is ManageBookingForm)
+            if (this.callingForm is ManageBookingForm)
             {
                 this.Visible = false;
                 Application.DoEvents();
-                this._closeCallBack.Invoke(ServantFormTypes.ClientDetail, false, 0, "", null);
+                this.callBackWhenClosed.Invoke(ServantFormTypes.ClientDetail, false, 0, "", null);
                 Global.AppParentForm.Resize -= new EventHandler(this.ParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.ReturnToMainMenu_Click);
                 base.Dispose();
@@ -267,9 +267,9 @@ namespace KennelMaster
                     }
                     else
                     {
-                        animalId = this._currentAnimal.AnimalID;
+                        animalId = this.PrivateAnimalRow.AnimalID;
                     }
-                    this._animalDetailsForm = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this._currentClient.ClientID, animalId);
+                    this._animalDetailsForm = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.PrivateClientDetailsRow.ClientID, animalId);
                     this._animalDetailsForm.MdiParent = Global.AppParentForm;
                     // Shown off-screen first, then moved into place once it has drawn and been
                     // scaled, so the user doesn't see it resize.
@@ -278,7 +278,7 @@ namespace KennelMaster
                     this._animalDetailsForm.Show();
                     Application.DoEvents();
                     this._animalDetailsForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
-                    if (this._parentForm is ManageBookingForm)
+                    if (this.callingForm is ManageBookingForm)
                     {
                         this._animalDetailsForm.HideBookingButton();
                     }
@@ -298,13 +298,13 @@ namespace KennelMaster
                 DataRowView rowView = this.animalsBindingSource.Current as DataRowView;
                 // A null Current, as with an empty list, throws here and is ignored, leaving the
                 // previous animal selected.
-                this._currentAnimal = rowView.Row as KMDataSet.AnimalsRow;
+                this.PrivateAnimalRow = rowView.Row as KMDataSet.AnimalsRow;
             }
             catch (Exception)
             { }
 
             // Booking is only offered when opened from the main menu or the booking screen.
-            if (this._parentForm is MainForm || this._parentForm is ManageBookingForm)
+            if (this.callingForm is MainForm || this.callingForm is ManageBookingForm)
             {
                 this.btnBookAnimal.Visible = true;
             }
@@ -315,13 +315,13 @@ namespace KennelMaster
 
             if (this.btnAnimalDetails.Text == "")
             {
-                this.cboAnimal.Enabled = true;
+                this.cboPetSelector.Enabled = true;
                 this.lblAnimalCount.Text = "" + this.animalsBindingSource.Count.ToString() + "";
                 this.btnBookAnimal.Text = "";
             }
             else
             {
-                this.cboAnimal.Enabled = false;
+                this.cboPetSelector.Enabled = false;
                 this.lblAnimalCount.Text = "";
                 this.btnBookAnimal.Text = "";
             }
@@ -339,12 +339,12 @@ namespace KennelMaster
                 if (!this._addingNewClient && this.clientDetailsBindingSource.Count > 0)
                 {
                     DataRowView rowView = this.clientDetailsBindingSource.Current as DataRowView;
-                    this._currentClient = rowView.Row as KMDataSet.ClientDetailsRow;
+                    this.PrivateClientDetailsRow = rowView.Row as KMDataSet.ClientDetailsRow;
                     // During loading the Shown handler does this refresh itself after clearing the
                     // loading flag.
-                    if (!this._formLoading)
+                    if (!this.populatingClient)
                     {
-                        if (this._currentClient.Archived)
+                        if (this.PrivateClientDetailsRow.Archived)
                         {
                             this.lblClientStatus.Text = "";
                             this.lblClientStatus.ForeColor = Color.Red;
@@ -355,13 +355,13 @@ namespace KennelMaster
                             this.lblClientStatus.ForeColor = Color.Green;
                         }
                         this.RefreshClientRow();
-                        this.labelBalance.Text = this._currentClient.AccountBalance.ToString("");
+                        this.labelBalance.Text = this.PrivateClientDetailsRow.AccountBalance.ToString("");
                         this.RefreshAnimals(this, new EventArgs());
                     }
                 }
                 else
                 {
-                    this._currentClient = null;
+                    this.PrivateClientDetailsRow = null;
                 }
                 this._changingClient = false;
             }
@@ -381,7 +381,7 @@ namespace KennelMaster
                 {
                     this.Visible = false;
                     Application.DoEvents();
-                    this._clientAccountsScreen = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this._currentClient.ClientID);
+                    this._clientAccountsScreen = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.PrivateClientDetailsRow.ClientID);
                     this._clientAccountsScreen.MdiParent = Global.AppParentForm;
                     this._clientAccountsScreen.Location = new Point(0, -1000);
                     this._clientAccountsScreen.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));

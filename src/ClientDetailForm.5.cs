@@ -34,20 +34,20 @@ namespace KennelMaster
                 {
                     // If the value cannot be converted, the catch below opens the vet window with
                     // -1 instead.
-                    dfb = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(ႤႠ, 706, 664), 341, 273), false);
+                    vetDialog = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(txtVetID, 706, 664), 341, 273), false);
                 }
                 catch (Exception)
                 {
-                    dfb = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), -1, false);
+                    vetDialog = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), -1, false);
                 }
-                TaskTypesTableAdapter.Ⴃ(dfb, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 874, 790);
+                TaskTypesTableAdapter.Ⴃ(vetDialog, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 874, 790);
                 System.Drawing.Point parentX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 1, 36);
                 int x = MailoutWizard.Ⴜ(ref parentX, 900, 941) + Global.AppParentForm.ChildFormXCoord + 40;
                 System.Drawing.Point parentY = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 298, 271);
                 // Places the child window 40 pixels right of and below the parent's child-form
                 // origin, offset from the parent's location.
-                dfb.Location = new System.Drawing.Point(x, PictureBoxZone.Ⴓ(ref parentY, 116, 102) + Global.AppParentForm.ChildFormYCoord + 40);
-                dfb.Show(Global.AppParentForm);
+                vetDialog.Location = new System.Drawing.Point(x, PictureBoxZone.Ⴓ(ref parentY, 116, 102) + Global.AppParentForm.ChildFormYCoord + 40);
+                vetDialog.Show(Global.AppParentForm);
                 // This form stays disabled while the vet window is open. If any step above throws,
                 // it is re-enabled so the user is not locked out.
                 this.Enabled = false;
@@ -64,16 +64,16 @@ namespace KennelMaster
             {
                 // Either flag suppresses the handler, so changes made while those flags are set do
                 // not update the vet selection.
-                if (dfi || dfj)
+                if (populatingClient || dfj)
                 {
                     return;
                 }
                 // A negative index means nothing is selected, and indexing the list with it would
                 // throw.
-                if (BookingEditSuite.ႰႼ(dde, 197, 222) >= 0)
+                if (BookingEditSuite.ႰႼ(cboVet, 197, 222) >= 0)
                 {
-                    int v = dff[BookingEditSuite.ႰႼ(dde, 331, 336)].ID;
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(ႤႠ, v.ToString(), 713, 709);
+                    int v = dff[BookingEditSuite.ႰႼ(cboVet, 331, 336)].ID;
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(txtVetID, v.ToString(), 713, 709);
                     Ⴈ();
                 }
             }
@@ -85,7 +85,7 @@ namespace KennelMaster
             try
             {
                 com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(dct, BookingPopUp.ႰႳ(180393330, 2), 347, 343);
-                dct.Text = ddl.AnimalTypes.FindByAnimalTypeID(TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(ႤႰ, 216, 130), 136, 204)).AnimalTypeName;
+                dct.Text = kMDataSet.AnimalTypes.FindByAnimalTypeID(TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(ႤႰ, 216, 130), 136, 204)).AnimalTypeName;
             }
             catch (Exception)
             {
@@ -159,11 +159,11 @@ namespace KennelMaster
                 {
                     // One path runs three calls in sequence. Otherwise the save routine is tried,
                     // and a false result keeps the user on this form.
-                    if (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(ddm, 116, 81) == 1 && TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(dby, 55, 109), 163, 231) < 0)
+                    if (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(clientDetailsBindingSource, 116, 81) == 1 && TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(txtClientID, 55, 109), 163, 231) < 0)
                     {
-                        ManageAccountTypes.ႰႣ(ddm, 758, 712);
+                        ManageAccountTypes.ႰႣ(clientDetailsBindingSource, 758, 712);
                         UserLoginsTableAdapter.ႠႷ(this, 579, 586);
-                        ReportsForm.ႠႥ(ddm, 503, 462);
+                        ReportsForm.ႠႥ(clientDetailsBindingSource, 503, 462);
                     }
                     else if (!this.Ⴀ())
                     {
@@ -178,7 +178,7 @@ namespace KennelMaster
             // the main menu.
             global::Ⴀ.Ⴀ.Ⴈ(this, false, 374, 354);
             MaintenancePeriodsTableAdapter.ႤႤ(948, 948);
-            dew(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393328, 0), null);
+            callBackWhenClosed(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393328, 0), null);
             // The handlers are removed before disposal so the parent does not call back into a
             // disposed form.
             Global.AppParentForm.Resize -= new System.EventHandler(ParentForm_Resize);
@@ -191,7 +191,7 @@ namespace KennelMaster
             int testID = 0;
             // This call runs before the connection check, so it happens even when the connection
             // is down.
-            ManageVaccineTypes.ႠႰ(dbz, 71, 50);
+            ManageVaccineTypes.ႠႰ(txtSurname, 71, 50);
             try
             {
                 if (!StaticMethods.CheckDatabaseConnection(false))
@@ -202,7 +202,7 @@ namespace KennelMaster
                 {
                     // The record is reloaded only after a successful save, using the ID read back
                     // from the form.
-                    testID = TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(dby, 973, 919), 987, 927);
+                    testID = TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(txtClientID, 973, 919), 987, 927);
                     ShowClientRecord(testID);
                 }
             }
@@ -230,13 +230,13 @@ namespace KennelMaster
         {
             global::Ⴀ.Ⴀ.Ⴈ(this, false, 105, 125);
             MaintenancePeriodsTableAdapter.ႤႤ(30, 30);
-            dew(ServantFormTypes.ClientDetail, false, 0, BookingPopUp.ႰႳ(180393336, 8), null);
+            callBackWhenClosed(ServantFormTypes.ClientDetail, false, 0, BookingPopUp.ႰႳ(180393336, 8), null);
             // Detaches the same parent handlers as the main-menu path, then disposes the owned
             // data objects before the form.
             FindAnimalDialog.ႰႳ(Global.AppParentForm, new System.EventHandler(ParentForm_Resize), 408, 437);
             ManageAnimalTypePeakPeriodDialog.ႤႤ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new System.EventHandler(ReturnToMainMenu_Click), 866, 886);
-            dfk.Dispose();
-            ddl.Dispose();
+            dataContext.Dispose();
+            kMDataSet.Dispose();
             base.Dispose();
         }
 
@@ -266,22 +266,22 @@ namespace KennelMaster
             {
                 // When checked, the toggle reverts to unchecked with black text. Otherwise it is
                 // set only if the check method allows it, and a warning is shown if not.
-                if (UserLoginsTableAdapter.Ⴜ(der, 124, 96))
+                if (UserLoginsTableAdapter.Ⴜ(chkArchived, 124, 96))
                 {
-                    der.Checked = false;
-                    dev.Text = ChargeObjectsTableAdapter.ႨႥ(653670777, 5);
-                    dev.ForeColor = System.Drawing.Color.Black;
+                    chkArchived.Checked = false;
+                    lblClientStatus.Text = ChargeObjectsTableAdapter.ႨႥ(653670777, 5);
+                    lblClientStatus.ForeColor = System.Drawing.Color.Black;
                 }
                 else if (this.Ⴗ())
                 {
-                    ListReportForm.ႣႥ(der, true, 931, 980);
-                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(dev, NetworkWizard.Ⴜ(882813351, 1), 441, 437);
-                    KennelStatusTableAdapter.Ⴜ(dev, ReturnObject.Ⴅ(927, 1012), 577, 614);
+                    ListReportForm.ႣႥ(chkArchived, true, 931, 980);
+                    com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(lblClientStatus, NetworkWizard.Ⴜ(882813351, 1), 441, 437);
+                    KennelStatusTableAdapter.Ⴜ(lblClientStatus, ReturnObject.Ⴅ(927, 1012), 577, 614);
                 }
                 else
                 {
                     ClientAccountPaymentsTableAdapter.Ⴈ(MaintenanceSchedule.ႤႳ(260615484, 2), BookingPopUp.ႰႳ(180393388, 7), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, 2, 22);
-                    ListReportForm.ႣႥ(der, false, 675, 724);
+                    ListReportForm.ႣႥ(chkArchived, false, 675, 724);
                 }
             }
             catch (Exception)
@@ -295,9 +295,9 @@ namespace KennelMaster
             {
                 // The numeric control is reset to zero when the test passes. Errors are swallowed
                 // so leaving the field never throws.
-                if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(deu, 796, 838), 80, 67))
+                if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(nudClientValue, 796, 838), 80, 67))
                 {
-                    deu.Value = new decimal(0);
+                    nudClientValue.Value = new decimal(0);
                 }
             }
             catch (Exception)
@@ -316,13 +316,13 @@ namespace KennelMaster
                 this.Ⴀ();
                 // The documents window is tied to the current client's ID and reports back through
                 // the same close callback as the vet window.
-                dfc = new ClientDocumentDialog(this, new CloseServantFormCallBackDelegate(this.Ⴍ), dfd.ClientID);
-                TaskTypesTableAdapter.Ⴃ(dfc, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 276, 360);
+                clientDocumentDialog = new ClientDocumentDialog(this, new CloseServantFormCallBackDelegate(this.Ⴍ), PrivateClientDetailsRow.ClientID);
+                TaskTypesTableAdapter.Ⴃ(clientDocumentDialog, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 276, 360);
                 System.Drawing.Point parentX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 550, 515);
                 int x = MailoutWizard.Ⴜ(ref parentX, 612, 589) + Global.AppParentForm.ChildFormXCoord + 40;
                 System.Drawing.Point parentY = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 661, 688);
-                dfc.Location = new System.Drawing.Point(x, PictureBoxZone.Ⴓ(ref parentY, 656, 642) + Global.AppParentForm.ChildFormYCoord + 40);
-                dfc.Show(Global.AppParentForm);
+                clientDocumentDialog.Location = new System.Drawing.Point(x, PictureBoxZone.Ⴓ(ref parentY, 656, 642) + Global.AppParentForm.ChildFormYCoord + 40);
+                clientDocumentDialog.Show(Global.AppParentForm);
                 this.Enabled = false;
             }
             catch

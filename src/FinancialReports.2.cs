@@ -12,13 +12,13 @@ namespace KennelMaster
     {
         private void FillFinance()
         {
-            var chargeObject = ccv.ChargeObjects.Select(c => c);
+            var chargeObject = dataContext.ChargeObjects.Select(c => c);
             List <ChargeObject> charges = chargeObject.ToList();
 
-            var chargePayment = ccv.ChargePayments.Select(c => c);
+            var chargePayment = dataContext.ChargePayments.Select(c => c);
             List<ChargePayment> payments = chargePayment.ToList();
 
-            var accountPayment = ccv.ClientAccountPayments.Select(a => a);
+            var accountPayment = dataContext.ClientAccountPayments.Select(a => a);
             List<ClientAccountPayment> accountPayments = accountPayment.ToList();
 
             // week is indexed 0 to 6, and only week[0] and week[6] are used as inclusive bounds.

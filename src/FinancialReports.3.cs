@@ -30,7 +30,7 @@ namespace KennelMaster
 
             // Every charge row is loaded and the date filter runs in memory, so the query sends no
             // date condition to SQL.
-            List<ChargeObject> oChargeObject = (from x in ccv.ChargeObjects
+            List<ChargeObject> oChargeObject = (from x in dataContext.ChargeObjects
                                                 select x).ToList();
 
             decimal income = 0;
@@ -69,10 +69,10 @@ namespace KennelMaster
                 return;
             }
 
-            List<ChargePayment> oChargePayment = (from x in ccv.ChargePayments
+            List<ChargePayment> oChargePayment = (from x in dataContext.ChargePayments
                                                    select x).ToList();
 
-            List<ClientAccountPayment> oClientAccountPayment = (from x in ccv.ClientAccountPayments
+            List<ClientAccountPayment> oClientAccountPayment = (from x in dataContext.ClientAccountPayments
                                                                  select x).ToList();
 
             decimal payments = 0;
@@ -122,7 +122,7 @@ namespace KennelMaster
             Application.DoEvents();
             // HomeButton tells the callback that the user asked for the main menu. The close path
             // passes FinancialReportsForm instead.
-            this.ccp(ServantFormTypes.HomeButton, false, 0, "Financial Reports Form", null);
+            this.masterCallBack(ServantFormTypes.HomeButton, false, 0, "Financial Reports Form", null);
             // Unhooking from the parent's Resize and menu Click events stops the long-lived parent
             // form from calling into this disposed form.
             Global.AppParentForm.Resize -= new EventHandler(this.ႨႷ);
@@ -210,7 +210,7 @@ namespace KennelMaster
             Application.DoEvents();
             // The close path reports its own form type, unlike the main-menu button, and then does
             // the same cleanup.
-            this.ccp(ServantFormTypes.FinancialReportsForm, false, 0, "Financial Reports Form", null);
+            this.masterCallBack(ServantFormTypes.FinancialReportsForm, false, 0, "Financial Reports Form", null);
             Global.AppParentForm.Resize -= new EventHandler(this.ႨႷ);
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.returnToMainMenu_Click);
             base.Dispose();
@@ -362,7 +362,7 @@ namespace KennelMaster
                 if (ced.SelectedIndex >= 0)
                 {
                     // This assumes ccs is in the same order as the combo box items.
-                    cct = ccs[ced.SelectedIndex];
+                    selectedClient = ccs[ced.SelectedIndex];
                     ceb.Enabled = true;
                 }
             }

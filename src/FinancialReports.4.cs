@@ -14,10 +14,10 @@ namespace KennelMaster
         // Clean-up resources used by Me form
         protected override void Dispose(bool disposing)
         {
-            // The dialog in ccw is disposed with this form.
+            // The dialog in components is disposed with this form.
             if (disposing)
-                if (ccw != null)
-                    ccw.Dispose();
+                if (components != null)
+                    components.Dispose();
             base.Dispose(disposing);
         }
 

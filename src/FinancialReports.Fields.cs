@@ -79,10 +79,6 @@ namespace KennelMaster
         internal System.Windows.Forms.GroupBox ceg;
         internal System.Windows.Forms.Label ceh;
         internal System.Windows.Forms.Button ႭႭ;
-        private System.ComponentModel.IContainer ccw { get { return components; } }
-        private KMLinqSQLDataContext ccv { get { return dataContext; } }
-        private CloseServantFormCallBackDelegate ccp { get { return masterCallBack; } }
         private List<ClientDetail> ccs { get { return debtors; } }
-        private ClientDetail cct { get { return selectedClient; } set { selectedClient = value; } }
     }
 }

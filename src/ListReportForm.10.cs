@@ -10,12 +10,12 @@ namespace KennelMaster
     {
         private void FillGuestList()
         {
-            ail = ManageKennelsDialog.ႰႣ(1754887353, 3);
+            reportTitle = ManageKennelsDialog.ႰႣ(1754887353, 3);
             DateTime reportDate = ReportsForm.ႠႰ(448, 415);
             string datePart = TitleTableAdapter.Ⴄ(ref reportDate, 979, 986);
             string separator = ChargeObjectsTableAdapter.ႨႥ(653687490, 5);
             DateTime reportTime = AnimalsTableAdapter.ႰႷ(98, 112);
-            aim = VacTypesTableAdapter.Ⴃ(datePart, separator, AccountTypesTableAdapter.Ⴜ(ref reportTime, 923, 1008), 549, 586);
+            reportSubtitle = VacTypesTableAdapter.Ⴃ(datePart, separator, AccountTypesTableAdapter.Ⴜ(ref reportTime, 923, 1008), 549, 586);
             // Column definitions in display order; each second value is the width used for that
             // column.
             aib = new List<Ⴀ.Ⴃ>();
@@ -68,7 +68,7 @@ namespace KennelMaster
             * Get the guest info from the split booking. Then construct guest data for report
             *---------------------------------------------------------------------------*/
             var nextCheckInQuery =
-                from bookingObject in aht.BookingObjects
+                from bookingObject in dataContext.BookingObjects
                 select bookingObject;
             // Convert to List
             List<BookingObject> bookings1 = nextCheckInQuery.ToList<BookingObject>();
@@ -86,7 +86,7 @@ namespace KennelMaster
             // Split rows are loaded for today and yesterday only, since the kennel is chosen from
             // one of those two dates.
             var nextCheckInQuery3 =
-                from splitBookings in aht.SplitBookingObjects
+                from splitBookings in dataContext.SplitBookingObjects
                 where splitBookings.BookingDate == DateTime.Today.Date ||
                 splitBookings.BookingDate == DateTime.Today.Date.AddDays(-1)
                 select splitBookings;
@@ -142,7 +142,7 @@ namespace KennelMaster
              * Fill all vital data to create a guest report.
              *-----------------------------------------------------------------*/
             var nextCheckInQuery2 =
-               from kennel in aht.Kennels
+               from kennel in dataContext.Kennels
                select kennel;
             List<Kennel> kennels = nextCheckInQuery2.ToList<Kennel>();
             try
@@ -182,7 +182,7 @@ namespace KennelMaster
                 strAry[7] = booking.Animal.ClientDetail.LastName;
                 strAry[8] = booking.EmergencyContactNo;
                 // Each row is added in sorted kennel order.
-                aid.Add(strAry);
+                reportRows.Add(strAry);
             }
         }
     }

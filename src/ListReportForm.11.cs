@@ -11,17 +11,17 @@ namespace KennelMaster
     public partial class ListReportForm : Form
     {
         /// <summary>
-        /// Builds arrivals then departures for reportDate into dataSource, one nine-cell string row
+        /// Builds arrivals then departures for reportDate into reportRows, one nine-cell string row
         /// per booking, with an all-blank row between the two groups when there are departures.
         /// </summary>
         private void LoadArrivalsAndDepartures()
         {
             reportTitle = "";
             // The chosen date replaces reportDate only when it differs from today and
-            // useSelectedDate is set; otherwise reportDate keeps its current value.
-            if (selectedDate != DateTime.Now.Date && useSelectedDate)
+            // printOnly is set; otherwise reportDate keeps its current value.
+            if (selectedDate != DateTime.Now.Date && printOnly)
                 reportDate = selectedDate.Date;
-            reportHeading = reportDate.DayOfWeek + "" + reportDate.ToLongDateString();
+            reportSubtitle = reportDate.DayOfWeek + "" + reportDate.ToLongDateString();
             columns = new List<ReportColumn>();
             columns.Add(new ReportColumn { HeaderText = "", Width = 100 });
             columns.Add(new ReportColumn { HeaderText = "", Width = 120 });
@@ -36,8 +36,8 @@ namespace KennelMaster
             string[] strArray2;
             List<BookingObject> bookingObjectList1 = new List<BookingObject>();
             List<BookingObject> bookingObjectList2 = new List<BookingObject>();
-            List<Kennel> list1 = ((IEnumerable<Kennel>) kennelData.Kennels.Select(ble => ble)).ToList<Kennel>();
-            List<BookingObject> list2 = ((IEnumerable<BookingObject>) kennelData.BookingObjects.OrderBy(a => a.Animal.ClientDetail.LastName)).ToList<BookingObject>();
+            List<Kennel> list1 = ((IEnumerable<Kennel>) dataContext.Kennels.Select(ble => ble)).ToList<Kennel>();
+            List<BookingObject> list2 = ((IEnumerable<BookingObject>) dataContext.BookingObjects.OrderBy(a => a.Animal.ClientDetail.LastName)).ToList<BookingObject>();
             List<BookingObject> bookingObjectList3 = new List<BookingObject>();
             List<BookingObject> bookingObjectList4 = new List<BookingObject>();
             for (int index = 0; index < list2.Count; ++index)
@@ -58,7 +58,7 @@ namespace KennelMaster
             }
             // Split rows are loaded for the report date and the day before, because a departure
             // may need the kennel held the previous night.
-            List<SplitBookingObject> list5 = ((IEnumerable<SplitBookingObject>) kennelData.SplitBookingObjects.Where(ble => ble.BookingDate.Date == reportDate.Date || ble.BookingDate.Date == reportDate.Date.AddDays(-1.0))).ToList<SplitBookingObject>();
+            List<SplitBookingObject> list5 = ((IEnumerable<SplitBookingObject>) dataContext.SplitBookingObjects.Where(ble => ble.BookingDate.Date == reportDate.Date || ble.BookingDate.Date == reportDate.Date.AddDays(-1.0))).ToList<SplitBookingObject>();
             foreach (BookingObject bookingObject in bookingObjectList1)
             {
                 // KennelID 0 marks a booking whose kennel is held in split rows, so its kennel for
@@ -147,7 +147,7 @@ namespace KennelMaster
                     else
                         strArray2[7] = "";
                     strArray2[8] = ble.Status;
-                    dataSource.Add(strArray2);
+                    reportRows.Add(strArray2);
                 }
             }
             if (bookingObjectList2.Count > 0)
@@ -162,7 +162,7 @@ namespace KennelMaster
                 strArray2[6] = "";
                 strArray2[7] = "";
                 strArray2[8] = "";
-                dataSource.Add(strArray2);
+                reportRows.Add(strArray2);
             }
             // With no departures there is nothing after the separator to add.
             if (bookingObjectList2.Count <= 0)
@@ -196,7 +196,7 @@ namespace KennelMaster
                 else
                     strArray2[7] = "";
                 strArray2[8] = ble.Status;
-                dataSource.Add(strArray2);
+                reportRows.Add(strArray2);
             }
         }
     }

@@ -11,18 +11,18 @@ namespace KennelMaster
         private void extractData()
         {
             reportTitle = "";
-            // bookingDate is replaced only when a date other than today is chosen and
-            // useSelectedDate is set; otherwise it keeps whatever value it already had.
+            // endDate is replaced only when a date other than today is chosen and
+            // printOnly is set; otherwise it keeps whatever value it already had.
             if (selectedDate != DateTime.Now.Date)
             {
-                if (useSelectedDate)
+                if (printOnly)
                 {
-                    bookingDate = selectedDate.Date;
+                    endDate = selectedDate.Date;
                 }
             }
             // The day name and short date are joined with no separator, so the heading reads as
             // "Monday" followed directly by the date.
-            reportHeading = bookingDate.DayOfWeek + "" + bookingDate.ToShortDateString();
+            reportSubtitle = endDate.DayOfWeek + "" + endDate.ToShortDateString();
 
             reportColumns = new List<ReportColumn>();
             reportColumns.Add(new ReportColumn { Title = "", Width = 100 });
@@ -39,10 +39,10 @@ namespace KennelMaster
 
             // All kennels are loaded once so that each row's kennel lookup runs in memory instead
             // of as a separate query.
-            var kennQuerable = kmdc.Kennels.Select(i => i);
+            var kennQuerable = dataContext.Kennels.Select(i => i);
             var kennList = kennQuerable.ToList();
 
-            var overBookQuery = from t in kmdc.BookingObjects
+            var overBookQuery = from t in dataContext.BookingObjects
                                 orderby t.Animal.ClientDetail.LastName
                                 select t;
 
@@ -52,19 +52,19 @@ namespace KennelMaster
 
             for (int i = 0; i < bookList.Count; i++)
             {
-                if (bookList[i].DateIn.Date == bookingDate.Date)
+                if (bookList[i].DateIn.Date == endDate.Date)
                 {
                     // Only bookings for which CheckBookingCollectDeliver returns non-empty text
                     // are listed. A booking that arrives and leaves on the report day goes into
                     // both lists.
-                    if (StaticMethods.CheckBookingCollectDeliver(this.kmdc, bookList[i].BookingID, Global.CheckInDeliver) != "")
+                    if (StaticMethods.CheckBookingCollectDeliver(this.dataContext, bookList[i].BookingID, Global.CheckInDeliver) != "")
                     {
                         bList.Add(bookList[i]);
                     }
                 }
-                if (bookList[i].DateOut.Date == bookingDate.Date)
+                if (bookList[i].DateOut.Date == endDate.Date)
                 {
-                    if (StaticMethods.CheckBookingCollectDeliver(this.kmdc, bookList[i].BookingID, Global.CheckInDeliver) != "")
+                    if (StaticMethods.CheckBookingCollectDeliver(this.dataContext, bookList[i].BookingID, Global.CheckInDeliver) != "")
                     {
                         bList2.Add(bookList[i]);
                     }
@@ -73,8 +73,8 @@ namespace KennelMaster
 
             // Split rows for the previous day are fetched as well because per-night departures
             // take their kennel from the last night stayed.
-            var splitQuery = from t in kmdc.SplitBookingObjects
-                             where t.BookingDate == bookingDate.Date || t.BookingDate == bookingDate.Date.AddDays(-1)
+            var splitQuery = from t in dataContext.SplitBookingObjects
+                             where t.BookingDate == endDate.Date || t.BookingDate == endDate.Date.AddDays(-1)
                              select t;
 
             var splitList = splitQuery.ToList();
@@ -88,7 +88,7 @@ namespace KennelMaster
                     {
                         // Arrivals take their kennel from the split row dated the report day. If
                         // several rows match, the last one wins.
-                        if (split.BookingID == item.BookingID && split.BookingDate.Date == bookingDate.Date)
+                        if (split.BookingID == item.BookingID && split.BookingDate.Date == endDate.Date)
                         {
                             item.KennelID = split.KennelID;
                         }
@@ -111,7 +111,7 @@ namespace KennelMaster
                         // stops that row from also being tested against the previous day.
                         if ((Global.PerDayCharging && !Global.PerDayOverlapBookings) || item.DayCare.Value)
                         {
-                            if (split.BookingDate.Date == bookingDate.Date)
+                            if (split.BookingDate.Date == endDate.Date)
                             {
                                 item.KennelID = split.KennelID;
                                 continue;
@@ -122,7 +122,7 @@ namespace KennelMaster
                         // 10th uses the split dated the 9th.
                         if ((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging)
                         {
-                            if (split.BookingDate.Date == bookingDate.Date.AddDays(-1))
+                            if (split.BookingDate.Date == endDate.Date.AddDays(-1))
                             {
                                 item.KennelID = split.KennelID;
                             }
@@ -140,13 +140,13 @@ namespace KennelMaster
                 }
                 catch (Exception ee) { }
 
-                // DateOut minus bookingDate is a TimeSpan, so arrivals with the shortest stay come
+                // DateOut minus endDate is a TimeSpan, so arrivals with the shortest stay come
                 // first.
-                foreach(var bli in bList.OrderBy(i => i.DateOut - bookingDate))
+                foreach(var bli in bList.OrderBy(i => i.DateOut - endDate))
                 {
                     var ss = new string[8];
                     ss[0] = Global.Kennel;
-                    ss[1] = StaticMethods.CheckBookingCollectDeliver(this.kmdc, bli.BookingID, Global.CheckInDeliver);
+                    ss[1] = StaticMethods.CheckBookingCollectDeliver(this.dataContext, bli.BookingID, Global.CheckInDeliver);
                     ss[2] = bli.Animal.ClientDetail.LastName;
                     ss[3] = bli.Animal.ClientDetail.TelHome;
                     ss[4] = bli.Animal.AnimalName;
@@ -162,10 +162,10 @@ namespace KennelMaster
                     catch (Exception) { ss[6] = "zzz"; }
                     ss[7] = "" + bli.BookingID;
 
-                    tabDelimitedText.Add(ss);
+                    reportRows.Add(ss);
 
                     // Each address entry is a one-element array added once per row, so that
-                    // addressText stays aligned index for index with tabDelimitedText.
+                    // exportRows stays aligned index for index with reportRows.
                     string[] sb = new string[1];
 
                     sb[0] = "";
@@ -218,7 +218,7 @@ namespace KennelMaster
                         }
                     }
 
-                    addressText.Add(sb);
+                    exportRows.Add(sb);
                 }
             
             try
@@ -233,19 +233,19 @@ namespace KennelMaster
             {
                 string[] s3 = new string[1];
                 s3[0] = "Staying (body)";
-                tabDelimitedText.Add(s3);
+                reportRows.Add(s3);
 
                 string[] s4 = new string[1];
                 s4[0] = "To Address (body)";
-                addressText.Add(s4);
+                exportRows.Add(s4);
             }
             
-                foreach(var item in bList2.OrderBy(i => i.DateOut - bookingDate))
+                foreach(var item in bList2.OrderBy(i => i.DateOut - endDate))
                 {
                     var ss = new string[8];
 
                     ss[0] = Global.Kennel;
-                    ss[1] = StaticMethods.CheckBookingCollectDeliver(this.kmdc, item.BookingID, Global.CheckInDeliver);
+                    ss[1] = StaticMethods.CheckBookingCollectDeliver(this.dataContext, item.BookingID, Global.CheckInDeliver);
                     ss[2] = item.Animal.ClientDetail.LastName;
                     ss[3] = item.Animal.ClientDetail.TelHome;
                     ss[4] = item.Animal.AnimalName;
@@ -259,7 +259,7 @@ namespace KennelMaster
                     catch (Exception e) { ss[6] = "zzz"; }
                     ss[7] = "" + item.BookingID;
 
-                    tabDelimitedText.Add(ss);
+                    reportRows.Add(ss);
 
                     string[] sb2 = new string[1];
 
@@ -310,7 +310,7 @@ namespace KennelMaster
                         }
                     }
 
-                    addressText.Add(sb2);
+                    exportRows.Add(sb2);
                 }
         }
     }

@@ -30,7 +30,7 @@ namespace KennelMaster
             columns.Add(new ListReportColumn(KMSQL.TableItem(KMSQL.dSet.ChargeObjects, KMDataSet.KONTRYCOLS.ChargeObjectName, KMerCons.CO_COLOUR), 100));
 
             // CreateTaskList calls AddListRow to add each row of the task list for the chosen day.
-            StaticMethods.CreateTaskList(db, date.Date, AddListRow, false, 0);
+            StaticMethods.CreateTaskList(dataContext, date.Date, AddListRow, false, 0);
         }
 
         private void AddListRow(BookingObject bo, string owner, string phone, string jBr, string bKeeper, string bVet
@@ -66,7 +66,7 @@ namespace KennelMaster
             columns.Add(new ListReportColumn("From", 150));
             columns.Add(new ListReportColumn("To", 100));
 
-            var kennelQuery = from k in db.Kennels select k;
+            var kennelQuery = from k in dataContext.Kennels select k;
 
             List<Kennel> kennels = kennelQuery.ToList();
 
@@ -79,7 +79,7 @@ namespace KennelMaster
             catch (Exception)
             { }
 
-            var istBookings = from q in db.SplitBookingObjects orderby q.BookingObject.Animal.AnimalType select q;
+            var istBookings = from q in dataContext.SplitBookingObjects orderby q.BookingObject.Animal.AnimalType select q;
 
             foreach (SplitBookingObject sbo in istBookings)
             {
@@ -131,7 +131,7 @@ namespace KennelMaster
             List<BookingObject> rs = new List<BookingObject>();
             List<SplitBookingObject> sBookings = new List<SplitBookingObject>();
 
-            var istBookings = from q in db.SplitBookingObjects orderby q.BookingObject.Animal.AnimalType select q;
+            var istBookings = from q in dataContext.SplitBookingObjects orderby q.BookingObject.Animal.AnimalType select q;
 
             foreach (SplitBookingObject sbo in istBookings)
             {
@@ -151,7 +151,7 @@ namespace KennelMaster
                 }
             }
 
-            var istadBookings = from q in db.BookingObjects select q;
+            var istadBookings = from q in dataContext.BookingObjects select q;
 
             List<BookingObject> fBookings = istadBookings.ToList();
 

@@ -17,7 +17,7 @@ namespace KennelMaster
             this.Visible = false;
             Application.DoEvents();
 
-            ahs(ServantFormTypes.ListReportForm, false, 0, "Custom Report", null);
+            masterFormCallBack(ServantFormTypes.ListReportForm, false, 0, "Custom Report", null);
 
             // Both handlers are removed before Dispose so the parent window's Resize and menu
             // events stop reaching a disposed form. A new delegate matches the subscribed one
@@ -34,7 +34,7 @@ namespace KennelMaster
             this.Visible = false;
             Application.DoEvents();
 
-            ahs(ServantFormTypes.HomeButton, false, 0, "Home", null);
+            masterFormCallBack(ServantFormTypes.HomeButton, false, 0, "Home", null);
 
             // This is the same teardown order as the exit button, but it reports HomeButton
             // instead of ListReportForm.
@@ -108,8 +108,8 @@ namespace KennelMaster
         {
             try
             {
-                // Form-level painting is skipped while aip is true.
-                if (aip == false)
+                // Form-level painting is skipped while printOnly is true.
+                if (printOnly == false)
                     PaintForm(e.Graphics);
             }
             catch (Exception ex)
@@ -122,14 +122,14 @@ namespace KennelMaster
             {
                 PaintReport(e.Graphics);
 
-                // The scrollbar is shown only when aih is greater than the picture's current
+                // The scrollbar is shown only when currentPage is greater than the picture's current
                 // height.
-                aig = ahk.Height;
+                totalPages = reportBox.Height;
 
-                if (aih > aig)
-                    ahl.Visible = true;
+                if (currentPage > totalPages)
+                    verticalScroller.Visible = true;
                 else
-                    ahl.Visible = false;
+                    verticalScroller.Visible = false;
             }
             catch (Exception ex)
             { }
@@ -141,12 +141,12 @@ namespace KennelMaster
             try
             {
                 // The offset is the hidden overflow split into 71 steps and scaled by the bar
-                // value. For example, aih 1000 and height 290 give 710, so 10 per step, and a
-                // value of 35 gives aii 350.
-                val = aih - ahk.Height;
+                // value. For example, currentPage 1000 and height 290 give 710, so 10 per step, and a
+                // value of 35 gives scrollOffset 350.
+                val = currentPage - reportBox.Height;
                 double num = (double)val / 71;
-                aii = (int)(num * ahl.Value);
-                ahk.Invalidate();
+                scrollOffset = (int)(num * verticalScroller.Value);
+                reportBox.Invalidate();
                 Application.DoEvents();
             }
             catch (Exception ex)
@@ -184,48 +184,48 @@ namespace KennelMaster
         {
             try
             {
-                // While ais is true, selection changes are ignored and the report is not rebuilt.
-                if (ais == true)
+                // While firstPaint is true, selection changes are ignored and the report is not rebuilt.
+                if (firstPaint == true)
                     return;
 
                 // No selection (index -1) leaves the current report unchanged.
-                if (ahn.SelectedIndex < 0)
+                if (ddlGroupBy.SelectedIndex < 0)
                     return;
 
-                if (ahu == 1)
+                if (version == 1)
                 {
-                    aik = aij[ahn.SelectedIndex];
+                    selectedClient = clients[ddlGroupBy.SelectedIndex];
                 }
-                else if (ahu == 3 | ahu == 12 | ahu == 14)
+                else if (version == 3 | version == 12 | version == 14)
                 {
                     try
                     {
                         // Text that will not parse as a date falls back to today rather than
                         // aborting the update.
-                        aia = DateTime.Parse(ahn.Text);
+                        endDate = DateTime.Parse(ddlGroupBy.Text);
                     }
                     catch (Exception)
                     {
-                        aia = DateTime.Today;
+                        endDate = DateTime.Today;
                     }
                 }
-                else if (ahu == 10 | ahu == 11)
+                else if (version == 10 | version == 11)
                 {
-                    // Entries before ahv count back through the current year. For example, with
-                    // ahv 3, index 1 gives month 2 of this year.
-                    if (ahn.SelectedIndex < ahv)
+                    // Entries before currentMonth pageIndex back through the current selectedYear. For example, with
+                    // currentMonth 3, index 1 gives selectedMonth 2 of this selectedYear.
+                    if (ddlGroupBy.SelectedIndex < currentMonth)
                     {
-                        ahx = ahv - ahn.SelectedIndex;
-                        ahy = DateTime.Today.Year;
+                        selectedMonth = currentMonth - ddlGroupBy.SelectedIndex;
+                        selectedYear = DateTime.Today.Year;
                     }
                     else
                     {
-                        // Later entries wrap into the previous year. With ahv 3, index 3 gives
-                        // month 12 and index 5 gives month 10 of last year.
-                        ahx = 12 - (ahn.SelectedIndex - ahv);
+                        // Later entries wrap into the previous selectedYear. With currentMonth 3, index 3 gives
+                        // selectedMonth 12 and index 5 gives selectedMonth 10 of last selectedYear.
+                        selectedMonth = 12 - (ddlGroupBy.SelectedIndex - currentMonth);
 
                         var tempBreed = DateTime.Today;
-                        ahy = tempBreed.Year - 1;
+                        selectedYear = tempBreed.Year - 1;
                     }
                 }
 
@@ -254,7 +254,7 @@ namespace KennelMaster
                 // kinds export nothing.
                 templatePath = "Custom Report";
 
-                if (ahu == 10)
+                if (version == 10)
                 {
                     headers = new List<string>();
                     headers.Add(MaintenanceSchedule.ႤႨ(832484516, 4));
@@ -294,17 +294,17 @@ namespace KennelMaster
                     if (File.Exists(templatePath) == false)
                         templatePath = Global.TemplateFolderPath + KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102287589, 1);
 
-                    StaticMethods.ExportDataToExcel(templatePath, BookingPopUp.ႰႳ(180393330, 2), Global.KennelName, NetworkWizard.Ⴜ(882805666, 6) + ((MonthTypes)ahx).ToString() + KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230493, 8) + ahy.ToString(), headers, 7, 15, aie, false, true);
+                    StaticMethods.ExportDataToExcel(templatePath, BookingPopUp.ႰႳ(180393330, 2), Global.KennelName, NetworkWizard.Ⴜ(882805666, 6) + ((MonthTypes)selectedMonth).ToString() + KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230493, 8) + selectedYear.ToString(), headers, 7, 15, summaryRows, false, true);
                 }
-                else if (ahu == 11)
+                else if (version == 11)
                 {
                     templatePath = Global.TemplateFolderPath + MaintenanceSchedule.ႤႳ(260621775, 7);
                     if (File.Exists(templatePath) == false)
                         templatePath = Global.TemplateFolderPath + BookingPopUp.ႰႳ(180409318, 0);
 
-                    StaticMethods.ExportDataToExcel(templatePath, BookingPopUp.ႰႳ(180393336, 8), Global.KennelName, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425070, 2) + ((MonthTypes)ahx).ToString() + KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230484, 1) + ahy.ToString(), null, 7, 8, aid, false, true);
+                    StaticMethods.ExportDataToExcel(templatePath, BookingPopUp.ႰႳ(180393336, 8), Global.KennelName, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200425070, 2) + ((MonthTypes)selectedMonth).ToString() + KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230484, 1) + selectedYear.ToString(), null, 7, 8, reportRows, false, true);
                 }
-                else if (ahu == 12)
+                else if (version == 12)
                 {
                     templatePath = Global.TemplateFolderPath + KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194733, 1);
                     if (File.Exists(templatePath) == false)
@@ -315,7 +315,7 @@ namespace KennelMaster
                     for (int paymentType = 0; paymentType < 4; paymentType++)
                     {
                         if (UpdatePaymentTypeReport(paymentType))
-                            StaticMethods.ExportDataToExcel(templatePath, BookingPopUp.ႰႳ(180393331, 3), Global.KennelName, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200424982, 5) + ((PaymentTypes)paymentType).ToString().ToUpper() + KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194806, 2) + aia.ToLongDateString(), null, 7, 7, aid, false, true);
+                            StaticMethods.ExportDataToExcel(templatePath, BookingPopUp.ႰႳ(180393331, 3), Global.KennelName, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200424982, 5) + ((PaymentTypes)paymentType).ToString().ToUpper() + KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194806, 2) + endDate.ToLongDateString(), null, 7, 7, reportRows, false, true);
                     }
                 }
             }

@@ -10,35 +10,35 @@ namespace KennelMaster
         private void LoadClientList()
         {
             IOrderedQueryable<ClientDetail> source;
-            this.aij = new List<ClientDetail>();
-            source = this.aht.ClientDetails.OrderBy(c => c.LastName);
-            this.aij = source.ToList<ClientDetail>();
-            this.ahn.Items.Clear();
+            this.clients = new List<ClientDetail>();
+            source = this.dataContext.ClientDetails.OrderBy(c => c.LastName);
+            this.clients = source.ToList<ClientDetail>();
+            this.ddlGroupBy.Items.Clear();
             foreach (ClientDetail detail in source)
             {
-                this.ahn.Items.Add(string.Concat(new object[] { detail.LastName, NetworkWizard.Ⴜ(882805697, 6), detail.ClientID, MaintenanceSchedule.ႤႨ(832485150, 6) }));
+                this.ddlGroupBy.Items.Add(string.Concat(new object[] { detail.LastName, NetworkWizard.Ⴜ(882805697, 6), detail.ClientID, MaintenanceSchedule.ႤႨ(832485150, 6) }));
             }
-            this.ais = false;
+            this.firstPaint = false;
         }
 
         private void LoadClientBookings()
         {
             string[] strArray;
-            this.ail = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653687429, 2);
+            this.reportTitle = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653687429, 2);
             // With no client chosen, the method returns here and leaves the title and rows as they
             // were.
-            if (this.aik == null)
+            if (this.selectedClient == null)
             {
                 return;
             }
-            this.aim = string.Concat(new object[] { NetworkWizard.Ⴜ(882805704, 1), this.aik.ClientID, MaintenanceSchedule.ႤႳ(260621634, 2), this.aik.LastName });
+            this.reportSubtitle = string.Concat(new object[] { NetworkWizard.Ⴜ(882805704, 1), this.selectedClient.ClientID, MaintenanceSchedule.ႤႳ(260621634, 2), this.selectedClient.LastName });
             // Every booking is loaded and then filtered in memory. The list is ordered by check-in
             // date, latest first, and the rows keep that order.
-            List<BookingObject> list = this.aht.BookingObjects.OrderByDescending(c => c.DateIn.Date).ToList<BookingObject>();
+            List<BookingObject> list = this.dataContext.BookingObjects.OrderByDescending(c => c.DateIn.Date).ToList<BookingObject>();
             List<BookingObject> list2 = new List<BookingObject>();
             for (int i = 0; i < list.Count; i++)
             {
-                if (list[i].Animal.ClientID != this.aik.ClientID)
+                if (list[i].Animal.ClientID != this.selectedClient.ClientID)
                 {
                     continue;
                 }
@@ -57,7 +57,7 @@ namespace KennelMaster
                 }
             }
             this.aib = new List<Ⴀ.Ⴃ> { new Ⴀ.Ⴃ { Ⴍ = "#", Ⴅ = 100 }, new Ⴀ.Ⴃ { Ⴍ = "Animal Type", Ⴅ = 130 }, new Ⴀ.Ⴃ { Ⴍ = "Animal Name", Ⴅ = 160 }, new Ⴀ.Ⴃ { Ⴍ = "Check-in", Ⴅ = 110 }, new Ⴀ.Ⴃ { Ⴍ = "Check-Out", Ⴅ = 110 }, new Ⴀ.Ⴃ { Ⴍ = "Nights", Ⴅ = 80 } };
-            this.aid = new List<string[]>();
+            this.reportRows = new List<string[]>();
             // Each row's six cells must follow the column order set above.
             for (int j = 0; j < list2.Count; j++)
             {
@@ -67,7 +67,7 @@ namespace KennelMaster
                 strArray[3] = list2[j].DateIn.Date.ToShortDateString();
                 strArray[4] = list2[j].DateOut.Date.ToShortDateString();
                 strArray[5] = list2[j].NoDays.ToString();
-                this.aid.Add(strArray);
+                this.reportRows.Add(strArray);
             }
         }
 
@@ -80,7 +80,7 @@ namespace KennelMaster
             List<BookingObject> rs = new List<BookingObject>();
             List<SplitBookingObject> sBookings = new List<SplitBookingObject>();
 
-            var istBookings = from q in db.SplitBookingObjects orderby q.BookingObject.Animal.AnimalType select q;
+            var istBookings = from q in dataContext.SplitBookingObjects orderby q.BookingObject.Animal.AnimalType select q;
 
             foreach (SplitBookingObject sbo in istBookings)
             {
@@ -100,7 +100,7 @@ namespace KennelMaster
                 }
             }
 
-            var istadBookings = from q in db.BookingObjects select q;
+            var istadBookings = from q in dataContext.BookingObjects select q;
 
             List<BookingObject> fBookings = istadBookings.ToList();
 

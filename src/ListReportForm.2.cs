@@ -14,101 +14,101 @@ namespace KennelMaster
         {
             // A new data context on each load, so the report reads current rows instead of
             // entities cached by an earlier load.
-            aht = new KMLinqSQLDataContext();
-            ail = BookingPopUp.ႰႳ(180393328, 0);
+            dataContext = new KMLinqSQLDataContext();
+            reportTitle = BookingPopUp.ႰႳ(180393328, 0);
             // The row and column heading lists start empty, so each report fills them from scratch
             // and nothing carries over from the last one.
-            aid = new List<string[]>();
+            reportRows = new List<string[]>();
             aib = new List<Ⴀ.Ⴃ>();
 
-            switch (ahu)
+            switch (version)
             {
                 case 0:
                     Ⴃ();
                     // Both panels are redrawn and pending messages pumped so the new report shows
                     // before control returns.
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 1:
-                    ahm.Text = ChargeObjectsTableAdapter.ႨႥ(653687781, 3);
-                    ahm.Visible = true;
-                    ahn.Visible = true;
+                    labelHeader.Text = ChargeObjectsTableAdapter.ႨႥ(653687781, 3);
+                    labelHeader.Visible = true;
+                    ddlGroupBy.Visible = true;
                     ႰႨ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 3:
-                    ahm.Text = ChargeObjectsTableAdapter.ႰႷ(1200425308, 5);
-                    ahm.Visible = true;
-                    ahn.Visible = true;
+                    labelHeader.Text = ChargeObjectsTableAdapter.ႰႷ(1200425308, 5);
+                    labelHeader.Visible = true;
+                    ddlGroupBy.Visible = true;
                     ႰႷ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 8:
                     Ⴍ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 10:
-                    ahm.Text = VetDetailsTableAdapter.Ⴈ(886214873, 7);
-                    ahm.Visible = true;
-                    ahn.Visible = true;
+                    labelHeader.Text = VetDetailsTableAdapter.Ⴈ(886214873, 7);
+                    labelHeader.Visible = true;
+                    ddlGroupBy.Visible = true;
                     ႰႰ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 11:
-                    ahm.Text = VetDetailsTableAdapter.Ⴈ(886214876, 2);
-                    ahm.Visible = true;
-                    ahn.Visible = true;
+                    labelHeader.Text = VetDetailsTableAdapter.Ⴈ(886214876, 2);
+                    labelHeader.Visible = true;
+                    ddlGroupBy.Visible = true;
                     ႰႣ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 12:
-                    ahm.Text = ChargeObjectsTableAdapter.ႰႷ(1200425306, 3);
-                    ahm.Visible = true;
-                    ahn.Visible = true;
+                    labelHeader.Text = ChargeObjectsTableAdapter.ႰႷ(1200425306, 3);
+                    labelHeader.Visible = true;
+                    ddlGroupBy.Visible = true;
                     ႰႤ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 13:
-                    // This report hides ahm and ahn; the other titled cases show them again, since
+                    // This report hides labelHeader and ddlGroupBy; the other titled cases show them again, since
                     // the state persists between loads.
-                    ahm.Visible = false;
-                    ahn.Visible = false;
+                    labelHeader.Visible = false;
+                    ddlGroupBy.Visible = false;
                     Ⴗ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 14:
-                    ahm.Text = ChargeObjectsTableAdapter.ႰႷ(1200425305, 0);
-                    ahm.Visible = true;
-                    ahn.Visible = true;
-                    // Only this report uses aif, so it is reset here before ႰႳ fills it.
-                    aif = new List<string[]>();
+                    labelHeader.Text = ChargeObjectsTableAdapter.ႰႷ(1200425305, 0);
+                    labelHeader.Visible = true;
+                    ddlGroupBy.Visible = true;
+                    // Only this report uses exportRows, so it is reset here before ႰႳ fills it.
+                    exportRows = new List<string[]>();
                     ႰႳ();
-                    ahg.Invalidate();
-                    ahk.Invalidate();
+                    fullPageBox.Invalidate();
+                    reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
@@ -116,14 +116,14 @@ namespace KennelMaster
                     break;
             }
 
-            // ahl is shown only when aih exceeds aig, and hidden when they are equal.
-            if (aih <= aig)
+            // verticalScroller is shown only when currentPage exceeds totalPages, and hidden when they are equal.
+            if (currentPage <= totalPages)
             {
-                ahl.Visible = false;
+                verticalScroller.Visible = false;
             }
             else
             {
-                ahl.Visible = true;
+                verticalScroller.Visible = true;
             }
         }
 
@@ -131,12 +131,12 @@ namespace KennelMaster
         {
             // Printing sets both subtitles afresh and rebuilds the headings, because each printed
             // page is drawn from scratch.
-            ail = BookingPopUp.ႰႳ(180393334, 6);
-            aim = BookingPopUp.ႰႳ(180393336, 8);
-            aid = new List<string[]>();
+            reportTitle = BookingPopUp.ႰႳ(180393334, 6);
+            reportSubtitle = BookingPopUp.ႰႳ(180393336, 8);
+            reportRows = new List<string[]>();
             aib = new List<Ⴀ.Ⴃ>();
 
-            switch (ahu)
+            switch (version)
             {
                 case 0:
                     Ⴃ();
@@ -221,7 +221,7 @@ namespace KennelMaster
                     break;
 
                 case 14:
-                    aif = new List<string[]>();
+                    exportRows = new List<string[]>();
                     ႰႳ();
                     Ⴗ(e);
                     break;
@@ -237,7 +237,7 @@ namespace KennelMaster
 
             // Every booking row is loaded and filtered in memory: Current bookings of any date,
             // plus Booked ones whose DateIn falls on today's date.
-            var ps = from ht in aht.BookingObjects
+            var ps = from ht in dataContext.BookingObjects
                      select ht;
 
             List<BookingObject> pq = ps.ToList();
@@ -255,7 +255,7 @@ namespace KennelMaster
                 }
             }
 
-            var xs = from ot in aht.SplitBookingObjects
+            var xs = from ot in dataContext.SplitBookingObjects
                      where ot.BookingDate == DateTime.Today.Date
                      select ot;
 
@@ -272,7 +272,7 @@ namespace KennelMaster
                 {
                     try
                     {
-                        // This sets KennelID on the entity tracked by aht, so a later
+                        // This sets KennelID on the entity tracked by dataContext, so a later
                         // SubmitChanges on the same context would also write the split-booking
                         // kennel back to the booking.
                         BookingObject booking = bookings[j];
@@ -313,8 +313,8 @@ namespace KennelMaster
                 g.DrawImage(KennelMaster.Properties.Resources.CopperLogoSmall2, 1055, 55, 65, 33);
                 g.DrawString(ChargeObjectsTableAdapter.ႰႷ(1200425288, 0), fontTitle, Brushes.Brown, new Point(970, 25));
                 g.DrawString(Global.KennelName, fontHeading, Brushes.Black, new Point(50, 25));
-                g.DrawString(ail, fontSubHeading, Brushes.Black, new Point(50, 70));
-                g.DrawString(aim, fontSubHeading, Brushes.Blue, new Point(50, 95));
+                g.DrawString(reportTitle, fontSubHeading, Brushes.Black, new Point(50, 70));
+                g.DrawString(reportSubtitle, fontSubHeading, Brushes.Blue, new Point(50, 95));
 
                 int columnMarginV = 70;
                 int yLine = 135;

@@ -26,24 +26,24 @@ namespace KennelMaster
 
             try
             {
-                graphics.DrawString(aio.ToString(), font,
+                graphics.DrawString(pageNumber.ToString(), font,
                     GoodsServicesTableAdapter.GetBrush(925, 973), new Point(1100, 770));
 
-                for (rowIndex = 0; rowIndex < aid.Count; rowIndex++)
+                for (rowIndex = 0; rowIndex < reportRows.Count; rowIndex++)
                 {
-                    row = aid[rowIndex];
+                    row = reportRows[rowIndex];
                     int rowBottom = y;
-                    if (aif != null && FindAnimalDialog.CompareStrings(aif[rowIndex][0], AnimalChargesTableAdapter.GetString(1102290335, 6), 831, 892))
-                        rowBottom = y + 25 * aif[rowIndex].Count();
+                    if (exportRows != null && FindAnimalDialog.CompareStrings(exportRows[rowIndex][0], AnimalChargesTableAdapter.GetString(1102290335, 6), 831, 892))
+                        rowBottom = y + 25 * exportRows[rowIndex].Count();
                     // Rows start at y = 170 and a page breaks before the row is drawn once it or
                     // its remark lines would reach 700, so the footer area from 730 stays clear.
                     if (y >= 700 || (rowBottom >= 700 && y > 170))
                     {
                         // The page number drawn next is one higher. The row where the break
                         // happened is remembered so the next page starts from it.
-                        aio++;
+                        pageNumber++;
 
-                        ain = aid.IndexOf(row);
+                        pageIndex = reportRows.IndexOf(row);
 
                         e.HasMorePages = true;
                         return;
@@ -51,7 +51,7 @@ namespace KennelMaster
 
                     // On a continued page, rows before the stored index were already printed and
                     // are skipped. When the index is 0, every row prints.
-                    if (ain == 0 || aid.IndexOf(row) > ain - 1)
+                    if (pageIndex == 0 || reportRows.IndexOf(row) > pageIndex - 1)
                     {
                         for (cellIndex = 0; cellIndex < row.Count(); cellIndex++)
                         {
@@ -63,10 +63,10 @@ namespace KennelMaster
                             x = x + aib[cellIndex].Width;
                         }
 
-                        if (aif != null)
+                        if (exportRows != null)
                         {
-                            // The remarks in aif are matched to the rows in aid by rowIndex.
-                            remarks = aif[rowIndex];
+                            // The remarks in exportRows are matched to the rows in reportRows by rowIndex.
+                            remarks = exportRows[rowIndex];
 
                             if (FindAnimalDialog.CompareStrings(remarks[0], AnimalChargesTableAdapter.GetString(1102290335, 6), 831, 892))
                             {
@@ -76,9 +76,9 @@ namespace KennelMaster
                                 {
                                     y = y + 25;
 
-                                    // Remark positions are scaled by air, but row cells are not.
+                                    // Remark positions are scaled by scaleFactor, but row cells are not.
                                     graphics.DrawString(remarks[remarkIndex], font,
-                                        GoodsServicesTableAdapter.GetBrush(944, 992), new Point((int)(air * x), (int)(air * y)));
+                                        GoodsServicesTableAdapter.GetBrush(944, 992), new Point((int)(scaleFactor * x), (int)(scaleFactor * y)));
                                 }
                             }
                         }
@@ -89,10 +89,10 @@ namespace KennelMaster
 
                     // The index is reset after the last row so the next print run starts at the
                     // first row.
-                    if (row == aid.Last())
+                    if (row == reportRows.Last())
                     {
                         e.HasMorePages = false;
-                        ain = 0;
+                        pageIndex = 0;
                     }
                 }
 

@@ -13,9 +13,9 @@ namespace KennelMaster
     {
 
         /// <summary>
-        /// Draws one kennel sheet per call, for the booking at the resume point held in count. The
+        /// Draws one kennel sheet per call, for the booking at the resume point held in pageIndex. The
         /// caller is expected to pass the same sorted list on every PrintPage event of a job, since
-        /// count is an index into it. An empty list draws nothing and leaves HasMorePages
+        /// pageIndex is an index into it. An empty list draws nothing and leaves HasMorePages
         /// untouched.
         /// </summary>
         public void KennelSheetPrintPage(PrintPageEventArgs e, List<BookingObject> sortedBookingsList)
@@ -26,8 +26,8 @@ namespace KennelMaster
 
                 // Kennels and vet details are read in full once per page, and the per-booking
                 // lookups below search these lists in memory.
-                var kennelList = (from k in aht.Kennels select k).ToList();
-                var vetDetailList = (from VetDetail v in aht.VetDetails select v).ToList();
+                var kennelList = (from k in dataContext.Kennels select k).ToList();
+                var vetDetailList = (from VetDetail v in dataContext.VetDetails select v).ToList();
 
                 Color paleGrey = Color.FromArgb(64, 64, 64);
 
@@ -80,7 +80,7 @@ namespace KennelMaster
 
                             // From the branch conditions, Integer holds whole years and
                             // SecondInteger months. Whole years with no spare months are shown as
-                            // years; an animal under a year old with at least one month is shown
+                            // years; an animal under a selectedYear old with at least one selectedMonth is shown
                             // in months; any mix of years and months falls through to the else
                             // branch.
                             if (age.Boolean && age.SecondInteger == 0)
@@ -105,15 +105,15 @@ namespace KennelMaster
                             ageUnit = NetworkWizard.Ⴜ(882805532, 5);
                         }
 
-                        // The count field carries the paging state between PrintPage events: zero
+                        // The pageIndex field carries the paging state between PrintPage events: zero
                         // means starting from the first booking, otherwise it holds the index of
                         // the first booking not yet drawn. Bookings with a lower index are walked
                         // past without drawing, so the age and vet work above is repeated for them
                         // on every page.
-                        if (count == 0 || sortedBookingsList.IndexOf(booking) > count - 1)
+                        if (pageIndex == 0 || sortedBookingsList.IndexOf(booking) > pageIndex - 1)
                         {
                             // The reprint flag allows exactly one booking per call. The first
-                            // booking reached is drawn; the next one records its index in count,
+                            // booking reached is drawn; the next one records its index in pageIndex,
                             // sets HasMorePages and returns, so the print engine raises another
                             // PrintPage event that resumes at that booking.
                             if (!reprint)
@@ -122,7 +122,7 @@ namespace KennelMaster
                                 // object appears twice in the list, the resume point is the
                                 // earlier position and paging can repeat that booking instead of
                                 // moving forward.
-                                count = sortedBookingsList.IndexOf(booking);
+                                pageIndex = sortedBookingsList.IndexOf(booking);
                                 e.HasMorePages = true;
                                 return;
                             }
@@ -382,7 +382,7 @@ namespace KennelMaster
                             // Tasks and medication are queried per booking through the data
                             // context, so each one runs a query when enumerated. Tasks are
                             // enumerated twice, once to draw and again by Count.
-                            var tasks = from v in aht.TaskObjects
+                            var tasks = from v in dataContext.TaskObjects
                                         where v.BookingID == booking.BookingID
                                         select v;
 
@@ -444,7 +444,7 @@ namespace KennelMaster
 
                             yPos += 5;
 
-                            var medications = from v in aht.MedicationRecordObjects
+                            var medications = from v in dataContext.MedicationRecordObjects
                                               where v.BookingID == booking.BookingID
                                               select v;
 
@@ -476,14 +476,14 @@ namespace KennelMaster
                             reprint = false;
                         }
 
-                        // Reaching the last booking ends the job and resets count to zero so the
+                        // Reaching the last booking ends the job and resets pageIndex to zero so the
                         // next print run starts from the first booking. This check sits outside
                         // the drawing block, so it also runs when the last booking was only walked
                         // past.
                         if (booking == sortedBookingsList.Last())
                         {
                             e.HasMorePages = false;
-                            count = 0;
+                            pageIndex = 0;
                         }
                     }
                 }

@@ -29,7 +29,7 @@ namespace KennelMaster
         private void printBoldTitles(Graphics g)
         {
             // show the top heading text
-            ahf.Text = ail;
+            listLoadBox.Text = reportTitle;
 
             // define a bold font for the headings
             Font f = new Font(Global.DefaultFont, 13, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -40,14 +40,14 @@ namespace KennelMaster
                 int yPos = 30; // start position for y
                 foreach (ReportColumn p in aib)
                 {
-                    // All positions are logical units multiplied by the scale air. For example, x
-                    // 130 at air 1.5 is drawn at pixel 195.
-                    g.DrawString(p.text, f, Brushes.Black, new Point((int)(air * xPos), (int)(air * yPos)));
+                    // All positions are logical units multiplied by the scale scaleFactor. For example, x
+                    // 130 at scaleFactor 1.5 is drawn at pixel 195.
+                    g.DrawString(p.text, f, Brushes.Black, new Point((int)(scaleFactor * xPos), (int)(scaleFactor * yPos)));
                     xPos = xPos + p.colWidth;
                 }
 
                 // print a line under the headings
-                g.DrawLine(Pens.Black, new Point((int)(air * 30), (int)(air * yPos + 20)), new Point((int)(air * xPos), (int)(air * yPos + 20)));
+                g.DrawLine(Pens.Black, new Point((int)(scaleFactor * 30), (int)(scaleFactor * yPos + 20)), new Point((int)(scaleFactor * xPos), (int)(scaleFactor * yPos + 20)));
 
                 // when the totals columns aren't null prints the totals headings
                 if (aic != null)
@@ -68,18 +68,18 @@ namespace KennelMaster
                         // The totals block sits at a fixed logical y of 520, whatever the number
                         // of detail rows.
                         yPos = 520;
-                        g.DrawLine(Pens.Black, new Point((int)(air * 30), (int)(air * yPos)), new Point((int)(air * (x + 30)), (int)(air * yPos)));
+                        g.DrawLine(Pens.Black, new Point((int)(scaleFactor * 30), (int)(scaleFactor * yPos)), new Point((int)(scaleFactor * (x + 30)), (int)(scaleFactor * yPos)));
                         yPos += 5;
 
                         // print totals headings
                         foreach (ReportColumn p in aic)
                         {
-                            g.DrawString(p.text, f, Brushes.Black, new Point((int)(air * xPos), (int)(air * yPos)));
+                            g.DrawString(p.text, f, Brushes.Black, new Point((int)(scaleFactor * xPos), (int)(scaleFactor * yPos)));
                             xPos = xPos + p.colWidth;
                         }
 
                         // print a line under the totals headings
-                        g.DrawLine(Pens.Black, new Point((int)(air * 30), (int)(air * yPos + 20)), new Point((int)(air * xPos), (int)(air * yPos + 20)));
+                        g.DrawLine(Pens.Black, new Point((int)(scaleFactor * 30), (int)(scaleFactor * yPos + 20)), new Point((int)(scaleFactor * xPos), (int)(scaleFactor * yPos + 20)));
                     }
                 }
             }
@@ -94,15 +94,15 @@ namespace KennelMaster
         //
         // ListReportForm Method - printDetail
         //
-        // Prints the report lines (from aid)
+        // Prints the report lines (from reportRows)
         //
         //**********************************************************
         private void printDetail(Graphics g)
         {
             int x = 30;
-            // Rows start 10 units down, shifted up by the scroll offset aii. Adding aii back at
-            // the end makes aih the full content height whatever the scroll position.
-            int y = 10 - aii;
+            // Rows start 10 units down, shifted up by the scroll offset scrollOffset. Adding scrollOffset back at
+            // the end makes currentPage the full content height whatever the scroll position.
+            int y = 10 - scrollOffset;
 
             // define a regular font for the report lines
             Font f = new Font(Global.DefaultFont, 13, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -110,27 +110,27 @@ namespace KennelMaster
             try
             {
                 // Process each line
-                for (int j = 0; j < aid.Count; j++)
+                for (int j = 0; j < reportRows.Count; j++)
                 {
-                    string[] line = aid[j];
+                    string[] line = reportRows[j];
 
                     // Process each column of the line
                     for (int i = 0; i < line.Count(); i++)
                     {
                         // Column i is advanced by aib[i].colWidth, so no row may hold more entries
                         // than there are columns in aib.
-                        g.DrawString(line[i], f, Brushes.Black, new Point((int)(air * x), (int)(air * y)));
+                        g.DrawString(line[i], f, Brushes.Black, new Point((int)(scaleFactor * x), (int)(scaleFactor * y)));
                         
                         // Move right before printing next column
                         x = x + aib[i].colWidth;
                     }
 
                     // Print the additional lines for this row
-                    if (aif != null)
+                    if (exportRows != null)
                     {
-                        // aif is indexed in step with aid, so it needs at least as many entries as
-                        // aid.
-                        string[] extra = aif[j];
+                        // exportRows is indexed in step with reportRows, so it needs at least as many entries as
+                        // reportRows.
+                        string[] extra = exportRows[j];
                         // A row whose first extra entry equals this marker string prints no extra
                         // lines.
                         if (extra[0] != "UNREADABLE")
@@ -141,7 +141,7 @@ namespace KennelMaster
                             for (int k = 0; k < extra.Count(); k++)
                             {
                                 y = y + 20;
-                                g.DrawString(extra[k], f, Brushes.Black, new Point((int)(air * x), (int)(air * y)));
+                                g.DrawString(extra[k], f, Brushes.Black, new Point((int)(scaleFactor * x), (int)(scaleFactor * y)));
                             }
                         }
                     }
@@ -152,7 +152,7 @@ namespace KennelMaster
                 }
 
                 // keep track of hight of the lines
-                aih = y + aii;
+                currentPage = y + scrollOffset;
             }
             finally
             {
@@ -170,8 +170,8 @@ namespace KennelMaster
         //**********************************************************
         private void loadData()
         {
-            ail = "Top 50 Clients By Animals Checked In Today";
-            aim = String.Format("{0:" + DateFormat + "}", DateTime.Now.Date);
+            reportTitle = "Top 50 Clients By Animals Checked In Today";
+            reportSubtitle = String.Format("{0:" + DateFormat + "}", DateTime.Now.Date);
 
             // define the report columns
             aib = new List<ReportColumn>();
@@ -186,7 +186,7 @@ namespace KennelMaster
             List<string[]> rows = new List<string[]>();
 
             // get the bookings
-            List<BookingObject> objB = (from c in aht.BookingObjects
+            List<BookingObject> objB = (from c in dataContext.BookingObjects
                                         select c).ToList();
 
             // keep only the completed and current bookings
@@ -202,13 +202,13 @@ namespace KennelMaster
                 objBC.Add(objB[i]);
             }
 
-            List<ClientDetail> objC = (from c in aht.ClientDetails
+            List<ClientDetail> objC = (from c in dataContext.ClientDetails
                                        select c).ToList();
 
             // The unpaid filter runs in the database. The bookings and clients are loaded in full
             // and filtered in memory.
             IQueryable<ChargeObject> itemsC =
-                (from i in aht.ChargeObjects
+                (from i in dataContext.ChargeObjects
                  where i.PaymentStatus != "Paid"
                  select i);
             
@@ -258,7 +258,7 @@ namespace KennelMaster
                 // add the client when bookings were found
                 if (tcount > 0)
                 {
-                    // The six entries follow the column order of aib. The count sits at index 2,
+                    // The six entries follow the column order of aib. The pageIndex sits at index 2,
                     // which the sort relies on.
                     string[] dataline = new string[6];
                     dataline[0] = objC[z].ClientID.ToString();
@@ -274,7 +274,7 @@ namespace KennelMaster
             }
 
             // Sort Report by most animals descending
-            aid = rows.OrderByDescending(x => int.Parse(x[2])).Take(50).ToList();
+            reportRows = rows.OrderByDescending(x => int.Parse(x[2])).Take(50).ToList();
         }
         #endregion Methods
     } // Class ListReportForm

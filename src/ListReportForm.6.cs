@@ -15,14 +15,14 @@ namespace KennelMaster
         #region Private Functions
         /// <summary>
         /// Lists clients with a nonzero balance, each with the latest qualifying payment found.
-        /// Results go to aid sorted by displayed debt, largest first.
+        /// Results go to reportRows sorted by displayed debt, largest first.
         /// </summary>
         void LoadOutstandingBalances ( )
         {
-            ail = VetDetailsTableAdapter.Ⴈ(886214753, 3);
+            reportTitle = VetDetailsTableAdapter.Ⴈ(886214753, 3);
             DateTime system_date = ReportsForm.ႠႰ(312, 359);
             DateTime report_date = BookingChargeForm.ႭႠႠ(ref system_date, 849, 880);
-            aim = AccountTypesTableAdapter.Ⴜ(ref report_date, 105, 3);
+            reportSubtitle = AccountTypesTableAdapter.Ⴜ(ref report_date, 105, 3);
 
             aib = new List < Ⴀ.Ⴃ > ( );
 
@@ -35,15 +35,15 @@ namespace KennelMaster
             List<string[]> list = new List<string[]>();
 
             var cds =
-                from c in aht.ClientDetails
+                from c in dataContext.ClientDetails
                 select c;
 
             var charges =
-                from c in aht.ChargePayments
+                from c in dataContext.ChargePayments
                 select c;
 
             var account_payments =
-                from p in (aht.ClientAccountPayments)
+                from p in (dataContext.ClientAccountPayments)
                 select p;
 
             foreach (var c in cds)
@@ -122,7 +122,7 @@ namespace KennelMaster
 
             // Sorts on the balance text parsed back to decimal, so ToString and Convert must use
             // the same culture or parsing can fail.
-            aid = list.OrderByDescending(f => Convert.ToDecimal(f[2])).ToList();
+            reportRows = list.OrderByDescending(f => Convert.ToDecimal(f[2])).ToList();
         }
         /// <summary>
         /// Lists every charge with a nonzero write-off, grouped by client through the ClientID
@@ -130,10 +130,10 @@ namespace KennelMaster
         /// </summary>
         void LoadWriteOffs ( )
         {
-            ail = ManageKennelsDialog.ႰႣ(1754887448, 5);
+            reportTitle = ManageKennelsDialog.ႰႣ(1754887448, 5);
             DateTime system_date = ReportsForm.ႠႰ(333, 274);
             DateTime report_date = BookingChargeForm.ႭႠႠ(ref system_date, 783, 814);
-            aim = AccountTypesTableAdapter.Ⴜ(ref report_date, 578, 552);
+            reportSubtitle = AccountTypesTableAdapter.Ⴜ(ref report_date, 578, 552);
 
             aib = new List < Ⴀ.Ⴃ > ( );
 
@@ -150,9 +150,9 @@ namespace KennelMaster
                                , Ⴅ = 130 } );
             aib.Add ( new Ⴀ.Ⴃ ( ){ Ⴍ = ChargeObjectsTableAdapter.ႰႷ(1200425409, 0),   Ⴅ = 150 } );
 
-            aid = new List < string[] > ( );
+            reportRows = new List < string[] > ( );
             var charges =
-                from ChargeObject c in ( aht.ChargeObjects )
+                from ChargeObject c in ( dataContext.ChargeObjects )
                 orderby c.ClientID
                 select c;
 
@@ -194,35 +194,35 @@ namespace KennelMaster
                 // WriteOffDate.Value throws if a written-off charge has no write-off date.
                 item [ 6 ] = list [ ii ].WriteOffDate.Value.ToShortDateString (  );
 
-                aid.Add ( item );
+                reportRows.Add ( item );
             }
         }
         /// <summary>
-        /// Fills the picker with thirteen months, counting back from month ahv, so the first and
-        /// last entries are the same month a year apart.
+        /// Fills the picker with thirteen months, counting back from selectedMonth currentMonth, so the first and
+        /// last entries are the same selectedMonth a selectedYear apart.
         /// </summary>
         void LoadMonths()
         {
-            ahn.Items.Clear();
+            ddlGroupBy.Items.Clear();
             for (int jj = 0; jj < 13; jj++)
             {
-                // Wraps past January into the previous year, e.g. ahv = 3, jj = 4 gives month 11
-                // of year ahw - 1.
-                if (ahv - jj > 0)
-                    ahn.Items.Add(SplitAvailabilityCheck.ႭႭ((MonthTypes) (ahv - jj), VetDetailsTableAdapter.Ⴈ(886230482, 7), ahw, 532, 611));
+                // Wraps past January into the previous selectedYear, e.g. currentMonth = 3, jj = 4 gives selectedMonth 11
+                // of selectedYear currentYear - 1.
+                if (currentMonth - jj > 0)
+                    ddlGroupBy.Items.Add(SplitAvailabilityCheck.ႭႭ((MonthTypes) (currentMonth - jj), VetDetailsTableAdapter.Ⴈ(886230482, 7), currentYear, 532, 611));
                 else
-                    ahn.Items.Add(SplitAvailabilityCheck.ႭႭ((MonthTypes) (ahv - jj + 12), VetDetailsTableAdapter.Ⴈ(886230485, 0), (ahw - 1).ToString(), 291, 340));
+                    ddlGroupBy.Items.Add(SplitAvailabilityCheck.ႭႭ((MonthTypes) (currentMonth - jj + 12), VetDetailsTableAdapter.Ⴈ(886230485, 0), (currentYear - 1).ToString(), 291, 340));
             }
 
-            // ais is cleared only after the list has been rebuilt.
-            ais = false;
+            // firstPaint is cleared only after the list has been rebuilt.
+            firstPaint = false;
         }//LoadMonths
         /// <summary>
         /// Fills the picker with 31 dates, using jj as the day offset from today's date.
         /// </summary>
         void LoadDays()
         {
-            ahn.Items.Clear();
+            ddlGroupBy.Items.Clear();
 
             for (int jj = 0; jj < 31; jj++)
             {
@@ -230,10 +230,10 @@ namespace KennelMaster
                 // later entries.
                 DateTime today = ReportsForm.ႠႰ(832, 799);
                 DateTime d = GlobalConstantsTableAdapter.Ⴗ(ref today, jj, 671, 667);
-                ahn.Items.Add(AccountTypesTableAdapter.Ⴜ(ref d, 738, 648));
+                ddlGroupBy.Items.Add(AccountTypesTableAdapter.Ⴜ(ref d, 738, 648));
             }
 
-            ais = false;
+            firstPaint = false;
         }
         #endregion
     }

@@ -10,11 +10,11 @@ namespace KennelMaster
 {
     public partial class ListReportForm : Form
     {
-        //Builds the Income report for the selected month, including the Totals area at the bottom
+        //Builds the Income report for the selected selectedMonth, including the Totals area at the bottom
         private void IncomeReportByMonth()
         {
             reportTitle = KMDataSetTableAdapters.AnimalChargesTableAdapter.title(1102290244, 2);
-            reportPeriod = ((MonthTypes)month).ToString() + KMDataSetTableAdapters.VetDetailsTableAdapter.title(886230482, 7) + year.ToString();
+            reportSubtitle = ((MonthTypes)selectedMonth).ToString() + KMDataSetTableAdapters.VetDetailsTableAdapter.title(886230482, 7) + selectedYear.ToString();
 
             var data = from p in dataContext.ChargeObjects
                        orderby p.InvoiceDate descending
@@ -25,10 +25,10 @@ namespace KennelMaster
 
             for (int j = 0; j < IncomeSet.Count; j++)
             {
-                // Only invoices with a date in the chosen year and month are kept; undated
+                // Only invoices with a date in the chosen selectedYear and selectedMonth are kept; undated
                 // invoices are skipped, which is why InvoiceDate.Value is read later without a
                 // check. Rows stay newest first.
-                if (IncomeSet[j].InvoiceDate.HasValue && (IncomeSet[j].InvoiceDate.Value.Year == year) && (IncomeSet[j].InvoiceDate.Value.Month == month))
+                if (IncomeSet[j].InvoiceDate.HasValue && (IncomeSet[j].InvoiceDate.Value.Year == selectedYear) && (IncomeSet[j].InvoiceDate.Value.Month == selectedMonth))
                 {
                     ReportSet.Add(IncomeSet[j]);
                 }
@@ -60,8 +60,8 @@ namespace KennelMaster
             decimal totalOutstanding = 0;
             //
 
-            setList = new List<string[]>();
-            exportSetList = new List<string[]>();
+            reportRows = new List<string[]>();
+            summaryRows = new List<string[]>();
             int i = 0;
             for (i = 0; i < ReportSet.Count; i++)
             {
@@ -234,8 +234,8 @@ namespace KennelMaster
                 tempExcel[14] = outstanding.ToString();
                 totalOutstanding += outstanding;
 
-                setList.Add(temp);
-                exportSetList.Add(tempExcel);
+                reportRows.Add(temp);
+                summaryRows.Add(tempExcel);
             }
             totalList = new List<ReportColumn>();
             // Totals start with one wide label cell whose width spans the columns on the left that

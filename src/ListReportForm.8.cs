@@ -9,12 +9,12 @@ namespace KennelMaster
 {
     public partial class ListReportForm : Form
     {
-        private KMLinqSQLDataContext myDB { get { return aht; } }
+        private KMLinqSQLDataContext myDB { get { return dataContext; } }
 
-        private DateTime aDate { get { return aia; } }
+        private DateTime aDate { get { return endDate; } }
         private List<ColumnHeader> OverallHdr { get { return aib; } set { aib = value; } }
         private List<ColumnHeader> TotalHdr { get { return aic; } set { aic = value; } }
-        private List<string[]> TotalData { get { return aid; } set { aid = value; } }
+        private List<string[]> TotalData { get { return reportRows; } set { reportRows = value; } }
 
         private string CurrFileName;
         private string AcctTypeNames;

@@ -10,19 +10,19 @@ namespace KennelMaster
     {
         private void InitliazeVariableValues()   // REPORT DIFFERENT VARIABLES INITIALISATION
         {
-            ail = "Vet Details";
-            aim = ((MonthTypes)ahx).ToString() + " - " + ahy.ToString();
+            reportTitle = "Vet Details";
+            reportSubtitle = ((MonthTypes)selectedMonth).ToString() + " - " + selectedYear.ToString();
 
             /* Charge Payments Start */
-            var chargePaymentData = from chargePayments in aht.ChargePayments
-                                    where chargePayments.DatePaid.Year == ahy && chargePayments.DatePaid.Month == ahx &&
+            var chargePaymentData = from chargePayments in dataContext.ChargePayments
+                                    where chargePayments.DatePaid.Year == selectedYear && chargePayments.DatePaid.Month == selectedMonth &&
                                     chargePayments.Type != "Deposit" // to exclude deposits
                                     orderby chargePayments.DatePaid descending
                                     select chargePayments;
 
             /* Client Account Payments (Deposits) Start */
-            var clientAccountPayments = from payments in aht.ClientAccountPayments
-                                        where payments.PaymentDate.Value.Year == ahy && payments.PaymentDate.Value.Month == ahx &&
+            var clientAccountPayments = from payments in dataContext.ClientAccountPayments
+                                        where payments.PaymentDate.Value.Year == selectedYear && payments.PaymentDate.Value.Month == selectedMonth &&
                                         payments.PaymentType != "Deposit Type"
                                         orderby payments.PaymentDate.Value descending
                                         select payments;
@@ -42,7 +42,7 @@ namespace KennelMaster
 
             // Rows are shown in the order they are added: charge payments first, then the
             // headings, then account payments, each newest first.
-            this.aid = new List<string[]>();
+            this.reportRows = new List<string[]>();
             foreach (ChargePayment cp in chargePaymentData)
             {
                 // Each row needs eight cells, one for each column in aib, in the same order.
@@ -60,10 +60,10 @@ namespace KennelMaster
                 //STEP3 Calculating total sum in loops.
                 total = total + cp.Amount.Value;
 
-                aid.Add(cpString);
+                reportRows.Add(cpString);
             }
             // Count() runs its own query before the loop below, so the two heading rows are added
-            // only when the month has account payments. With none, the list ends after the charge
+            // only when the selectedMonth has account payments. With none, the list ends after the charge
             // payments.
             if (clientAccountPayments.Count() > 0)
             {
@@ -76,7 +76,7 @@ namespace KennelMaster
                 tmp1[5] = "--------";
                 tmp1[6] = "";
                 tmp1[7] = "------";
-                this.aid.Add(tmp1);
+                this.reportRows.Add(tmp1);
                 string[] tmp2 = new string[8];
                 tmp2[0] = "Date";
                 tmp2[1] = "--------";
@@ -86,7 +86,7 @@ namespace KennelMaster
                 tmp2[5] = "";
                 tmp2[6] = "Type";
                 tmp2[7] = "";
-                this.aid.Add(tmp2);
+                this.reportRows.Add(tmp2);
             }
 
             // Enumerating the query runs it again, after the Count() call above.
@@ -104,7 +104,7 @@ namespace KennelMaster
                 total = total + cap.Amount.Value;
                 capString[6] = cap.PaymentType;
                 capString[7] = cap.POSRcptChqNo; // cheque number                                                           
-                this.aid.Add(capString);
+                this.reportRows.Add(capString);
             }
 
             this.aic = new List<Column>();

@@ -132,7 +132,7 @@ namespace KennelMaster
                 this.labelInfo.Text = "WITHDRAWAL";
                 this.exportButton.Visible = true;
                 this.labelInfo.Visible = true;
-                // The withdrawal and day-count reports are exported rather than printed, so the
+                // The withdrawal and day-pageIndex reports are exported rather than printed, so the
                 // print button is hidden and the export button and info label shown instead.
                 this.printButton.Visible = false;
             }

@@ -16,9 +16,9 @@ namespace KennelMaster
             
                 List<ClientDetail> ClientInfo = new List<ClientDetail>();
 
-                // The context is also stored in afv, so afv still refers to it after the using
+                // The context is also stored in dataContext, so dataContext still refers to it after the using
                 // block has disposed it.
-                using (var context = (afv = new KMLinqSQLDataContext()))
+                using (var context = (dataContext = new KMLinqSQLDataContext()))
                 {
                     if (emails)
                     {
@@ -90,7 +90,7 @@ namespace KennelMaster
 
             List<ClientDetail> ClientInfo = new List<ClientDetail>();
 
-            using (var context = (afv = new KMLinqSQLDataContext()))
+            using (var context = (dataContext = new KMLinqSQLDataContext()))
             {
                 if (emails)
                 {
@@ -177,18 +177,18 @@ namespace KennelMaster
 
                 Application.DoEvents();
 
-                afi = new FindClientDialog(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
+                findClientDialog = new FindClientDialog(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
 
                 // Child forms use the parent's scale factor on both axes, so they scale the same
                 // way as the MDI parent.
-                afi.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
+                findClientDialog.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
 
                 // The dialog is shown owned by the parent, offset 40 pixels inside the parent's
                 // child area, so it stays above the parent window.
-                afi.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, 
+                findClientDialog.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, 
                     Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
                 
-                afi.Show(Global.AppParentForm);
+                findClientDialog.Show(Global.AppParentForm);
             }
             catch (Exception)
             {
@@ -213,19 +213,19 @@ namespace KennelMaster
 
                    Application.DoEvents();
 
-                   afj = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
+                   manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
 
-                   afj.MdiParent = Global.AppParentForm;
+                   manageBookingForm.MdiParent = Global.AppParentForm;
 
                    // The form is placed off screen while Show runs its load. It is moved into the
                    // child area only once Show has returned.
-                   afj.Location = new Point(0, -1000);  //We want to make it invisible until fully loaded
+                   manageBookingForm.Location = new Point(0, -1000);  //We want to make it invisible until fully loaded
 
-                   afj.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
+                   manageBookingForm.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
 
-                afj.Show();
+                manageBookingForm.Show();
                 
-                afj.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                manageBookingForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -250,21 +250,21 @@ namespace KennelMaster
 
                 Application.DoEvents();
 
-                afk = new BookingCalendar(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
+                bookingCalendar = new BookingCalendar(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
 
-                afk.MdiParent = Global.AppParentForm;
+                bookingCalendar.MdiParent = Global.AppParentForm;
 
-                afk.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
+                bookingCalendar.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
                
-                afk.Location = new Point(0, -1000);  //We want to make it invisible until fully loaded
+                bookingCalendar.Location = new Point(0, -1000);  //We want to make it invisible until fully loaded
 
-                afk.Show();
+                bookingCalendar.Show();
 
-                afk.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                bookingCalendar.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
 
                 // readyToUse is set only after the calendar has been shown and moved into place,
                 // so it cannot act as ready while still loading off screen.
-                afk.readyToUse = true;                 
+                bookingCalendar.readyToUse = true;                 
             }
             catch (Exception)
             {
@@ -287,14 +287,14 @@ namespace KennelMaster
 
                 Application.DoEvents();
 
-                afl = new AvailabilityCheck(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
+                availabilityCheck = new AvailabilityCheck(this, new CloseServantFormCallBackDelegate(OnCloseServantForm));
 
-                afl.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
+                availabilityCheck.AutoScaleDimensions = new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor);
 
-                afl.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
+                availabilityCheck.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
                     Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
                 
-                afl.Show(Global.AppParentForm);
+                availabilityCheck.Show(Global.AppParentForm);
             }
             catch (Exception)
             {

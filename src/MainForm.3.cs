@@ -30,10 +30,10 @@ namespace KennelMaster
 
                     // The callback Ⴄ is passed to the child screen, which receives it when it
                     // closes.
-                    afg = new ClientDetailForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    clientDetailForm = new ClientDetailForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
 
 
-                BookingCalendar.ႭႤ(afg, Global.AppParentForm, 274, 325);
+                BookingCalendar.ႭႤ(clientDetailForm, Global.AppParentForm, 274, 325);
 
 
 
@@ -41,15 +41,15 @@ namespace KennelMaster
                      // The form is first given the point (0, -1000), above the visible screen
                      // area, and only moved to the child coordinates after scaling and the
                      // following call. Keep that final placement last.
-                     global::Ⴀ.Ⴄ.apz(afg, new Point(0, -1000), 134, 175);
+                     global::Ⴀ.Ⴄ.apz(clientDetailForm, new Point(0, -1000), 134, 175);
                      // Scales the child by the parent's ChildScaleFactor on both axes, so a factor
                      // of 1.25 grows an 800 x 600 form to 1000 x 750.
-                     KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afg, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 729, 677);
+                     KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(clientDetailForm, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 729, 677);
 
 
-                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(afg, 141, 249);
+                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(clientDetailForm, 141, 249);
 
-                global::Ⴀ.Ⴄ.apz(afg, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 31, 54);
+                global::Ⴀ.Ⴄ.apz(clientDetailForm, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 31, 54);
             }
             catch (Exception)
             {
@@ -67,10 +67,10 @@ namespace KennelMaster
 
             // The data context is disposed when the block ends, including through the early return
             // below.
-            using (afv = new KMLinqSQLDataContext())
+            using (dataContext = new KMLinqSQLDataContext())
             {
 
-            System.Data.Linq.Table<Animal> animalTable = afv.Animals;
+            System.Data.Linq.Table<Animal> animalTable = dataContext.Animals;
 
             var animalsQ = from animal in animalTable select animal;
             
@@ -81,7 +81,7 @@ namespace KennelMaster
 
             FinancialReports.ႥႰ(KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886214976, 4), KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194101, 8), 311, 326);
 
-            ManageVaccineTypes.ႠႰ(ႨႭ, 301, 344);
+            ManageVaccineTypes.ႠႰ(ownerButton, 301, 344);
 
             return;
           }
@@ -98,22 +98,22 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(608, 608);
 
 
-                    afh = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    animalDetailsForm = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
 
-                BookingCalendar.ႭႤ(afh, Global.AppParentForm, 360, 319);
-
-
+                BookingCalendar.ႭႤ(animalDetailsForm, Global.AppParentForm, 360, 319);
 
 
-                 global::Ⴀ.Ⴄ.apz(afh, new Point(0, -1000), 285, 308);
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afh, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 783, 883);
 
 
-                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(afh, 896, 1012);
+                 global::Ⴀ.Ⴄ.apz(animalDetailsForm, new Point(0, -1000), 285, 308);
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(animalDetailsForm, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 783, 883);
+
+
+                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(animalDetailsForm, 896, 1012);
 
                 // Unlike the other screens, this one is placed by assigning Location directly
                 // rather than through the positioning call.
-                afh.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                animalDetailsForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -135,23 +135,23 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(94, 94);
 
 
-                afm = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                clientAccountsScreen = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(Ⴄ));
 
 
 
-                BookingCalendar.ႭႤ(afm, Global.AppParentForm, 517, 594);
+                BookingCalendar.ႭႤ(clientAccountsScreen, Global.AppParentForm, 517, 594);
 
 
 
 
-                global::Ⴀ.Ⴄ.apz(afm, new Point(0, -1000), 130, 171);
+                global::Ⴀ.Ⴄ.apz(clientAccountsScreen, new Point(0, -1000), 130, 171);
 
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afm, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 230, 154);
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(clientAccountsScreen, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 230, 154);
 
 
-                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(afm, 635, 527);
+                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(clientAccountsScreen, 635, 527);
 
-                global::Ⴀ.Ⴄ.apz(afm, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 670, 695);
+                global::Ⴀ.Ⴄ.apz(clientAccountsScreen, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 670, 695);
 
             }
             catch (Exception)
@@ -173,10 +173,10 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(511, 511);
 
 
-                    afn = new TodaysBooking(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    todaysBooking = new TodaysBooking(this, new CloseServantFormCallBackDelegate(Ⴄ));
                 // This screen is scaled but not moved off-screen first. It is placed relative to
                 // the parent form and then shown as an owned window of the parent.
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afn, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 119, 11);
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(todaysBooking, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 119, 11);
 
 
 
@@ -188,10 +188,10 @@ namespace KennelMaster
                 int formX = MailoutWizard.Ⴜ(ref parentLocation, 501, 476) + Global.AppParentForm.ChildFormXCoord + 10;
                 Point parentLocationForY = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 76, 105);
                 // Y is built the same way with a 40 pixel offset. For example, 50 + 30 + 40 = 120.
-                afn.Location = new Point(formX, PictureBoxZone.Ⴓ(ref parentLocationForY, 102, 116) + Global.AppParentForm.ChildFormYCoord + 40);
+                todaysBooking.Location = new Point(formX, PictureBoxZone.Ⴓ(ref parentLocationForY, 102, 116) + Global.AppParentForm.ChildFormYCoord + 40);
 
                 // Showing it with the parent as owner keeps it above the parent window.
-                afn.Show(Global.AppParentForm);
+                todaysBooking.Show(Global.AppParentForm);
             }
             catch (Exception)
             {
@@ -214,29 +214,29 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(892, 892);
 
 
-                afo = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                arrivalsDepartures = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(Ⴄ));
 
-                BookingCalendar.ႭႤ(afo, Global.AppParentForm, 76, 27);
-
-
+                BookingCalendar.ႭႤ(arrivalsDepartures, Global.AppParentForm, 76, 27);
 
 
-                global::Ⴀ.Ⴄ.apz(afo, new Point(0, -1000), 202, 227);
-
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afo, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 831, 835);
 
 
-                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(afo, 744, 668);
+                global::Ⴀ.Ⴄ.apz(arrivalsDepartures, new Point(0, -1000), 202, 227);
+
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(arrivalsDepartures, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 831, 835);
+
+
+                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(arrivalsDepartures, 744, 668);
 
                 // Each list box's scroll handler is run with 1 and then 0, so it ends in the 0
                 // state before the form is moved into view.
-                afo.arrBookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-                afo.arrBookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
-                afo.depBookingIDscrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-                afo.depBookingIDscrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+                arrivalsDepartures.arrBookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+                arrivalsDepartures.arrBookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+                arrivalsDepartures.depBookingIDscrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+                arrivalsDepartures.depBookingIDscrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
 
                 // The final placement happens after the list boxes are initialised.
-                global::Ⴀ.Ⴄ.apz(afo, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 182, 159);
+                global::Ⴀ.Ⴄ.apz(arrivalsDepartures, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 182, 159);
             }
             catch (Exception)
             {
@@ -259,8 +259,8 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(586, 586);
 
 
-                    afq = new MailoutWizard(this, new CloseServantFormCallBackDelegate(Ⴄ));
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 649, 757);
+                    mailoutWizard = new MailoutWizard(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(mailoutWizard, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 649, 757);
 
 
 
@@ -271,13 +271,13 @@ namespace KennelMaster
                      // value of 100 and ChildFormXCoord of 20, X = 160.
                      int formX = MailoutWizard.Ⴜ(ref parentLocation, 819, 794) + Global.AppParentForm.ChildFormXCoord + 40;
                      Point parentLocationForY = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 678, 643);
-                     afq.Location = new Point(formX, PictureBoxZone.Ⴓ(ref parentLocationForY, 421, 439) + Global.AppParentForm.ChildFormYCoord + 40);
+                     mailoutWizard.Location = new Point(formX, PictureBoxZone.Ⴓ(ref parentLocationForY, 421, 439) + Global.AppParentForm.ChildFormYCoord + 40);
 
 
 
                 // Shown as an owned window of the parent, like the other screens placed relative
                 // to the parent.
-                afq.Show(Global.AppParentForm);
+                mailoutWizard.Show(Global.AppParentForm);
             }
             catch (Exception)
             {
@@ -300,8 +300,8 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(715, 715);
 
 
-                afr = new SplitBookingTransfers(this, new CloseServantFormCallBackDelegate(Ⴄ));
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afr, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 133, 249);
+                splitBookingTransfers = new SplitBookingTransfers(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(splitBookingTransfers, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 133, 249);
 
 
 
@@ -311,9 +311,9 @@ namespace KennelMaster
                  Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 315, 286);
                  int formX = MailoutWizard.Ⴜ(ref parentLocation, 164, 141) + Global.AppParentForm.ChildFormXCoord + 40;
                  Point parentLocationForY = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 417, 388);
-                 afr.Location = new Point(formX, PictureBoxZone.Ⴓ(ref parentLocationForY, 519, 533) + Global.AppParentForm.ChildFormYCoord + 40);
+                 splitBookingTransfers.Location = new Point(formX, PictureBoxZone.Ⴓ(ref parentLocationForY, 519, 533) + Global.AppParentForm.ChildFormYCoord + 40);
 
-                afr.Show(Global.AppParentForm);
+                splitBookingTransfers.Show(Global.AppParentForm);
 
             }
             catch (Exception)
@@ -337,31 +337,31 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(522, 522);
 
 
-                afs = new TaskSchedulerForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                taskSchedulerForm = new TaskSchedulerForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
 
 
 
 
-                BookingCalendar.ႭႤ(afs, Global.AppParentForm, 58, 109);
+                BookingCalendar.ႭႤ(taskSchedulerForm, Global.AppParentForm, 58, 109);
 
 
 
 
-                global::Ⴀ.Ⴄ.apz(afs, new Point(0, -1000), 83, 122);
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(afs, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 543, 611);
+                global::Ⴀ.Ⴄ.apz(taskSchedulerForm, new Point(0, -1000), 83, 122);
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(taskSchedulerForm, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 543, 611);
 
 
 
 
-                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(afs, 858, 814);
+                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(taskSchedulerForm, 858, 814);
 
                 // The same 1-then-0 scroll sequence as arrivals and departures, run before the
                 // form is moved into view.
-                afs.bookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-                afs.bookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+                taskSchedulerForm.bookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+                taskSchedulerForm.bookingIDScrollEventListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
 
 
-                global::Ⴀ.Ⴄ.apz(afs, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 380, 341);
+                global::Ⴀ.Ⴄ.apz(taskSchedulerForm, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 380, 341);
 
             }
             catch (Exception)
@@ -385,23 +385,23 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(828, 828);
 
 
-                aft = new ReportsForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                reportsForm = new ReportsForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
 
 
 
 
-                BookingCalendar.ႭႤ(aft, Global.AppParentForm, 208, 135);
+                BookingCalendar.ႭႤ(reportsForm, Global.AppParentForm, 208, 135);
 
 
 
 
-                global::Ⴀ.Ⴄ.apz(aft, new Point(0, -1000), 952, 913);
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(aft, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 1013, 905);
+                global::Ⴀ.Ⴄ.apz(reportsForm, new Point(0, -1000), 952, 913);
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(reportsForm, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 1013, 905);
 
 
-                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(aft, 739, 663);
+                KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.ႭႤ(reportsForm, 739, 663);
 
-                global::Ⴀ.Ⴄ.apz(aft, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 283, 306);
+                global::Ⴀ.Ⴄ.apz(reportsForm, new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord), 283, 306);
             }
             catch (Exception)
             {

@@ -25,11 +25,11 @@ namespace KennelMaster
                     Global.AppParentForm.DisableMenus();
                     FormProxies.Method(this, false, 151, 131);
                     MaintenancePeriodsTableAdapter.Method(562, 562);
-                    // The detail window is held in afu so it stays reachable after this handler
+                    // The detail window is held in vetDetail so it stays reachable after this handler
                     // returns, and CloseVetDetail is passed as its close callback.
-                    afu = new VetDetailForm(this, CloseVetDetail, 0, false);
-                    TaskTypesTableAdapter.Method(afu, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 751, 659);
-                    VetDetailForm parentForm = afu;
+                    vetDetail = new VetDetailForm(this, CloseVetDetail, 0, false);
+                    TaskTypesTableAdapter.Method(vetDetail, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 751, 659);
+                    VetDetailForm parentForm = vetDetail;
                     Point pictureBoxZone = ManageVaccinationsDialog.Method(Global.AppParentForm, 955, 926);
                     // The window is placed 40 pixels right of the parent's child-form X origin
                     // plus the computed offset; e.g. an offset of 100 with ChildFormXCoord 20
@@ -39,7 +39,7 @@ namespace KennelMaster
                     int offsetY = PictureBoxZone.Method(ref point, 840, 858) + Global.AppParentForm.ChildFormYCoord + 40;
                     KennelCommitteeDialog.Method(parentForm, new Point(offsetX, offsetY), 1016, 977);
                     // Showing with the parent as owner keeps the window above it.
-                    afu.Show(Global.AppParentForm);
+                    vetDetail.Show(Global.AppParentForm);
                 }
                 catch (Exception)
                 {
@@ -57,7 +57,7 @@ namespace KennelMaster
         {
             // Stores the checkbox state globally so later data loads can include or hide archived
             // records.
-            Global.ShowArchivedData = UserLoginsTableAdapter.Method(afd, 660, 648);
+            Global.ShowArchivedData = UserLoginsTableAdapter.Method(cancelBookingCheckBox, 660, 648);
         }
 
         internal static void Method(ListBox listBox, SelectionMode selectionMode, int num, int num2)

@@ -44,32 +44,6 @@ namespace KennelMaster
         internal System.Windows.Forms.GroupBox maintenanceGroupBox;
         internal System.Windows.Forms.PictureBox maintenanceEyepic;
 
-        private CheckBox afd { get { return cancelBookingCheckBox; } }
-        private Label aey { get { return setupManageLabel; } }
-        private Label aez { get { return settingslabel; } }
-        private Label afa { get { return cancelBookingLabel; } }
-        private Button ႨႤ { get { return settingsbutton; } }
-        private Button ႨႭ { get { return ownerButton; } }
-        private GroupBox adv { get { return bookingsGroupBox; } }
-        private GroupBox aea { get { return managementPanel; } }
-        private GroupBox aex { get { return menuPanel; } }
-        private GroupBox afe { get { return maintenanceGroupBox; } }
 
-        private ClientDetailForm afg { get { return clientDetailForm; } set { clientDetailForm = value; } }
-        private AnimalDetailsForm afh { get { return animalDetailsForm; } set { animalDetailsForm = value; } }
-        private FindClientDialog afi { get { return findClientDialog; } set { findClientDialog = value; } }
-        private ManageBookingForm afj { get { return manageBookingForm; } set { manageBookingForm = value; } }
-        private BookingCalendar afk { get { return bookingCalendar; } set { bookingCalendar = value; } }
-        private AvailabilityCheck afl { get { return availabilityCheck; } set { availabilityCheck = value; } }
-        private ClientAccountsScreen afm { get { return clientAccountsScreen; } set { clientAccountsScreen = value; } }
-        private TodaysBooking afn { get { return todaysBooking; } set { todaysBooking = value; } }
-        private ArrivalsDepartures afo { get { return arrivalsDepartures; } set { arrivalsDepartures = value; } }
-        private BookingObject afp { get { return bookingObject; } set { bookingObject = value; } }
-        private MailoutWizard afq { get { return mailoutWizard; } set { mailoutWizard = value; } }
-        private SplitBookingTransfers afr { get { return splitBookingTransfers; } set { splitBookingTransfers = value; } }
-        private TaskSchedulerForm afs { get { return taskSchedulerForm; } set { taskSchedulerForm = value; } }
-        private ReportsForm aft { get { return reportsForm; } set { reportsForm = value; } }
-        private VetDetailForm afu { get { return vetDetail; } set { vetDetail = value; } }
-        private KMLinqSQLDataContext afv { get { return dataContext; } set { dataContext = value; } }
     }
 }

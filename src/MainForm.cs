@@ -34,7 +34,7 @@ namespace KennelMaster
 
 			dateLabel.Text = ReportsForm.ႠႰ(47, 112).ToShortDateString();
 			dayLabel.Text = DateTime.Today.DayOfWeek.ToString();
-			afd.Checked = Global.ShowArchivedData;
+			cancelBookingCheckBox.Checked = Global.ShowArchivedData;
 
 			Application.DoEvents();
 		}
@@ -54,7 +54,7 @@ namespace KennelMaster
 			dateLabel.Text = TitleTableAdapter.Ⴄ(ref currentDate, 563, 570);
 			dayLabel.Text = ReportsForm.ႠႰ(788, 843).DayOfWeek.ToString();
 
-			afd.Checked = Global.ShowArchivedData;
+			cancelBookingCheckBox.Checked = Global.ShowArchivedData;
 
 			SecuritySetup();
 
@@ -111,32 +111,32 @@ namespace KennelMaster
 
 				// A fresh data context is created per closed form so the booking lookup below
 				// reads current rows rather than cached entities.
-				afv = new KMLinqSQLDataContext();
+				dataContext = new KMLinqSQLDataContext();
 
 				if (formType == ServantFormTypes.FindClientDialogue && result)
 				{
-					afg = new ClientDetailForm(this, ServantFormClosed);
+					clientDetailForm = new ClientDetailForm(this, ServantFormClosed);
 
-					BookingCalendar.ႭႤ(afg, Global.AppParentForm, 739, 692);
+					BookingCalendar.ႭႤ(clientDetailForm, Global.AppParentForm, 739, 692);
 					// Same off-screen, scale, show, then move sequence as RestoreMainForm, so the
 					// child is laid out before it becomes visible.
-					afg.Location = new Point(0, -1000);
-					afg.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+					clientDetailForm.Location = new Point(0, -1000);
+					clientDetailForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 
-					afg.Show();
-					afg.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+					clientDetailForm.Show();
+					clientDetailForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
 
 					// The id returned by the find-client dialog is the client to display.
-					afg.ShowClientRecord(id);
+					clientDetailForm.ShowClientRecord(id);
 
 					return;
 				}
 
 				if ((formType == ServantFormTypes.TodaysBookingDialog || formType == ServantFormTypes.SplitBookingTransfers) && result)
 				{
-					IQueryable<BookingObject> bookingQuery = from c in afv.BookingObjects select c;
+					IQueryable<BookingObject> bookingQuery = from c in dataContext.BookingObjects select c;
 
-					// Loads every booking and scans for the matching id; if none matches, afp
+					// Loads every booking and scans for the matching id; if none matches, bookingObject
 					// keeps its earlier value, or is null, and the next line uses it regardless.
 					List<BookingObject> bookings = bookingQuery.ToList();
 					int index = 0;
@@ -145,7 +145,7 @@ namespace KennelMaster
 					{
 						if (bookings[index].BookingID == id)
 						{
-							afp = bookings[index];
+							bookingObject = bookings[index];
 							break;
 						}
 
@@ -154,15 +154,15 @@ namespace KennelMaster
 
 					// The booking form needs the owning client and animal as well as the booking
 					// id, all taken from the found booking.
-					afj = new ManageBookingForm(this, ServantFormClosed, afp.Animal.ClientID, afp.AnimalID, id);
+					manageBookingForm = new ManageBookingForm(this, ServantFormClosed, bookingObject.Animal.ClientID, bookingObject.AnimalID, id);
 
-					BookingCalendar.ႭႤ(afj, Global.AppParentForm, 901, 978);
-					afj.Location = new Point(0, -1000);
-					afj.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-					afj.Show();
-					afj.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+					BookingCalendar.ႭႤ(manageBookingForm, Global.AppParentForm, 901, 978);
+					manageBookingForm.Location = new Point(0, -1000);
+					manageBookingForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+					manageBookingForm.Show();
+					manageBookingForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
 
-					afj.UpdateFormWithExternalBookingSelection();
+					manageBookingForm.UpdateFormWithExternalBookingSelection();
 
 					return;
 				}
@@ -184,54 +184,54 @@ namespace KennelMaster
 			{
 				if (Global.LoggedInUser != null)
 				{
-					aey.Visible = true;
-					aez.Text = Global.LoggedInUser.UserName;
-					aez.Visible = true;
+					setupManageLabel.Visible = true;
+					settingslabel.Text = Global.LoggedInUser.UserName;
+					settingslabel.Visible = true;
 					// The label text depends on whether the logged-in user has admin level.
 					if (Global.LoggedInUser.AdminLevel)
-						afa.Text = MaintenanceSchedule.ႤႳ(260621032, 4);
+						cancelBookingLabel.Text = MaintenanceSchedule.ႤႳ(260621032, 4);
 					else
-						afa.Text = ChargeObjectsTableAdapter.ႨႥ(653657293, 1);
-					afa.Visible = true;
-					ႨႤ.Text = ChargeObjectsTableAdapter.ႰႷ(1200452757, 3);
+						cancelBookingLabel.Text = ChargeObjectsTableAdapter.ႨႥ(653657293, 1);
+					cancelBookingLabel.Visible = true;
+					settingsbutton.Text = ChargeObjectsTableAdapter.ႰႷ(1200452757, 3);
 
-					aea.Enabled = true;
-					afe.Enabled = true;
-					aex.Enabled = true;
-					adv.Enabled = true;
+					managementPanel.Enabled = true;
+					maintenanceGroupBox.Enabled = true;
+					menuPanel.Enabled = true;
+					bookingsGroupBox.Enabled = true;
 				}
 				else
 				{
-					aey.Visible = false;
-					aez.Text = BookingPopUp.ႰႳ(180393329, 1);
-					aez.Visible = false;
+					setupManageLabel.Visible = false;
+					settingslabel.Text = BookingPopUp.ႰႳ(180393329, 1);
+					settingslabel.Visible = false;
 
-					afa.Text = BookingPopUp.ႰႳ(180393328, 0);
-					afa.Visible = false;
+					cancelBookingLabel.Text = BookingPopUp.ႰႳ(180393328, 0);
+					cancelBookingLabel.Visible = false;
 
-					ႨႤ.Text = ChargeObjectsTableAdapter.Ⴄ(818194098, 0);
+					settingsbutton.Text = ChargeObjectsTableAdapter.Ⴄ(818194098, 0);
 
 					// With no one logged in, the guarded controls are disabled until login.
-					aea.Enabled = false;
-					afe.Enabled = false;
-					aex.Enabled = false;
-					adv.Enabled = false;
+					managementPanel.Enabled = false;
+					maintenanceGroupBox.Enabled = false;
+					menuPanel.Enabled = false;
+					bookingsGroupBox.Enabled = false;
 				}
 
-				ႨႤ.Visible = true;
+				settingsbutton.Visible = true;
 			}
 			else
 			{
-				aey.Visible = false;
-				aez.Visible = false;
-				afa.Visible = false;
+				setupManageLabel.Visible = false;
+				settingslabel.Visible = false;
+				cancelBookingLabel.Visible = false;
 
-				ႨႤ.Visible = false;
+				settingsbutton.Visible = false;
 
-				aea.Enabled = true;
-				afe.Enabled = true;
-				aex.Enabled = true;
-				adv.Enabled = true;
+				managementPanel.Enabled = true;
+				maintenanceGroupBox.Enabled = true;
+				menuPanel.Enabled = true;
+				bookingsGroupBox.Enabled = true;
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace KennelMaster
 		{
 			List<ClientDetail> clients = new List<ClientDetail>();
 
-			using (afv = new KMLinqSQLDataContext())
+			using (dataContext = new KMLinqSQLDataContext())
 			{
 				if (mailingsOnly)
 				{
@@ -248,7 +248,7 @@ namespace KennelMaster
 
 					// Mailing-list run: only clients who opted into mailings, with an email that
 					// is not the excluded value and contains the required text.
-					IQueryable<ClientDetail> query = from r in afv.ClientDetails where
+					IQueryable<ClientDetail> query = from r in dataContext.ClientDetails where
 								(r.Mailings == true
 							&& r.Email != null // valid email addy
 							&& r.Email != excludedEmail
@@ -262,7 +262,7 @@ namespace KennelMaster
 					string excludedEmail = BookingPopUp.ႰႳ(180393330, 2);
 					string requiredText = NetworkWizard.Ⴜ(882813908, 0);
 
-					IQueryable<ClientDetail> query = from r in afv.ClientDetails where
+					IQueryable<ClientDetail> query = from r in dataContext.ClientDetails where
 								(r.Email != null // valid email addy
 							&& r.Email != excludedEmail
 							&& r.Email.Contains(requiredText))

@@ -14,8 +14,8 @@ using System.Windows.Forms;
             {
                 InitializeComponent();
 
-                bqg = parentForm;
-                bqf = masterFormCallBack;
+                masterForm = parentForm;
+                closeCallback = masterFormCallBack;
 
                 SetupRefreshTables();
             }
@@ -24,8 +24,8 @@ using System.Windows.Forms;
             {
                 InitializeComponent();
 
-                bqg = parentForm;
-                bqf = masterFormCallBack;
+                masterForm = parentForm;
+                closeCallback = masterFormCallBack;
 
                 SetupRefreshTables();
                 AddExistingMaintenancePeriod(startDate, endDate, KennelID);//we are redesigning an existing MP.
@@ -36,7 +36,7 @@ using System.Windows.Forms;
                 bqs = new KMLinqSQLDataContext();
 
                 // Animal types must be loaded first because UpdateScreenList looks up type names
-                // in bqi.
+                // in animalTypes.
                 PopKennelTypeComboBox(); //sets up the list of housing types and the combo box 
                 RefreshKennels();
                 UpdateScreenList();//sets up most of the list screens for this form
@@ -46,35 +46,35 @@ using System.Windows.Forms;
 
                 // Kennel and booking lists are only loaded when at least one animal type and one
                 // kennel exist; otherwise bqj stays 0 and the kennel list stays empty.
-                if (bqi.Count > 0 && bqh.Count > 0)
+                if (animalTypes.Count > 0 && kennels.Count > 0)
                 {
                     // bqj must be set before RefreshKennelList and RefreshBookingsLists, since
                     // both filter on it.
-                    bqj = bqi[0].AnimalTypeID; //set the default animal type as the first recognised animal type
+                    bqj = animalTypes[0].AnimalTypeID; //set the default animal type as the first recognised animal type
                     RefreshKennelList();
                     RefreshBookingsLists(bqs);
-                    bpt.Enabled = true;
+                    UpdateButton.Enabled = true;
                 }
 
-                bpq.Enabled = false;
-                bql = null;
+                ClearButton.Enabled = false;
+                selectedPeriod = null;
                 bqo = false;
                 UpdateButtons();
-                bpo.Enabled = false;
-                bpr.Enabled = false;
-                bpr.ForeColor = Color.DarkSlateGray;
+                TaskGroupBox.Enabled = false;
+                SaveButton.Enabled = false;
+                SaveButton.ForeColor = Color.DarkSlateGray;
             }
 
             /// <summary>
             /// Selects the first period for this kennel that starts on or after startDate and ends
-            /// on or after endDate; the index is valid because bpd is filled in the same order as
-            /// bqk. If nothing matches, the selection is left unchanged.
+            /// on or after endDate; the index is valid because TaskListBox is filled in the same order as
+            /// maintenancePeriods. If nothing matches, the selection is left unchanged.
             /// </summary>
             private void AddExistingMaintenancePeriod(DateTime startDate, DateTime endDate, int KennelID)
             {
-                for (int i = 0; i < bqk.Count(); i++)
+                for (int i = 0; i < maintenancePeriods.Count(); i++)
                 {
-                    MaintenancePeriod mp = bqk[i];
+                    MaintenancePeriod mp = maintenancePeriods[i];
 
                     int? entryKennelID = mp.KennelID;
 
@@ -86,7 +86,7 @@ using System.Windows.Forms;
                         {
                             if (mp.EndDate >= endDate)
                             {
-                                bpd.SelectedIndex = i;
+                                TaskListBox.SelectedIndex = i;
                                 return;
                             }
                         }
@@ -100,14 +100,14 @@ using System.Windows.Forms;
             /// </summary>
             private void RefreshSchedulerTimes()//loads the ScheduledTimes variable by performing a query on the database
             {
-                bqk = new List<MaintenancePeriod>();
+                maintenancePeriods = new List<MaintenancePeriod>();
 
                 IQueryable<MaintenancePeriod> mpq =
                     from i in bqs.MaintenancePeriods
                     where i.EndDate >= DateTime.Today.AddDays(-7) //ignore old maintenance periods.
                     select i;
 
-                bqk = mpq.ToList();
+                maintenancePeriods = mpq.ToList();
             }
 
             /// <summary>
@@ -121,8 +121,8 @@ using System.Windows.Forms;
                                        select i;
                 List<BookingObject> bookingList = bq.ToList();
 
-                bqq = new List<BookingObject>();
-                bqr = new List<SplitBookingObject>();
+                bookings = new List<BookingObject>();
+                splitBookings = new List<SplitBookingObject>();
 
                                        int bLC = 0;
                                        while (bLC < bookingList.Count())
@@ -136,7 +136,7 @@ using System.Windows.Forms;
                                                // period.
                                                if (bookingList[bLC].KennelID != 0)//it might not be an allocated booking
                                                {
-                                                   bqq.Add(bookingList[bLC]);//add the booking to the list for further analysis if it is a kennel of the type in which we are interested
+                                                   bookings.Add(bookingList[bLC]);//add the booking to the list for further analysis if it is a kennel of the type in which we are interested
                                                }
                                            }
                                            bLC++;
@@ -146,7 +146,7 @@ using System.Windows.Forms;
                         IQueryable<SplitBookingObject> spbq = from i in appControl.SplitBookingObjects
                                         where i.BookingObject.Animal.TypeID == bqj//filter for the type of the selected kennel
                                         select i;
-                        bqr = spbq.ToList();//results in memory
+                        splitBookings = spbq.ToList();//results in memory
 
             }
 
@@ -158,20 +158,20 @@ using System.Windows.Forms;
             {
                 RefreshSchedulerTimes();
 
-                bpd.Items.Clear();
+                TaskListBox.Items.Clear();
                 bpx.Items.Clear();
-                bpf.Items.Clear();
-                bph.Items.Clear();
-                if (bqk.Count > 0)
-                foreach (MaintenancePeriod entry in bqk)
+                LastDoneListBox.Items.Clear();
+                NextDueListBox.Items.Clear();
+                if (maintenancePeriods.Count > 0)
+                foreach (MaintenancePeriod entry in maintenancePeriods)
                 {
                     // This label is shown when the kennel's animal type is not among the
-                    // non-archived types in bqi.
+                    // non-archived types in animalTypes.
                     string type = "Unallocated";
 
-                    bpd.Items.Add(entry.Kennel.KennelRef);
+                    TaskListBox.Items.Add(entry.Kennel.KennelRef);
 
-                    foreach (AnimalType aT1 in bqi)
+                    foreach (AnimalType aT1 in animalTypes)
                     {
                         if (aT1.AnimalTypeID == entry.Kennel.AnimalTypeID)
                         {
@@ -182,9 +182,9 @@ using System.Windows.Forms;
 
                     bpx.Items.Add(type);
 
-                    bpf.Items.Add(entry.StartDate);
+                    LastDoneListBox.Items.Add(entry.StartDate);
 
-                    bph.Items.Add(entry.EndDate);
+                    NextDueListBox.Items.Add(entry.EndDate);
                 }
             }
 
@@ -193,37 +193,37 @@ using System.Windows.Forms;
             /// </summary>
             private void RefreshAnimalTypeList()
             {
-                bqi = new List<AnimalType>();
+                animalTypes = new List<AnimalType>();
 
                 //select animal types
                 IQueryable<AnimalType> aTq = from i in bqs.AnimalTypes
                                              where !(bool)i.Archived
                                              select i;
-                bqi = aTq.ToList();
+                animalTypes = aTq.ToList();
             }
 
             private void PopKennelTypeComboBox() //determines nature of animals allocated to which housing for booking filter
             {
                 RefreshAnimalTypeList();
  
-                bpy.Items.Clear();
-                foreach (AnimalType aT in bqi)
+                FirstPeriodCombo.Items.Clear();
+                foreach (AnimalType aT in animalTypes)
                 {
-                    bpy.Items.Add(aT.AnimalTypeName);
+                    FirstPeriodCombo.Items.Add(aT.AnimalTypeName);
                 }
             }
 
             /// <summary>
-            /// Lists only the kennels of the selected animal type, in the order of bqh.
+            /// Lists only the kennels of the selected animal type, in the order of kennels.
             /// </summary>
             private void RefreshKennelList() //repopulates the kennel combo box - filtering by the selected animal type
             {
-                bpj.Items.Clear();
-                foreach (Kennel ken in bqh)
+                SecondPeriodCombo.Items.Clear();
+                foreach (Kennel ken in kennels)
                 {
                     if (ken.AnimalTypeID == bqj)
                     {
-                        bpj.Items.Add(ken.KennelRef);
+                        SecondPeriodCombo.Items.Add(ken.KennelRef);
                     }
                 }
             }

@@ -57,18 +57,18 @@ namespace KennelMaster
                       orderby ks.KennelStatus1
                       select k;
 
-            sortedKennels = statusKennels.ToList();
+            kennels = statusKennels.ToList();
 
 
         }
 
         private void ClearFields()
         {
-            textBoxDescription.Text = textBoxNotes.Text = null;
+            FirstInfoTxt.Text = SecondInfoTxt.Text = null;
 
-            textBoxStart.Text = textBoxEnd.Text = null;
+            LastDoneTxt.Text = NextDueTxt.Text = null;
 
-            dropDownKennel.Text = dropDownCleaner.Text = null;
+            SecondPeriodCombo.Text = FirstPeriodCombo.Text = null;
         }
 
         private void UpdateLog()
@@ -78,8 +78,8 @@ namespace KennelMaster
             period.KennelID = selectedKennelID;
             // DateTime.Parse throws FormatException on empty or unparsable text; nothing is
             // inserted then.
-            period.StartDate = DateTime.Parse(textBoxStart.Text);
-            period.EndDate = DateTime.Parse(textBoxEnd.Text);
+            period.StartDate = DateTime.Parse(LastDoneTxt.Text);
+            period.EndDate = DateTime.Parse(NextDueTxt.Text);
 
             // Only queued; the row is written when SubmitChanges runs on dataContext.
             dataContext.MaintenancePeriods.InsertOnSubmit(period);
@@ -87,8 +87,8 @@ namespace KennelMaster
 
         private void UpdatePeriod()
         {
-            period.StartDate = DateTime.Parse(textBoxStart.Text);
-            period.EndDate = DateTime.Parse(textBoxEnd.Text);
+            period.StartDate = DateTime.Parse(LastDoneTxt.Text);
+            period.EndDate = DateTime.Parse(NextDueTxt.Text);
         }
     }
 }

@@ -17,20 +17,20 @@ namespace KennelMaster
             DateTime StartDate;
             DateTime EndDate;
             bool sameKennel;
-            if (dateInMP.Text == "")
+            if (LastDoneTxt.Text == "")
             {
                 MessageBox.Show("Please choose your first kennel type in the MAINTENANCE PERIOD section of your page", "Maintenance Schedule", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            if (dateOutMP.Text == "")
+            if (NextDueTxt.Text == "")
             {
                 MessageBox.Show("Please choose your second kennel type in the MAINTENANCE PERIOD section of your page", "Maintenance Schedule", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
             // Convert.ToDateTime throws FormatException on text that isn't a date. Empty text is
             // caught above.
-            DateIn = Convert.ToDateTime(dateInMP.Text);
-            DateOut = Convert.ToDateTime(dateOutMP.Text);
+            DateIn = Convert.ToDateTime(LastDoneTxt.Text);
+            DateOut = Convert.ToDateTime(NextDueTxt.Text);
             if (DateIn > DateOut)
             {
                 MessageBox.Show("The expected in-date must be earlier than the end-date", "Maintenance Schedule", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -48,10 +48,10 @@ namespace KennelMaster
             }
             bookingsOverlap = false;
             dc = new KMLinqSQLDataContext();
-            // This fills BookingPeriods, SplitBookingPeriods and MaintenancePeriods before they
+            // This fills bookings, splitBookings and maintenancePeriods before they
             // are scanned below.
             LoadPeriods(dc);
-            foreach (BookingObject bptObj in BookingPeriods)
+            foreach (BookingObject bptObj in bookings)
             {
                 if (bptObj.KennelID == KennelId)
                 {
@@ -95,7 +95,7 @@ namespace KennelMaster
                 MessageBox.Show("This breed is unavailable during the maintenance period - It may have too many other bookings during the same time period, even if there is vacancy available at each date", "Maintenance Schedule", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            foreach (SplitBookingObject sbpObj in SplitBookingPeriods)
+            foreach (SplitBookingObject sbpObj in splitBookings)
             {
                 if (sbpObj.KennelID == KennelId)
                 {
@@ -121,14 +121,14 @@ namespace KennelMaster
                 MessageBox.Show("This breed is unavailable during the maintenance period - It may have too many other bookings during the same time period, even if there is vacancy available at each date", "Maintenance Schedule", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            foreach (MaintenancePeriod mbptObj in MaintenancePeriods)
+            foreach (MaintenancePeriod mbptObj in maintenancePeriods)
             {
                 // When an existing period is being edited, it must be skipped by ID so it doesn't
-                // clash with itself. Its kennel comes from mnObj, not KennelId.
+                // clash with itself. Its kennel comes from selectedPeriod, not KennelId.
                 if (IsNewMaintenance)
                     sameKennel = mbptObj.KennelID == KennelId;
                 else
-                    sameKennel = mbptObj.KennelID == mnObj.KennelID && mbptObj.ID != mnObj.ID;
+                    sameKennel = mbptObj.KennelID == selectedPeriod.KennelID && mbptObj.ID != selectedPeriod.ID;
                 if (!sameKennel)
                     continue;
                 // StartDate and EndDate are nullable. Reading Value throws if either is unset, so

@@ -7,7 +7,7 @@ namespace KennelMaster
     {
         private bool datePicked;
         /// <summary>
-        /// Keeps bpx, bpf and bph scrolled to the same row so the parallel lists line up; a list
+        /// Keeps bpx, LastDoneListBox and NextDueListBox scrolled to the same row so the parallel lists line up; a list
         /// shorter than e.Top throws and the catch leaves the rest unsynchronised.
         /// </summary>
         private void MaintenanceSchedule_Scroll(object sender, 
@@ -17,9 +17,9 @@ namespace KennelMaster
             {
                 bpx.TopIndex = e.Top;
 
-                bpf.TopIndex = e.Top;
+                LastDoneListBox.TopIndex = e.Top;
 
-                bph.TopIndex = e.Top;
+                NextDueListBox.TopIndex = e.Top;
             }
             catch (Exception)
             {
@@ -30,26 +30,26 @@ namespace KennelMaster
         {
             try
             {
-                // Switches to new-entry mode: clearing bql, bqm and bqj means the later handlers
+                // Switches to new-entry mode: clearing selectedPeriod, bqm and bqj means the later handlers
                 // treat the next choices as a fresh period.
                 this.bqo = true;
 
-                this.bql = null;
+                this.selectedPeriod = null;
                 this.bqm = 0;
                 this.bqj = 0;
 
-                this.bpo.Enabled = true;
+                this.TaskGroupBox.Enabled = true;
                 Ⴀ();
 
-                this.bpy.Enabled = true;
-                this.bpy.Focus();
-                this.bpj.Enabled = true;
+                this.FirstPeriodCombo.Enabled = true;
+                this.FirstPeriodCombo.Focus();
+                this.SecondPeriodCombo.Enabled = true;
 
-                // bpr is greyed out until something is edited; the date and kennel handlers turn
+                // SaveButton is greyed out until something is edited; the date and kennel handlers turn
                 // it back on.
-                this.bpr.Enabled = false;
-                this.bpr.ForeColor = System.Drawing.Color.DarkSlateGray;
-                this.bpq.Enabled = true;
+                this.SaveButton.Enabled = false;
+                this.SaveButton.ForeColor = System.Drawing.Color.DarkSlateGray;
+                this.ClearButton.Enabled = true;
             }
             catch (Exception)
             {
@@ -60,31 +60,31 @@ namespace KennelMaster
         {
             try
             {
-                if (bpd.SelectedIndex >= 0)
+                if (TaskListBox.SelectedIndex >= 0)
                 {
-                    bpo.Enabled = true;
+                    TaskGroupBox.Enabled = true;
 
-                    bql = bqk[bpd.SelectedIndex];
+                    selectedPeriod = maintenancePeriods[TaskListBox.SelectedIndex];
 
                     // Resolves the animal type through the kennel list, not the period row; if the
-                    // kennel is absent from bqh, Find returns null and the exception is swallowed,
+                    // kennel is absent from kennels, Find returns null and the exception is swallowed,
                     // leaving earlier fields partly updated.
-                    bqj = bqh.Find(k => k.KennelID == bql.KennelID.Value).AnimalTypeID;
+                    bqj = kennels.Find(k => k.KennelID == selectedPeriod.KennelID.Value).AnimalTypeID;
 
-                    bqm = bql.KennelID.Value;
+                    bqm = selectedPeriod.KennelID.Value;
 
-                    bpp.Text = bql.Kennel.KennelRef;
+                    FirstInfoTxt.Text = selectedPeriod.Kennel.KennelRef;
 
-                    // Reuses the selected index on bpx, so bpd and bpx must stay the same length
-                    // and order as bqk.
-                    bpv.Text = bpx.Items[bpd.SelectedIndex].ToString();
+                    // Reuses the selected index on bpx, so TaskListBox and bpx must stay the same length
+                    // and order as maintenancePeriods.
+                    SecondInfoTxt.Text = bpx.Items[TaskListBox.SelectedIndex].ToString();
 
-                    bpk.Text = bql.StartDate.Value.ToShortDateString();
-                    bpn.Text = bql.EndDate.Value.ToShortDateString();
+                    LastDoneTxt.Text = selectedPeriod.StartDate.Value.ToShortDateString();
+                    NextDueTxt.Text = selectedPeriod.EndDate.Value.ToShortDateString();
 
-                    bpr.Enabled = false;
-                    bpr.ForeColor = System.Drawing.Color.DarkSlateGray;
-                    bpq.Enabled = true;
+                    SaveButton.Enabled = false;
+                    SaveButton.ForeColor = System.Drawing.Color.DarkSlateGray;
+                    ClearButton.Enabled = true;
 
                     this.bqo = false;
                 }
@@ -98,20 +98,20 @@ namespace KennelMaster
         {
             try
             {
-                if (bpy.SelectedIndex >= 0)
+                if (FirstPeriodCombo.SelectedIndex >= 0)
                 {
-                    // Reacts only in new-entry mode (bqo) or with a period selected (bql);
+                    // Reacts only in new-entry mode (bqo) or with a period selected (selectedPeriod);
                     // otherwise a type change is ignored.
-                    if (bqo == true || bql != null)
+                    if (bqo == true || selectedPeriod != null)
                     {
-                        bqj = bqi[bpy.SelectedIndex].AnimalTypeID;
+                        bqj = animalTypes[FirstPeriodCombo.SelectedIndex].AnimalTypeID;
 
-                        bpv.Text = bpy.Text;
+                        SecondInfoTxt.Text = FirstPeriodCombo.Text;
 
                         // Changing the animal type drops the chosen kennel, so bqm returns to zero
                         // and the kennel label is reset until a kennel is picked again.
                         bqm = 0;
-                        bpp.Text = BookingPopUp.ႰႳ(180393328, 0);
+                        FirstInfoTxt.Text = BookingPopUp.ႰႳ(180393328, 0);
                         Ⴄ(bqs);
 
                         Ⴄ();
@@ -129,16 +129,16 @@ namespace KennelMaster
             {
                 string status;
 
-                if (bpj.SelectedIndex >= 0)
+                if (SecondPeriodCombo.SelectedIndex >= 0)
                 {
-                    if (bqo == true || bql != null)
+                    if (bqo == true || selectedPeriod != null)
                     {
                         // Looks up by the displayed KennelRef, so refs are assumed unique; a
                         // missing ref throws and the handler silently does nothing.
-                        bqm = bqh.Find(k => k.KennelRef == bpj.Text).KennelID;
-                        bpp.Text = bpj.Text;
+                        bqm = kennels.Find(k => k.KennelRef == SecondPeriodCombo.Text).KennelID;
+                        FirstInfoTxt.Text = SecondPeriodCombo.Text;
 
-                        status = bqh.Find(k => k.KennelID == bqm).Status;
+                        status = kennels.Find(k => k.KennelID == bqm).Status;
 
                         if (status == KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292952, 0))
                             bqp = true;
@@ -150,29 +150,29 @@ namespace KennelMaster
                         // matched the compared value (bqp true) always gets the final set.
                         if (Global.PerNightCharging && bqp == false)
                         {
-                            ႥႭ.Text = ManageKennelsDialog.ႰႣ(1754874289, 2);
-                            ႥႨ.Text = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102311020, 8);
-                            bpl.Text = ႤႨ(832486319, 2);
-                            bpm.Text = NetworkWizard.Ⴜ(882803215, 3);
+                            DateHintLbl1.Text = ManageKennelsDialog.ႰႣ(1754874289, 2);
+                            DateHintLbl2.Text = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102311020, 8);
+                            LastDoneLbl.Text = ႤႨ(832486319, 2);
+                            NextDueLbl.Text = NetworkWizard.Ⴜ(882803215, 3);
                         }
                         else if (Global.PerDayCharging && Global.PerDayOverlapBookings && bqp == false)
                         {
-                            ႥႭ.Text = BookingPopUp.ႰႳ(180406248, 7);
-                            ႥႨ.Text = BookingPopUp.ႰႳ(180406021, 4);
-                            bpl.Text = NetworkWizard.Ⴜ(882813917, 5);
-                            bpm.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441759, 1);
+                            DateHintLbl1.Text = BookingPopUp.ႰႳ(180406248, 7);
+                            DateHintLbl2.Text = BookingPopUp.ႰႳ(180406021, 4);
+                            LastDoneLbl.Text = NetworkWizard.Ⴜ(882813917, 5);
+                            NextDueLbl.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441759, 1);
                         }
                         else
                         {
-                            ႥႭ.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653685247, 7);
-                            ႥႨ.Text = BookingPopUp.ႰႳ(180406017, 0);
-                            bpl.Text = NetworkWizard.Ⴜ(882813918, 6);
-                            bpm.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441754, 4);
+                            DateHintLbl1.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653685247, 7);
+                            DateHintLbl2.Text = BookingPopUp.ႰႳ(180406017, 0);
+                            LastDoneLbl.Text = NetworkWizard.Ⴜ(882813918, 6);
+                            NextDueLbl.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441754, 4);
                         }
 
-                        // Picking a kennel marks the form as changed by enabling bpr in dark red.
-                        bpr.Enabled = true;
-                        bpr.ForeColor = System.Drawing.Color.DarkRed;
+                        // Picking a kennel marks the form as changed by enabling SaveButton in dark red.
+                        SaveButton.Enabled = true;
+                        SaveButton.ForeColor = System.Drawing.Color.DarkRed;
                     }
                 }
             }
@@ -185,23 +185,23 @@ namespace KennelMaster
         {
             try
             {
-                if (bpk.Text == BookingPopUp.ႰႳ(180393329, 1))
+                if (LastDoneTxt.Text == BookingPopUp.ႰႳ(180393329, 1))
                 {
-                    this.bqa.Visible = true;
-                    this.bqa.BringToFront();
-                    ႥႥ.Text = NetworkWizard.Ⴜ(882803224, 7);
+                    this.CalendarPanel.Visible = true;
+                    this.CalendarPanel.BringToFront();
+                    CalendarTitleLbl.Text = NetworkWizard.Ⴜ(882803224, 7);
 
                     // bqn records which field the shared calendar writes back to: true for the
                     // start date, false for the end date.
                     bqn = true;
 
-                    bqb.SelectionStart = DateTime.Today;
+                    ContinueCalendar.SelectionStart = DateTime.Today;
                 }
-                else if (bpk.Text != BookingPopUp.ႰႳ(180393328, 0))
+                else if (LastDoneTxt.Text != BookingPopUp.ႰႳ(180393328, 0))
                 {
-                    this.bqa.Visible = true;
-                    this.bqa.BringToFront();
-                    ႥႥ.Text = NetworkWizard.Ⴜ(882803229, 2);
+                    this.CalendarPanel.Visible = true;
+                    this.CalendarPanel.BringToFront();
+                    CalendarTitleLbl.Text = NetworkWizard.Ⴜ(882803229, 2);
 
                     bqn = true;
 
@@ -209,11 +209,11 @@ namespace KennelMaster
                     {
                         // An unparsable start date falls back to today rather than leaving the
                         // calendar on a stale date.
-                        this.bqb.SelectionStart = Convert.ToDateTime(bpk.Text);
+                        this.ContinueCalendar.SelectionStart = Convert.ToDateTime(LastDoneTxt.Text);
                     }
                     catch (Exception)
                     {
-                        bqb.SelectionStart = DateTime.Today;
+                        ContinueCalendar.SelectionStart = DateTime.Today;
                     }
                 }
             }
@@ -226,35 +226,35 @@ namespace KennelMaster
         {
             try
             {
-                if (bpn.Text == BookingPopUp.ႰႳ(180393330, 2))
+                if (NextDueTxt.Text == BookingPopUp.ႰႳ(180393330, 2))
                 {
-                    this.bqa.Visible = true;
-                    this.bqa.BringToFront();
-                    ႥႥ.Text = ManageKennelsDialog.ႰႣ(1754874244, 1);
+                    this.CalendarPanel.Visible = true;
+                    this.CalendarPanel.BringToFront();
+                    CalendarTitleLbl.Text = ManageKennelsDialog.ႰႣ(1754874244, 1);
 
                     bqn = false;
 
                     // Opening the end-date picker only moves the calendar to today when the start
                     // field still holds that compared text; otherwise it keeps the last selection,
                     // so the end date can be picked near the start.
-                    if (bpk.Text == BookingPopUp.ႰႳ(180393331, 3))
-                        bqb.SelectionStart = DateTime.Today;
+                    if (LastDoneTxt.Text == BookingPopUp.ႰႳ(180393331, 3))
+                        ContinueCalendar.SelectionStart = DateTime.Today;
                 }
-                else if (bpn.Text != BookingPopUp.ႰႳ(180393333, 5))
+                else if (NextDueTxt.Text != BookingPopUp.ႰႳ(180393333, 5))
                 {
-                    this.bqa.Visible = true;
-                    this.bqa.BringToFront();
-                    ႥႥ.Text = ManageKennelsDialog.ႰႣ(1754874244, 1);
+                    this.CalendarPanel.Visible = true;
+                    this.CalendarPanel.BringToFront();
+                    CalendarTitleLbl.Text = ManageKennelsDialog.ႰႣ(1754874244, 1);
 
                     bqn = false;
 
                     try
                     {
-                        this.bqb.SelectionStart = Convert.ToDateTime(bpn.Text);
+                        this.ContinueCalendar.SelectionStart = Convert.ToDateTime(NextDueTxt.Text);
                     }
                     catch (Exception)
                     {
-                        bqb.SelectionStart = DateTime.Today;
+                        ContinueCalendar.SelectionStart = DateTime.Today;
                     }
                 }
             }
@@ -265,17 +265,17 @@ namespace KennelMaster
 
         private void MaintenanceSchedule_MouseDown(object sender, System.EventArgs e)
         {
-            this.bqa.Visible = false;
+            this.CalendarPanel.Visible = false;
         }
 
         private void bqa_MouseDown(object sender, System.EventArgs e)
         {
-            this.bqa.Visible = false;
+            this.CalendarPanel.Visible = false;
         }
 
         private void bqa_MouseClick(object sender, System.EventArgs e)
         {
-            this.bqa.Visible = false;
+            this.CalendarPanel.Visible = false;
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace KennelMaster
         /// </summary>
         private void bqa_DateSelected(object sender, System.Windows.Forms.DateRangeEventArgs e)
         {
-            this.bqa.Visible = true;
+            this.CalendarPanel.Visible = true;
             this.datePicked = true;
             bqb_DateChanged(sender, e);
             this.datePicked = false;
@@ -300,16 +300,16 @@ namespace KennelMaster
 
                 if (this.bqn == true)
                 {
-                    this.bpk.Text = this.bqb.SelectionStart.ToShortDateString();
-                    this.bpk.Focus();
+                    this.LastDoneTxt.Text = this.ContinueCalendar.SelectionStart.ToShortDateString();
+                    this.LastDoneTxt.Focus();
                 }
                 else
                 {
-                    this.bpn.Text = this.bqb.SelectionStart.ToShortDateString();
-                    this.bpn.Focus();
+                    this.NextDueTxt.Text = this.ContinueCalendar.SelectionStart.ToShortDateString();
+                    this.NextDueTxt.Focus();
                 }
 
-                this.bqa.Visible = false;
+                this.CalendarPanel.Visible = false;
             }
             catch (Exception)
             {
@@ -317,18 +317,18 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Any edit to either date, including one the calendar writes, re-enables bpr.
+        /// Any edit to either date, including one the calendar writes, re-enables SaveButton.
         /// </summary>
         private void bpk_TextChanged(object sender, System.EventArgs e)
         {
-            this.bpr.Enabled = true;
-            this.bpr.ForeColor = System.Drawing.Color.DarkRed;
+            this.SaveButton.Enabled = true;
+            this.SaveButton.ForeColor = System.Drawing.Color.DarkRed;
         }
 
         private void bpn_TextChanged(object sender, System.EventArgs e)
         {
-            this.bpr.Enabled = true;
-            this.bpr.ForeColor = System.Drawing.Color.DarkRed;
+            this.SaveButton.Enabled = true;
+            this.SaveButton.ForeColor = System.Drawing.Color.DarkRed;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace KennelMaster
 							{
 								KMLinqSQLDataContext dataContext = new KMLinqSQLDataContext();
 								queryable = from period in dataContext.MaintenancePeriods
-											where period.ID == bql.ID
+											where period.ID == selectedPeriod.ID
 											select period;
 								if (queryable.SingleOrDefault() == null)
 								{
@@ -107,21 +107,21 @@ namespace KennelMaster
         private void MaintenanceSchedule_Closed(object sender, EventArgs e)
         {
             // Which notification the parent receives depends on whether the database is reachable
-            // and on whether bqg is a ManageKennelsDialog.
+            // and on whether masterForm is a ManageKennelsDialog.
             if (StaticMethods.CheckDatabaseConnection(false))
             {
-                if (bqg is ManageKennelsDialog)
+                if (masterForm is ManageKennelsDialog)
                 {
-                    bqf.Invoke(ServantFormTypes.MaintenanceRecord, false, 0, BookingPopUp.ႰႳ(180393336, 8), null);
+                    closeCallback.Invoke(ServantFormTypes.MaintenanceRecord, false, 0, BookingPopUp.ႰႳ(180393336, 8), null);
                 }
                 else
                 {
-                    bqf.Invoke(ServantFormTypes.MaintenanceRecord, false, 0, BookingPopUp.ႰႳ(180393335, 7), null);
+                    closeCallback.Invoke(ServantFormTypes.MaintenanceRecord, false, 0, BookingPopUp.ႰႳ(180393335, 7), null);
                 }
             }
             else
             {
-                bqf.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393330, 2), null);
+                closeCallback.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393330, 2), null);
             }
             MaintenancePeriodsTableAdapter.ႤႤ(444, 444);
             Dispose();
@@ -140,7 +140,7 @@ namespace KennelMaster
                 {
                     try
                     {
-                        bqs.MaintenancePeriods.DeleteOnSubmit(bql);
+                        bqs.MaintenancePeriods.DeleteOnSubmit(selectedPeriod);
                         bqs.SubmitChanges(ConflictMode.ContinueOnConflict);
                     }
                     catch (ChangeConflictException)

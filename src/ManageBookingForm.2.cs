@@ -341,7 +341,7 @@ namespace KennelMaster
                     try
                         {
                         clientBookingCombO.SelectedIndex =
-                            ma_referencedAnimalsLB.FindIndex(
+                            AnimalList.FindIndex(
                                 delegate(Animal anim)
                                 {
                                 return anim.AnimalID ==
@@ -368,7 +368,7 @@ namespace KennelMaster
                 try
                     {
                     clientBookingCombO.SelectedIndex =
-                        ma_referencedAnimalsLB.FindIndex(delegate(Animal anim) { return anim.AnimalID == selectionReturnDataMultiple[0].Integer; });
+                        AnimalList.FindIndex(delegate(Animal anim) { return anim.AnimalID == selectionReturnDataMultiple[0].Integer; });
                     }
                 catch(Exception)
                     {

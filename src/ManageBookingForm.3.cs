@@ -52,12 +52,12 @@ namespace KennelMaster
 			AnimalChargesTableAdapter.ႣႨ(hl, true, 137, 178);
 			// A second animal picker is enabled only when the client has two or more animals. With
 			// no animals, every picker after the first is disabled.
-			if (my.Count > 0)
+			if (AnimalList.Count > 0)
 			{
 				AnimalChargesTableAdapter.ႣႨ(ky, true, 465, 490);
 				AnimalChargesTableAdapter.ႣႨ(jj, true, 234, 209);
 				AnimalChargesTableAdapter.ႣႨ(kz, true, 307, 264);
-				if (my.Count > 1)
+				if (AnimalList.Count > 1)
 				{
 					AnimalChargesTableAdapter.ႣႨ(ႣႣ, true, 212, 239);
 				}
@@ -210,7 +210,7 @@ namespace KennelMaster
 			MedicationRecordsComparer.Ⴀ(lg, 562, 624).Clear();
 			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(lg, BookingPopUp.ႰႳ(180393328, 0), 407, 411);
 			Ⴜ();
-			my.Clear();
+			AnimalList.Clear();
 			IQueryable<Animal> animalQuery = from animal in oe.Animals
 											 select animal;
 			List<Animal> animals = animalQuery.ToList<Animal>();
@@ -230,18 +230,18 @@ namespace KennelMaster
 						activeAnimals.Add(animals[index]);
 					}
 				}
-				my = activeAnimals.OrderBy<Animal, string>(ႨႳ).ToList<Animal>();
-				for (int index = 0; index < my.Count; index++)
+				AnimalList = activeAnimals.OrderBy<Animal, string>(ႨႳ).ToList<Animal>();
+				for (int index = 0; index < AnimalList.Count; index++)
 				{
 					// A failure while adding one name is swallowed, so the loop still fills the
 					// pickers with the remaining animals.
 					try
 					{
-						MedicationRecordsComparer.Ⴀ(hb, 371, 305).Add((object)my[index].AnimalName);
-						MedicationRecordsComparer.Ⴀ(kx, 185, 251).Add((object)my[index].AnimalName);
-						MedicationRecordsComparer.Ⴀ(la, 523, 585).Add((object)my[index].AnimalName);
-						MedicationRecordsComparer.Ⴀ(lc, 885, 823).Add((object)my[index].AnimalName);
-						MedicationRecordsComparer.Ⴀ(lg, 771, 833).Add((object)my[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(hb, 371, 305).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(kx, 185, 251).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(la, 523, 585).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(lc, 885, 823).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(lg, 771, 833).Add((object)AnimalList[index].AnimalName);
 					}
 					catch (Exception)
 					{
@@ -258,16 +258,16 @@ namespace KennelMaster
 						clientAnimals.Add(animals[index]);
 					}
 				}
-				my = clientAnimals.OrderBy<Animal, string>(ႨႷ).ToList<Animal>();
-				for (int index = 0; index < my.Count; index++)
+				AnimalList = clientAnimals.OrderBy<Animal, string>(ႨႷ).ToList<Animal>();
+				for (int index = 0; index < AnimalList.Count; index++)
 				{
 					try
 					{
-						MedicationRecordsComparer.Ⴀ(hb, 214, 148).Add((object)my[index].AnimalName);
-						MedicationRecordsComparer.Ⴀ(kx, 288, 354).Add((object)my[index].AnimalName);
-						la.Items.Add((object)my[index].AnimalName);
-						lc.Items.Add((object)my[index].AnimalName);
-						lg.Items.Add((object)my[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(hb, 214, 148).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(kx, 288, 354).Add((object)AnimalList[index].AnimalName);
+						la.Items.Add((object)AnimalList[index].AnimalName);
+						lc.Items.Add((object)AnimalList[index].AnimalName);
+						lg.Items.Add((object)AnimalList[index].AnimalName);
 					}
 					catch (Exception)
 					{

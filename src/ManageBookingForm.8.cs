@@ -291,7 +291,7 @@ namespace KennelMaster
                 // A negative index means no selection; mw is left unchanged.
                 if (BookingEditSuite.ႰႼ(hb, 1012, 1007) >= 0)
                 {
-                    mw = my[BookingEditSuite.ႰႼ(hb, 521, 530)];
+                    mw = AnimalList[BookingEditSuite.ႰႼ(hb, 521, 530)];
                     ႰႰ();
                 }
             }

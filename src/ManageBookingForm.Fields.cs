@@ -42,8 +42,6 @@ namespace KennelMaster
         internal ClientAccountsScreen frmEditandReconcile;
 
         // The same values under the names some pieces of this form use.
-        private List<Animal> my { get { return AnimalList; } set { AnimalList = value; } }
-        private List<Animal> ma_referencedAnimalsLB { get { return AnimalList; } }
         private KMLinqSQLDataContext dataContext { get { return oe; } }
         private KMLinqSQLDataContext myDatabaseObject { get { return oe; } }
         private KMLinqSQLDataContext ma_localDataContext { get { return oe; } set { oe = value; } }

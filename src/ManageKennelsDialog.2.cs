@@ -14,10 +14,10 @@ namespace KennelMaster
         {
             InitializeComponent();
 
-            cqd = new KMLinqSQLDataContext();
+            dataContext = new KMLinqSQLDataContext();
 
-            cpw = parentForm;
-            cpv = masterFormCallBack;
+            parentForm = parentForm;
+            closeCallback = masterFormCallBack;
             cqc = wizard;
 
             SetComboBoxes();
@@ -26,8 +26,8 @@ namespace KennelMaster
 
             if (parentForm is BookingCalendar)
             {
-                cox.Text = MaintenanceSchedule.ႤႨ(832480846, 2);
-                cow.Enabled = false;
+                infoLabel.Text = MaintenanceSchedule.ႤႨ(832480846, 2);
+                firstActionButton.Enabled = false;
                 Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653683568, 3);
             }            
 
@@ -35,7 +35,7 @@ namespace KennelMaster
 
             if (Global.ShowArchivedData)
             {
-                ႰႳ.Visible = false;
+                footnoteLabel.Visible = false;
             }
         }
 
@@ -43,10 +43,10 @@ namespace KennelMaster
         {
             if (cqc)
             {
-                cpp.Visible = true;
-                cpq.Visible = true;
-                cpo.Visible = true;
-                cpa.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671218, 5);
+                addNewButton.Visible = true;
+                secondAddNewButton.Visible = true;
+                addNewLabel.Visible = true;
+                closeButton.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653671218, 5);
             }
         }
         #endregion
@@ -55,42 +55,42 @@ namespace KennelMaster
 
         private void LoadAnimalTypes()
         {
-            IQueryable<AnimalType> types = (from d in cqd.AnimalTypes select d);
+            IQueryable<AnimalType> types = (from d in dataContext.AnimalTypes select d);
 
             // With archived data hidden, types whose Archived is false are kept; a null Archived
             // throws on .Value.
             if (!Global.ShowArchivedData)
             {
-                cqb = new List<AnimalType>();
+                animalTypes = new List<AnimalType>();
                 List<AnimalType> ananymousList = types.ToList<AnimalType>();
                 for (int ananymousIndex = 0; ananymousIndex < ananymousList.Count; ananymousIndex++)
                 {
                     if (ananymousList[ananymousIndex].Archived.Value == false)
-                        cqb.Add(ananymousList[ananymousIndex]);
+                        animalTypes.Add(ananymousList[ananymousIndex]);
                 }
             }
             else
-                cqb = types.ToList<AnimalType>();
+                animalTypes = types.ToList<AnimalType>();
         }
 
         private void SetComboBoxes()
         {
             LoadAnimalTypes();
 
-            cot.Items.Clear();
+            column2ComboBox.Items.Clear();
 
-            foreach (AnimalType type in cqb)
+            foreach (AnimalType type in animalTypes)
             {
-                cot.Items.Add(type.AnimalTypeName);
+                column2ComboBox.Items.Add(type.AnimalTypeName);
             }
 
             // Throws if no animal types are loaded, since index 0 then does not exist.
-            cot.SelectedIndex = 0;
+            column2ComboBox.SelectedIndex = 0;
         }
 
         private void LoadKennels()
         {
-            var kennelsQuery = from k in cqd.Kennels
+            var kennelsQuery = from k in dataContext.Kennels
                                 orderby k.KennelRef
                                 select k;
 
@@ -101,7 +101,7 @@ namespace KennelMaster
             try { kennels.Sort(new KennelRefComparer()); }
             catch (Exception) { }
 
-            var sizeQuery = from s in cqd.Sizes
+            var sizeQuery = from s in dataContext.Sizes
                             select s;
 
             List<Size> sizes = sizeQuery.ToList();
@@ -115,7 +115,7 @@ namespace KennelMaster
 
             List<Kennel> data = join.ToList();
 
-            var statusQuery = from s in cqd.KennelStatus
+            var statusQuery = from s in dataContext.KennelStatus
                               select s;
 
             List<KennelStatus> statuses = statusQuery.ToList();
@@ -128,7 +128,7 @@ namespace KennelMaster
 
             data = statQuery.ToList();
 
-            var typeQuery = from t in cqd.AnimalTypes
+            var typeQuery = from t in dataContext.AnimalTypes
                             select t;
 
             List<AnimalType> types = typeQuery.ToList();
@@ -149,12 +149,12 @@ namespace KennelMaster
             // separator row, so the selected index maps straight to a kennel or null.
             cpy = new List< Kennel>();
 
-            coj.Items.Clear();
-            cok.Items.Clear();
-            col.Items.Clear();
-            con.Items.Clear();
-            cpr.Items.Clear();
-            cpu.Items.Clear();
+            kennelListBox.Items.Clear();
+            column2ListBox.Items.Clear();
+            column3ListBox.Items.Clear();
+            column4ListBox.Items.Clear();
+            column5ListBox.Items.Clear();
+            column6ListBox.Items.Clear();
 
             int lastType = 0;
             foreach (Kennel kennel in cpx)
@@ -163,12 +163,12 @@ namespace KennelMaster
                 // added, so nothing goes before the first group.
                 if (lastType != 0 && kennel.AnimalTypeID != lastType)
                 {
-                    coj.Items.Add(BookingPopUp.ႰႳ(180393335, 7));
-                    cok.Items.Add(BookingPopUp.ႰႳ(180393329, 1));
-                    col.Items.Add(BookingPopUp.ႰႳ(180393332, 4));
-                    con.Items.Add(BookingPopUp.ႰႳ(180393336, 8));
-                    cpr.Items.Add(BookingPopUp.ႰႳ(180393332, 4));
-                    cpu.Items.Add(BookingPopUp.ႰႳ(180393334, 6));
+                    kennelListBox.Items.Add(BookingPopUp.ႰႳ(180393335, 7));
+                    column2ListBox.Items.Add(BookingPopUp.ႰႳ(180393329, 1));
+                    column3ListBox.Items.Add(BookingPopUp.ႰႳ(180393332, 4));
+                    column4ListBox.Items.Add(BookingPopUp.ႰႳ(180393336, 8));
+                    column5ListBox.Items.Add(BookingPopUp.ႰႳ(180393332, 4));
+                    column6ListBox.Items.Add(BookingPopUp.ႰႳ(180393334, 6));
                     cpy.Add(null);
                 }
 
@@ -179,19 +179,19 @@ namespace KennelMaster
                 // entirely, keeping all lists aligned.
                 try
                 {
-                    type = cqb.Find(animalType => animalType.AnimalTypeID == kennel.AnimalTypeID).AnimalTypeName;
+                    type = animalTypes.Find(animalType => animalType.AnimalTypeID == kennel.AnimalTypeID).AnimalTypeName;
 
-                    coj.Items.Add(kennel.KennelRef);
-                    cok.Items.Add(type);
-                    col.Items.Add(kennel.Size);
-                    con.Items.Add(kennel.Status);
-                    cpr.Items.Add(kennel.SharingLimit);
+                    kennelListBox.Items.Add(kennel.KennelRef);
+                    column2ListBox.Items.Add(type);
+                    column3ListBox.Items.Add(kennel.Size);
+                    column4ListBox.Items.Add(kennel.Status);
+                    column5ListBox.Items.Add(kennel.SharingLimit);
                     // TypeSurcharge is nullable; .Value throws on null, which the catch turns into
                     // skipping the kennel.
                     if (kennel.TypeSurcharge.Value == true)
-                        cpu.Items.Add(MaintenanceSchedule.ႤႨ(832476552, 2));
+                        column6ListBox.Items.Add(MaintenanceSchedule.ႤႨ(832476552, 2));
                     else
-                        cpu.Items.Add(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293664, 4));
+                        column6ListBox.Items.Add(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293664, 4));
                     cpy.Add(kennel);
 
                     lastType = kennel.AnimalTypeID;
@@ -208,21 +208,21 @@ namespace KennelMaster
 
         private void ClearKennelFields()
         {
-            cos.Text = BookingPopUp.ႰႳ(180393336, 8);
-            cos.Enabled = false;
-            cov.Text = null;
-            cov.Enabled = false;
-            cot.Text = null;
-            cot.Enabled = false;
-            cou.Text = null;
-            cou.Enabled = false;
-            cps.Value = 4;
-            cps.Enabled = false;
-            cpt.Text = null;
-            cpt.Enabled = false;
-            coz.Enabled = false;
-            coz.ForeColor = Color.DarkSlateGray;
-            coy.Enabled = false;
+            kennelNameTextBox.Text = BookingPopUp.ႰႳ(180393336, 8);
+            kennelNameTextBox.Enabled = false;
+            column4ComboBox.Text = null;
+            column4ComboBox.Enabled = false;
+            column2ComboBox.Text = null;
+            column2ComboBox.Enabled = false;
+            frequencyComboBox.Text = null;
+            frequencyComboBox.Enabled = false;
+            column5NumericUpDown.Value = 4;
+            column5NumericUpDown.Enabled = false;
+            column6ComboBox.Text = null;
+            column6ComboBox.Enabled = false;
+            thirdActionButton.Enabled = false;
+            thirdActionButton.ForeColor = Color.DarkSlateGray;
+            secondActionButton.Enabled = false;
         }
 
         private void ShowKennelDetails(int selectedIndex)
@@ -238,32 +238,32 @@ namespace KennelMaster
             string type = BookingPopUp.ႰႳ(180393331, 3);
 
             // Unlike TabulateKennels, no catch here; a missing type throws, though any kennel
-            // listed already matched cqb.
-            type = cqb.Find(animalType => animalType.AnimalTypeID == cpy[selectedIndex].AnimalTypeID).AnimalTypeName;
+            // listed already matched animalTypes.
+            type = animalTypes.Find(animalType => animalType.AnimalTypeID == cpy[selectedIndex].AnimalTypeID).AnimalTypeName;
 
-            cos.Text = cpy[selectedIndex].KennelRef;            
-            cot.Text = type;
-            cov.Text = cpy[selectedIndex].Status;
-            cov.Enabled = true;
-            cou.Text = cpy[selectedIndex].Size;
-            cps.Value = KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႭ((int)cpy[selectedIndex].SharingLimit, 419, 495);
+            kennelNameTextBox.Text = cpy[selectedIndex].KennelRef;            
+            column2ComboBox.Text = type;
+            column4ComboBox.Text = cpy[selectedIndex].Status;
+            column4ComboBox.Enabled = true;
+            frequencyComboBox.Text = cpy[selectedIndex].Size;
+            column5NumericUpDown.Value = KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႭ((int)cpy[selectedIndex].SharingLimit, 419, 495);
             bool? ananymousValue = cpy[selectedIndex].TypeSurcharge;
             if (ananymousValue.Value)
-                cpt.Text = MaintenanceSchedule.ႤႨ(832476559, 5);
+                column6ComboBox.Text = MaintenanceSchedule.ႤႨ(832476559, 5);
             else
-                cpt.Text = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293665, 5);
+                column6ComboBox.Text = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293665, 5);
 
             // Opened from the booking calendar the dialog is view-only, apart from the status
             // field enabled above.
-            if (cpw is BookingCalendar)
+            if (parentForm is BookingCalendar)
                 return;
 
-            cot.Enabled = true;
-            cou.Enabled = true;
-            cos.Enabled = true;
-            coy.Enabled = true;
-            cps.Enabled = true; 
-            cpt.Enabled = true;
+            column2ComboBox.Enabled = true;
+            frequencyComboBox.Enabled = true;
+            kennelNameTextBox.Enabled = true;
+            secondActionButton.Enabled = true;
+            column5NumericUpDown.Enabled = true; 
+            column6ComboBox.Enabled = true;
         }
 
         #endregion

@@ -15,7 +15,7 @@ namespace KennelMaster
         {
             // A kennel counts as in use while any booking on it has a check-out date of today or
             // later, so a booking ending today still counts.
-            IQueryable<BookingObject> bookings = cqd.BookingObjects.
+            IQueryable<BookingObject> bookings = dataContext.BookingObjects.
                 Cast<BookingObject>().
                 Where(bo => 
                     bo.KennelID == kennelID && 
@@ -23,7 +23,7 @@ namespace KennelMaster
 
             // Split bookings are checked by their single booking date, using the same
             // today-or-later rule.
-            IQueryable<SplitBookingObject> splitBookings = cqd.SplitBookingObjects.
+            IQueryable<SplitBookingObject> splitBookings = dataContext.SplitBookingObjects.
                 Where(sbo => 
                     sbo.KennelID == kennelID && 
                     sbo.BookingDate >= DateTime.Today.Date);
@@ -43,7 +43,7 @@ namespace KennelMaster
             if (neededServant == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 Dispose();
-                cpv(ServantFormTypes.HomeButton, false, 0, 
+                closeCallback(ServantFormTypes.HomeButton, false, 0, 
                     "Servant shouldn't work here. databaseActivityForm checks this always.", null);
             }
             else
@@ -56,7 +56,7 @@ namespace KennelMaster
         {
             // A new data context is created on every initialise, so entities and changes tracked
             // earlier are not carried over.
-            cqd = new KMLinqSQLDataContext();
+            dataContext = new KMLinqSQLDataContext();
             InitializeComponent();
             fillList();
         }
@@ -67,14 +67,14 @@ namespace KennelMaster
             {
                 // Each parallel list is moved to the same top row so its rows stay aligned with
                 // the kennel list.
-                StaticMethods.SynchronizeScroll(cok, e.Top);
-                StaticMethods.SynchronizeScroll(con, e.Top);
-                StaticMethods.SynchronizeScroll(col, e.Top);
-                StaticMethods.SynchronizeScroll(cpr, e.Top);
+                StaticMethods.SynchronizeScroll(column2ListBox, e.Top);
+                StaticMethods.SynchronizeScroll(column4ListBox, e.Top);
+                StaticMethods.SynchronizeScroll(column3ListBox, e.Top);
+                StaticMethods.SynchronizeScroll(column5ListBox, e.Top);
                 
                 // This list is positioned by setting its TopIndex directly instead of through
                 // SynchronizeScroll.
-                cpu.TopIndex = e.Top;
+                column6ListBox.TopIndex = e.Top;
                 
             }
             catch (Exception) { }
@@ -84,38 +84,38 @@ namespace KennelMaster
         {
             try
             {
-                cpn.Fill(cpj.Sizes);
-                cpl.Fill(cpj.KennelStatus);
+                sizesTableAdapter.Fill(kmDataSet.Sizes);
+                kennelStatusTableAdapter.Fill(kmDataSet.KennelStatus);
             }
             catch (Exception) { }
         }
 
         private void newBtn_Click(object sender, EventArgs e)
         {
-            cos.Clear();
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(cos, true);
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(cov, true);
-            StaticMethods.SetComboBoxText(cov, null);
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(cot, true);
-            StaticMethods.SetComboBoxText(cot, null);
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(cou, true);
-            StaticMethods.SetComboBoxText(cou, null);
+            kennelNameTextBox.Clear();
+            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(kennelNameTextBox, true);
+            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(column4ComboBox, true);
+            StaticMethods.SetComboBoxText(column4ComboBox, null);
+            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(column2ComboBox, true);
+            StaticMethods.SetComboBoxText(column2ComboBox, null);
+            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(frequencyComboBox, true);
+            StaticMethods.SetComboBoxText(frequencyComboBox, null);
             // New kennels start with a sharing limit of 4.
-            StaticMethods.SetNumericText(cps, 4);
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(cps, true);
-            cpt.Text = KMDataSetTableAdapters.AnimalChargesTableAdapter.GetMaxTempSurcharge();
-            cpt.Enabled = true;
+            StaticMethods.SetNumericText(column5NumericUpDown, 4);
+            KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(column5NumericUpDown, true);
+            column6ComboBox.Text = KMDataSetTableAdapters.AnimalChargesTableAdapter.GetMaxTempSurcharge();
+            column6ComboBox.Enabled = true;
 
             // Both buttons are disabled while a new kennel is being entered.
-            coz.Enabled = false;
-            coz.ForeColor = Color.DarkSlateGray;
-            coy.Enabled = false;
+            thirdActionButton.Enabled = false;
+            thirdActionButton.ForeColor = Color.DarkSlateGray;
+            secondActionButton.Enabled = false;
 
             // The flag selects the insert branch on save. The held kennel is cleared so the
             // duplicate check excludes none of the existing kennels.
             cpz = true;
-            cqa = null;
-            cos.Focus();
+            selectedKennel = null;
+            kennelNameTextBox.Focus();
         }
 
         private void saveBtn_Click(object sender, EventArgs e)
@@ -129,7 +129,7 @@ namespace KennelMaster
                     return;
                 
                 //check kennelRef
-                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(cos))
+                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(kennelNameTextBox))
                 {
                     KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.ShowMessageBox(KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().TopInvalidRequired,
                         KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().BoardingKennelCaption,
@@ -138,7 +138,7 @@ namespace KennelMaster
                     return;
                 }
                 //check status
-                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(cov))
+                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(column4ComboBox))
                 {
                     KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.ShowMessageBox(KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().TopInvalidRequired,
                         KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().BoardingKennelCaption,
@@ -147,7 +147,7 @@ namespace KennelMaster
                     return;
                 }
                 //check type
-                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(cot))
+                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(column2ComboBox))
                 {
                     KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.ShowMessageBox(KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().TopInvalidRequired,
                         KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().BoardingKennelCaption,
@@ -156,7 +156,7 @@ namespace KennelMaster
                     return;
                 }
                 //check size
-                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(cou))
+                if (KMDataSetTableAdapters.AnimalChargesTableAdapter.CheckBlankField(frequencyComboBox))
                 {
                     KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.ShowMessageBox(KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().TopInvalidRequired,
                         KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().BoardingKennelCaption,
@@ -170,8 +170,8 @@ namespace KennelMaster
                     // The reference match ignores case, so "A1" and "a1" clash. The kennel being
                     // edited is skipped so it can keep its own reference. A new kennel, with no
                     // kennel held, is compared against all of them.
-                    if (kennel.KennelRef.Equals(cos.Text, StringComparison.CurrentCultureIgnoreCase) &&
-                        (cqa == null || kennel.KennelID != cqa.KennelID))
+                    if (kennel.KennelRef.Equals(kennelNameTextBox.Text, StringComparison.CurrentCultureIgnoreCase) &&
+                        (selectedKennel == null || kennel.KennelID != selectedKennel.KennelID))
                     {
                         KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.ShowMessageBox(KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().TopAddDuplicateName,
                             KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().BoardingKennelCaption,
@@ -187,37 +187,37 @@ namespace KennelMaster
                     {
                         kennelObject = new Kennel();
 
-                        kennelObject.KennelRef = cos.Text;
+                        kennelObject.KennelRef = kennelNameTextBox.Text;
 
-                        kennelObject.Status = cov.Text;
+                        kennelObject.Status = column4ComboBox.Text;
                         // The selected index is used directly as a position in the animal type
                         // collection, so the combo items must stay in the same order as that
                         // collection.
-                        kennelObject.AnimalTypeID = cqb[cot.SelectedIndex].AnimalTypeID;
-                        kennelObject.Size = cou.Text;
-                        kennelObject.SharingLimit = Convert.ToInt32(cps.Value);
+                        kennelObject.AnimalTypeID = animalTypes[column2ComboBox.SelectedIndex].AnimalTypeID;
+                        kennelObject.Size = frequencyComboBox.Text;
+                        kennelObject.SharingLimit = Convert.ToInt32(column5NumericUpDown.Value);
                         
                         // TypeSurcharge is true only when the surcharge text matches the value
                         // returned by GetMaxTempSurcharge. Any other text stores false.
-                        if (StaticMethods.TextComboMatch(cpt.Text, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetMaxTempSurcharge()))
+                        if (StaticMethods.TextComboMatch(column6ComboBox.Text, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetMaxTempSurcharge()))
                             kennelObject.TypeSurcharge = true;
                         else
                             kennelObject.TypeSurcharge = false;
 
-                        cqd.Kennels.InsertOnSubmit(kennelObject);
+                        dataContext.Kennels.InsertOnSubmit(kennelObject);
 
                         // The new entity is kept so that, after the list is refilled, IndexOf can
                         // find it and scroll to it.
-                        cqa = kennelObject;
+                        selectedKennel = kennelObject;
                     }
                     else
                     {
                         // The in-use prompt only runs when both status helper checks pass; any
                         // other status edit saves without asking.
-                        if (StaticMethods.CompareStatus(cov.Text, cqa.Status) &&
-                            StaticMethods.TextComboMatch(cov.Text, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetKennelInactive()))
+                        if (StaticMethods.CompareStatus(column4ComboBox.Text, selectedKennel.Status) &&
+                            StaticMethods.TextComboMatch(column4ComboBox.Text, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetKennelInactive()))
                         {
-                            if (IsKennelInUse(cqa.KennelID))
+                            if (IsKennelInUse(selectedKennel.KennelID))
                             {
                                 DialogResult result = KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.
                                     ShowMessageBox(KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().AdminSetInactiveInUse,
@@ -230,34 +230,34 @@ namespace KennelMaster
                                 // old values.
                                 if (result == DialogResult.No)
                                 {
-                                    KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(coz, false);
-                                    KMDataSetTableAdapters.KennelStatusTableAdapter.SetControlForeColor(coz, SplitAvailabilityCheck.GetDisabledColor());
+                                    KMDataSetTableAdapters.AnimalChargesTableAdapter.SetControlEnabled(thirdActionButton, false);
+                                    KMDataSetTableAdapters.KennelStatusTableAdapter.SetControlForeColor(thirdActionButton, SplitAvailabilityCheck.GetDisabledColor());
                                     return;
                                 }
                             }
                         }
                         // Fields are copied only after the status prompt, so a cancelled prompt
                         // leaves the tracked entity unchanged.
-                        cqa.KennelRef = cos.Text;
-                        cqa.Status = cov.Text;
-                        cqa.AnimalTypeID = cqb[cot.SelectedIndex].AnimalTypeID;
-                        cqa.Size = cou.Text;
-                        cqa.SharingLimit = Convert.ToInt32(cps.Value);
+                        selectedKennel.KennelRef = kennelNameTextBox.Text;
+                        selectedKennel.Status = column4ComboBox.Text;
+                        selectedKennel.AnimalTypeID = animalTypes[column2ComboBox.SelectedIndex].AnimalTypeID;
+                        selectedKennel.Size = frequencyComboBox.Text;
+                        selectedKennel.SharingLimit = Convert.ToInt32(column5NumericUpDown.Value);
 
-                        if (StaticMethods.TextComboMatch(cpt.Text, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetMaxTempSurcharge()))
-                            cqa.TypeSurcharge = true;
+                        if (StaticMethods.TextComboMatch(column6ComboBox.Text, KMDataSetTableAdapters.AnimalChargesTableAdapter.GetMaxTempSurcharge()))
+                            selectedKennel.TypeSurcharge = true;
                         else
-                            cqa.TypeSurcharge = false;
+                            selectedKennel.TypeSurcharge = false;
                     }
 
                     // ContinueOnConflict collects every conflict rather than stopping at the
                     // first, so the catch below can resolve each one before resubmitting.
-                    cqd.SubmitChanges(ConflictMode.ContinueOnConflict);
+                    dataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
                 }
 
                 catch (ChangeConflictException)
                 {
-                    foreach (ObjectChangeConflict occ in cqd.ChangeConflicts)
+                    foreach (ObjectChangeConflict occ in dataContext.ChangeConflicts)
                     {
                         // KeepChanges keeps this dialog's edited values and takes database values
                         // for the members it did not touch.
@@ -271,10 +271,10 @@ namespace KennelMaster
 
                             // The edited kennel is cleared before rebuilding so it cannot point at
                             // an entity from the discarded context.
-                            cqa = null;
+                            selectedKennel = null;
                             // This creates a new data context, which drops every entity and
                             // pending change tracked by the old one.
-                            cqd = new KMLinqSQLDataContext();
+                            dataContext = new KMLinqSQLDataContext();
                             fillList();
                             loadForm();
                             return;
@@ -282,7 +282,7 @@ namespace KennelMaster
                     }
 
                     //After Resolve above, call SubmitChanges again
-                    cqd.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
 
                 catch (System.Data.SqlClient.SqlException)
@@ -312,17 +312,17 @@ namespace KennelMaster
                 fillList();
 
                 //scroll to kennel just added/updated
-                coj.TopIndex = cpx.IndexOf(cqa);
+                kennelListBox.TopIndex = cpx.IndexOf(selectedKennel);
                 // The list is moved up one row so the saved kennel is not at the very top. For
                 // example, index 5 gives a top row of 4.
-                if (coj.TopIndex >= 0)
-                    coj.TopIndex -= 1;
+                if (kennelListBox.TopIndex >= 0)
+                    kennelListBox.TopIndex -= 1;
                 // The kennel is released after scrolling, so a later save without a new selection
                 // still takes the insert or edit path from the flag.
-                cqa = null;
+                selectedKennel = null;
                 // The scroll handler is called directly so the other lists line up with the new
                 // top row.
-                kennelListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(coj.TopIndex, true));
+                kennelListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(kennelListBox.TopIndex, true));
             }
             catch (Exception ex)
             {

@@ -19,7 +19,7 @@ namespace KennelMaster
 
                 // The check runs before the confirmation so staff are never asked to confirm a
                 // delete that would be refused.
-                if (!CanDeleteKennel(cqa.KennelID))
+                if (!CanDeleteKennel(selectedKennel.KennelID))
                 {
                     MessageBox.Show(
                         ChargeObjects.DeleteOnConfirmMessage(), S.Warning(479146935615, 7),
@@ -35,14 +35,14 @@ namespace KennelMaster
 
                 try
                 {
-                    cqd.Kennels.DeleteOnSubmit(cqa);
+                    dataContext.Kennels.DeleteOnSubmit(selectedKennel);
                     // ContinueOnConflict attempts every change before throwing, so all conflicts
                     // are collected in ChangeConflicts for resolution below.
-                    cqd.SubmitChanges(ConflictMode.ContinueOnConflict);
+                    dataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
                 }
                 catch (ChangeConflictException)
                 {
-                    foreach (var conflict in cqd.ChangeConflicts)
+                    foreach (var conflict in dataContext.ChangeConflicts)
                     {
                         try
                         {
@@ -57,10 +57,10 @@ namespace KennelMaster
                             // longer points at a kennel that could not be resolved.
                             MessageBox.Show(
                                 BookingInformation.DeleteErrorMessage(), S.Kennel(222442161610, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            cqa = null;
+                            selectedKennel = null;
                             LoadKennels();
                             DisplayKennels();
-                            coy.Enabled = false;
+                            secondActionButton.Enabled = false;
                             return;
                         }
                     }
@@ -68,7 +68,7 @@ namespace KennelMaster
                     // handled as by the generic handler instead of looping.
                     try
                     {
-                        cqd.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                     }
                     catch (Exception)
                     {
@@ -82,11 +82,11 @@ namespace KennelMaster
                     return;
                 }
                 // Reloading before clearing the selection rebuilds the list without the deleted
-                // kennel, and disabling coy blocks another delete until a new kennel is picked.
+                // kennel, and disabling secondActionButton blocks another delete until a new kennel is picked.
                 LoadKennels();
                 DisplayKennels();
-                coy.Enabled = false;
-                cqa = null;
+                secondActionButton.Enabled = false;
+                selectedKennel = null;
             }
             catch (Exception)
             {
@@ -95,52 +95,52 @@ namespace KennelMaster
 
         private void KennelDetails_Changed(object sender, EventArgs e)
         {
-            coz.Enabled = true;
-            coz.ForeColor = Color.DarkRed;
+            thirdActionButton.Enabled = true;
+            thirdActionButton.ForeColor = Color.DarkRed;
         }
 
         private void SizeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // A negative index means the box is being cleared or filled, not edited, so the save
             // button stays as it is.
-            if (cot.SelectedIndex < 0) return;
-            coz.Enabled = true;
-            coz.ForeColor = Color.DarkRed;
+            if (column2ComboBox.SelectedIndex < 0) return;
+            thirdActionButton.Enabled = true;
+            thirdActionButton.ForeColor = Color.DarkRed;
         }
 
         private void AnimalTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cou.SelectedIndex < 0) return;
-            coz.Enabled = true;
-            coz.ForeColor = Color.DarkRed;
+            if (frequencyComboBox.SelectedIndex < 0) return;
+            thirdActionButton.Enabled = true;
+            thirdActionButton.ForeColor = Color.DarkRed;
         }
 
         private void KennelOptionComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cov.SelectedIndex < 0) return;
-            coz.Enabled = true;
-            coz.ForeColor = Color.DarkRed;
+            if (column4ComboBox.SelectedIndex < 0) return;
+            thirdActionButton.Enabled = true;
+            thirdActionButton.ForeColor = Color.DarkRed;
         }
 
         private void StatusComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cpt.SelectedIndex < 0) return;
-            coz.Enabled = true;
-            coz.ForeColor = Color.DarkRed;
+            if (column6ComboBox.SelectedIndex < 0) return;
+            thirdActionButton.Enabled = true;
+            thirdActionButton.ForeColor = Color.DarkRed;
         }
 
         private void KennelListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // SelectedIndex is -1 while the list is cleared or reloaded, which would index outside
             // cpy.
-            if (coj.SelectedIndex < 0) return;
+            if (kennelListBox.SelectedIndex < 0) return;
 
-            ShowKennelDetails(coj.SelectedIndex);
+            ShowKennelDetails(kennelListBox.SelectedIndex);
             // Showing details fires the change handlers, so the save button is reset afterwards to
             // show no unsaved edits.
-            coz.Enabled = false;
-            coz.ForeColor = SystemColors.ControlText;
-            cqa = cpy[coj.SelectedIndex];
+            thirdActionButton.Enabled = false;
+            thirdActionButton.ForeColor = SystemColors.ControlText;
+            selectedKennel = cpy[kennelListBox.SelectedIndex];
         }
 
         private void MaintenanceButton_Click(object sender, EventArgs e)
@@ -169,27 +169,27 @@ namespace KennelMaster
         {
             // The flag and code (true/1, true/2, false/0) tell the caller which button closed this
             // dialog.
-            cpv(ServantFormTypes.ManageKennelForm, true, 1, S.kMForm(369475569192, 0), null);
+            closeCallback(ServantFormTypes.ManageKennelForm, true, 1, S.kMForm(369475569192, 0), null);
             Dispose();
         }
 
         private void FinishAlternateButton_Click(object sender, EventArgs e)
         {
-            cpv(ServantFormTypes.ManageKennelForm, true, 2, S.kMForm(369475569189, 9), null);
+            closeCallback(ServantFormTypes.ManageKennelForm, true, 2, S.kMForm(369475569189, 9), null);
             Dispose();
         }
 
         private void CancelKennelsButton_Click(object sender, EventArgs e)
         {
-            cpv(ServantFormTypes.ManageKennelForm, false, 0, S.kMForm(369475569181, 1), null);
+            closeCallback(ServantFormTypes.ManageKennelForm, false, 0, S.kMForm(369475569181, 1), null);
             GC.Collect();
             Dispose();
         }
 
         void KennelField_Changed(object sender, EventArgs e)
         {
-            coz.Enabled = true;
-            coz.ForeColor = Color.DarkRed;
+            thirdActionButton.Enabled = true;
+            thirdActionButton.ForeColor = Color.DarkRed;
         }
     }
 }

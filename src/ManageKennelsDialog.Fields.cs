@@ -45,37 +45,8 @@ namespace KennelMaster
         internal System.Windows.Forms.Button secondAddNewButton;
         internal System.Windows.Forms.Label footnoteLabel;
 
-        private ScrollEventListBox coj { get { return kennelListBox; } }
-        private NonScrollBarListBox cok { get { return column2ListBox; } }
-        private NonScrollBarListBox col { get { return column3ListBox; } }
-        private NonScrollBarListBox con { get { return column4ListBox; } }
-        private NonScrollBarListBox cpr { get { return column5ListBox; } }
-        private NonScrollBarListBox cpu { get { return column6ListBox; } }
-        private TextBox cos { get { return kennelNameTextBox; } }
-        private ComboBox cot { get { return column2ComboBox; } }
-        private ComboBox cou { get { return frequencyComboBox; } }
-        private ComboBox cov { get { return column4ComboBox; } }
-        private NumericUpDown cps { get { return column5NumericUpDown; } }
-        private ComboBox cpt { get { return column6ComboBox; } }
-        private Button cow { get { return firstActionButton; } }
-        private Button coy { get { return secondActionButton; } }
-        private Button coz { get { return thirdActionButton; } }
-        private Label cox { get { return infoLabel; } }
-        private Button cpa { get { return closeButton; } }
-        private Label cpo { get { return addNewLabel; } }
-        private Button cpp { get { return addNewButton; } }
-        private Button cpq { get { return secondAddNewButton; } }
-        private Label ႰႳ { get { return footnoteLabel; } }
-        private KMDataSet cpj { get { return kmDataSet; } }
-        private KMDataSetTableAdapters.KennelStatusTableAdapter cpl { get { return kennelStatusTableAdapter; } }
-        private KMDataSetTableAdapters.SizesTableAdapter cpn { get { return sizesTableAdapter; } }
 
-        private KMLinqSQLDataContext cqd { get { return dataContext; } set { dataContext = value; } }
-        private Form cpw { get { return parentForm; } set { parentForm = value; } }
-        private CloseServantFormCallBackDelegate cpv { get { return closeCallback; } set { closeCallback = value; } }
-        private List<AnimalType> cqb { get { return animalTypes; } set { animalTypes = value; } }
         private List<Kennel> cpx { get { return kennels; } set { kennels = value; } }
-        private Kennel cqa { get { return selectedKennel; } set { selectedKennel = value; } }
         private bool cqc;
         private List<Kennel> cpy;
         private bool cpz;

@@ -15,9 +15,9 @@ namespace KennelMaster
             SqlConnection localconn = null;
             SqlConnection networkconn = null;
 
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(adj, false, 520, 563);
+            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(btnAbout, false, 520, 563);
             KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(Ⴀ, false, 639, 580);
-            BookingEditSuite.ႰႷ(adp, true, 979, 1004);
+            BookingEditSuite.ႰႷ(lblFreeUpgrade, true, 979, 1004);
 
             // The call on Ⴈ chooses the branch; Ⴈ.Checked below picks the success message for the
             // same standalone/network choice.
@@ -40,16 +40,16 @@ namespace KennelMaster
                 }
                 catch (System.Exception)
                 {
-                    BookingEditSuite.ႰႷ(adp, false, 240, 207);
+                    BookingEditSuite.ႰႷ(lblFreeUpgrade, false, 240, 207);
                     KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(MaintenanceSchedule.ႤႳ(260620709, 6), MaintenanceSchedule.ႤႨ(832484698, 2), MessageBoxButtons.OK, MessageBoxIcon.Error, 291, 311);
 
-                    // Ⴀ and adj are turned back on so the user can change the choice and try
+                    // Ⴀ and btnAbout are turned back on so the user can change the choice and try
                     // again.
                     KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(Ⴀ, true, 837, 894);
-                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(adj, true, 35, 24);
+                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(btnAbout, true, 35, 24);
 
-                    // adt is false after every failed test and true only after a successful one.
-                    adt = false;
+                    // settingsChanged is false after every failed test and true only after a successful one.
+                    settingsChanged = false;
                     return;
                 }
             }
@@ -72,42 +72,42 @@ namespace KennelMaster
                     }
                     catch (SqlException)
                     {
-                        BookingEditSuite.ႰႷ(adp, false, 361, 342);
+                        BookingEditSuite.ႰႷ(lblFreeUpgrade, false, 361, 342);
 
                         KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102290612, 3), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230389, 7), MessageBoxButtons.OK, MessageBoxIcon.Error, 885, 865);
                         KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(Ⴀ, true, 705, 762);
-                        KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(adj, true, 641, 698);
-                        adt = false;
+                        KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(btnAbout, true, 641, 698);
+                        settingsChanged = false;
                         return;
                     }
                 }
                 else
                 {
-                    // This path leaves adt unchanged, unlike the two failed-test paths.
-                    BookingEditSuite.ႰႷ(adp, false, 12, 51);
+                    // This path leaves settingsChanged unchanged, unlike the two failed-test paths.
+                    BookingEditSuite.ႰႷ(lblFreeUpgrade, false, 12, 51);
 
                     MessageBox.Show(ManageKennelsDialog.ႰႣ(1754886279, 8), KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653657142, 0), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Ⴀ.Enabled = true;
-                    adj.Enabled = true;
+                    btnAbout.Enabled = true;
                     return;
                 }
             }
 
-            adp.Visible = false;
+            lblFreeUpgrade.Visible = false;
 
             if (Ⴈ.Checked)
                 MessageBox.Show(KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886214972, 8), KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194279, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
                 MessageBox.Show(ManageKennelsDialog.ႰႣ(1754886364, 8), KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194272, 6), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-            // Success state: adt set, adm and adn shown, adj locked and greyed while Ⴀ stays
+            // Success state: settingsChanged set, lblConvertInfo and btnConvert shown, btnAbout locked and greyed while Ⴀ stays
             // available.
-            adt = true;
-            adm.Visible = true;
-            adn.Visible = true;
+            settingsChanged = true;
+            lblConvertInfo.Visible = true;
+            btnConvert.Visible = true;
 
-            adj.Enabled = false;
-            adj.ForeColor = Color.DarkSlateGray;
+            btnAbout.Enabled = false;
+            btnAbout.ForeColor = Color.DarkSlateGray;
             Ⴀ.Enabled = true;
         }
 
@@ -127,15 +127,15 @@ namespace KennelMaster
 
                 // enterButton_Click is passed as the close callback, so it runs when the printout
                 // dialog closes.
-                adr = new AccountPrintoutSetupDialog(this, new CloseServantFormCallBackDelegate(enterButton_Click), false);
-                KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(adr, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 111, 19);
+                accountPrintoutSetupDialog = new AccountPrintoutSetupDialog(this, new CloseServantFormCallBackDelegate(enterButton_Click), false);
+                KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(accountPrintoutSetupDialog, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 111, 19);
                 Point parentX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 982, 1011);
                 // The dialog is placed 80 to the right of and 40 below the parent's child-form
                 // origin, e.g. an X origin of 200 gives 280 plus the parent offset.
                 int xCoord = MailoutWizard.Ⴜ(ref parentX, 658, 699) + Global.AppParentForm.ChildFormXCoord + 80;
                 Point parentY = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 880, 853);
-                adr.Location = new Point(xCoord, PictureBoxZone.Ⴓ(ref parentY, 641, 659) + Global.AppParentForm.ChildFormYCoord + 40);
-                adr.Show(Global.AppParentForm);
+                accountPrintoutSetupDialog.Location = new Point(xCoord, PictureBoxZone.Ⴓ(ref parentY, 641, 659) + Global.AppParentForm.ChildFormYCoord + 40);
+                accountPrintoutSetupDialog.Show(Global.AppParentForm);
             }
             catch (System.Exception)
             {
@@ -151,22 +151,22 @@ namespace KennelMaster
             // which controls are re-enabled.
             if (KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(Ⴈ, 813, 817))
             {
-                KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(adk, true, 243, 200);
+                KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(lblServer, true, 243, 200);
                 KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(Ⴓ, true, 61, 6);
                 ManageVaccineTypes.ႠႰ(Ⴓ, 663, 738);
 
                 if (FindAnimalDialog.ႰႰ(global::Ⴀ.Ⴀ.Ⴗ(Ⴓ, 756, 686), BookingPopUp.ႰႳ(180393328, 0), 358, 293))
                 {
-                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(adj, true, 603, 608);
-                    adj.ForeColor = Color.DarkRed;
+                    KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(btnAbout, true, 603, 608);
+                    btnAbout.ForeColor = Color.DarkRed;
                 }
             }
             else
             {
-                adk.Enabled = false;
+                lblServer.Enabled = false;
                 Ⴓ.Enabled = false;
-                adj.Enabled = true;
-                adj.ForeColor = Color.DarkRed;
+                btnAbout.Enabled = true;
+                btnAbout.ForeColor = Color.DarkRed;
             }
         }
 
@@ -175,8 +175,8 @@ namespace KennelMaster
 
         private void highlightNextButton(object sender, EventArgs e)
         {
-            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(adj, true, 669, 678);
-            adj.ForeColor = Color.DarkRed;
+            KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(btnAbout, true, 669, 678);
+            btnAbout.ForeColor = Color.DarkRed;
         }
 
     }

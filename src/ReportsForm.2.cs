@@ -69,27 +69,27 @@ namespace KennelMaster
                 {
                     if (Global.LoggedInUser.AdminLevel == true)
                     {
-                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(ckm, true, 276, 303);
-                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(ႷႤ, true, 123, 64);
+                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(m_FinanceBtn, true, 276, 303);
+                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(m_ReportsGroup1, true, 123, 64);
                     }
                     else
                     {
-                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(ckm, false, 413, 422);
-                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(ႷႤ, false, 942, 917);
+                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(m_FinanceBtn, false, 413, 422);
+                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(m_ReportsGroup1, false, 942, 917);
                     }
                 }
                 else
                 {
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(ckm, false, 413, 422);
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(ႷႤ, false, 942, 917);
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(m_FinanceBtn, false, 413, 422);
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.FillByAnimalChargeStatusName(m_ReportsGroup1, false, 942, 917);
                 }
             }
             else
             {
                 // With security off, both report controls are enabled directly, with no user
                 // check.
-                ckm.Enabled = true;
-                ႷႤ.Enabled = true;
+                m_FinanceBtn.Enabled = true;
+                m_ReportsGroup1.Enabled = true;
             }
         }
 

@@ -36,7 +36,7 @@ namespace KennelMaster
             // and the rest still fill in.
             try
             {
-                toolStripStatusLabel3.Text = i.ToString();
+                m_StatValue2.Text = i.ToString();
             }
             catch (Exception) { }
 
@@ -48,7 +48,7 @@ namespace KennelMaster
                     if (bList[w].Status == BookingStatus.Current.ToString())
                     { m++; }
                 }
-                toolStripStatusLabel2.Text = m.ToString();
+                m_StatValue1.Text = m.ToString();
             }
             catch (Exception) { }
 
@@ -87,7 +87,7 @@ namespace KennelMaster
                     // Truncating would under-report, so this rounds half away from zero; 3
                     // occupied of 8 kennels gives 37.5, which shows as 38.
                     occupancy = Math.Round((decimal)y / (decimal)i * 100, 0, MidpointRounding.AwayFromZero);
-                    toolStripStatusLabel5.Text = occupancy.ToString();
+                    m_StatValue3.Text = occupancy.ToString();
                 }
             }
             catch (Exception) { }
@@ -124,10 +124,10 @@ namespace KennelMaster
                         }
                     }
                 }
-                toolStripStatusLabel7.Text = ycount.ToString();
-                toolStripStatusLabel9.Text = ocount.ToString();
-                toolStripStatusLabel11.Text = on.ToString();
-                toolStripStatusLabel13.Text = or.ToString();
+                m_StatValue5.Text = ycount.ToString();
+                m_StatValue6.Text = ocount.ToString();
+                m_StatValue7.Text = on.ToString();
+                m_StatValue8.Text = or.ToString();
             }
             catch (Exception) { }
 
@@ -169,16 +169,16 @@ namespace KennelMaster
                         { pastYear++; }
                     }
                 }
-                thisMonthLabel.Text = thisMonth.ToString();
-                thisMonthLastYearLabel.Text = thisMonthLastYear.ToString();
-                nextMonthLabel.Text = nextMonth.ToString();
-                nextMonthLastYearLabel.Text = nextMonthLastYear.ToString();
-                upcomingLabel.Text = upcoming.ToString();
-                pastYearLabel.Text = pastYear.ToString();
+                m_StatValue9.Text = thisMonth.ToString();
+                m_StatValue10.Text = thisMonthLastYear.ToString();
+                m_StatValue11.Text = nextMonth.ToString();
+                m_StatValue12.Text = nextMonthLastYear.ToString();
+                m_StatValue13.Text = upcoming.ToString();
+                m_StatValue14.Text = pastYear.ToString();
                 // Clients and animals are counted here with a separate query each, rather than
                 // loaded into lists.
-                numClientLabel.Text = clients.Count().ToString();
-                animalLabel.Text = animals.Count().ToString();
+                m_StatValue15.Text = clients.Count().ToString();
+                m_StatValue16.Text = animals.Count().ToString();
             }
             catch (Exception) { }
         }

@@ -17,7 +17,7 @@ namespace KennelMaster
 
 
         /// <summary>
-        /// Counts kennel-days with no cover: for each date in clt and each kennel, adds one when no
+        /// Counts kennel-days with no cover: for each date in viewedWeekDates and each kennel, adds one when no
         /// booking, split booking or maintenance period covers that date. Example: 3 dates and 10
         /// kennels give at most 30.
         /// </summary>
@@ -36,7 +36,7 @@ namespace KennelMaster
                               select m;  
                 // Work grows as dates times kennels times all rows of the three lists, since each
                 // inner loop walks its whole list again for every pair.
-                foreach (DateTime dt in clt)
+                foreach (DateTime dt in viewedWeekDates)
                 {
                     foreach (Kennel ken in kennels)
                     {
@@ -88,8 +88,8 @@ namespace KennelMaster
                         }
                     }
                 }
-                // With an empty clt, or no kennels, this shows 0.
-                ႨႼ.Text = i.ToString();
+                // With an empty viewedWeekDates, or no kennels, this shows 0.
+                m_StatValue4.Text = i.ToString();
             }
             catch (Exception ex)
             {

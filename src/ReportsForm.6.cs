@@ -206,28 +206,28 @@ namespace KennelMaster
                 // in the executable's folder.
                 if (!string.IsNullOrEmpty(Global.UserFolderPath))
                 {
-                    cle.InitialDirectory = Global.UserFolderPath;
+                    m_BookingSummary.InitialDirectory = Global.UserFolderPath;
                 }
                 else
                 {
-                    cle.InitialDirectory = reportFolder;
+                    m_BookingSummary.InitialDirectory = reportFolder;
                 }
 
-                cle.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
-                cle.FileName = ClientAccountReport.DefaultWordFilename;
+                m_BookingSummary.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
+                m_BookingSummary.FileName = ClientAccountReport.DefaultWordFilename;
 
-                // cle is fully configured (folder, filter, default name) before this call and
+                // m_BookingSummary is fully configured (folder, filter, default name) before this call and
                 // before ShowDialog.
-                ClientAccountsScreen.WritePaymentRecordsToDatabase(cle, false, 362, 373);
+                ClientAccountsScreen.WritePaymentRecordsToDatabase(m_BookingSummary, false, 362, 373);
                 // Make sure the user did not select Cancel instead of saving (OK)
-                if (cle.ShowDialog() != DialogResult.OK)
+                if (m_BookingSummary.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
 
-                // cle.FileName is read only after OK, so it holds the path the user picked rather
+                // m_BookingSummary.FileName is read only after OK, so it holds the path the user picked rather
                 // than the default name set above.
-                SaveMasterAccountsReport(reportPath, cle.FileName);
+                SaveMasterAccountsReport(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {                
@@ -267,24 +267,24 @@ namespace KennelMaster
 
                 if (!string.IsNullOrEmpty(Global.UserFolderPath))
                 {
-                    cle.InitialDirectory = Global.UserFolderPath;
+                    m_BookingSummary.InitialDirectory = Global.UserFolderPath;
                 }
                 else
                 {
-                    cle.InitialDirectory = reportFolder;
+                    m_BookingSummary.InitialDirectory = reportFolder;
                 }
 
-                cle.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
-                cle.FileName = VetRecord.DefaultWordFilename;
+                m_BookingSummary.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
+                m_BookingSummary.FileName = VetRecord.DefaultWordFilename;
 
-                ClientAccountsScreen.WritePaymentRecordsToDatabase(cle, false, 125, 98);
+                ClientAccountsScreen.WritePaymentRecordsToDatabase(m_BookingSummary, false, 125, 98);
                 // Make sure the user did not select Cancel instead of saving (OK)
-                if (cle.ShowDialog() != DialogResult.OK)
+                if (m_BookingSummary.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
 
-                SaveVetReport(reportPath, cle.FileName);
+                SaveVetReport(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {
@@ -320,24 +320,24 @@ namespace KennelMaster
 
                 if (!string.IsNullOrEmpty(Global.UserFolderPath))
                 {
-                    cle.InitialDirectory = Global.UserFolderPath;
+                    m_BookingSummary.InitialDirectory = Global.UserFolderPath;
                 }
                 else
                 {
-                    cle.InitialDirectory = reportFolder;
+                    m_BookingSummary.InitialDirectory = reportFolder;
                 }
 
-                cle.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
-                cle.FileName = KennelReport.DefaultWordFilename;
+                m_BookingSummary.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
+                m_BookingSummary.FileName = KennelReport.DefaultWordFilename;
 
-                ClientAccountsScreen.WritePaymentRecordsToDatabase(cle, false, 544, 575);
+                ClientAccountsScreen.WritePaymentRecordsToDatabase(m_BookingSummary, false, 544, 575);
                 // Make sure the user did not select Cancel instead of saving (OK)
-                if (cle.ShowDialog() != DialogResult.OK)
+                if (m_BookingSummary.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
 
-                SaveKennelReport(reportPath, cle.FileName);
+                SaveKennelReport(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {
@@ -414,24 +414,24 @@ namespace KennelMaster
 
                 if (!string.IsNullOrEmpty(Global.UserFolderPath))
                 {
-                    cle.InitialDirectory = Global.UserFolderPath;
+                    m_BookingSummary.InitialDirectory = Global.UserFolderPath;
                 }
                 else
                 {
-                    cle.InitialDirectory = reportFolder;
+                    m_BookingSummary.InitialDirectory = reportFolder;
                 }
 
-                cle.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
-                cle.FileName = EmailReport.DefaultWordFilename;
+                m_BookingSummary.Filter = DocumentHandlingCode.WordExtensionAndFilterString;
+                m_BookingSummary.FileName = EmailReport.DefaultWordFilename;
 
-                ClientAccountsScreen.WritePaymentRecordsToDatabase(cle, false, 20, 11);
+                ClientAccountsScreen.WritePaymentRecordsToDatabase(m_BookingSummary, false, 20, 11);
                 // Make sure the user did not select Cancel instead of saving (OK)
-                if (cle.ShowDialog() != DialogResult.OK)
+                if (m_BookingSummary.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
 
-                SaveEmailReport(reportPath, cle.FileName);
+                SaveEmailReport(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {

@@ -14,11 +14,11 @@ namespace KennelMaster
         {
             Ⴗ();
             
-            bvy = wizard; //needs to be set before SetWizardMode() method is called below
+            isManager = wizard; //needs to be set before SetWizardMode() method is called below
                                 
             this.SetWizardMode();
         
-            bvw = masterFormCallBack;
+            CallbackServant = masterFormCallBack;
 
             if (!Global.AppParentForm.SecurityCheckAdminLoginAccountsExist())
             {
@@ -58,18 +58,18 @@ namespace KennelMaster
                 KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(203, 203);
                 // The master form is told to go home before this form disposes itself. An empty
                 // text, zero id and null return list go with this call.
-                bvw.Invoke(ServantFormTypes.HomeButton, false, 0, "", null);
+                CallbackServant.Invoke(ServantFormTypes.HomeButton, false, 0, "", null);
                 base.Dispose();
             }
         }
 
         /// <summary>
-        /// Does nothing when bvy is false, so outside the wizard the controls keep their designer
+        /// Does nothing when isManager is false, so outside the wizard the controls keep their designer
         /// state.
         /// </summary>
         private void SetWizardMode()
         {
-            if (bvy)
+            if (isManager)
             {
                 BookingEditSuite.ႰႷ(bup, true, 824, 775); 
                 BookingEditSuite.ႰႷ(buq, true, 519, 568); 

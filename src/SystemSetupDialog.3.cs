@@ -153,13 +153,13 @@ namespace KennelMaster
             if (SaveSettings() == false) { return; }
 
             // The owner is told the dialog closed, and this happens only after a successful save.
-            bvw.Invoke(ServantFormTypes.SystemSetupDialog, false, 0, Resources.All, null);
+            CallbackServant.Invoke(ServantFormTypes.SystemSetupDialog, false, 0, Resources.All, null);
             base.Dispose();
         }
 
         private void CancelButton_Click(object sender, EventArgs e)
         {
-            bvw.Invoke(ServantFormTypes.SystemSetupDialog, false, 0, Resources.All, null);
+            CallbackServant.Invoke(ServantFormTypes.SystemSetupDialog, false, 0, Resources.All, null);
             base.Dispose();
         }
         private void SaveAndContinueButton_Click(object sender, EventArgs e)
@@ -167,7 +167,7 @@ namespace KennelMaster
             if (SaveSettings() == false) { return; }
             // Unlike OK, this sends different arguments to the owner and skips the connection
             // check.
-            bvw.Invoke(ServantFormTypes.SystemSetupDialog, true, 1, Resources.White, null);
+            CallbackServant.Invoke(ServantFormTypes.SystemSetupDialog, true, 1, Resources.White, null);
 
             base.Dispose();
         }

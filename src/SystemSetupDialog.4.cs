@@ -24,7 +24,7 @@ namespace KennelMaster
             {
                 // The callback runs before Dispose so the owner can react while this dialog still
                 // exists.
-                bvw(ServantFormTypes.SystemSetupDialog, true, 2, BookingPopUp.ႰႳ(180393328, 0), null);
+                CallbackServant(ServantFormTypes.SystemSetupDialog, true, 2, BookingPopUp.ႰႳ(180393328, 0), null);
                 this.Dispose(); //OK to leave as this object is not referenced anywhere
             }
         }
@@ -39,9 +39,9 @@ namespace KennelMaster
                 {
                     if (Ⴅ())
                     {
-                        // The informational message is shown only when bvy is false; bvy gates the
+                        // The informational message is shown only when isManager is false; isManager gates the
                         // same message in the outer else branch.
-                        if (!bvy)
+                        if (!isManager)
                         {
                             KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200429535, 1), NetworkWizard.Ⴜ(882802811, 7), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, 440, 428);
                         }
@@ -54,7 +54,7 @@ namespace KennelMaster
                         ListReportForm.ႣႥ(bus, false, 1005, 922);
                     }
                 }
-                else if (!bvy)
+                else if (!isManager)
                 {
                     MessageBox.Show(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653686450, 0), NetworkWizard.Ⴜ(882802810, 6), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -78,17 +78,17 @@ namespace KennelMaster
                 try
                 {
                     // The callback passed here lets the security window close this dialog later.
-                    bvz = new SecurityCentre(this, new CloseServantFormCallBackDelegate(Ⴄ));
-                    KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(bvz, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 571, 583);
+                    _security = new SecurityCentre(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(_security, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 571, 583);
                     Point parentLocationX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 136, 173);
                     // Places the security window 40 pixels right of the main window's position
                     // plus the child offset; the Y coordinate below uses the same 40-pixel shift.
                     int x = MailoutWizard.Ⴜ(ref parentLocationX, 773, 812) + Global.AppParentForm.ChildFormXCoord + 40;
                     Point parentLocationY = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 883, 854);
-                    bvz.Location = new Point(x, PictureBoxZone.Ⴓ(ref parentLocationY, 1009, 995) + Global.AppParentForm.ChildFormYCoord + 40);
+                    _security.Location = new Point(x, PictureBoxZone.Ⴓ(ref parentLocationY, 1009, 995) + Global.AppParentForm.ChildFormYCoord + 40);
                     // The window is shown before this dialog is disabled, so if showing throws,
                     // the catch below turns the dialog back on instead of leaving it locked.
-                    bvz.Show(Global.AppParentForm);
+                    _security.Show(Global.AppParentForm);
                     base.Enabled = false;
                 }
                 catch (Exception)
@@ -178,7 +178,7 @@ namespace KennelMaster
             {
                 // A failed fill is swallowed, so the dialog still opens and the AnimalTypes table
                 // may be empty.
-                bvi.Fill(bvg.AnimalTypes);
+                animalTypesTableAdapter.Fill(kMDataSet.AnimalTypes);
             }
             catch (Exception)
             {

@@ -48,11 +48,6 @@ namespace KennelMaster
         private Button buq;
         private Label ႥႷ;
 
-        private CloseServantFormCallBackDelegate bvw { get { return CallbackServant; } set { CallbackServant = value; } }
         private KMLinqSQLDataContext bvx { get { return db; } set { db = value; } }
-        private bool bvy { get { return isManager; } set { isManager = value; } }
-        private SecurityCentre bvz { get { return _security; } set { _security = value; } }
-        private KMDataSet bvg { get { return kMDataSet; } }
-        private KennelMaster.KMDataSetTableAdapters.AnimalTypesTableAdapter bvi { get { return animalTypesTableAdapter; } }
     }
 }

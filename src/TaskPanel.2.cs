@@ -17,23 +17,23 @@ namespace KennelMaster
         {
             InitializeComponent();
 
-            aur = parentForm;
-            aus = masterFormCallBack;
+            parentForm = parentForm;
+            closeForm = masterFormCallBack;
             ႷႳ.Text = Global.CurrencySymbol;
             ႷႼ.Text = Global.CurrencySymbol;
             aul.Text = Global.CurrencySymbol;
-            aup.CustomFormat = "t";
+            selectDeliveryDate.CustomFormat = "t";
             // The time picker starts at noon today, for example 12:00 on the current date.
-            aup.Value = DateTime.Now.Date.AddHours(12);
+            selectDeliveryDate.Value = DateTime.Now.Date.AddHours(12);
 
             ava = bookingID;
             auy = newBookingRecord;
             avb = chargeDialogMode;
-            ave = context;
+            linqDataSource = context;
 
             try
             {
-                auw = GetBookingObject();
+                booking = GetBookingObject();
 
             }
             catch (Exception ex)
@@ -45,32 +45,32 @@ namespace KennelMaster
                 return;
             }
 
-            // avc stays true for the whole initial load and is cleared once loading ends.
-            avc = true;
+            // changingGroveInfo stays true for the whole initial load and is cleared once loading ends.
+            changingGroveInfo = true;
 
             TaskPanel_LoadForm();
 
-            avc = false;
+            changingGroveInfo = false;
         }
 
         public TaskPanel(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int bookingID, KMLinqSQLDataContext context)
         {
             InitializeComponent();
 
-            ave = context;
-            aur = parentForm;
-            aus = masterFormCallBack;
+            linqDataSource = context;
+            parentForm = parentForm;
+            closeForm = masterFormCallBack;
 
             ႷႳ.Text = Global.CurrencySymbol;
             ႷႼ.Text = Global.CurrencySymbol;
             aul.Text = Global.CurrencySymbol;
 
             ava = bookingID;
-            ave = context;
+            linqDataSource = context;
 
             try
             {
-                auw = GetBookingObject();
+                booking = GetBookingObject();
             }
             catch (Exception ex)
             {
@@ -84,33 +84,33 @@ namespace KennelMaster
             TaskPanel_LoadForm();
             // This constructor loads the panel and then hides or disables these three controls.
             // The other constructor leaves them as the load set them.
-            ath.Visible = false;
-            atg.Enabled = false;
-            atr.Enabled = false;
+            startOfFeeding.Visible = false;
+            updateInventory.Enabled = false;
+            itemsGB.Enabled = false;
         }
         #endregion
 
         #region Methods - Private
         private void TaskPanel_LoadForm()
         {
-            auf.Text = auw.Animal.AnimalName;
-            aud.Text = auw.BookingID.ToString();
-            att.Text = auw.DateIn.ToShortDateString();
+            auf.Text = booking.Animal.AnimalName;
+            aud.Text = booking.BookingID.ToString();
+            att.Text = booking.DateIn.ToShortDateString();
 
-            if (auw.DateIn.TimeOfDay.ToString() != "00:00")
+            if (booking.DateIn.TimeOfDay.ToString() != "00:00")
             {
-                atw.Text = auw.DateIn.ToString("t");
+                atw.Text = booking.DateIn.ToString("t");
             }
             else
             {
                 atw.Text = string.Empty;
             }
 
-            atv.Text = auw.DateOut.ToShortDateString();
+            atv.Text = booking.DateOut.ToShortDateString();
 
-            if (auw.DateOut.TimeOfDay.ToString() != "00:00")
+            if (booking.DateOut.TimeOfDay.ToString() != "00:00")
             {
-                atu.Text = auw.DateOut.ToString("t");
+                atu.Text = booking.DateOut.ToString("t");
             }
             else
             {
@@ -121,7 +121,7 @@ namespace KennelMaster
             TaskPanel_LoadInventoryItemsList();
             TaskPanel_EnableControls();
 
-            avc = false;
+            changingGroveInfo = false;
         }
 
         private void TaskPanel_LoadTasks()
@@ -132,9 +132,9 @@ namespace KennelMaster
             // Populate appends to the charge columns, so they are emptied first to avoid duplicate
             // rows on a reload.
             TaskPanel_ClearChargesTab();
-            atf.Enabled = false;
-            atf.ForeColor = Color.DarkSlateGray;
-            ate.Enabled = false;
+            submitButton.Enabled = false;
+            submitButton.ForeColor = Color.DarkSlateGray;
+            deleteButton.Enabled = false;
             TaskPanel_Populate();
         }
 
@@ -145,7 +145,7 @@ namespace KennelMaster
             aut = new List<TaskObject>();
 
             // Only tasks for the loaded booking are kept. The list is replaced on every load.
-            allTasks = ave.TaskObjects.Where(t => t.BookingID == auw.BookingID);
+            allTasks = linqDataSource.TaskObjects.Where(t => t.BookingID == booking.BookingID);
             aut = allTasks.ToList();
         }
 
@@ -154,10 +154,10 @@ namespace KennelMaster
             IQueryable<InventoryItem> allItems = null;
             InventoryItem item = null;
 
-            atd.Items.Clear();
+            priorityComboBox.Items.Clear();
             auu = new List<InventoryItem>();
 
-            allItems = ave.InventoryItems.Where(i => i.AccountType.AccountName == "Tasks");
+            allItems = linqDataSource.InventoryItems.Where(i => i.AccountType.AccountName == "Tasks");
             // ToList and the enumerator below each run the query against the database, so the item
             // list is fetched twice.
             auu = allItems.ToList();
@@ -174,7 +174,7 @@ namespace KennelMaster
                     // only while no booked task already carries the same name.
                     if (item.ItemName != "Default Charge Item" && item.ItemName != "Mechanical Services")
                     {
-                        atd.Items.Add(item.ItemName);
+                        priorityComboBox.Items.Add(item.ItemName);
 
                         continue;
                     }
@@ -198,7 +198,7 @@ namespace KennelMaster
 
                     if (addToList)
                     {
-                        atd.Items.Add(item.ItemName);
+                        priorityComboBox.Items.Add(item.ItemName);
                     }
                 }
             }
@@ -206,7 +206,7 @@ namespace KennelMaster
 
         private BookingObject GetBookingObject()
         {
-            IQueryable<BookingObject> allBookings = ave.BookingObjects.Cast<BookingObject>().Where(b => b.BookingID == ava);
+            IQueryable<BookingObject> allBookings = linqDataSource.BookingObjects.Cast<BookingObject>().Where(b => b.BookingID == ava);
             // Single throws when no booking or more than one booking has this ID; both
             // constructors catch that and show "Error opening booking".
             return allBookings.Single();
@@ -214,32 +214,32 @@ namespace KennelMaster
 
         private void TaskPanel_EnableControls()
         {
-            // avc is held true while the entry controls are reset, then cleared again.
-            avc = true;
+            // changingGroveInfo is held true while the entry controls are reset, then cleared again.
+            changingGroveInfo = true;
 
-            atd.Visible = true;
+            priorityComboBox.Visible = true;
             aty.Visible = false;
-            atd.Text = null;
-            atd.Enabled = false;
-            atb.Text = "0";
-            atb.Enabled = false;
+            priorityComboBox.Text = null;
+            priorityComboBox.Enabled = false;
+            instructionsBox.Text = "0";
+            instructionsBox.Enabled = false;
             // The time picker is reset to noon today, the same default the first constructor sets.
-            aup.Value = DateTime.Now.Date.AddHours(12);
-            aup.Enabled = false;
-            auo.Checked = false;
-            auo.Enabled = false;
-            atc.Text = null;
-            atc.Enabled = false;
-            atq.Value = DateTime.Today;
-            atq.Enabled = false;
-            aub.Value = DateTime.Today;
-            aub.Enabled = false;
+            selectDeliveryDate.Value = DateTime.Now.Date.AddHours(12);
+            selectDeliveryDate.Enabled = false;
+            needShipping.Checked = false;
+            needShipping.Enabled = false;
+            taskFrequencyComboBox.Text = null;
+            taskFrequencyComboBox.Enabled = false;
+            dueDate.Value = DateTime.Today;
+            dueDate.Enabled = false;
+            finishBy.Value = DateTime.Today;
+            finishBy.Enabled = false;
             ႳႥ.Text = "Until Out";
-            auq.Enabled = false;
-            atf.Enabled = false;
-            atf.ForeColor = Color.DarkSlateGray;
+            numberOfClients.Enabled = false;
+            submitButton.Enabled = false;
+            submitButton.ForeColor = Color.DarkSlateGray;
 
-            avc = false;
+            changingGroveInfo = false;
         }
 
         private void TaskPanel_Populate()
@@ -249,30 +249,30 @@ namespace KennelMaster
 
             foreach (TaskObject item in aut)
             {
-                atl.Items.Add(item.TaskName);
-                asw.Items.Add(item.Freq);
-                asy.Items.Add(item.StartDate.ToShortDateString());
+                taskListBox.Items.Add(item.TaskName);
+                servantsListBox.Items.Add(item.Freq);
+                completedByListBox.Items.Add(item.StartDate.ToShortDateString());
 
                 if (item.EndDate != null)
                 {
-                    aua.Items.Add(item.EndDate.Value.ToShortDateString());
+                    taskReasonsListBox.Items.Add(item.EndDate.Value.ToShortDateString());
                 }
                 else
                 {
-                    aua.Items.Add(string.Empty);
+                    taskReasonsListBox.Items.Add(string.Empty);
                 }
 
                 if (item.Time != null)
                 {
-                    ata.Items.Add(item.Time);
+                    assignedToListBox.Items.Add(item.Time);
                 }
                 else
                 {
                     // A task with no time is listed as running all day.
-                    ata.Items.Add("All Day");
+                    assignedToListBox.Items.Add("All Day");
                 }
 
-                auh.Items.Add(item.Charge);
+                updateInvItem.Items.Add(item.Charge);
 
                 // The running total sums every task's charge. For example, charges of 5.00 and
                 // 7.50 give 12.50.
@@ -308,7 +308,7 @@ namespace KennelMaster
 
             FormsManager.PopFormName();
 
-            aus(ServantFormTypes.HomeButton, false, 0, null, null);
+            closeForm(ServantFormTypes.HomeButton, false, 0, null, null);
 
             // Dispose of this control.
             Dispose();
@@ -316,12 +316,12 @@ namespace KennelMaster
 
         private void TaskPanel_ClearChargesTab()
         {
-            atl.Items.Clear();
-            asw.Items.Clear();
-            asy.Items.Clear();
-            aua.Items.Clear();
-            ata.Items.Clear();
-            auh.Items.Clear();
+            taskListBox.Items.Clear();
+            servantsListBox.Items.Clear();
+            completedByListBox.Items.Clear();
+            taskReasonsListBox.Items.Clear();
+            assignedToListBox.Items.Clear();
+            updateInvItem.Items.Clear();
         }
 
         #endregion

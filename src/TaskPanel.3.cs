@@ -15,10 +15,10 @@ namespace KennelMaster
             {
                 // One task outside the stay is enough to ask the user once; the loop stops at the
                 // first such task whatever the answer is.
-                if (tob.StartDate.Date > auw.DateOut.Date ||
-                    tob.StartDate.Date < auw.DateIn.Date ||
-                    (tob.EndDate.HasValue && tob.EndDate.Value.Date < auw.DateIn.Date) ||
-                    (tob.EndDate.HasValue && tob.EndDate.Value.Date > auw.DateOut.Date)
+                if (tob.StartDate.Date > booking.DateOut.Date ||
+                    tob.StartDate.Date < booking.DateIn.Date ||
+                    (tob.EndDate.HasValue && tob.EndDate.Value.Date < booking.DateIn.Date) ||
+                    (tob.EndDate.HasValue && tob.EndDate.Value.Date > booking.DateOut.Date)
                     )
                 {
                     DialogResult dr = MessageBox.Show("One or more task dates are outside the booking range.  These tasks will not be allocated.  Save anyway?", "Kennel Master", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
@@ -37,7 +37,7 @@ namespace KennelMaster
         {
             // The count includes both the start and end dates. The picker values are passed in,
             // not the dates stored on auv.
-            int occ = StaticMethods.CalculateTaskOccurence(auv, atq.Value, aub.Value);
+            int occ = StaticMethods.CalculateTaskOccurence(auv, dueDate.Value, finishBy.Value);
 
             auv.Occurrences = occ;
             ႳႥ.Text = occ.ToString();
@@ -55,11 +55,11 @@ namespace KennelMaster
             {
                 // Each listbox is set to the same top row so the columns scroll together. The
                 // catch ignores a failure on any one of them.
-                StaticMethods.Listbox_Sync(asw, e.Top);
-                StaticMethods.Listbox_Sync(asy, e.Top);
-                StaticMethods.Listbox_Sync(aua, e.Top);
-                StaticMethods.Listbox_Sync(ata, e.Top);
-                auh.TopIndex = e.Top;
+                StaticMethods.Listbox_Sync(servantsListBox, e.Top);
+                StaticMethods.Listbox_Sync(completedByListBox, e.Top);
+                StaticMethods.Listbox_Sync(taskReasonsListBox, e.Top);
+                StaticMethods.Listbox_Sync(assignedToListBox, e.Top);
+                updateInvItem.TopIndex = e.Top;
             }
             catch (Exception)
             {
@@ -79,16 +79,16 @@ namespace KennelMaster
                     {
                         // Assigning the charges to the booking must happen before SubmitChanges so
                         // the change is part of the same submit.
-                        auw.TaskCharges = avd;
+                        booking.TaskCharges = avd;
 
-                        ave.SubmitChanges(ConflictMode.ContinueOnConflict);
+                        linqDataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
                     }
                     catch (ChangeConflictException)
                     {
                         // SubmitChanges threw on at least one conflict; KeepChanges keeps this
                         // form's edits and takes database values only for members this form did
                         // not change.
-                        foreach (ObjectChangeConflict cc in ave.ChangeConflicts)
+                        foreach (ObjectChangeConflict cc in linqDataSource.ChangeConflicts)
                         {
                             try
                             {
@@ -103,7 +103,7 @@ namespace KennelMaster
                         // here and the task charges are not saved on this pass.
                         try
                         {
-                            ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                            linqDataSource.SubmitChanges(ConflictMode.FailOnFirstConflict);
                         }
                         catch (Exception)
                         {
@@ -116,7 +116,7 @@ namespace KennelMaster
                     {
                         // This runs even when the submit above failed, because each catch block
                         // lets the flow continue.
-                        StaticMethods.TrimBookingsTaskList(ave, auw.BookingID);
+                        StaticMethods.TrimBookingsTaskList(linqDataSource, booking.BookingID);
                     }
                     catch (Exception)
                     {
@@ -124,7 +124,7 @@ namespace KennelMaster
                 }
 
                 // The servant form is notified before this panel is disposed.
-                aus(ServantFormTypes.TaskPanel, auy, avb, BookingPopUp.ႰႳ(180393333, 5), null);
+                closeForm(ServantFormTypes.TaskPanel, auy, avb, BookingPopUp.ႰႳ(180393333, 5), null);
 
                 // Pending window messages are handled before Dispose.
                 Application.DoEvents();
@@ -138,7 +138,7 @@ namespace KennelMaster
 
         private void frmTask_Load(object sender, EventArgs e)
         {
-            atp.Fill(atn.Frequency);
+            frequencyTableAdapter.Fill(kmDataSet.Frequency);
         }
 
         private void Init_AddNewTasksToBookings(object sender, EventArgs e)
@@ -154,39 +154,39 @@ namespace KennelMaster
                 auv.UnitCharge = 0.00M;
                 auv.Charge = 0.00M;
 
-                atd.Visible = true;
+                priorityComboBox.Visible = true;
                 aty.Visible = false;
                 Ⴈ();
                 Ⴐ();
 
                 // set up the rest of the form
-                atf.Enabled = false;
-                ate.Enabled = false;
-                atd.Enabled = true;
-                atb.Enabled = true;
-                atb.ReadOnly = false;
-                atc.Enabled = true;
-                atq.Enabled = true;
-                aub.Enabled = true;
-                auo.Enabled = true;
-                atl.SelectedItem = null;
-                auq.Enabled = true;
+                submitButton.Enabled = false;
+                deleteButton.Enabled = false;
+                priorityComboBox.Enabled = true;
+                instructionsBox.Enabled = true;
+                instructionsBox.ReadOnly = false;
+                taskFrequencyComboBox.Enabled = true;
+                dueDate.Enabled = true;
+                finishBy.Enabled = true;
+                needShipping.Enabled = true;
+                taskListBox.SelectedItem = null;
+                numberOfClients.Enabled = true;
 
-                atd.Focus();
+                priorityComboBox.Focus();
 
                 // auz set to true means the next Add inserts a new task rather than updating auv.
                 auz = true;
-                if (auw != null)
+                if (booking != null)
                 {
                     // The new task's dates default to the whole stay, so they start out inside the
                     // range that btnAddTask_Click checks.
-                    this.atq.Value = this.auw.DateIn;
-                    this.aub.Value = this.auw.DateOut;
-                    this.atc.Text = ChargeObjectsTableAdapter.ႨႥ(653671249, 4);
+                    this.dueDate.Value = this.booking.DateIn;
+                    this.finishBy.Value = this.booking.DateOut;
+                    this.taskFrequencyComboBox.Text = ChargeObjectsTableAdapter.ႨႥ(653671249, 4);
                 }
 
-                atf.Enabled = false;
-                atf.ForeColor = Color.DarkSlateGray;
+                submitButton.Enabled = false;
+                submitButton.ForeColor = Color.DarkSlateGray;
             }
             catch (Exception)
             {
@@ -200,7 +200,7 @@ namespace KennelMaster
                 if (!StaticMethods.CheckDatabaseConnection(false)) return;
 
                 // In add mode, a task name that matches this fixed text is refused.
-                if (auz && atd.Text == BookingPopUp.ႰႳ(180393333, 5))
+                if (auz && priorityComboBox.Text == BookingPopUp.ႰႳ(180393333, 5))
                 {
                     MessageBox.Show(MaintenanceSchedule.ႤႳ(260626479, 0), VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
@@ -208,21 +208,21 @@ namespace KennelMaster
 
                 // The dates are compared by Date, so the time of day in the pickers never affects
                 // these checks.
-                if (atq.Value.Date > aub.Value.Date)
+                if (dueDate.Value.Date > finishBy.Value.Date)
                 {
                     MessageBox.Show(AnimalChargesTableAdapter.Ⴈ(1102288518, 8), VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
-                // This check and the next read auw with no null test, so a booking must already be
+                // This check and the next read booking with no null test, so a booking must already be
                 // set.
-                if (atq.Value.Date < auw.DateIn.Date)
+                if (dueDate.Value.Date < booking.DateIn.Date)
                 {
                     MessageBox.Show(MaintenanceSchedule.ႤႳ(260626456, 8), VetDetailsTableAdapter.Ⴈ(886230489, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
-                if (aub.Value.Date > auw.DateOut.Date)
+                if (finishBy.Value.Date > booking.DateOut.Date)
                 {
                     MessageBox.Show(NetworkWizard.Ⴜ(882804811, 4), VetDetailsTableAdapter.Ⴈ(886230495, 6), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
@@ -234,21 +234,21 @@ namespace KennelMaster
                     {
                         // Enter a new task into the database
                         TaskObject newTask = auv;
-                        newTask.BookingID = auw.BookingID;
-                        newTask.StartDate = atq.Value.Date;
-                        newTask.EndDate = aub.Value.Date;
-                        newTask.TaskName = atd.Text;
-                        newTask.Freq = atc.Text;
+                        newTask.BookingID = booking.BookingID;
+                        newTask.StartDate = dueDate.Value.Date;
+                        newTask.EndDate = finishBy.Value.Date;
+                        newTask.TaskName = priorityComboBox.Text;
+                        newTask.Freq = taskFrequencyComboBox.Text;
 
-                        if (auo.Checked)
-                            newTask.Time = aup.Value.ToString(ChargeObjectsTableAdapter.ႨႥ(653669049, 7));
+                        if (needShipping.Checked)
+                            newTask.Time = selectDeliveryDate.Value.ToString(ChargeObjectsTableAdapter.ႨႥ(653669049, 7));
                         else
                             newTask.Time = BookingPopUp.ႰႳ(180393328, 0);
 
-                        if (atb.Text != BookingPopUp.ႰႳ(180393330, 2))
-                            newTask.Notes = atb.Text;
+                        if (instructionsBox.Text != BookingPopUp.ႰႳ(180393330, 2))
+                            newTask.Notes = instructionsBox.Text;
 
-                        ave.TaskObjects.InsertOnSubmit(newTask);
+                        linqDataSource.TaskObjects.InsertOnSubmit(newTask);
                         // After the insert is queued, the panel switches to update mode, so a
                         // second click edits this same task and does not insert it again.
                         auz = false;
@@ -256,22 +256,22 @@ namespace KennelMaster
                     else
                     {
                         // Update the existing task
-                        if (auo.Checked)
-                            auv.Time = aup.Value.ToString(ChargeObjectsTableAdapter.ႨႥ(653669052, 2));
+                        if (needShipping.Checked)
+                            auv.Time = selectDeliveryDate.Value.ToString(ChargeObjectsTableAdapter.ႨႥ(653669052, 2));
                         else
                             auv.Time = BookingPopUp.ႰႳ(180393328, 0);
 
-                        if (atb.Text != BookingPopUp.ႰႳ(180393335, 7))
-                            auv.Notes = atb.Text;
+                        if (instructionsBox.Text != BookingPopUp.ႰႳ(180393335, 7))
+                            auv.Notes = instructionsBox.Text;
                     }
 
                     // Both insert and update go through this one submit, which collects every
                     // conflict before throwing.
-                    ave.SubmitChanges(ConflictMode.ContinueOnConflict);
+                    linqDataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
                 }
                 catch (ChangeConflictException)
                 {
-                    foreach (ObjectChangeConflict occ in ave.ChangeConflicts)
+                    foreach (ObjectChangeConflict occ in linqDataSource.ChangeConflicts)
                     {
                         try
                         {
@@ -290,7 +290,7 @@ namespace KennelMaster
 
                     try
                     {
-                        ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        linqDataSource.SubmitChanges(ConflictMode.FailOnFirstConflict);
                     }
                     catch (Exception)
                     {

@@ -12,121 +12,121 @@ namespace KennelMaster
 		{
 			try
 			{
-				if (atl.SelectedIndex >= 0)
+				if (taskListBox.SelectedIndex >= 0)
 				{
 					this.Ⴐ();
-					// avc is raised while the controls are filled from the task, so the change
+					// changingGroveInfo is raised while the controls are filled from the task, so the change
 					// handlers that fire now leave the task and the save button alone; it is
 					// lowered only at the end, so an exception part way leaves it raised.
-					avc = true;
-					auv = aut[atl.SelectedIndex];
-					atd.Enabled = false;
+					changingGroveInfo = true;
+					auv = aut[taskListBox.SelectedIndex];
+					priorityComboBox.Enabled = false;
 					aty.Enabled = true;
 					com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(aty, auv.TaskName, 902, 906);
-					this.atq.Value = auv.StartDate;
-					this.atq.Enabled = true;
+					this.dueDate.Value = auv.StartDate;
+					this.dueDate.Enabled = true;
 					DateTime? endDate = auv.EndDate;
 					if (endDate.HasValue)
 					{
-						aub.Value = auv.EndDate.Value;
+						finishBy.Value = auv.EndDate.Value;
 					}
-					aub.Enabled = true;
-					auo.Enabled = true;
+					finishBy.Enabled = true;
+					needShipping.Enabled = true;
 					if (auv.Notes != null)
 					{
-						com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(atb, auv.Notes, 218, 214);
+						com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(instructionsBox, auv.Notes, 218, 214);
 					}
-					atb.Enabled = true;
-					KennelMaster.ParentForm.ႨႣ(atb, false, 235, 226);
-					com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.atc, auv.Freq, 781, 769);
-					this.atc.Enabled = true;
+					instructionsBox.Enabled = true;
+					KennelMaster.ParentForm.ႨႣ(instructionsBox, false, 235, 226);
+					com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.taskFrequencyComboBox, auv.Freq, 781, 769);
+					this.taskFrequencyComboBox.Enabled = true;
 					// For these two frequencies no time of day is kept, so the time box is cleared
 					// and disabled.
-					if (ManageAnimalTypePeakPeriodDialog.ႤႰ(this.atc.Text, MaintenanceSchedule.ႤႳ(260614324, 4), 168, 231))
+					if (ManageAnimalTypePeakPeriodDialog.ႤႰ(this.taskFrequencyComboBox.Text, MaintenanceSchedule.ႤႳ(260614324, 4), 168, 231))
 					{
-						auo.Enabled = false;
-						auo.Checked = false;
+						needShipping.Enabled = false;
+						needShipping.Checked = false;
 					}
-					else if (ManageAnimalTypePeakPeriodDialog.ႤႰ(this.atc.Text, KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230292, 4), 388, 459))
+					else if (ManageAnimalTypePeakPeriodDialog.ႤႰ(this.taskFrequencyComboBox.Text, KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230292, 4), 388, 459))
 					{
-						auo.Enabled = false;
-						auo.Checked = false;
+						needShipping.Enabled = false;
+						needShipping.Checked = false;
 					}
 					else
 					{
-						auo.Enabled = true;
+						needShipping.Enabled = true;
 						// The stored time is shown only when it passes this check; otherwise the
 						// time box keeps whatever it held before.
 						if (auv.Time != null && FindAnimalDialog.ႰႰ(auv.Time, BookingPopUp.ႰႳ(180393334, 6), 1022, 957))
 						{
 							DateTime time = KennelMaster.KMDataSetTableAdapters.GoodsServicesTableAdapter.Ⴃ(auv.Time, 674, 688);
-							auo.Checked = true;
-							aup.Value = time;
+							needShipping.Checked = true;
+							selectDeliveryDate.Value = time;
 						}
 					}
 					ႳႥ.Text = auv.Occurrences.ToString();
 					// A task with no unit charge shows zero.
-					auq.Value = auv.UnitCharge.GetValueOrDefault();
+					numberOfClients.Value = auv.UnitCharge.GetValueOrDefault();
 					aui.Text = auv.Charge.ToString();
-					ate.Enabled = true;
-					atf.Enabled = false;
-					atf.ForeColor = Color.DarkSlateGray;
+					deleteButton.Enabled = true;
+					submitButton.Enabled = false;
+					submitButton.ForeColor = Color.DarkSlateGray;
 					// For these two task names the frequency and end date are fixed, so their
 					// boxes are locked.
 					if ((auv.TaskName == KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200442892, 1)) || (auv.TaskName == ManageKennelsDialog.ႰႣ(1754882395, 4)))
 					{
-						atc.Enabled = false;
-						aub.Enabled = false;
+						taskFrequencyComboBox.Enabled = false;
+						finishBy.Enabled = false;
 					}
 					else
 					{
-						this.atc.Enabled = true;
-						aub.Enabled = true;
+						this.taskFrequencyComboBox.Enabled = true;
+						finishBy.Enabled = true;
 					}
-					auq.Enabled = true;
-					avc = false;
+					numberOfClients.Enabled = true;
+					changingGroveInfo = false;
 				}
 			}
 			catch (Exception) { }
 		}
 		/// <summary>
-		/// Reacts to a goods item being picked for the selected task; ignored while avc is set so
+		/// Reacts to a goods item being picked for the selected task; ignored while changingGroveInfo is set so
 		/// that the loading of a task does not count as an edit.
 		/// </summary>
 		private void TaskItemSelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
-				if (avc != true)
+				if (changingGroveInfo != true)
 				{
-					if (atd.SelectedIndex >= 0)
+					if (priorityComboBox.SelectedIndex >= 0)
 					{
-						if (ManageAnimalTypePeakPeriodDialog.ႤႰ(FindClientDialog.ႣႤ(MedicationRecordsComparer.Ⴀ(atd, 501, 439)[BookingEditSuite.ႰႼ(atd, 212, 207)], 758, 655), KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200442888, 5), 997, 938)
-							|| ManageAnimalTypePeakPeriodDialog.ႤႰ(FindClientDialog.ႣႤ(MedicationRecordsComparer.Ⴀ(atd, 773, 839)[BookingEditSuite.ႰႼ(atd, 205, 214)], 191, 198), ManageKennelsDialog.ႰႣ(1754882396, 3), 217, 150))
+						if (ManageAnimalTypePeakPeriodDialog.ႤႰ(FindClientDialog.ႣႤ(MedicationRecordsComparer.Ⴀ(priorityComboBox, 501, 439)[BookingEditSuite.ႰႼ(priorityComboBox, 212, 207)], 758, 655), KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200442888, 5), 997, 938)
+							|| ManageAnimalTypePeakPeriodDialog.ႤႰ(FindClientDialog.ႣႤ(MedicationRecordsComparer.Ⴀ(priorityComboBox, 773, 839)[BookingEditSuite.ႰႼ(priorityComboBox, 205, 214)], 191, 198), ManageKennelsDialog.ႰႣ(1754882396, 3), 217, 150))
 						{
-							com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.atc, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441819, 7), 794, 790);
+							com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(this.taskFrequencyComboBox, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441819, 7), 794, 790);
 							// Called by hand so the fixed frequency applies its end-date and time
 							// rules at once, before the frequency box is disabled.
 							FrequencySelectedIndexChanged(this, new EventArgs());
-							atc.Enabled = false;
-							if (ManageAnimalTypePeakPeriodDialog.ႤႰ(atd.Text, ManageKennelsDialog.ႰႣ(1754882396, 3), 703, 752))
+							taskFrequencyComboBox.Enabled = false;
+							if (ManageAnimalTypePeakPeriodDialog.ႤႰ(priorityComboBox.Text, ManageKennelsDialog.ႰႣ(1754882396, 3), 703, 752))
 							{
-								KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(this.atq, auw.DateOut, 613, 515);
+								KennelMaster.KMDataSetTableAdapters.InventoryItemsTableAdapter.Ⴅ(this.dueDate, booking.DateOut, 613, 515);
 							}
 						}
 						else
 						{
-							atc.Enabled = true;
+							taskFrequencyComboBox.Enabled = true;
 						}
 						// Picking an item renames the task and copies the item's unit charge onto
 						// it, so a null UnitCharge on the item throws here and is swallowed by the
 						// catch.
-						auv.TaskName = auu[atd.SelectedIndex].ItemName;
-						auv.UnitCharge = auu[atd.SelectedIndex].UnitCharge.Value;
+						auv.TaskName = auu[priorityComboBox.SelectedIndex].ItemName;
+						auv.UnitCharge = auu[priorityComboBox.SelectedIndex].UnitCharge.Value;
 						decimal unitCharge = auv.UnitCharge.Value;
-						auq.Value = unitCharge;
-						atf.Enabled = true;
-						atf.ForeColor = Color.DarkRed;
+						numberOfClients.Value = unitCharge;
+						submitButton.Enabled = true;
+						submitButton.ForeColor = Color.DarkRed;
 					}
 				}
 			}
@@ -136,22 +136,22 @@ namespace KennelMaster
 		{
 			try
 			{
-				if (avc != true)
+				if (changingGroveInfo != true)
 				{
-					if (ManageAnimalTypePeakPeriodDialog.ႤႰ(atc.Text, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441817, 5), 70, 9))
+					if (ManageAnimalTypePeakPeriodDialog.ႤႰ(taskFrequencyComboBox.Text, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441817, 5), 70, 9))
 					{
-						aub.Value = ImagePopUp.Ⴃ(atq, 949, 976);
+						finishBy.Value = ImagePopUp.Ⴃ(dueDate, 949, 976);
 					}
 					// Keeps the end date from falling before the start date by pulling it up to
 					// the start.
-					if (KennelMaster.KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(ImagePopUp.Ⴃ(aub, 936, 973), ImagePopUp.Ⴃ(atq, 651, 750), 991, 972))
+					if (KennelMaster.KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(ImagePopUp.Ⴃ(finishBy, 936, 973), ImagePopUp.Ⴃ(dueDate, 651, 750), 991, 972))
 					{
-						aub.Value = ImagePopUp.Ⴃ(atq, 327, 290);
+						finishBy.Value = ImagePopUp.Ⴃ(dueDate, 327, 290);
 					}
-					auv.StartDate = atq.Value.Date;
+					auv.StartDate = dueDate.Value.Date;
 					ႷႤ();
-					atf.Enabled = true;
-					atf.ForeColor = Color.DarkRed;
+					submitButton.Enabled = true;
+					submitButton.ForeColor = Color.DarkRed;
 				}
 			}
 			catch (Exception) { }
@@ -160,36 +160,36 @@ namespace KennelMaster
 		{
 			try
 			{
-				if (avc != true)
+				if (changingGroveInfo != true)
 				{
-					if (atc.SelectedIndex >= 0)
+					if (taskFrequencyComboBox.SelectedIndex >= 0)
 					{
-						auv.Freq = atc.Text;
-						if (ManageAnimalTypePeakPeriodDialog.ႤႰ(atc.Text, MaintenanceSchedule.ႤႳ(260614327, 7), 135, 200)
-							|| ManageAnimalTypePeakPeriodDialog.ႤႰ(atc.Text, KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230293, 5), 970, 901))
+						auv.Freq = taskFrequencyComboBox.Text;
+						if (ManageAnimalTypePeakPeriodDialog.ႤႰ(taskFrequencyComboBox.Text, MaintenanceSchedule.ႤႳ(260614327, 7), 135, 200)
+							|| ManageAnimalTypePeakPeriodDialog.ႤႰ(taskFrequencyComboBox.Text, KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230293, 5), 970, 901))
 						{
-							auo.Checked = false;
-							auo.Enabled = false;
+							needShipping.Checked = false;
+							needShipping.Enabled = false;
 						}
 						else
 						{
-							auo.Enabled = true;
+							needShipping.Enabled = true;
 						}
 						// For this frequency the task lasts a single day, so the end date is set
 						// equal to the start and locked.
-						if (ManageAnimalTypePeakPeriodDialog.ႤႰ(atc.Text, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441816, 4), 412, 467))
+						if (ManageAnimalTypePeakPeriodDialog.ႤႰ(taskFrequencyComboBox.Text, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441816, 4), 412, 467))
 						{
 							ႷႣ.Enabled = false;
-							aub.Value = atq.Value;
-							aub.Enabled = false;
+							finishBy.Value = dueDate.Value;
+							finishBy.Enabled = false;
 						}
 						else
 						{
 							ႷႣ.Enabled = true;
-							aub.Enabled = true;
+							finishBy.Enabled = true;
 						}
-						atf.Enabled = true;
-						atf.ForeColor = Color.DarkRed;
+						submitButton.Enabled = true;
+						submitButton.ForeColor = Color.DarkRed;
 						ႷႤ();
 					}
 				}
@@ -198,10 +198,10 @@ namespace KennelMaster
 		}
 		private void TaskDetailChanged(object sender, EventArgs e)
 		{
-			if (avc != true)
+			if (changingGroveInfo != true)
 			{
-				atf.Enabled = true;
-				atf.ForeColor = Color.DarkRed;
+				submitButton.Enabled = true;
+				submitButton.ForeColor = Color.DarkRed;
 			}
 		}
 		/// <summary>
@@ -219,12 +219,12 @@ namespace KennelMaster
 					{
 						try
 						{
-							ave.TaskObjects.DeleteOnSubmit(auv);
-							ave.SubmitChanges(ConflictMode.ContinueOnConflict);
+							linqDataSource.TaskObjects.DeleteOnSubmit(auv);
+							linqDataSource.SubmitChanges(ConflictMode.ContinueOnConflict);
 						}
 						catch (ChangeConflictException)
 						{
-							foreach (ObjectChangeConflict conflict in ManageBookingForm.ႣႼ(ave, 691, 716))
+							foreach (ObjectChangeConflict conflict in ManageBookingForm.ႣႼ(linqDataSource, 691, 716))
 							{
 								try
 								{
@@ -241,7 +241,7 @@ namespace KennelMaster
 							// the delete error message.
 							try
 							{
-								ave.SubmitChanges(ConflictMode.FailOnFirstConflict);
+								linqDataSource.SubmitChanges(ConflictMode.FailOnFirstConflict);
 							}
 							catch (Exception)
 							{
@@ -265,12 +265,12 @@ namespace KennelMaster
 		{
 			try
 			{
-				if (avc != true)
+				if (changingGroveInfo != true)
 				{
-					auv.EndDate = aub.Value.Date;
+					auv.EndDate = finishBy.Value.Date;
 					ႷႤ();
-					atf.Enabled = true;
-					atf.ForeColor = Color.DarkRed;
+					submitButton.Enabled = true;
+					submitButton.ForeColor = Color.DarkRed;
 				}
 			}
 			catch (Exception) { }
@@ -285,10 +285,10 @@ namespace KennelMaster
 			{
 				// The manager window is modeless; this form stays disabled until the callback Ⴀ
 				// runs when it closes, and is enabled again if opening fails.
-				aux = new ManageGoodsTasksInventory(this, new KennelMaster.CloseServantFormCallBackDelegate(Ⴀ), ave);
-				aux.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-				aux.Location = new Point(Global.AppParentForm.ChildFormXCoord + 80 + ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 197, 224).X, Global.AppParentForm.ChildFormYCoord + 40 + ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 841, 876).Y);
-				aux.Show(Global.AppParentForm);
+				managingInventory = new ManageGoodsTasksInventory(this, new KennelMaster.CloseServantFormCallBackDelegate(Ⴀ), linqDataSource);
+				managingInventory.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+				managingInventory.Location = new Point(Global.AppParentForm.ChildFormXCoord + 80 + ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 197, 224).X, Global.AppParentForm.ChildFormYCoord + 40 + ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 841, 876).Y);
+				managingInventory.Show(Global.AppParentForm);
 				Enabled = false;
 			}
 			catch (Exception)
@@ -298,36 +298,36 @@ namespace KennelMaster
 		}
 		private void TimeCheckBoxCheckedChanged(object sender, EventArgs e)
 		{
-			if (auo.Checked)
+			if (needShipping.Checked)
 			{
-				aup.Enabled = true;
+				selectDeliveryDate.Enabled = true;
 				DateTime today = ReportsForm.ႠႰ(749, 690);
 				// Ticking the box defaults the time to noon; unticking also resets it to noon
 				// today.
-				aup.Value = today.Date.AddHours(12d);
+				selectDeliveryDate.Value = today.Date.AddHours(12d);
 			}
 			else
 			{
-				aup.Enabled = false;
-				aup.Value = System.DateTime.Today.Date.AddHours(12);
+				selectDeliveryDate.Enabled = false;
+				selectDeliveryDate.Value = System.DateTime.Today.Date.AddHours(12);
 			}
 			// Called by hand so that toggling the box also lights the save button.
 			TimeValueChanged(this, new EventArgs());
 		}
 		private void TimeValueChanged(object sender, EventArgs e)
 		{
-			if (avc != true)
+			if (changingGroveInfo != true)
 			{
-				KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(atf, true, 533, 558); atf.ForeColor = Color.DarkRed;
+				KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(submitButton, true, 533, 558); submitButton.ForeColor = Color.DarkRed;
 			}
 		}
 		private void UnitChargeLeave(object sender, EventArgs e)
 		{
 			// Resets the unit charge to zero when this check on the box's value passes on leaving
 			// it.
-			if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(auq, 909, 983), 937, 954))
+			if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(numberOfClients, 909, 983), 937, 954))
 			{
-				auq.Value = new decimal(0);
+				numberOfClients.Value = new decimal(0);
 			}
 		}
 		#endregion

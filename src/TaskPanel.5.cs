@@ -21,17 +21,17 @@ namespace KennelMaster
             // the previous total remains shown.
             try
             {
-                if (!userCleared)
+                if (!changingGroveInfo)
                 {
                
-                    TaskObj.UnitCharge = (decimal)unitUpDown.Value;            
+                    TaskObj.UnitCharge = (decimal)numberOfClients.Value;            
                     // The total is derived from the stored occurrence count, e.g. 3 occurrences at
                     // 12.50 give 37.50.
                     TaskObj.Charge = TaskObj.Occurrences * TaskObj.UnitCharge;
                     totalBox.Text = TaskObj.Charge.ToString();
                     // Enabling and reddening Save marks the task as having unsaved edits.
-                    saveButton.Enabled = true;
-                    saveButton.ForeColor = Color.DarkRed;
+                    submitButton.Enabled = true;
+                    submitButton.ForeColor = Color.DarkRed;
                 }
             }
             catch (Exception)

@@ -16,7 +16,7 @@ namespace KennelMaster
         // is told and the panel is disposed, as at the end of btnOk_Click.
         private void TaskPanel_Close(object sender, EventArgs e)
         {
-            aus(ServantFormTypes.TaskPanel, auy, avb, BookingPopUp.ႰႳ(180393333, 5), null);
+            closeForm(ServantFormTypes.TaskPanel, auy, avb, BookingPopUp.ႰႳ(180393333, 5), null);
             Dispose();
         }
     }

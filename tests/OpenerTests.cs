@@ -183,7 +183,7 @@ namespace KennelMaster.Tests
                     TestProgram.Call(calendar, "CloseServantFormCallBack", ServantFormTypes.BookingPopUp, true, 5, "waiting list", null);
 
                     Assert.True(calendar.Enabled);
-                    Assert.Null(Get(calendar, "cap"));
+                    Assert.Null(Get(calendar, "manageBookingForm"));
                     Assert.Equal(new Form[] { parent.bxc }, parent.MdiChildren);
                     Assert.Empty(parent.OwnedForms);
                     Assert.Empty(dialogs.Shown);
@@ -211,7 +211,7 @@ namespace KennelMaster.Tests
 
                 Click(screen, "DocumentsButton_Click");
 
-                Assert.Null(Get(screen, "dfc"));
+                Assert.Null(Get(screen, "clientDocumentDialog"));
                 Assert.True(screen.Enabled);
                 Assert.Empty(parent.OwnedForms);
                 Assert.Empty(dialogs.Shown);
@@ -253,19 +253,19 @@ namespace KennelMaster.Tests
             using (var dialogs = new ModalDialogs())
             using (var check = TestProgram.Built<AvailabilityCheck>(parent.bxc, NoCallback))
             {
-                Set(check, "amr", new DateTime(2025, 3, 10));
-                Set(check, "ams", new DateTime(2025, 3, 14));
+                Set(check, "startDate", new DateTime(2025, 3, 10));
+                Set(check, "endDate", new DateTime(2025, 3, 14));
                 Set(check, "amg", 4);
                 check.Enabled = false;
 
                 Click(check, "SplitAvailabilityCheckButton_Click");
                 Assert.False(check.Enabled);
 
-                Set(check, "amf", new AnimalType { AnimalTypeID = 1, AnimalTypeName = "Dog" });
+                Set(check, "animalType", new AnimalType { AnimalTypeID = 1, AnimalTypeName = "Dog" });
                 Click(check, "SplitAvailabilityCheckButton_Click");
 
                 Assert.True(check.Enabled);
-                Assert.Null(Get(check, "aml"));
+                Assert.Null(Get(check, "splitAvailabilityCheck"));
                 Assert.Empty(parent.OwnedForms);
                 Assert.Empty(dialogs.Shown);
             }
