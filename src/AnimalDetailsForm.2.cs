@@ -21,18 +21,18 @@ namespace KennelMaster
             try
             {
                 InitializeComponent();
-                bmw = new KMLinqSQLDataContext();
+                bsKM = new KMLinqSQLDataContext();
                 Global.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new EventHandler(returnToMainMenu_Click);
                 bma = parentForm;
-                bmb = masterFormCallBack;
+                callbackInstance = masterFormCallBack;
                 FillAnimalTypeList();
                 FillVaccinationLists();
                 SelectedIndex = -1;
                 blx.Text = Global.CurrencySymbol;
                 bll.Text = Global.CurrencySymbol;
                 if (bma is ManageBookingForm)
-                    bjg.Visible = false;
+                    buttonForwardBooking.Visible = false;
                 if (!Global.ChargeByAnimalSize)
                 {
                     blv.Visible = false;
@@ -52,21 +52,21 @@ namespace KennelMaster
 
         public AnimalDetailsForm(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int selectedClientID, int displayAnimalID)
         {
-            bmt = selectedClientID;
+            clientIDFilter = selectedClientID;
             bmu = displayAnimalID;
 
             InitializeComponent();
-            bmw = new KMLinqSQLDataContext();
+            bsKM = new KMLinqSQLDataContext();
             Global.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
             bma = parentForm;
-            bmb = masterFormCallBack;
+            callbackInstance = masterFormCallBack;
             FillAnimalTypeList();
             FillVaccinationLists();
             SelectedIndex = -1;
             blx.Text = Global.CurrencySymbol;
             bll.Text = Global.CurrencySymbol;
             if (bma is ManageBookingForm)
-                bjg.Visible = false;
+                buttonForwardBooking.Visible = false;
         }
 
         //Reloads the lists and redisplays the current animal record
@@ -92,7 +92,7 @@ namespace KennelMaster
             UpdateFormDisplay();
             if (bma is ManageBookingForm)
             {
-                bjg.Visible = false;
+                buttonForwardBooking.Visible = false;
             }
             this.ResumeLayout(true);
             this.Visible = true;
@@ -108,12 +108,12 @@ namespace KennelMaster
 
             // The type box still holds its placeholder text until a type is chosen; any other text
             // must be an integer ID, or Convert.ToInt32 throws.
-            if (bjo.Text != "Animal type" && bjl.SelectedValue != null)
+            if (animalTypeIDTextBox.Text != "Animal type" && bjl.SelectedValue != null)
             {
                 // Runs when the size list has a bound value; the branch below is used when only
                 // the list's text is set, for example a typed entry.
-                animalCharges = from c in bmw.AnimalCharges
-                                where c.AnimalTypeID == Convert.ToInt32(bjo.Text) &&
+                animalCharges = from c in bsKM.AnimalCharges
+                                where c.AnimalTypeID == Convert.ToInt32(animalTypeIDTextBox.Text) &&
                                       c.AnimalSize == bjl.SelectedValue.ToString()
                                 select c;
 
@@ -132,10 +132,10 @@ namespace KennelMaster
                 bjq.Text = animalDailyCharge.ToString();
                 blk.Text = animalDayCareCharge.ToString();
             }
-            else if (bjo.Text != "Animal type" && bjl.Text != null)
+            else if (animalTypeIDTextBox.Text != "Animal type" && bjl.Text != null)
             {
-                animalCharges = from c in bmw.AnimalCharges
-                                where c.AnimalTypeID == Convert.ToInt32(bjo.Text) &&
+                animalCharges = from c in bsKM.AnimalCharges
+                                where c.AnimalTypeID == Convert.ToInt32(animalTypeIDTextBox.Text) &&
                                       c.AnimalSize == bjl.Text
                                 select c;
 
@@ -164,12 +164,12 @@ namespace KennelMaster
 
         public void newClientAnimalRecord(int clientID)
         {
-            bmg = clientID;
+            clientID = clientID;
             bjt.AddNew();
             // The handler is called by hand so the new empty record is shown at once with the
             // client ID stored just above.
             AnimalsBindingSource_CurrentChanged(this, new EventArgs());
-            bmk = true;
+            newAnimal = true;
             // A new animal starts with a daily charge of 0.00 until a type and size are looked up.
             bjq.Text = "0.00";
         }
@@ -183,7 +183,7 @@ namespace KennelMaster
 
             bmq = new List<AnimalType>();
 
-            animalTypeList = from at in bmw.AnimalTypes
+            animalTypeList = from at in bsKM.AnimalTypes
                              select at;
 
             if (!Global.ShowArchivedData)
@@ -212,10 +212,10 @@ namespace KennelMaster
         {
             FillAnimalTypeList();
 
-            this.bix.Items.Clear();
+            this.cmbAnimalType.Items.Clear();
 
             foreach (AnimalType animalType in bmq)
-                this.bix.Items.Add(animalType.AnimalTypeName);
+                this.cmbAnimalType.Items.Add(animalType.AnimalTypeName);
         }
 
         //Get an updated list of vaccination records and vaccination types
@@ -227,7 +227,7 @@ namespace KennelMaster
 
             IOrderedQueryable<VaccinationRecord> vaccinationRecords;
 
-            vaccinationRecords = from vr in bmw.VaccinationRecords
+            vaccinationRecords = from vr in bsKM.VaccinationRecords
                                  orderby vr.ExpiryDate
                                  select vr;
 
@@ -237,7 +237,7 @@ namespace KennelMaster
 
             IQueryable<VacType> vacTypes;
 
-            vacTypes = from vt in bmw.VacTypes
+            vacTypes = from vt in bsKM.VacTypes
                        select vt;
 
             bmi = vacTypes.ToList<VacType>();
@@ -315,7 +315,7 @@ namespace KennelMaster
             IQueryable<BookingObject> bookingQuery;
             List<BookingObject> bookings;
 
-            bookingQuery = from bo in bmw.BookingObjects
+            bookingQuery = from bo in bsKM.BookingObjects
                            select bo;
 
             bookings = bookingQuery.ToList<BookingObject>();

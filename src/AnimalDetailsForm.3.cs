@@ -188,7 +188,7 @@ namespace KennelMaster
                     // then throws. The catch below swallows that, so the client display is left as
                     // it was.
                     currentClient = kmDataSet.ClientDetails.FindByClientID(currentAnimal.ClientID);
-                    currentClientID = currentClient.ClientID;
+                    clientID = currentClient.ClientID;
 
                     FillVacDisplay();
                     ShowAnimalImage();
@@ -197,7 +197,7 @@ namespace KennelMaster
                 {
                     // A new, unsaved animal has no client of its own yet, so the last known client
                     // ID is used.
-                    currentClient = kmDataSet.ClientDetails.FindByClientID(currentClientID);
+                    currentClient = kmDataSet.ClientDetails.FindByClientID(clientID);
                 }
 
                 ShowClientDetails();
@@ -314,7 +314,7 @@ namespace KennelMaster
             else
             {
                 this.Visible = false;
-                showServantForm.Invoke(ServantFormTypes.HomeButton, false, 0,
+                callbackInstance.Invoke(ServantFormTypes.HomeButton, false, 0,
                     Global.CommonResources.GetString("AppGeneralBlank", Global.CultureDetails), null);
                 Global.AppParentForm.Activated += new EventHandler(AppParentForm_Activated);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click +=

@@ -22,7 +22,7 @@ namespace KennelMaster
             lkpAnimalColour.Items.Clear();
 
             //  Create My Query and return a list
-            IQueryable<Colour> q = from a in bmw.Colours
+            IQueryable<Colour> q = from a in bsKM.Colours
                                    select a;
             // ToList never returns null, so this guard always passes; an empty table just leaves
             // the list box empty.
@@ -56,7 +56,7 @@ namespace KennelMaster
             if (int.TryParse(animalTypeIDTextBox.Text, out animalTypeID))
             {
                 //  Create My Query and return a list
-                IOrderedQueryable<Breed> q = from a in bmw.Breeds
+                IOrderedQueryable<Breed> q = from a in bsKM.Breeds
                                              where a.AnimalTypeID == (int?)animalTypeID
                                              orderby a.BreedName
                                              select a;
@@ -164,7 +164,7 @@ namespace KennelMaster
                     animalsTableAdapter.FillByNonArchived(aNDMDataSet.Animals);
                 
                 //  Get the Animals in binding source order
-                IQueryable<Animal> q = from a in bmw.Animals
+                IQueryable<Animal> q = from a in bsKM.Animals
                                        orderby a.AnimalID
                                        select a;
                 // The newest animal is taken to be the one with the highest AnimalID. This holds
@@ -187,7 +187,7 @@ namespace KennelMaster
             btnRemoveAnimalImage.Visible = false;
             // After a save the image controls are reset to the no-image state, and
             // refreshBoundFields then works from the saved record.
-            pbxAnimalImage.Visible = false;
+            pictureBoxAnimalGraphics.Visible = false;
             lblNoImageText.Visible = true;
 
             refreshBoundFields();
@@ -280,7 +280,7 @@ namespace KennelMaster
                     animalsTableAdapter.FillByNonArchived(aNDMDataSet.Animals);
 
                 //  The bookings button is only offered away from the Main Menu
-                btnAnimalBookings.Visible = !(rForm is MainForm);
+                buttonForwardBooking.Visible = !(rForm is MainForm);
 
                 //  If a client has been given, only show that client's animals
                 if (clientIDFilter > 0)
@@ -373,7 +373,7 @@ namespace KennelMaster
                 Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
 
                 //  Release the data objects
-                bmw.Dispose();
+                bsKM.Dispose();
                 aNDMDataSet.Dispose();
                 // The data context and DataSet are disposed before the form, and nothing here
                 // touches them afterwards.
@@ -395,7 +395,7 @@ namespace KennelMaster
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
 
                 //  Release the data objects
-                bmw.Dispose();
+                bsKM.Dispose();
                 aNDMDataSet.Dispose();
                 // Disposal matches the connected path.
                 base.Dispose();

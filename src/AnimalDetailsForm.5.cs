@@ -43,9 +43,9 @@ namespace KennelMaster
                 return;
             }
             // The whole form closes in two cases: the current entry has a negative AnimalID and
-            // bmk is set, or bjt holds exactly one entry. Any other cancel only drops the current
+            // newAnimal is set, or bjt holds exactly one entry. Any other cancel only drops the current
             // entry and stays on the form.
-            if ((currentAnimal.AnimalID < 0 && bmk) || bjt.Count == 1)
+            if ((currentAnimal.AnimalID < 0 && newAnimal) || bjt.Count == 1)
             {
                 try
                 {
@@ -58,12 +58,12 @@ namespace KennelMaster
                 }
                 this.Visible = false;
                 Application.DoEvents();
-                bmb.Invoke(ServantFormTypes.AnimalDetails, false, SelectedIndex, BookingPopUp.ႰႳ(180393336, 8), null);
+                callbackInstance.Invoke(ServantFormTypes.AnimalDetails, false, SelectedIndex, BookingPopUp.ႰႳ(180393336, 8), null);
                 // Unhook the parent's Resize before disposing. Otherwise a later resize would call
                 // into a disposed form.
                 Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
-                bmw.Dispose();
+                bsKM.Dispose();
                 bjs.Dispose();
                 base.Dispose();
             }
@@ -79,10 +79,10 @@ namespace KennelMaster
                     bka.Enabled = false;
                 }
             }
-            bix.Visible = false;
+            cmbAnimalType.Visible = false;
             bjm.Visible = true;
-            // Clear bmk on both paths so the next cancel starts from a fresh state.
-            bmk = false;
+            // Clear newAnimal on both paths so the next cancel starts from a fresh state.
+            newAnimal = false;
         }
 
         private void addNewAnimalToolButton_Click(object sender, EventArgs e)
@@ -90,7 +90,7 @@ namespace KennelMaster
             this.Ⴀ();
             blh.Items.Clear();
             blg.Items.Clear();
-            bjk.Image = null;
+            pictureBoxAnimalGraphics.Image = null;
             bir.Checked = false;
             bio.Checked = false;
             biq.Checked = false;
@@ -98,14 +98,14 @@ namespace KennelMaster
             this.Text = ManageKennelsDialog.ႰႣ(1754876955, 4);
             bjq.Text = MaintenanceSchedule.ႤႳ(260615251, 5);
             bjm.Visible = false;
-            bix.Visible = true;
+            cmbAnimalType.Visible = true;
             bip.Focus();
-            // The number field starts from bmg for a new entry.
-            bja.Text = bmg.ToString();
+            // The number field starts from clientID for a new entry.
+            bja.Text = clientID.ToString();
             FillAnimalTypeComboBox();
-            blp.CheckState = CheckState.Unchecked;
-            // bms is set once the blank entry is ready. It marks the form as holding a new entry.
-            bms = true;
+            checkBoxArchived.CheckState = CheckState.Unchecked;
+            // isAdding is set once the blank entry is ready. It marks the form as holding a new entry.
+            isAdding = true;
         }
 
         private void loadPictureButton_Click(object sender, EventArgs e)
@@ -127,16 +127,16 @@ namespace KennelMaster
                     // Scale the picture to the picture box before converting it. The bytes stored
                     // on the record then match what is displayed, not the full-size file.
                     originalImage = StaticMethods.SizeImageForContainer(bigImage,
-                        bjk.Width,
-                        bjk.Height);
+                        pictureBoxAnimalGraphics.Width,
+                        pictureBoxAnimalGraphics.Height);
                     ImageAsBytes = StaticMethods.ConvertImageToByteArrayForSaving(originalImage);
                     // The record only takes the new image once loading, scaling and conversion
                     // have all succeeded. Any failure leaves the old image and shows an error.
                     currentAnimal.Image = ImageAsBytes;
                     // CenterImage is used because the image is already sized for the box.
-                    bjk.SizeMode = PictureBoxSizeMode.CenterImage;
-                    bjk.Image = originalImage;
-                    blm.Visible = true;
+                    pictureBoxAnimalGraphics.SizeMode = PictureBoxSizeMode.CenterImage;
+                    pictureBoxAnimalGraphics.Image = originalImage;
+                    btnRemoveAnimalImage.Visible = true;
                 }
                 catch (Exception)
                 {
@@ -191,9 +191,9 @@ namespace KennelMaster
             {
                 // SelectedIndex is -1 when nothing is chosen. A valid index is used straight into
                 // bmq, so bmq must stay in the same order as the combo items.
-                if (bix.SelectedIndex >= 0)
+                if (cmbAnimalType.SelectedIndex >= 0)
                 {
-                    bjo.Text = bmq[bix.SelectedIndex].AnimalTypeID.ToString();
+                    animalTypeIDTextBox.Text = bmq[cmbAnimalType.SelectedIndex].AnimalTypeID.ToString();
                     ႰႰ();
                     LookupDailyCharge();
                 }
@@ -308,13 +308,13 @@ namespace KennelMaster
             // Closing goes ahead even if the connection check or ႰႳ fails or throws.
             this.Visible = false;
             Application.DoEvents();
-            bmb.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393335, 7), null);
+            callbackInstance.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393335, 7), null);
             Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
             // Both parent event hooks must be removed, or the main-menu item and resize would
             // still call this disposed form.
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
             bjs.Dispose();
-            bmw.Dispose();
+            bsKM.Dispose();
             base.Dispose();
         }
 
@@ -385,20 +385,20 @@ namespace KennelMaster
             this.Visible = false;
             Application.DoEvents();
             // Exit reports index 0, while cancel passes SelectedIndex.
-            bmb.Invoke(ServantFormTypes.AnimalDetails, false, 0, BookingPopUp.ႰႳ(180393333, 5), null);
+            callbackInstance.Invoke(ServantFormTypes.AnimalDetails, false, 0, BookingPopUp.ႰႳ(180393333, 5), null);
             Global.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(returnToMainMenu_Click);
-            bmw.Dispose();
+            bsKM.Dispose();
             bjs.Dispose();
             base.Dispose();
         }
 
         private void removePictureButton_Click(object sender, EventArgs e)
         {
-            bjk.Image = null;
+            pictureBoxAnimalGraphics.Image = null;
             // Clearing currentAnimal.Image as well as the picture box makes a later save drop the photo.
             currentAnimal.Image = null;
-            blm.Visible = false;
+            btnRemoveAnimalImage.Visible = false;
         }
 
         private void findAnimalButton_Click(object sender, EventArgs e)
@@ -435,11 +435,11 @@ namespace KennelMaster
             {
                 // The check state is set here, in the Click handler, not left to the checkbox.
                 // This lets the change to checked be refused.
-                if (blp.Checked)
+                if (checkBoxArchived.Checked)
                 {
-                    blp.Checked = false;
-                    blq.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653670780, 0);
-                    blq.ForeColor = Color.Black;
+                    checkBoxArchived.Checked = false;
+                    labelArchiveStatus.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653670780, 0);
+                    labelArchiveStatus.ForeColor = Color.Black;
                 }
                 else
                 {
@@ -447,14 +447,14 @@ namespace KennelMaster
                     // and the box stays unchecked.
                     if (Ⴃ())
                     {
-                        blp.Checked = true;
-                        blq.Text = NetworkWizard.Ⴜ(882813346, 4);
-                        blq.ForeColor = ReturnObject.Ⴅ(159, 244);
+                        checkBoxArchived.Checked = true;
+                        labelArchiveStatus.Text = NetworkWizard.Ⴜ(882813346, 4);
+                        labelArchiveStatus.ForeColor = ReturnObject.Ⴅ(159, 244);
                     }
                     else
                     {
                         MessageBox.Show(ManageKennelsDialog.ႰႣ(1754877042, 0), BookingPopUp.ႰႳ(180393384, 3), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        blp.Checked = false;
+                        checkBoxArchived.Checked = false;
                     }
                 }
             }

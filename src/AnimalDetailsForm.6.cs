@@ -36,11 +36,11 @@ namespace KennelMaster
         private void PicSearchButton_Click(object sender, System.EventArgs e)
         {
             // Nothing to enlarge until a photo is shown in the picture box.
-            if (bjk.Image!=null)
+            if (pictureBoxAnimalGraphics.Image!=null)
             {
                 try
                 {
-                    bmd = new ImagePopUp(bjk.Image);
+                    bmd = new ImagePopUp(pictureBoxAnimalGraphics.Image);
                     bmd.Location = new Point(690,250);
                     bmd.Show(this);
                 }
@@ -69,7 +69,7 @@ namespace KennelMaster
         private bool IsDog(AnimalType type)
         {
             // Tag holds the type ID as text or a number, so it is converted before comparing.
-            return type.AnimalTypeID == Convert.ToInt32(bjo.Tag);
+            return type.AnimalTypeID == Convert.ToInt32(animalTypeIDTextBox.Tag);
         }
     }
 }

@@ -11,15 +11,15 @@ namespace KennelMaster
         internal TextBox bip;
         internal CheckBox biq;
         internal CheckBox bir;
-        internal ComboBox bix;
+        internal ComboBox cmbAnimalType;
         internal TextBox biz;
         internal TextBox bja;
-        internal Button bjg;
+        internal Button buttonForwardBooking;
         internal Button bji;
-        internal PictureBox bjk;
+        internal PictureBox pictureBoxAnimalGraphics;
         internal ComboBox bjl;
         internal Label bjm;
-        internal TextBox bjo;
+        internal TextBox animalTypeIDTextBox;
         internal TextBox bjq;
         internal KMDataSet bjs;
         internal BindingSource bjt;
@@ -37,32 +37,32 @@ namespace KennelMaster
         internal ScrollEventListBox blh;
         internal TextBox blk;
         internal Label bll;
-        internal Button blm;
-        internal CheckBox blp;
-        internal Label blq;
+        internal Button btnRemoveAnimalImage;
+        internal CheckBox checkBoxArchived;
+        internal Label labelArchiveStatus;
         internal Label blv;
         internal TextBox blw;
         internal Label blx;
         internal Label bly;
         internal Label blz;
         internal Form bma;
-        internal CloseServantFormCallBackDelegate bmb;
+        internal CloseServantFormCallBackDelegate callbackInstance;
         internal ClientDetailForm bmc;
         internal ImagePopUp bmd;
-        internal int bmg;
+        internal int clientID;
         internal List<int> bmh;
         internal List<VacType> bmi;
         internal List<VaccinationRecord> bmj;
-        internal bool bmk;
+        internal bool newAnimal;
         internal ManageGoodsTasksInventory bmm;
         internal FindAnimalDialog bmn;
         internal ManageBreeds bmo;
         internal List<AnimalType> bmq;
-        internal bool bms;
-        internal int bmt;
+        internal bool isAdding;
+        internal int clientIDFilter;
         internal int bmu;
         internal bool bmv;
-        internal KMLinqSQLDataContext bmw;
+        internal KMLinqSQLDataContext bsKM;
         internal int bmx;
 
         internal KMDataSet.AnimalsRow currentAnimal;
@@ -120,27 +120,10 @@ namespace KennelMaster
         private KMDataSet aNDMDataSet { get { return bjs; } }
         private BindingSource animalsBindingSource { get { return bjt; } }
         private BindingSource bindingSource1 { get { return bjt; } }
-        private KMLinqSQLDataContext bsKM { get { return bmw; } set { bmw = value; } }
-        private CloseServantFormCallBackDelegate callbackInstance { get { return bmb; } }
-        private CloseServantFormCallBackDelegate showServantForm { get { return bmb; } }
         private Form rForm { get { return bma; } }
         private Form parentForm { get { return bma; } }
-        private int clientIDFilter { get { return bmt; } }
         private int selectedAnimalID { get { return bmu; } }
-        private int clientID { get { return bmg; } }
-        private int currentClientID { get { return bmg; } set { bmg = value; } }
-        private bool isAdding { get { return bms; } set { bms = value; } }
-        private bool newAnimal { get { return bmk; } set { bmk = value; } }
         private List<AnimalType> animalTypes { get { return bmq; } }
-        private PictureBox pictureBoxAnimalGraphics { get { return bjk; } }
-        private PictureBox pbxAnimalImage { get { return bjk; } }
-        private Button btnRemoveAnimalImage { get { return blm; } }
-        private Button buttonForwardBooking { get { return bjg; } }
-        private Button btnAnimalBookings { get { return bjg; } }
-        private TextBox animalTypeIDTextBox { get { return bjo; } }
         private TextBox animalNameTextBox { get { return bip; } }
-        private CheckBox checkBoxArchived { get { return blp; } }
-        private Label labelArchiveStatus { get { return blq; } }
-        private ComboBox cmbAnimalType { get { return bix; } }
     }
 }

@@ -24,15 +24,15 @@ namespace KennelMaster
             this.bip = new System.Windows.Forms.TextBox();
             this.biq = new System.Windows.Forms.CheckBox();
             this.bir = new System.Windows.Forms.CheckBox();
-            this.bix = new System.Windows.Forms.ComboBox();
+            this.cmbAnimalType = new System.Windows.Forms.ComboBox();
             this.biz = new System.Windows.Forms.TextBox();
             this.bja = new System.Windows.Forms.TextBox();
-            this.bjg = new System.Windows.Forms.Button();
+            this.buttonForwardBooking = new System.Windows.Forms.Button();
             this.bji = new System.Windows.Forms.Button();
-            this.bjk = new System.Windows.Forms.PictureBox();
+            this.pictureBoxAnimalGraphics = new System.Windows.Forms.PictureBox();
             this.bjl = new System.Windows.Forms.ComboBox();
             this.bjm = new System.Windows.Forms.Label();
-            this.bjo = new System.Windows.Forms.TextBox();
+            this.animalTypeIDTextBox = new System.Windows.Forms.TextBox();
             this.bjq = new System.Windows.Forms.TextBox();
             this.bjz = new System.Windows.Forms.Button();
             this.bka = new System.Windows.Forms.Button();
@@ -47,9 +47,9 @@ namespace KennelMaster
             this.blh = new KennelMaster.ScrollEventListBox();
             this.blk = new System.Windows.Forms.TextBox();
             this.bll = new System.Windows.Forms.Label();
-            this.blm = new System.Windows.Forms.Button();
-            this.blp = new System.Windows.Forms.CheckBox();
-            this.blq = new System.Windows.Forms.Label();
+            this.btnRemoveAnimalImage = new System.Windows.Forms.Button();
+            this.checkBoxArchived = new System.Windows.Forms.CheckBox();
+            this.labelArchiveStatus = new System.Windows.Forms.Label();
             this.blv = new System.Windows.Forms.Label();
             this.blw = new System.Windows.Forms.TextBox();
             this.blx = new System.Windows.Forms.Label();
@@ -89,7 +89,7 @@ namespace KennelMaster
             this.animalToolStrip = new System.Windows.Forms.ToolStrip();
             ((System.ComponentModel.ISupportInitialize)(this.bjs)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bjt)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bjk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxAnimalGraphics)).BeginInit();
             this.SuspendLayout();
             // 
             // bjt
@@ -107,32 +107,32 @@ namespace KennelMaster
             // 
             this.bip.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bjt, "AnimalName", true));
             // 
-            // bix
+            // cmbAnimalType
             // 
-            this.bix.Visible = false;
-            this.bix.SelectedIndexChanged += new System.EventHandler(this.animalTypeComboBox_SelectedIndexChanged);
+            this.cmbAnimalType.Visible = false;
+            this.cmbAnimalType.SelectedIndexChanged += new System.EventHandler(this.animalTypeComboBox_SelectedIndexChanged);
             // 
             // bja
             // 
             this.bja.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bjt, "ClientID", true));
             // 
-            // bjg
+            // buttonForwardBooking
             // 
-            this.bjg.Click += new System.EventHandler(this.btnAnimalBookings_Click);
+            this.buttonForwardBooking.Click += new System.EventHandler(this.btnAnimalBookings_Click);
             // 
-            // bjk
+            // pictureBoxAnimalGraphics
             // 
-            this.bjk.Click += new System.EventHandler(this.PicSearchButton_Click);
+            this.pictureBoxAnimalGraphics.Click += new System.EventHandler(this.PicSearchButton_Click);
             // 
             // bjl
             // 
             this.bjl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bjt, "Size", true));
             this.bjl.SelectedIndexChanged += new System.EventHandler(this.clientComboBox_SelectedIndexChanged);
             // 
-            // bjo
+            // animalTypeIDTextBox
             // 
-            this.bjo.Visible = false;
-            this.bjo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bjt, "TypeID", true));
+            this.animalTypeIDTextBox.Visible = false;
+            this.animalTypeIDTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bjt, "TypeID", true));
             // 
             // bjq
             // 
@@ -159,10 +159,10 @@ namespace KennelMaster
             // 
             this.blk.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bjt, "DayCareCharge", true));
             // 
-            // blm
+            // btnRemoveAnimalImage
             // 
-            this.blm.Visible = false;
-            this.blm.Click += new System.EventHandler(this.removePictureButton_Click);
+            this.btnRemoveAnimalImage.Visible = false;
+            this.btnRemoveAnimalImage.Click += new System.EventHandler(this.removePictureButton_Click);
             // 
             // btnVaccinations
             // 
@@ -219,11 +219,11 @@ namespace KennelMaster
             this.toolStripButtonDeleteRecord,
             this.resetToolStripButton});
             // 
-            // blp
+            // checkBoxArchived
             // 
-            this.blp.AutoCheck = false;
-            this.blp.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bjt, "Archived", true));
-            this.blp.Click += new System.EventHandler(this.doNotBoardCheckBox_Click);
+            this.checkBoxArchived.AutoCheck = false;
+            this.checkBoxArchived.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bjt, "Archived", true));
+            this.checkBoxArchived.Click += new System.EventHandler(this.doNotBoardCheckBox_Click);
             // 
             // animalIDTextBox
             // 
@@ -262,15 +262,15 @@ namespace KennelMaster
             this.Controls.Add(this.bip);
             this.Controls.Add(this.biq);
             this.Controls.Add(this.bir);
-            this.Controls.Add(this.bix);
+            this.Controls.Add(this.cmbAnimalType);
             this.Controls.Add(this.biz);
             this.Controls.Add(this.bja);
-            this.Controls.Add(this.bjg);
+            this.Controls.Add(this.buttonForwardBooking);
             this.Controls.Add(this.bji);
-            this.Controls.Add(this.bjk);
+            this.Controls.Add(this.pictureBoxAnimalGraphics);
             this.Controls.Add(this.bjl);
             this.Controls.Add(this.bjm);
-            this.Controls.Add(this.bjo);
+            this.Controls.Add(this.animalTypeIDTextBox);
             this.Controls.Add(this.bjq);
             this.Controls.Add(this.bjz);
             this.Controls.Add(this.bka);
@@ -283,9 +283,9 @@ namespace KennelMaster
             this.Controls.Add(this.blf);
             this.Controls.Add(this.blk);
             this.Controls.Add(this.bll);
-            this.Controls.Add(this.blm);
-            this.Controls.Add(this.blp);
-            this.Controls.Add(this.blq);
+            this.Controls.Add(this.btnRemoveAnimalImage);
+            this.Controls.Add(this.checkBoxArchived);
+            this.Controls.Add(this.labelArchiveStatus);
             this.Controls.Add(this.blv);
             this.Controls.Add(this.blw);
             this.Controls.Add(this.blx);
@@ -324,7 +324,7 @@ namespace KennelMaster
             this.Load += new System.EventHandler(this.AnimalDetailsScreen_Load);
             ((System.ComponentModel.ISupportInitialize)(this.bjs)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bjt)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bjk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxAnimalGraphics)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -8,7 +8,7 @@ namespace KennelMaster
     {
         internal static Color ႥႣ(int key1, int key2) { return Color.CadetBlue; }
 
-        private void Ⴀ() { newClientAnimalRecord(bmg); }
+        private void Ⴀ() { newClientAnimalRecord(clientID); }
         private void Ⴀ(ServantFormTypes formType, bool success, int id, string text, List<ReturnObject> returnObjects) { Setup(formType, success, id, text, returnObjects); }
         private void Ⴄ() { TrimNulls(); }
         private void Ⴅ() { PopulateOwnerDetails(); }

@@ -87,18 +87,18 @@ namespace KennelMaster
             amh = newRecord;
             isSharing = sharedChecked;
 
-            amo = daycare;
+            ForcePerDayCheck = daycare;
             amp = groupBooking;
-            amq = animalCount;
+            AnimalsInBooking = animalCount;
 
             // Functions runs before the controls are locked below, so its enabling of the time
             // boxes under per-24-hour charging is overridden for edited bookings.
             Functions();
 
-            // A zero or negative ID leaves amg at its existing value.
+            // A zero or negative ID leaves ThisBookingID at its existing value.
             if (selectedbookingID > 0)
             {
-                amg = selectedbookingID;
+                ThisBookingID = selectedbookingID;
             }
 
             amj = true;
@@ -159,7 +159,7 @@ namespace KennelMaster
 
                 // Times are only added for per-24-hour charging on non-daycare bookings; otherwise
                 // both dates stay at midnight.
-                if (Global.Per24hrCharging && !amo)
+                if (Global.Per24hrCharging && !ForcePerDayCheck)
                 {
                     if (paxLooser.Text == "SPACE")
                     {
@@ -210,7 +210,7 @@ namespace KennelMaster
 
             // Daycare bookings see in-service kennels, plus "UK" kennels when per-day charging
             // disallows overlapping bookings; non-daycare bookings see only "UK" kennels.
-            if (amo)
+            if (ForcePerDayCheck)
             {
                 if (Global.PerDayCharging && !Global.PerDayOverlapBookings)
                 {

@@ -146,10 +146,10 @@ namespace KennelMaster
 				try
 				{
 					// If quantity is greater than 0, use Split Manual routine:
-					if (amg > 0)
+					if (ThisBookingID > 0)
 					{
 						splitAvailabilityCheck = new SplitAvailabilityCheck(
-							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), startDate, endDate, animalType.AnimalTypeID, true, amg,
+							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), startDate, endDate, animalType.AnimalTypeID, true, ThisBookingID,
 							amh, isSharing, this.radio.Checked);
 					}
 						// Otherwise use the normal routine:
@@ -186,10 +186,10 @@ namespace KennelMaster
 		{
 			try
 			{
-				amo = this.radio.Checked;
+				ForcePerDayCheck = this.radio.Checked;
 
 				// Change the UI behaviour to suit the charging mode...
-				if (amo || Global.PerDayCharging)
+				if (ForcePerDayCheck || Global.PerDayCharging)
 				{
 					this.label1.Text = Strings.YesNoDefinition;
 					this.label3.Enabled = false;

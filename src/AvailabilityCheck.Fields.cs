@@ -18,16 +18,13 @@ namespace KennelMaster
         private List<Kennel> KennelsForType { get { return kennels; } }
         private AnimalType AnimalType { get { return animalType; } }
 
-        private int amg;
-        private int ThisBookingID { get { return amg; } }
+        private int ThisBookingID;
         private bool amh;
         private bool amj;
         private decimal amk;
         private bool amm;
-        private bool amo;
-        private bool ForcePerDayCheck { get { return amo; } }
+        private bool ForcePerDayCheck;
         private bool amp;
-        private int amq;
-        private int AnimalsInBooking { get { return amq; } }
+        private int AnimalsInBooking;
     }
 }

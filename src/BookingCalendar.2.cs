@@ -183,15 +183,15 @@ namespace KennelMaster
             if (viewChoice != 2)
             {
                 screenResolution = StaticMethods.CalculateNoOfDaysThisMonth(ViewedMonth, ViewedYear);
-                caa = default(DateTime);
-                caa = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴗ(ref caa, ViewedYear - 1, 837, 888);
-                caa = KennelMaster.KMDataSetTableAdapters.ChargePaymentsTableAdapter.ႠႭ(ref caa, ViewedMonth - 1, 202, 168);
-                cab = default(DateTime);
-                cab = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴗ(ref cab, ViewedYear - 1, 548, 537);
-                cab = KennelMaster.KMDataSetTableAdapters.ChargePaymentsTableAdapter.ႠႭ(ref cab, ViewedMonth - 1, 592, 562);
-                // cab ends on the last day of the viewed month: the first of the month plus (days
+                calendarStartDate = default(DateTime);
+                calendarStartDate = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴗ(ref calendarStartDate, ViewedYear - 1, 837, 888);
+                calendarStartDate = KennelMaster.KMDataSetTableAdapters.ChargePaymentsTableAdapter.ႠႭ(ref calendarStartDate, ViewedMonth - 1, 202, 168);
+                calendarEndDate = default(DateTime);
+                calendarEndDate = com.softwarekey.ClientLib.InstantPLUS.Ip2Lib32Managed.Ⴗ(ref calendarEndDate, ViewedYear - 1, 548, 537);
+                calendarEndDate = KennelMaster.KMDataSetTableAdapters.ChargePaymentsTableAdapter.ႠႭ(ref calendarEndDate, ViewedMonth - 1, 592, 562);
+                // calendarEndDate ends on the last day of the viewed month: the first of the month plus (days
                 // in month - 1), e.g. 30 added for a 31-day month.
-                cab = cab.AddDays(screenResolution - 1);
+                calendarEndDate = calendarEndDate.AddDays(screenResolution - 1);
                 Ⴅ();
                 Ⴄ();
                 weekTabPage.Invalidate();

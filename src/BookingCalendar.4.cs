@@ -118,11 +118,11 @@ namespace KennelMaster
             for (int index = 0; index < filteredBookings.Count; index++)
             {
                 // A booking counts if it starts or ends in the viewed month, or if both of the Ⴃ
-                // checks against caa and cab hold for its in and out dates.
+                // checks against calendarStartDate and calendarEndDate hold for its in and out dates.
                 bool inMonth = (filteredBookings[index].DateIn.Year == ViewedYear && filteredBookings[index].DateIn.Month == ViewedMonth) ||
                     (filteredBookings[index].DateOut.Year == ViewedYear && filteredBookings[index].DateOut.Month == ViewedMonth) ||
-                    (KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(filteredBookings[index].DateIn.Date, caa, 358, 373) &&
-                     KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(filteredBookings[index].DateOut.Date, cab, 370, 352));
+                    (KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(filteredBookings[index].DateIn.Date, calendarStartDate, 358, 373) &&
+                     KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(filteredBookings[index].DateOut.Date, calendarEndDate, 370, 352));
 
                 if (!inMonth)
                 {
@@ -207,8 +207,8 @@ namespace KennelMaster
                 // any of them null throws here.
                 bool inMonth = (maintenance[index].StartDate.Value.Year == ViewedYear && maintenance[index].StartDate.Value.Month == ViewedMonth) ||
                     (maintenance[index].EndDate.Value.Year == ViewedYear && maintenance[index].EndDate.Value.Month == ViewedMonth) ||
-                    (KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(maintenance[index].StartDate.Value.Date, caa, 768, 787) &&
-                     KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(maintenance[index].EndDate.Value.Date, cab, 963, 977));
+                    (KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(maintenance[index].StartDate.Value.Date, calendarStartDate, 768, 787) &&
+                     KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(maintenance[index].EndDate.Value.Date, calendarEndDate, 963, 977));
 
                 if (!inMonth)
                 {

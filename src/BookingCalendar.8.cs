@@ -137,11 +137,11 @@ namespace KennelMaster
 
 				// A booking without a parent is marked with a red 2-pixel line just outside its
 				// right edge when it checks out after the last visible day. The month view uses
-				// cab and the week view uses displayedDates[6]. Otherwise the block gets its shadowed closing
+				// calendarEndDate and the week view uses displayedDates[6]. Otherwise the block gets its shadowed closing
 				// edge.
 				if (block.ParentBooking == null)
 				{
-					if ((CurrentView == 1 && bookingOut.Date > cab)
+					if ((CurrentView == 1 && bookingOut.Date > calendarEndDate)
 						|| (CurrentView == 2 && bookingOut.Date > displayedDates[6].Date))
 					{
 						graphics.DrawLine(new Pen(Brushes.Red, 2f), endX + 1, top, endX + 1, top + height + 1);
@@ -155,8 +155,8 @@ namespace KennelMaster
 						}
 					}
 					// The left edge is marked red when check-in falls before the first visible
-					// day. The month view uses caa and the week view uses displayedDates[0].
-					if ((CurrentView == 1 && bookingIn.Date < caa)
+					// day. The month view uses calendarStartDate and the week view uses displayedDates[0].
+					if ((CurrentView == 1 && bookingIn.Date < calendarStartDate)
 						|| (CurrentView == 2 && bookingIn.Date < displayedDates[0].Date))
 					{
 						graphics.DrawLine(new Pen(Brushes.Red, 2f), startX + 1, top + 1, startX + 1, top + height + 1);
@@ -167,7 +167,7 @@ namespace KennelMaster
 					DateTime parentOut = block.ParentBooking.DateOut;
 					DateTime parentIn = block.ParentBooking.DateIn;
 					if ((CurrentView == 1
-							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, cab, 47, 61)
+							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, calendarEndDate, 47, 61)
 							&& GoodsServicesDialog.ႨႳ(ref bookingOut, 273, 344) == screenResolution)
 						|| (CurrentView == 2
 							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, displayedDates[6].Date, 847, 861)
@@ -184,7 +184,7 @@ namespace KennelMaster
 						}
 					}
 					if ((CurrentView == 1
-							&& AnimalTypesTableAdapter.Ⴃ(parentIn.Date, caa, 961, 978)
+							&& AnimalTypesTableAdapter.Ⴃ(parentIn.Date, calendarStartDate, 961, 978)
 							&& GoodsServicesDialog.ႨႳ(ref bookingIn, 401, 472) == 1)
 						|| (CurrentView == 2
 							&& AnimalTypesTableAdapter.Ⴃ(parentIn.Date, displayedDates[0].Date, 976, 963)
@@ -198,7 +198,7 @@ namespace KennelMaster
 					DateTime parentOut = block.ParentBooking.DateOut;
 					DateTime parentIn = block.ParentBooking.DateIn;
 					if ((CurrentView == 1
-							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, cab, 896, 914)
+							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, calendarEndDate, 896, 914)
 							&& GoodsServicesDialog.ႨႳ(ref bookingOut, 662, 735) == screenResolution)
 						|| (CurrentView == 2
 							&& AnimalTypesTableAdapter.Ⴃ(parentOut.Date, displayedDates[6].Date, 401, 387)
@@ -216,7 +216,7 @@ namespace KennelMaster
 					}
 					// Under per-night charging, the left marker needs both the parent and this
 					// block to start before the first visible day.
-					if ((CurrentView == 1 && parentIn.Date < caa && bookingIn.Date < caa)
+					if ((CurrentView == 1 && parentIn.Date < calendarStartDate && bookingIn.Date < calendarStartDate)
 						|| (CurrentView == 2 && parentIn.Date < displayedDates[0].Date && bookingIn.Date < displayedDates[0].Date))
 					{
 						graphics.DrawLine(new Pen(Brushes.Red, 2f), startX + 1, top + 1, startX + 1, top + height + 1);

@@ -11,8 +11,6 @@ namespace KennelMaster
         private Point can { get { return mouseDownPoint; } set { mouseDownPoint = value; } }
 
         private List<Kennel> kennels { get { return displayedKennels; } }
-        private DateTime calendarStartDate { get { return caa; } }
-        private DateTime calendarEndDate { get { return cab; } }
         private List<BookingObject> allBookings { get { return filteredBookings; } }
     }
 }

@@ -55,8 +55,8 @@ namespace KennelMaster
         /// Dates are shown week by week, so this is a week start rather than the first day of a
         /// month.
         /// </summary>
-        private DateTime caa; //which date will be up in the upper left a.k.a. february since jan30 - feb 05
-        private DateTime cab; //this is the displayed end of the totals panel row
+        private DateTime calendarStartDate; //which date will be up in the upper left a.k.a. february since jan30 - feb 05
+        private DateTime calendarEndDate; //this is the displayed end of the totals panel row
         private List<Kennel> displayedKennels; //order of kennels displayed, can skip if a kennel is not "online"
         /// <summary>
         /// Counted in kennels, not pixels, so scrolling always moves by whole rows.

@@ -20,7 +20,7 @@ namespace KennelMaster
                 {
                     // The discount is stored on the linked booking object, and UpdateChargeObjects
                     // runs afterwards so the totals are recalculated from the new value.
-                    bfl.LinkedBookingDiscount = azw.Value;
+                    bfl.LinkedBookingDiscount = linkedBookingDiscountUpDown.Value;
 
                     UpdateChargeObjects();
                     // Enabling awi marks the form as having unsaved edits; it is only enabled
@@ -35,11 +35,11 @@ namespace KennelMaster
         void bcv_DiscountChanged(object sender, EventArgs e)
         {
             if (bft) { return; }
-            if (bfm != null)
+            if (booking2 != null)
             {
                 try
                 {
-                    bfm.LinkedBookingDiscount = bcv.Value;
+                    booking2.LinkedBookingDiscount = bcv.Value;
 
                     UpdateChargeObjects();
                     awi.Enabled = true;
@@ -52,11 +52,11 @@ namespace KennelMaster
         void bdj_DiscountChanged(object sender, EventArgs e)
         {
             if (bft) { return; }
-            if (bfn != null)
+            if (booking3 != null)
             {
                 try
                 {
-                    bfn.LinkedBookingDiscount = bdj.Value;
+                    booking3.LinkedBookingDiscount = bdj.Value;
 
                     UpdateChargeObjects();
                     awi.Enabled = true;
@@ -69,11 +69,11 @@ namespace KennelMaster
         void bdx_DiscountChanged(object sender, EventArgs e)
         {
             if (bft) { return; }
-            if (bfo != null)
+            if (booking4 != null)
             {
                 try
                 {
-                    bfo.LinkedBookingDiscount = bdx.Value;
+                    booking4.LinkedBookingDiscount = bdx.Value;
 
                     UpdateChargeObjects();
                     awi.Enabled = true;
@@ -136,7 +136,7 @@ namespace KennelMaster
                 {
                     // The surcharge is stored as a nullable decimal, but this control always
                     // supplies a value, so a cleared field becomes zero rather than null.
-                    bfp.PaymentSurcharge = (decimal?)(bbw.Value);
+                    bfp.PaymentSurcharge = (decimal?)(nmxPaymentSurcharge.Value);
                     UpdateChargeObjects();
                     awi.Enabled = true;
                 }
@@ -152,17 +152,17 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    bfp.WriteOff = (decimal?)(bbt.Value);
+                    bfp.WriteOff = (decimal?)(nmxWriteOff.Value);
                     UpdateChargeObjects();
                     awi.Enabled = true;
                     // Each user edit of the write-off amount restamps the write-off date with the
                     // current time, which replaces any date entered by hand.
-                    bby.Value = DateTime.Now;
+                    dtpWriteOffDate.Value = DateTime.Now;
                 }
                 // Visibility of bca is set outside the bft guard, so the write-off details follow
                 // the amount even while values are being loaded. They are shown only for a
                 // positive write-off.
-                if ((bbt.Value > 0m))
+                if ((nmxWriteOff.Value > 0m))
                 {
                     bca.Visible = true;
                 }
@@ -201,90 +201,90 @@ namespace KennelMaster
             // A numeric control whose text has been cleared keeps its last Value, so it is set
             // back to zero to make the field match what the user sees. Every ResetIfBlank handler
             // below applies the same rule to its own control.
-            if (string.IsNullOrEmpty(aww.Text))
+            if (string.IsNullOrEmpty(nmxMisc.Text))
             {
-                aww.Value = new decimal(0);
+                nmxMisc.Value = new decimal(0);
             }
 
         }
 
         void axe_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(axe.Text))
+            if (string.IsNullOrEmpty(collectionDayDiscountUpDown.Text))
             {
-                axe.Value = new decimal(0);
+                collectionDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void axj_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(axj.Text))
+            if (string.IsNullOrEmpty(halfDayDiscountUpDown.Text))
             {
-                axj.Value = new decimal(0);
+                halfDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void axq_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(axq.Text))
+            if (string.IsNullOrEmpty(extendedStayPeriodUpDown.Text))
             {
-                axq.Value = new decimal(0);
+                extendedStayPeriodUpDown.Value = new decimal(0);
             }
 
         }
 
         void axo_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(axo.Text))
+            if (string.IsNullOrEmpty(extendedStayDiscountUpDown.Text))
             {
-                axo.Value = new decimal(0);
+                extendedStayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void azw_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(azw.Text))
+            if (string.IsNullOrEmpty(linkedBookingDiscountUpDown.Text))
             {
-                azw.Value = new decimal(0);
+                linkedBookingDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void awb_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(awb.Text))
+            if (string.IsNullOrEmpty(discountUpDown.Text))
             {
-                awb.Value = new decimal(0);
+                discountUpDown.Value = new decimal(0);
             }
 
         }
 
         void bdc_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bdc.Text))
+            if (string.IsNullOrEmpty(linked1CollectionDayDiscountUpDown.Text))
             {
-                bdc.Value = new decimal(0);
+                linked1CollectionDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void bcy_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bcy.Text))
+            if (string.IsNullOrEmpty(linked1HalfDayDiscountUpDown.Text))
             {
-                bcy.Value = new decimal(0);
+                linked1HalfDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void bdb_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bdb.Text))
+            if (string.IsNullOrEmpty(fullDayExtendedStayUpDown.Text))
             {
-                bdb.Value = new decimal(0);
+                fullDayExtendedStayUpDown.Value = new decimal(0);
             }
 
         }
@@ -317,36 +317,36 @@ namespace KennelMaster
 
         void bdq_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bdq.Text))
+            if (string.IsNullOrEmpty(linked2CollectionDayDiscountUpDown.Text))
             {
-                bdq.Value = new decimal(0);
+                linked2CollectionDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void bdm_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bdm.Text))
+            if (string.IsNullOrEmpty(linked2HalfDayDiscountUpDown.Text))
             {
-                bdm.Value = new decimal(0);
+                linked2HalfDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void bdp_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bdp.Text))
+            if (string.IsNullOrEmpty(daysStayUpDown.Text))
             {
-                bdp.Value = new decimal(0);
+                daysStayUpDown.Value = new decimal(0);
             }
 
         }
 
         void bdn_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bdn.Text))
+            if (string.IsNullOrEmpty(daysStayDiscountUpDown.Text))
             {
-                bdn.Value = new decimal(0);
+                daysStayDiscountUpDown.Value = new decimal(0);
             }
 
         }
@@ -371,36 +371,36 @@ namespace KennelMaster
 
         void bee_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bee.Text))
+            if (string.IsNullOrEmpty(linked3CollectionDayDiscountUpDown.Text))
             {
-                bee.Value = new decimal(0);
+                linked3CollectionDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void bea_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bea.Text))
+            if (string.IsNullOrEmpty(linked3HalfDayDiscountUpDown.Text))
             {
-                bea.Value = new decimal(0);
+                linked3HalfDayDiscountUpDown.Value = new decimal(0);
             }
 
         }
 
         void bed_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bed.Text))
+            if (string.IsNullOrEmpty(collectionDayExtendedStayUpDown.Text))
             {
-                bed.Value = new decimal(0);
+                collectionDayExtendedStayUpDown.Value = new decimal(0);
             }
 
         }
 
         void beb_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(beb.Text))
+            if (string.IsNullOrEmpty(collectionDayExtendedStayDiscountUpDown.Text))
             {
-                beb.Value = new decimal(0);
+                collectionDayExtendedStayDiscountUpDown.Value = new decimal(0);
             }
 
         }
@@ -425,18 +425,18 @@ namespace KennelMaster
 
         void bbw_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bbw.Text))
+            if (string.IsNullOrEmpty(nmxPaymentSurcharge.Text))
             {
-                bbw.Value = new decimal(0);
+                nmxPaymentSurcharge.Value = new decimal(0);
             }
 
         }
 
         void bbt_ResetIfBlank(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bbt.Text))
+            if (string.IsNullOrEmpty(nmxWriteOff.Text))
             {
-                bbt.Value = new decimal(0);
+                nmxWriteOff.Value = new decimal(0);
             }
 
         }

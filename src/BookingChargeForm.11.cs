@@ -11,9 +11,9 @@ namespace KennelMaster
         /// </summary>
         private void ClampMiscSurcharge1(object sender, EventArgs e)
         {
-            if (bci.Value < 0)
+            if (miscSurchargeUpDown.Value < 0)
             {
-                bci.Value = 0;
+                miscSurchargeUpDown.Value = 0;
             }
 
         }
@@ -56,8 +56,8 @@ namespace KennelMaster
 
         /// <summary>
         /// Every charge handler below follows the same pattern. It copies one input's value into
-        /// one animal's entry, then calls Update, then enables awi. The four slots map to bfl, bfm,
-        /// bfn and bfo in that order. A handler for slot 2 must never write to bfl, or one animal's
+        /// one animal's entry, then calls Update, then enables awi. The four slots map to bfl, booking2,
+        /// booking3 and booking4 in that order. A handler for slot 2 must never write to bfl, or one animal's
         /// charge would land on another.
         /// </summary>
         private void BoardingRate1_ValueChanged(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace KennelMaster
                     // then ignored, and saving is not enabled.
                     if (bfl != null)
                     {
-                        bfl.BoardingRate = beg.Value;
+                        bfl.BoardingRate = boardingRateUpDown.Value;
 
                         // Update must run after the assignment above so that it works from the new
                         // charge.
@@ -91,7 +91,7 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Boarding rate for the second animal's slot, stored on bfm.
+        /// Boarding rate for the second animal's slot, stored on booking2.
         /// </summary>
         private void BoardingRate2_ValueChanged(object sender, EventArgs e)
         {
@@ -99,9 +99,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfm != null)
+                    if (booking2 != null)
                     {
-                        bfm.BoardingRate = bek.Value;
+                        booking2.BoardingRate = linked1BoardingRateUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -111,7 +111,7 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Boarding rate for the third animal's slot, stored on bfn.
+        /// Boarding rate for the third animal's slot, stored on booking3.
         /// </summary>
         private void BoardingRate3_ValueChanged(object sender, EventArgs e)
         {
@@ -119,9 +119,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfn != null)
+                    if (booking3 != null)
                     {
-                        bfn.BoardingRate = bel.Value;
+                        booking3.BoardingRate = linked2BoardingRateUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -132,7 +132,7 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Boarding rate for the fourth animal's slot, stored on bfo.
+        /// Boarding rate for the fourth animal's slot, stored on booking4.
         /// </summary>
         private void BoardingRate4_ValueChanged(object sender, EventArgs e)
         {
@@ -140,9 +140,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfo != null)
+                    if (booking4 != null)
                     {
-                        bfo.BoardingRate = bem.Value;
+                        booking4.BoardingRate = linked3BoardingRateUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -164,7 +164,7 @@ namespace KennelMaster
                 {
                     if (bfl != null)
                     {
-                        bfl.DayCareRate = bef.Value;
+                        bfl.DayCareRate = dayCareRateUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -180,9 +180,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfm != null)
+                    if (booking2 != null)
                     {
-                        bfm.DayCareRate = beo.Value;
+                        booking2.DayCareRate = linked1DayCareRateUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -200,9 +200,9 @@ namespace KennelMaster
                 if (!bft)
 
                 {
-                    if (bfn != null)
+                    if (booking3 != null)
                     {
-                        bfn.DayCareRate = beq.Value;
+                        booking3.DayCareRate = linked2DayCareRateUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -219,9 +219,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfo != null)
+                    if (booking4 != null)
                     {
-                        bfo.DayCareRate = bes.Value;
+                        booking4.DayCareRate = linked3DayCareRateUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -244,7 +244,7 @@ namespace KennelMaster
                 {
                     if (bfl != null)
                     {
-                        bfl.PeakPeriodSurcharge = bei.Value;
+                        bfl.PeakPeriodSurcharge = nudPeakSurcharge1.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -261,9 +261,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfm != null)
+                    if (booking2 != null)
                     {
-                        bfm.PeakPeriodSurcharge = bet.Value;
+                        booking2.PeakPeriodSurcharge = nudPeakSurcharge2.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -278,9 +278,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfn != null)
+                    if (booking3 != null)
                     {
-                        bfn.PeakPeriodSurcharge = beu.Value;
+                        booking3.PeakPeriodSurcharge = nudPeakSurcharge3.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -297,9 +297,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfo != null)
+                    if (booking4 != null)
                     {
-                        bfo.PeakPeriodSurcharge = bev.Value;
+                        booking4.PeakPeriodSurcharge = nudPeakSurcharge4.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -320,7 +320,7 @@ namespace KennelMaster
                 {
                     if (bfl != null)
                     {
-                        bfl.TaskCharges = bej.Value;
+                        bfl.TaskCharges = taskChargesUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -335,9 +335,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfm != null)
+                    if (booking2 != null)
                     {
-                        bfm.TaskCharges = bew.Value;
+                        booking2.TaskCharges = fullDayTaskChargesUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -353,9 +353,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfn != null)
+                    if (booking3 != null)
                     {
-                        bfn.TaskCharges = bex.Value;
+                        booking3.TaskCharges = dayStayTaskChargesUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -373,9 +373,9 @@ namespace KennelMaster
                 if (!bft)
                 {
 
-                    if (bfo != null)
+                    if (booking4 != null)
                     {
-                        bfo.TaskCharges = bey.Value;
+                        booking4.TaskCharges = collectionDayTaskChargesUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -386,7 +386,7 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Stores the miscellaneous surcharge for the first slot. The value is read from bci, the
+        /// Stores the miscellaneous surcharge for the first slot. The value is read from miscSurchargeUpDown, the
         /// same input that ClampMiscSurcharge1 floors at 0. A negative value is written here unless
         /// the clamp has already replaced it.
         /// </summary>
@@ -398,7 +398,7 @@ namespace KennelMaster
                 {
                     if (bfl != null)
                     {
-                        bfl.MiscSurcharge = bci.Value;
+                        bfl.MiscSurcharge = miscSurchargeUpDown.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -418,9 +418,9 @@ namespace KennelMaster
             {
                 if (!bft)
                 {
-                    if (bfm != null)
+                    if (booking2 != null)
                     {
-                        bfm.MiscSurcharge = bck.Value;
+                        booking2.MiscSurcharge = bck.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -442,9 +442,9 @@ namespace KennelMaster
                 if (!bft)
                 {
 
-                    if (bfn != null)
+                    if (booking3 != null)
                     {
-                        bfn.MiscSurcharge = bdd.Value;
+                        booking3.MiscSurcharge = bdd.Value;
                         Update();
                         awi.Enabled = true;
                     }
@@ -466,9 +466,9 @@ namespace KennelMaster
                 if (!bft)
                 {
 
-                    if (bfo != null)
+                    if (booking4 != null)
                     {
-                        bfo.MiscSurcharge = bdr.Value;
+                        booking4.MiscSurcharge = bdr.Value;
                         Update();
                         awi.Enabled = true;
                     }

@@ -12,41 +12,41 @@ namespace KennelMaster
         /// </summary>
         private void ႼႭ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(beg, 762, 672), 190, 173))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(boardingRateUpDown, 762, 672), 190, 173))
             {
-                beg.Value = 0;
+                boardingRateUpDown.Value = 0;
             }
         }
 
         private void ႼႼ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bek, 787, 841), 622, 637))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(linked1BoardingRateUpDown, 787, 841), 622, 637))
             {
-                bek.Value = 0;
+                linked1BoardingRateUpDown.Value = 0;
             }
         }
 
         private void ႨႤႤ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bel, 304, 362), 589, 606))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(linked2BoardingRateUpDown, 304, 362), 589, 606))
             {
-                bel.Value = 0;
+                linked2BoardingRateUpDown.Value = 0;
             }
         }
 
         private void ႨႤႨ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bem, 596, 526), 265, 282))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(linked3BoardingRateUpDown, 596, 526), 265, 282))
             {
-                bem.Value = 0;
+                linked3BoardingRateUpDown.Value = 0;
             }
         }
 
         private void ႨႤႣ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(beh, 173, 247), 130, 145))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(unitTypeSurchargeUpDown, 173, 247), 130, 145))
             {
-                beh.Value = 0;
+                unitTypeSurchargeUpDown.Value = 0;
             }
         }
 
@@ -76,65 +76,65 @@ namespace KennelMaster
 
         private void ႨႤႰ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bei, 698, 736), 267, 280))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(nudPeakSurcharge1, 698, 736), 267, 280))
             {
-                bei.Value = 0;
+                nudPeakSurcharge1.Value = 0;
             }
         }
 
         private void ႨႤႠ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bet, 728, 642), 463, 476))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(nudPeakSurcharge2, 728, 642), 463, 476))
             {
-                bet.Value = 0;
+                nudPeakSurcharge2.Value = 0;
             }
         }
 
         private void ႨႤႭ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(beu, 382, 292), 32, 51))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(nudPeakSurcharge3, 382, 292), 32, 51))
             {
-                beu.Value = 0;
+                nudPeakSurcharge3.Value = 0;
             }
         }
 
         private void ႨႤႼ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bev, 493, 439), 613, 630))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(nudPeakSurcharge4, 493, 439), 613, 630))
             {
-                bev.Value = 0;
+                nudPeakSurcharge4.Value = 0;
             }
         }
 
         private void ႨႨႤ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bej, 251, 161), 675, 688))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(taskChargesUpDown, 251, 161), 675, 688))
             {
-                bej.Value = 0;
+                taskChargesUpDown.Value = 0;
             }
         }
 
         private void ႨႨႨ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bew, 963, 921), 423, 436))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(fullDayTaskChargesUpDown, 963, 921), 423, 436))
             {
-                bew.Value = 0;
+                fullDayTaskChargesUpDown.Value = 0;
             }
         }
 
         private void ႨႨႣ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bex, 865, 827), 435, 416))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(dayStayTaskChargesUpDown, 865, 827), 435, 416))
             {
-                bex.Value = 0;
+                dayStayTaskChargesUpDown.Value = 0;
             }
         }
 
         private void ႨႨႷ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bey, 426, 496), 685, 702))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(collectionDayTaskChargesUpDown, 426, 496), 685, 702))
             {
-                bey.Value = 0;
+                collectionDayTaskChargesUpDown.Value = 0;
             }
         }
 
@@ -158,7 +158,7 @@ namespace KennelMaster
                 }
                 // The surcharge is stored on the booking first, so the call after it works from
                 // the new value.
-                bfl.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(beh, 775, 794);
+                bfl.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(unitTypeSurchargeUpDown, 775, 794);
                 ႣႣ();
                 // This runs last, so it follows only a store and call that did not throw.
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 289, 282);
@@ -176,13 +176,13 @@ namespace KennelMaster
                 {
                     return;
                 }
-                // Same guards and order as the first slot, applied to bfm with the amount from
+                // Same guards and order as the first slot, applied to booking2 with the amount from
                 // ben.
-                if (bfm == null)
+                if (booking2 == null)
                 {
                     return;
                 }
-                bfm.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(ben, 41, 52);
+                booking2.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(ben, 41, 52);
                 ႣႣ();
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 990, 997);
             }
@@ -199,12 +199,12 @@ namespace KennelMaster
                 {
                     return;
                 }
-                // Same guards and order, applied to bfn with the amount from bep.
-                if (bfn == null)
+                // Same guards and order, applied to booking3 with the amount from bep.
+                if (booking3 == null)
                 {
                     return;
                 }
-                bfn.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(bep, 956, 929);
+                booking3.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(bep, 956, 929);
                 ႣႣ();
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 425, 402);
             }
@@ -221,12 +221,12 @@ namespace KennelMaster
                 {
                     return;
                 }
-                // Same guards and order, applied to bfo with the amount from ber.
-                if (bfo == null)
+                // Same guards and order, applied to booking4 with the amount from ber.
+                if (booking4 == null)
                 {
                     return;
                 }
-                bfo.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(ber, 438, 427);
+                booking4.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(ber, 438, 427);
                 ႣႣ();
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 752, 715);
             }
@@ -237,33 +237,33 @@ namespace KennelMaster
 
         private void ႨႨႭ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bef, 268, 342), 787, 768))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(dayCareRateUpDown, 268, 342), 787, 768))
             {
-                bef.Value = 0;
+                dayCareRateUpDown.Value = 0;
             }
         }
 
         private void ႨႨႼ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(beo, 807, 893), 416, 435))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(linked1DayCareRateUpDown, 807, 893), 416, 435))
             {
-                beo.Value = 0;
+                linked1DayCareRateUpDown.Value = 0;
             }
         }
 
         private void ႨႣႤ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(beq, 73, 19), 396, 415))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(linked2DayCareRateUpDown, 73, 19), 396, 415))
             {
-                beq.Value = 0;
+                linked2DayCareRateUpDown.Value = 0;
             }
         }
 
         private void ႨႣႨ(object sender, EventArgs e)
         {
-            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(bes, 421, 511), 257, 274))
+            if (MaintenanceSchedule.ႣႤ(global::Ⴀ.Ⴀ.Ⴗ(linked3DayCareRateUpDown, 421, 511), 257, 274))
             {
-                bes.Value = 0;
+                linked3DayCareRateUpDown.Value = 0;
             }
         }
 

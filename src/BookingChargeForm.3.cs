@@ -405,9 +405,9 @@ namespace KennelMaster
             // NumericUpDown.Value throws ArgumentOutOfRangeException when the stored amount is
             // outside the control's Minimum and Maximum. Value on a null Misc, PaymentSurcharge or
             // WriteOff also throws.
-            this.numMisc.Value = this.charge.Misc.Value;
-            this.numPaymentSurcharge.Value = this.charge.PaymentSurcharge.Value;
-            this.numWriteOff.Value = this.charge.WriteOff.Value;
+            this.nmxMisc.Value = this.charge.Misc.Value;
+            this.nmxPaymentSurcharge.Value = this.charge.PaymentSurcharge.Value;
+            this.nmxWriteOff.Value = this.charge.WriteOff.Value;
             this.dtpWriteOffDate.Value = this.charge.WriteOffDate.Value;
             // InvoiceDate is assumed to be set whenever InvoiceNo is set.
             if (this.charge.InvoiceNo != null)

@@ -50,7 +50,7 @@ namespace KennelMaster
             // Peak surcharge is the only nullable charge checked for HasValue. When it has none,
             // the control keeps whatever value it already held.
             if (booking.PeakPeriodSurcharge.HasValue)
-                peakPeriodSurchargeUpDown.Value = Math.Round(booking.PeakPeriodSurcharge.Value, 2, MidpointRounding.AwayFromZero);
+                nudPeakSurcharge1.Value = Math.Round(booking.PeakPeriodSurcharge.Value, 2, MidpointRounding.AwayFromZero);
 
             // These discounts are assigned unrounded, so any extra decimals must fit the controls'
             // precision and range.
@@ -101,11 +101,11 @@ namespace KennelMaster
         /// </summary>
         private void SetChargeControls()
         {
-            if (linkedBooking1 != null)
+            if (booking2 != null)
             {
                 // Day-care bookings take only the day-care rate. Collection-day and half-day
                 // discounts are turned off whatever the charging mode.
-                if (linkedBooking1.DayCare.Value)
+                if (booking2.DayCare.Value)
                 {
                     linked1BoardingLabel.Enabled = false;
                     linked1BoardingRateUpDown.Enabled = false;
@@ -157,9 +157,9 @@ namespace KennelMaster
             }
 
             // Same rules as linked booking 1, applied to the second linked slot's controls.
-            if (linkedBooking2 != null)
+            if (booking3 != null)
             {
-                if (linkedBooking2.DayCare.Value)
+                if (booking3.DayCare.Value)
                 {
                     linked2BoardingLabel.Enabled = false;
                     linked2BoardingRateUpDown.Enabled = false;
@@ -206,9 +206,9 @@ namespace KennelMaster
             }
 
             // Same rules as linked booking 1, applied to the third linked slot's controls.
-            if (linkedBooking3 != null)
+            if (booking4 != null)
             {
-                if (linkedBooking3.DayCare.Value)
+                if (booking4.DayCare.Value)
                 {
                     linked3BoardingLabel.Enabled = false;
                     linked3BoardingRateUpDown.Enabled = false;

@@ -30,7 +30,7 @@ namespace KennelMaster
                 }
                 // This runs only after a save without an exception, so pending changes are marked
                 // as saved only when the data really went through.
-                bgb = false;
+                newCharge = false;
                 return true;
             }
             // Without a data context there is nothing to submit, so false tells the caller nothing

@@ -30,13 +30,13 @@ namespace KennelMaster
                         templatePath = TaskPanel.ႨႨ(ManageBreeds.ႷႰ(Global.TemplateFolderPath, NetworkWizard.Ⴜ(882806430, 5), 774, 824), new object[0], 30, 80);
                     }
                     // The output name is built from six parts in order: folder, text, charge ID,
-                    // text, bgc, text. The order sets the file name.
+                    // text, nextInvoiceNo, text. The order sets the file name.
                     string[] nameParts = new string[6];
                     nameParts[0] = outputFolder;
                     nameParts[1] = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102288156, 2);
                     nameParts[2] = bfp.ChargeID.ToString();
                     nameParts[3] = KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886221083, 8);
-                    nameParts[4] = bgc.ToString();
+                    nameParts[4] = nextInvoiceNo.ToString();
                     nameParts[5] = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200423268, 7);
                     outputPath = TaskPanel.ႨႨ(KennelMaster.ParentForm.ႭႣ(nameParts, 99, 99), new object[0], 223, 145);
                 }
@@ -52,7 +52,7 @@ namespace KennelMaster
                     nameParts[1] = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102288156, 2);
                     nameParts[2] = bfp.ChargeID.ToString();
                     nameParts[3] = KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886221075, 0);
-                    nameParts[4] = bgc.ToString();
+                    nameParts[4] = nextInvoiceNo.ToString();
                     nameParts[5] = NetworkWizard.Ⴜ(882806125, 0);
                     outputPath = TaskPanel.ႨႨ(KennelMaster.ParentForm.ႭႣ(nameParts, 395, 395), new object[0], 980, 922);
                 }
@@ -71,7 +71,7 @@ namespace KennelMaster
                     nameParts[1] = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102288152, 6);
                     nameParts[2] = bfp.ChargeID.ToString();
                     nameParts[3] = KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886221078, 5);
-                    nameParts[4] = bgc.ToString();
+                    nameParts[4] = nextInvoiceNo.ToString();
                     nameParts[5] = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200423266, 1);
                     outputPath = TaskPanel.ႨႨ(KennelMaster.ParentForm.ႭႣ(nameParts, 319, 319), new object[0], 1001, 935);
                 }
@@ -87,7 +87,7 @@ namespace KennelMaster
                     nameParts[1] = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102288155, 5);
                     nameParts[2] = bfp.ChargeID.ToString();
                     nameParts[3] = KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886221073, 2);
-                    nameParts[4] = bgc.ToString();
+                    nameParts[4] = nextInvoiceNo.ToString();
                     nameParts[5] = NetworkWizard.Ⴜ(882806122, 7);
                     // This branch formats with string.Format and no arguments, while the others go
                     // through TaskPanel.ႨႨ; both take the joined name parts.
@@ -95,24 +95,24 @@ namespace KennelMaster
                 }
             }
 
-            Dictionary<string, string> mergeData = MailMergeAndImport.OutputInvoiceMailmergeData(bfp, bfl, bfm, bfn, bfo, bgc);
+            Dictionary<string, string> mergeData = MailMergeAndImport.OutputInvoiceMailmergeData(bfp, bfl, booking2, booking3, booking4, nextInvoiceNo);
 
             // The count is set by the last non-null booking checked, not by how many are non-null;
-            // if bfm is set but bfl is null, the count is still 2 and a null slot is read later.
+            // if booking2 is set but bfl is null, the count is still 2 and a null slot is read later.
             int bookingCount = 0;
             if (bfl != null)
             {
                 bookingCount = 1;
             }
-            if (bfm != null)
+            if (booking2 != null)
             {
                 bookingCount = 2;
             }
-            if (bfn != null)
+            if (booking3 != null)
             {
                 bookingCount = 3;
             }
-            if (bfo != null)
+            if (booking4 != null)
             {
                 bookingCount = 4;
             }
@@ -178,19 +178,19 @@ namespace KennelMaster
                 BookingObject booking = null;
 
                 // Index 0 falls to the default branch, so bfl always supplies the first task
-                // table; indexes 1 to 3 map to bfm, bfn and bfo.
+                // table; indexes 1 to 3 map to booking2, booking3 and booking4.
                 switch (index)
                 {
                     case 1:
-                        booking = bfm;
+                        booking = booking2;
                         break;
 
                     case 2:
-                        booking = bfn;
+                        booking = booking3;
                         break;
 
                     case 3:
-                        booking = bfo;
+                        booking = booking4;
                         break;
 
                     default:

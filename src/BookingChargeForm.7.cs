@@ -77,22 +77,22 @@ namespace KennelMaster
             // Create a Merge data source
             Dictionary<string, string> mergeData = 
                         MailMergeAndImport.OutputBookingConfMailmergeData(bfp, bfl, 
-                        bfm, bfn, bfo);
+                        booking2, booking3, booking4);
 
             #region Determine Confirmation Type
             // Determine Confirmation Type
             Int32 confType = 0;
-            // The most specific record wins: bfo gives 4, then bfn 3, bfm 2, bfl 1, and 0 when all
+            // The most specific record wins: booking4 gives 4, then booking3 3, booking2 2, bfl 1, and 0 when all
             // are null. The order of these checks is what ranks them.
-            if (bfo != null)
+            if (booking4 != null)
             {
                 confType = 4;
             }
-            else if (bfn != null)
+            else if (booking3 != null)
             {
                 confType = 3;
             }
-            else if (bfm != null)
+            else if (booking2 != null)
             {
                 confType = 2;
             }
@@ -215,12 +215,12 @@ namespace KennelMaster
                 else if (tag == 2)
                 {
                     #region Charge Documents
-                    // bgf records whether a charge document was produced; it decides below whether
+                    // assignInvoice records whether a charge document was produced; it decides below whether
                     // the invoice file can be reused for email.
-                    bgf = false;
+                    assignInvoice = false;
                     // The next invoice number is taken before any merge, so a later failure still
                     // consumes that number.
-                    bgc = StaticMethods.UpdateLastInvoiceNumber() + 1;
+                    nextInvoiceNo = StaticMethods.UpdateLastInvoiceNumber() + 1;
 
                     // 1. Make the Invoice
                     if (retObject[0].Boolean)
@@ -233,14 +233,14 @@ namespace KennelMaster
                             return;
                         }
 
-                        bgf = true;
+                        assignInvoice = true;
                         Application.DoEvents();
                     }
 
                     // 2. Send E-Mail
                     if (retObject[1].Boolean)
                     {
-                        if (Global.Letterhead || !bgf)
+                        if (Global.Letterhead || !assignInvoice)
                         {
                             fileRun = ChargeFileMailMerge(false, Global.UserFolderPath, false);
                             if (fileRun == null)
@@ -253,9 +253,9 @@ namespace KennelMaster
 
                         // Send Client E-mail
                         SendClientEmail(fileRun);
-                        // bgf is set after email even when the client address check inside
+                        // assignInvoice is set after email even when the client address check inside
                         // SendClientEmail stopped the send.
-                        bgf = true;
+                        assignInvoice = true;
                     }
                     // 3. Neither chosen, make the Confirmation
                     else if (!retObject[0].Boolean)
@@ -268,7 +268,7 @@ namespace KennelMaster
                             return;
                         }
 
-                        bgf = true;
+                        assignInvoice = true;
                     }
                     #endregion
                 }
@@ -352,9 +352,9 @@ namespace KennelMaster
                     // the same document that was emailed is also printed.
                     Process.Start(processInfo);
 
-                    // bgf marks that a charge document went out; if mailing or printing throws,
-                    // the error box is shown and bgf is left unchanged.
-                    bgf = true;
+                    // assignInvoice marks that a charge document went out; if mailing or printing throws,
+                    // the error box is shown and assignInvoice is left unchanged.
+                    assignInvoice = true;
                 }
                 catch (Exception)
                 {

@@ -88,17 +88,17 @@ namespace KennelMaster
             avz.Text = BookingPopUp.ႰႳ(180393328, 0);
             // Setting Value can fire ValueChanged handlers, so recalculated totals may briefly
             // reflect partly reset inputs until every control below is cleared.
-            bek.Value = new decimal(0);
-            axe.Value = new decimal(0);
-            axj.Value = new decimal(0);
-            bef.Value = new decimal(0);
-            bei.Value = new decimal(0);
-            axq.Value = new decimal(0);
-            axo.Value = new decimal(0);
-            azw.Value = new decimal(0);
-            bej.Value = new decimal(0);
+            linked1BoardingRateUpDown.Value = new decimal(0);
+            collectionDayDiscountUpDown.Value = new decimal(0);
+            halfDayDiscountUpDown.Value = new decimal(0);
+            dayCareRateUpDown.Value = new decimal(0);
+            nudPeakSurcharge1.Value = new decimal(0);
+            extendedStayPeriodUpDown.Value = new decimal(0);
+            extendedStayDiscountUpDown.Value = new decimal(0);
+            linkedBookingDiscountUpDown.Value = new decimal(0);
+            taskChargesUpDown.Value = new decimal(0);
             bab.Text = BookingPopUp.ႰႳ(180393333, 5);
-            awb.Value = new decimal(0);
+            discountUpDown.Value = new decimal(0);
             aya.Text = BookingPopUp.ႰႳ(180393332, 4);
             axc.Text = KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200426229, 8);
             bae.ForeColor = Color.DarkSlateGray;
@@ -112,17 +112,17 @@ namespace KennelMaster
             ayr.Text = BookingPopUp.ႰႳ(180393335, 7);
             ayt.Text = BookingPopUp.ႰႳ(180393336, 8);
             bcx.Text = BookingPopUp.ႰႳ(180393330, 2);
-            // bek was already zeroed above; setting it again to the same value makes no
+            // linked1BoardingRateUpDown was already zeroed above; setting it again to the same value makes no
             // difference.
-            bek.Value = new decimal(0);
-            bdc.Value = new decimal(0);
-            bcy.Value = new decimal(0);
-            beo.Value = new decimal(0);
-            bet.Value = new decimal(0);
-            bdb.Value = new decimal(0);
-            bcz.Value = new decimal(0);
+            linked1BoardingRateUpDown.Value = new decimal(0);
+            linked1CollectionDayDiscountUpDown.Value = new decimal(0);
+            linked1HalfDayDiscountUpDown.Value = new decimal(0);
+            linked1DayCareRateUpDown.Value = new decimal(0);
+            nudPeakSurcharge2.Value = new decimal(0);
+            fullDayExtendedStayUpDown.Value = new decimal(0);
+            fullDayDiscountUpDown.Value = new decimal(0);
             bcv.Value = new decimal(0);
-            bew.Value = new decimal(0);
+            fullDayTaskChargesUpDown.Value = new decimal(0);
             bcq.Text = BookingPopUp.ႰႳ(180393328, 0);
             bda.Value = new decimal(0);
             bcw.Text = BookingPopUp.ႰႳ(180393328, 0);
@@ -138,15 +138,15 @@ namespace KennelMaster
             azh.Text = BookingPopUp.ႰႳ(180393336, 8);
             azj.Text = BookingPopUp.ႰႳ(180393331, 3);
             bdl.Text = BookingPopUp.ႰႳ(180393335, 7);
-            bel.Value = new decimal(0);
-            bdq.Value = new decimal(0);
-            bdm.Value = new decimal(0);
-            beq.Value = new decimal(0);
-            beu.Value = new decimal(0);
-            bdp.Value = new decimal(0);
-            bdn.Value = new decimal(0);
+            linked2BoardingRateUpDown.Value = new decimal(0);
+            linked2CollectionDayDiscountUpDown.Value = new decimal(0);
+            linked2HalfDayDiscountUpDown.Value = new decimal(0);
+            linked2DayCareRateUpDown.Value = new decimal(0);
+            nudPeakSurcharge3.Value = new decimal(0);
+            daysStayUpDown.Value = new decimal(0);
+            daysStayDiscountUpDown.Value = new decimal(0);
             bdj.Value = new decimal(0);
-            bex.Value = new decimal(0);
+            dayStayTaskChargesUpDown.Value = new decimal(0);
             bde.Text = BookingPopUp.ႰႳ(180393334, 6);
             bdo.Value = new decimal(0);
             bdk.Text = BookingPopUp.ႰႳ(180393332, 4);
@@ -162,15 +162,15 @@ namespace KennelMaster
             bam.Text = BookingPopUp.ႰႳ(180393329, 1);
             bao.Text = BookingPopUp.ႰႳ(180393333, 5);
             bdz.Text = BookingPopUp.ႰႳ(180393332, 4);
-            bem.Value = new decimal(0);
-            bee.Value = new decimal(0);
-            bea.Value = new decimal(0);
-            bes.Value = new decimal(0);
-            bev.Value = new decimal(0);
-            bed.Value = new decimal(0);
-            beb.Value = new decimal(0);
+            linked3BoardingRateUpDown.Value = new decimal(0);
+            linked3CollectionDayDiscountUpDown.Value = new decimal(0);
+            linked3HalfDayDiscountUpDown.Value = new decimal(0);
+            linked3DayCareRateUpDown.Value = new decimal(0);
+            nudPeakSurcharge4.Value = new decimal(0);
+            collectionDayExtendedStayUpDown.Value = new decimal(0);
+            collectionDayExtendedStayDiscountUpDown.Value = new decimal(0);
             bdx.Value = new decimal(0);
-            bey.Value = new decimal(0);
+            collectionDayTaskChargesUpDown.Value = new decimal(0);
             bds.Text = BookingPopUp.ႰႳ(180393333, 5);
             // bdo was already zeroed earlier in this method, so this second assignment has no
             // effect.

@@ -15,13 +15,13 @@ namespace KennelMaster
             decimal? ldDaysStay;
             decimal ldDaysCost;
 
-            if (mDayStay != null)
+            if (booking3 != null)
             {
                 // The controls here can be enabled only when the period is non-zero; a zero
                 // period disables them, whatever the stay's day count.
                 if (!ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(daysStayUpDown.Value, 0))
                 {
-                    ldDaysStay = mDayStay.NoDays;
+                    ldDaysStay = booking3.NoDays;
                     ldDaysCost = daysStayUpDown.Value;
                     // HasValue is tested after the call, so the call still runs with 0 when NoDays
                     // is null; both tests must hold to enable the label and the discount control.
@@ -50,7 +50,7 @@ namespace KennelMaster
                     {
                         // The cast truncates toward zero, so a fractional value such as 2.7 is
                         // stored as period 2.
-                        mDayStay.ExtendedStayPeriod = (int)daysStayUpDown.Value;
+                        booking3.ExtendedStayPeriod = (int)daysStayUpDown.Value;
                         // Every handler recalculates through CalculateDayStayCharge, so the totals
                         // for all charge types are refreshed together after any single change.
                         CalculateDayStayCharge();
@@ -75,9 +75,9 @@ namespace KennelMaster
             {
                 if (!mActiveChange)
                 {
-                    if (mDayStay != null)
+                    if (booking3 != null)
                     {
-                        mDayStay.ExtendedStayDiscount = daysStayDiscountUpDown.Value;
+                        booking3.ExtendedStayDiscount = daysStayDiscountUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -88,7 +88,7 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// The full-day control feeds HalfDayDiscount on mFullDay, while FullDayDiscountUpDown
+        /// The full-day control feeds HalfDayDiscount on booking2, while FullDayDiscountUpDown
         /// feeds its ExtendedStayDiscount; keep these pairings when editing either handler.
         /// </summary>
         private void FullDiscountUpDown_ValueChanged(object sender, EventArgs e)
@@ -97,9 +97,9 @@ namespace KennelMaster
             {
                 if (!mActiveChange)
                 {
-                    if (mFullDay != null)
+                    if (booking2 != null)
                     {
-                        mFullDay.HalfDayDiscount = fullDiscountUpDown.Value;
+                        booking2.HalfDayDiscount = linked1HalfDayDiscountUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -207,9 +207,9 @@ namespace KennelMaster
             {
                 if (!mActiveChange)
                 {
-                    if (mFullDay != null)
+                    if (booking2 != null)
                     {
-                        mFullDay.ExtendedStayDiscount = fullDayDiscountUpDown.Value;
+                        booking2.ExtendedStayDiscount = fullDayDiscountUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -228,11 +228,11 @@ namespace KennelMaster
             decimal? ldDaysStay;
             decimal ldDaysCost;
 
-            if (mFullDay != null)
+            if (booking2 != null)
             {
                 if (!ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(fullDayExtendedStayUpDown.Value, 0))
                 {
-                    ldDaysStay = mFullDay.NoDays;
+                    ldDaysStay = booking2.NoDays;
                     ldDaysCost = fullDayExtendedStayUpDown.Value;
                     if (AboutBox.DivideNullableDecimal1ByDecimal2(ldDaysStay.GetValueOrDefault(), ldDaysCost) && ldDaysStay.HasValue)
                     {
@@ -255,7 +255,7 @@ namespace KennelMaster
                 {
                     try
                     {
-                        mFullDay.ExtendedStayPeriod = (int)fullDayExtendedStayUpDown.Value;
+                        booking2.ExtendedStayPeriod = (int)fullDayExtendedStayUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -274,11 +274,11 @@ namespace KennelMaster
             decimal? ldDaysStay;
             decimal ldDaysCost;
 
-            if (mCollectionDay != null)
+            if (booking4 != null)
             {
                 if (!ManageAnimalTypePeakPeriodDialog.AreDecimalValuesTheSame(collectionDayExtendedStayUpDown.Value, 0))
                 {
-                    ldDaysStay = mCollectionDay.NoDays;
+                    ldDaysStay = booking4.NoDays;
                     ldDaysCost = collectionDayExtendedStayUpDown.Value;
                     if (AboutBox.DivideNullableDecimal1ByDecimal2(ldDaysStay.GetValueOrDefault(), ldDaysCost) && ldDaysStay.HasValue)
                     {
@@ -301,7 +301,7 @@ namespace KennelMaster
                 {
                     try
                     {
-                        mCollectionDay.ExtendedStayPeriod = (int)collectionDayExtendedStayUpDown.Value;
+                        booking4.ExtendedStayPeriod = (int)collectionDayExtendedStayUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -321,9 +321,9 @@ namespace KennelMaster
             {
                 if (!mActiveChange)
                 {
-                    if (mCollectionDay != null)
+                    if (booking4 != null)
                     {
-                        mCollectionDay.CollectionDayDiscount = collectionDayDiscountUpDown.Value;
+                        booking4.CollectionDayDiscount = collectionDayDiscountUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -343,9 +343,9 @@ namespace KennelMaster
             {
                 if (!mActiveChange)
                 {
-                    if (mDayStay != null)
+                    if (booking3 != null)
                     {
-                        mDayStay.HalfDayDiscount = dayStayDiscountUpDown.Value;
+                        booking3.HalfDayDiscount = linked2HalfDayDiscountUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -364,9 +364,9 @@ namespace KennelMaster
             {
                 if (!mActiveChange)
                 {
-                    if (mCollectionDay != null)
+                    if (booking4 != null)
                     {
-                        mCollectionDay.HalfDayDiscount = collectionDayHalfDayDiscountUpDown.Value;
+                        booking4.HalfDayDiscount = linked3HalfDayDiscountUpDown.Value;
                         CalculateDayStayCharge();
                         saveChangesButton.Enabled = true;
                     }
@@ -389,7 +389,7 @@ namespace KennelMaster
                     mHalfDay.TaskCharges = GetBookingTaskCharges(mHalfDay.BookingID);
                     // .Value throws if no task charges are returned; the catch then leaves the
                     // up-down and button text unchanged and the save button as it was.
-                    halfDayTaskChargesUpDown.Value = mHalfDay.TaskCharges.Value;
+                    taskChargesUpDown.Value = mHalfDay.TaskCharges.Value;
                     halfDayTaskChargesButton.Text = "";
                     // The model already holds the new task charges here, so the recalculation uses
                     // the reloaded figure rather than the control.
@@ -409,10 +409,10 @@ namespace KennelMaster
         {
             try
             {
-                if (mFullDay != null)
+                if (booking2 != null)
                 {
-                    mFullDay.TaskCharges = GetBookingTaskCharges(mFullDay.BookingID);
-                    fullDayTaskChargesUpDown.Value = mFullDay.TaskCharges.Value;
+                    booking2.TaskCharges = GetBookingTaskCharges(booking2.BookingID);
+                    fullDayTaskChargesUpDown.Value = booking2.TaskCharges.Value;
                     fullDayTaskChargesButton.Text = "";
                     CalculateDayStayCharge();
                     saveChangesButton.Enabled = true;
@@ -430,10 +430,10 @@ namespace KennelMaster
         {
             try
             {
-                if (mDayStay != null)
+                if (booking3 != null)
                 {
-                    mDayStay.TaskCharges = GetBookingTaskCharges(mDayStay.BookingID);
-                    dayStayTaskChargesUpDown.Value = mDayStay.TaskCharges.Value;
+                    booking3.TaskCharges = GetBookingTaskCharges(booking3.BookingID);
+                    dayStayTaskChargesUpDown.Value = booking3.TaskCharges.Value;
                     dayStayTaskChargesButton.Text = "";
                     CalculateDayStayCharge();
                     saveChangesButton.Enabled = true;
@@ -451,10 +451,10 @@ namespace KennelMaster
         {
             try
             {
-                if (mCollectionDay != null)
+                if (booking4 != null)
                 {
-                    mCollectionDay.TaskCharges = GetBookingTaskCharges(mCollectionDay.BookingID);
-                    collectionDayTaskChargesUpDown.Value = mCollectionDay.TaskCharges.Value;
+                    booking4.TaskCharges = GetBookingTaskCharges(booking4.BookingID);
+                    collectionDayTaskChargesUpDown.Value = booking4.TaskCharges.Value;
                     collectionDayTaskChargesButton.Text = "";
                     CalculateDayStayCharge();
                     saveChangesButton.Enabled = true;
@@ -481,9 +481,9 @@ namespace KennelMaster
                 return;
 
             // The loaded-charge check runs after confirmation, so the user may confirm and then be
-            // refused; mCollectionDay is not part of this test, so a loaded collection-day charge
+            // refused; booking4 is not part of this test, so a loaded collection-day charge
             // alone does not block the reset.
-            if (mHalfDay != null || mFullDay != null || mDayStay != null)
+            if (mHalfDay != null || booking2 != null || booking3 != null)
             {
                 MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;

@@ -234,58 +234,58 @@ namespace KennelMaster
             this.txtSalesTax3Amt = new global::System.Windows.Forms.TextBox();
             this.txtSalesTax3Charge = new global::System.Windows.Forms.TextBox();
             this.txtSalesTax3Perc = new global::System.Windows.Forms.TextBox();
-            this.awb = new global::System.Windows.Forms.NumericUpDown();
-            this.aww = new global::System.Windows.Forms.NumericUpDown();
-            this.axe = new global::System.Windows.Forms.NumericUpDown();
-            this.axj = new global::System.Windows.Forms.NumericUpDown();
-            this.axo = new global::System.Windows.Forms.NumericUpDown();
-            this.axq = new global::System.Windows.Forms.NumericUpDown();
-            this.azw = new global::System.Windows.Forms.NumericUpDown();
-            this.bbt = new global::System.Windows.Forms.NumericUpDown();
-            this.bbw = new global::System.Windows.Forms.NumericUpDown();
-            this.bci = new global::System.Windows.Forms.NumericUpDown();
+            this.discountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.nmxMisc = new global::System.Windows.Forms.NumericUpDown();
+            this.collectionDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.halfDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.extendedStayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.extendedStayPeriodUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.linkedBookingDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.nmxWriteOff = new global::System.Windows.Forms.NumericUpDown();
+            this.nmxPaymentSurcharge = new global::System.Windows.Forms.NumericUpDown();
+            this.miscSurchargeUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.bck = new global::System.Windows.Forms.NumericUpDown();
             this.bcv = new global::System.Windows.Forms.NumericUpDown();
-            this.bcy = new global::System.Windows.Forms.NumericUpDown();
-            this.bcz = new global::System.Windows.Forms.NumericUpDown();
+            this.linked1HalfDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.fullDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.bda = new global::System.Windows.Forms.NumericUpDown();
-            this.bdb = new global::System.Windows.Forms.NumericUpDown();
-            this.bdc = new global::System.Windows.Forms.NumericUpDown();
+            this.fullDayExtendedStayUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.linked1CollectionDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.bdd = new global::System.Windows.Forms.NumericUpDown();
             this.bdj = new global::System.Windows.Forms.NumericUpDown();
-            this.bdm = new global::System.Windows.Forms.NumericUpDown();
-            this.bdn = new global::System.Windows.Forms.NumericUpDown();
+            this.linked2HalfDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.daysStayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.bdo = new global::System.Windows.Forms.NumericUpDown();
-            this.bdp = new global::System.Windows.Forms.NumericUpDown();
-            this.bdq = new global::System.Windows.Forms.NumericUpDown();
+            this.daysStayUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.linked2CollectionDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.bdr = new global::System.Windows.Forms.NumericUpDown();
             this.bdx = new global::System.Windows.Forms.NumericUpDown();
-            this.bea = new global::System.Windows.Forms.NumericUpDown();
-            this.beb = new global::System.Windows.Forms.NumericUpDown();
-            this.bed = new global::System.Windows.Forms.NumericUpDown();
-            this.bee = new global::System.Windows.Forms.NumericUpDown();
-            this.bef = new global::System.Windows.Forms.NumericUpDown();
-            this.beg = new global::System.Windows.Forms.NumericUpDown();
-            this.beh = new global::System.Windows.Forms.NumericUpDown();
-            this.bei = new global::System.Windows.Forms.NumericUpDown();
-            this.bej = new global::System.Windows.Forms.NumericUpDown();
-            this.bek = new global::System.Windows.Forms.NumericUpDown();
-            this.bel = new global::System.Windows.Forms.NumericUpDown();
-            this.bem = new global::System.Windows.Forms.NumericUpDown();
+            this.linked3HalfDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.collectionDayExtendedStayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.collectionDayExtendedStayUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.linked3CollectionDayDiscountUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.dayCareRateUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.boardingRateUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.unitTypeSurchargeUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.nudPeakSurcharge1 = new global::System.Windows.Forms.NumericUpDown();
+            this.taskChargesUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.linked1BoardingRateUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.linked2BoardingRateUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.linked3BoardingRateUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.ben = new global::System.Windows.Forms.NumericUpDown();
-            this.beo = new global::System.Windows.Forms.NumericUpDown();
+            this.linked1DayCareRateUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.bep = new global::System.Windows.Forms.NumericUpDown();
-            this.beq = new global::System.Windows.Forms.NumericUpDown();
+            this.linked2DayCareRateUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.ber = new global::System.Windows.Forms.NumericUpDown();
-            this.bes = new global::System.Windows.Forms.NumericUpDown();
-            this.bet = new global::System.Windows.Forms.NumericUpDown();
-            this.beu = new global::System.Windows.Forms.NumericUpDown();
-            this.bev = new global::System.Windows.Forms.NumericUpDown();
-            this.bew = new global::System.Windows.Forms.NumericUpDown();
-            this.bex = new global::System.Windows.Forms.NumericUpDown();
-            this.bey = new global::System.Windows.Forms.NumericUpDown();
+            this.linked3DayCareRateUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.nudPeakSurcharge2 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudPeakSurcharge3 = new global::System.Windows.Forms.NumericUpDown();
+            this.nudPeakSurcharge4 = new global::System.Windows.Forms.NumericUpDown();
+            this.fullDayTaskChargesUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.dayStayTaskChargesUpDown = new global::System.Windows.Forms.NumericUpDown();
+            this.collectionDayTaskChargesUpDown = new global::System.Windows.Forms.NumericUpDown();
             this.chargeUpDown = new global::System.Windows.Forms.NumericUpDown();
-            this.bby = new global::System.Windows.Forms.DateTimePicker();
+            this.dtpWriteOffDate = new global::System.Windows.Forms.DateTimePicker();
             this.resetChargesButton = new global::System.Windows.Forms.Button();
             this.clearChargeButton = new global::System.Windows.Forms.Button();
             this.lineShapeContainer = new global::Microsoft.VisualBasic.PowerPacks.ShapeContainer();
@@ -296,13 +296,13 @@ namespace KennelMaster
             this.bcc = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
             this.bez = new global::Microsoft.VisualBasic.PowerPacks.LineShape();
             foreach (global::System.Windows.Forms.NumericUpDown upDown in new global::System.Windows.Forms.NumericUpDown[] {
-                this.awb, this.aww, this.axe, this.axj, this.axo, this.axq, this.azw, this.bbt,
-                this.bbw, this.bci, this.bck, this.bcv, this.bcy, this.bcz, this.bda, this.bdb,
-                this.bdc, this.bdd, this.bdj, this.bdm, this.bdn, this.bdo, this.bdp, this.bdq,
-                this.bdr, this.bdx, this.bea, this.beb, this.bed, this.bee, this.bef, this.beg,
-                this.beh, this.bei, this.bej, this.bek, this.bel, this.bem, this.ben, this.beo,
-                this.bep, this.beq, this.ber, this.bes, this.bet, this.beu, this.bev, this.bew,
-                this.bex, this.bey, this.chargeUpDown })
+                this.discountUpDown, this.nmxMisc, this.collectionDayDiscountUpDown, this.halfDayDiscountUpDown, this.extendedStayDiscountUpDown, this.extendedStayPeriodUpDown, this.linkedBookingDiscountUpDown, this.nmxWriteOff,
+                this.nmxPaymentSurcharge, this.miscSurchargeUpDown, this.bck, this.bcv, this.linked1HalfDayDiscountUpDown, this.fullDayDiscountUpDown, this.bda, this.fullDayExtendedStayUpDown,
+                this.linked1CollectionDayDiscountUpDown, this.bdd, this.bdj, this.linked2HalfDayDiscountUpDown, this.daysStayDiscountUpDown, this.bdo, this.daysStayUpDown, this.linked2CollectionDayDiscountUpDown,
+                this.bdr, this.bdx, this.linked3HalfDayDiscountUpDown, this.collectionDayExtendedStayDiscountUpDown, this.collectionDayExtendedStayUpDown, this.linked3CollectionDayDiscountUpDown, this.dayCareRateUpDown, this.boardingRateUpDown,
+                this.unitTypeSurchargeUpDown, this.nudPeakSurcharge1, this.taskChargesUpDown, this.linked1BoardingRateUpDown, this.linked2BoardingRateUpDown, this.linked3BoardingRateUpDown, this.ben, this.linked1DayCareRateUpDown,
+                this.bep, this.linked2DayCareRateUpDown, this.ber, this.linked3DayCareRateUpDown, this.nudPeakSurcharge2, this.nudPeakSurcharge3, this.nudPeakSurcharge4, this.fullDayTaskChargesUpDown,
+                this.dayStayTaskChargesUpDown, this.collectionDayTaskChargesUpDown, this.chargeUpDown })
             {
                 upDown.DecimalPlaces = 2;
                 upDown.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
@@ -311,102 +311,102 @@ namespace KennelMaster
             {
                 this.axv.TabPages.Add(new global::System.Windows.Forms.TabPage());
             }
-            this.beg.ValueChanged += new global::System.EventHandler(this.BoardingRate1_ValueChanged);
-            this.bek.ValueChanged += new global::System.EventHandler(this.BoardingRate2_ValueChanged);
-            this.bel.ValueChanged += new global::System.EventHandler(this.BoardingRate3_ValueChanged);
-            this.bem.ValueChanged += new global::System.EventHandler(this.BoardingRate4_ValueChanged);
-            this.bef.ValueChanged += new global::System.EventHandler(this.DayCareRate1_ValueChanged);
-            this.beo.ValueChanged += new global::System.EventHandler(this.DayCareRate2_ValueChanged);
-            this.beq.ValueChanged += new global::System.EventHandler(this.DayCareRate3_ValueChanged);
-            this.bes.ValueChanged += new global::System.EventHandler(this.DayCareRate4_ValueChanged);
-            this.bei.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge1_ValueChanged);
-            this.bet.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge2_ValueChanged);
-            this.beu.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge3_ValueChanged);
-            this.bev.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge4_ValueChanged);
-            this.bej.ValueChanged += new global::System.EventHandler(this.TaskCharges1_ValueChanged);
-            this.bew.ValueChanged += new global::System.EventHandler(this.TaskCharges2_ValueChanged);
-            this.bex.ValueChanged += new global::System.EventHandler(this.TaskCharges3_ValueChanged);
-            this.bey.ValueChanged += new global::System.EventHandler(this.TaskCharges4_ValueChanged);
-            this.bci.ValueChanged += new global::System.EventHandler(this.ClampMiscSurcharge1);
+            this.boardingRateUpDown.ValueChanged += new global::System.EventHandler(this.BoardingRate1_ValueChanged);
+            this.linked1BoardingRateUpDown.ValueChanged += new global::System.EventHandler(this.BoardingRate2_ValueChanged);
+            this.linked2BoardingRateUpDown.ValueChanged += new global::System.EventHandler(this.BoardingRate3_ValueChanged);
+            this.linked3BoardingRateUpDown.ValueChanged += new global::System.EventHandler(this.BoardingRate4_ValueChanged);
+            this.dayCareRateUpDown.ValueChanged += new global::System.EventHandler(this.DayCareRate1_ValueChanged);
+            this.linked1DayCareRateUpDown.ValueChanged += new global::System.EventHandler(this.DayCareRate2_ValueChanged);
+            this.linked2DayCareRateUpDown.ValueChanged += new global::System.EventHandler(this.DayCareRate3_ValueChanged);
+            this.linked3DayCareRateUpDown.ValueChanged += new global::System.EventHandler(this.DayCareRate4_ValueChanged);
+            this.nudPeakSurcharge1.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge1_ValueChanged);
+            this.nudPeakSurcharge2.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge2_ValueChanged);
+            this.nudPeakSurcharge3.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge3_ValueChanged);
+            this.nudPeakSurcharge4.ValueChanged += new global::System.EventHandler(this.PeakPeriodSurcharge4_ValueChanged);
+            this.taskChargesUpDown.ValueChanged += new global::System.EventHandler(this.TaskCharges1_ValueChanged);
+            this.fullDayTaskChargesUpDown.ValueChanged += new global::System.EventHandler(this.TaskCharges2_ValueChanged);
+            this.dayStayTaskChargesUpDown.ValueChanged += new global::System.EventHandler(this.TaskCharges3_ValueChanged);
+            this.collectionDayTaskChargesUpDown.ValueChanged += new global::System.EventHandler(this.TaskCharges4_ValueChanged);
+            this.miscSurchargeUpDown.ValueChanged += new global::System.EventHandler(this.ClampMiscSurcharge1);
             this.bck.ValueChanged += new global::System.EventHandler(this.ClampMiscSurcharge2);
             this.bdd.ValueChanged += new global::System.EventHandler(this.ClampMiscSurcharge3);
             this.bdr.ValueChanged += new global::System.EventHandler(this.ClampMiscSurcharge4);
-            this.bci.ValueChanged += new global::System.EventHandler(this.MiscSurcharge1_ValueChanged);
+            this.miscSurchargeUpDown.ValueChanged += new global::System.EventHandler(this.MiscSurcharge1_ValueChanged);
             this.bck.ValueChanged += new global::System.EventHandler(this.MiscSurcharge2_ValueChanged);
             this.bdd.ValueChanged += new global::System.EventHandler(this.MiscSurcharge3_ValueChanged);
             this.bdr.ValueChanged += new global::System.EventHandler(this.MiscSurcharge4_ValueChanged);
-            this.beh.ValueChanged += new global::System.EventHandler(this.ႨႨႥ);
+            this.unitTypeSurchargeUpDown.ValueChanged += new global::System.EventHandler(this.ႨႨႥ);
             this.ben.ValueChanged += new global::System.EventHandler(this.ႨႨႳ);
             this.bep.ValueChanged += new global::System.EventHandler(this.ႨႨႰ);
             this.ber.ValueChanged += new global::System.EventHandler(this.ႨႨႠ);
-            this.azw.ValueChanged += new global::System.EventHandler(this.azw_DiscountChanged);
+            this.linkedBookingDiscountUpDown.ValueChanged += new global::System.EventHandler(this.azw_DiscountChanged);
             this.bcv.ValueChanged += new global::System.EventHandler(this.bcv_DiscountChanged);
             this.bdj.ValueChanged += new global::System.EventHandler(this.bdj_DiscountChanged);
             this.bdx.ValueChanged += new global::System.EventHandler(this.bdx_DiscountChanged);
-            this.bbw.ValueChanged += new global::System.EventHandler(this.bbw_SurchargeChanged);
-            this.bbt.ValueChanged += new global::System.EventHandler(this.bbt_WriteOffChanged);
-            this.axj.ValueChanged += new global::System.EventHandler(this.HalfDayDiscountUpDown_ValueChanged);
-            this.axq.ValueChanged += new global::System.EventHandler(this.ExtendedStayPeriodUpDown_ValueChanged);
-            this.axo.ValueChanged += new global::System.EventHandler(this.ExtendedStayDiscountUpDown_ValueChanged);
-            this.bcy.ValueChanged += new global::System.EventHandler(this.FullDiscountUpDown_ValueChanged);
-            this.bdb.ValueChanged += new global::System.EventHandler(this.FullDayExtendedStayUpDown_ValueChanged);
-            this.bcz.ValueChanged += new global::System.EventHandler(this.FullDayDiscountUpDown_ValueChanged);
-            this.bdm.ValueChanged += new global::System.EventHandler(this.DayStayDiscountUpDown_ValueChanged);
-            this.bdp.ValueChanged += new global::System.EventHandler(this.DaysStayUpDown_ValueChanged);
-            this.bdn.ValueChanged += new global::System.EventHandler(this.DaysStayDiscountUpDown_ValueChanged);
-            this.bea.ValueChanged += new global::System.EventHandler(this.CollectionDayHalfDayDiscountUpDown_ValueChanged);
-            this.bed.ValueChanged += new global::System.EventHandler(this.CollectionDayExtendedStayUpDown_ValueChanged);
+            this.nmxPaymentSurcharge.ValueChanged += new global::System.EventHandler(this.bbw_SurchargeChanged);
+            this.nmxWriteOff.ValueChanged += new global::System.EventHandler(this.bbt_WriteOffChanged);
+            this.halfDayDiscountUpDown.ValueChanged += new global::System.EventHandler(this.HalfDayDiscountUpDown_ValueChanged);
+            this.extendedStayPeriodUpDown.ValueChanged += new global::System.EventHandler(this.ExtendedStayPeriodUpDown_ValueChanged);
+            this.extendedStayDiscountUpDown.ValueChanged += new global::System.EventHandler(this.ExtendedStayDiscountUpDown_ValueChanged);
+            this.linked1HalfDayDiscountUpDown.ValueChanged += new global::System.EventHandler(this.FullDiscountUpDown_ValueChanged);
+            this.fullDayExtendedStayUpDown.ValueChanged += new global::System.EventHandler(this.FullDayExtendedStayUpDown_ValueChanged);
+            this.fullDayDiscountUpDown.ValueChanged += new global::System.EventHandler(this.FullDayDiscountUpDown_ValueChanged);
+            this.linked2HalfDayDiscountUpDown.ValueChanged += new global::System.EventHandler(this.DayStayDiscountUpDown_ValueChanged);
+            this.daysStayUpDown.ValueChanged += new global::System.EventHandler(this.DaysStayUpDown_ValueChanged);
+            this.daysStayDiscountUpDown.ValueChanged += new global::System.EventHandler(this.DaysStayDiscountUpDown_ValueChanged);
+            this.linked3HalfDayDiscountUpDown.ValueChanged += new global::System.EventHandler(this.CollectionDayHalfDayDiscountUpDown_ValueChanged);
+            this.collectionDayExtendedStayUpDown.ValueChanged += new global::System.EventHandler(this.CollectionDayExtendedStayUpDown_ValueChanged);
             this.halfDayTaskChargesButton.Click += new global::System.EventHandler(this.HalfDayTaskChargesButton_Click);
             this.fullDayTaskChargesButton.Click += new global::System.EventHandler(this.FullDayTaskChargesButton_Click);
             this.dayStayTaskChargesButton.Click += new global::System.EventHandler(this.DayStayTaskChargesButton_Click);
             this.collectionDayTaskChargesButton.Click += new global::System.EventHandler(this.CollectionDayTaskChargesButton_Click);
             this.btnEditCharges.Click += new global::System.EventHandler(this.OpenGoodsServicesDialog);
-            this.aww.Leave += new global::System.EventHandler(this.aww_ResetIfBlank);
-            this.axe.Leave += new global::System.EventHandler(this.axe_ResetIfBlank);
-            this.axj.Leave += new global::System.EventHandler(this.axj_ResetIfBlank);
-            this.axq.Leave += new global::System.EventHandler(this.axq_ResetIfBlank);
-            this.axo.Leave += new global::System.EventHandler(this.axo_ResetIfBlank);
-            this.azw.Leave += new global::System.EventHandler(this.azw_ResetIfBlank);
-            this.awb.Leave += new global::System.EventHandler(this.awb_ResetIfBlank);
-            this.bdc.Leave += new global::System.EventHandler(this.bdc_ResetIfBlank);
-            this.bcy.Leave += new global::System.EventHandler(this.bcy_ResetIfBlank);
-            this.bdb.Leave += new global::System.EventHandler(this.bdb_ResetIfBlank);
+            this.nmxMisc.Leave += new global::System.EventHandler(this.aww_ResetIfBlank);
+            this.collectionDayDiscountUpDown.Leave += new global::System.EventHandler(this.axe_ResetIfBlank);
+            this.halfDayDiscountUpDown.Leave += new global::System.EventHandler(this.axj_ResetIfBlank);
+            this.extendedStayPeriodUpDown.Leave += new global::System.EventHandler(this.axq_ResetIfBlank);
+            this.extendedStayDiscountUpDown.Leave += new global::System.EventHandler(this.axo_ResetIfBlank);
+            this.linkedBookingDiscountUpDown.Leave += new global::System.EventHandler(this.azw_ResetIfBlank);
+            this.discountUpDown.Leave += new global::System.EventHandler(this.awb_ResetIfBlank);
+            this.linked1CollectionDayDiscountUpDown.Leave += new global::System.EventHandler(this.bdc_ResetIfBlank);
+            this.linked1HalfDayDiscountUpDown.Leave += new global::System.EventHandler(this.bcy_ResetIfBlank);
+            this.fullDayExtendedStayUpDown.Leave += new global::System.EventHandler(this.bdb_ResetIfBlank);
             this.bcv.Leave += new global::System.EventHandler(this.bcv_ResetIfBlank);
             this.bda.Leave += new global::System.EventHandler(this.bda_ResetIfBlank);
-            this.bdq.Leave += new global::System.EventHandler(this.bdq_ResetIfBlank);
-            this.bdm.Leave += new global::System.EventHandler(this.bdm_ResetIfBlank);
-            this.bdp.Leave += new global::System.EventHandler(this.bdp_ResetIfBlank);
-            this.bdn.Leave += new global::System.EventHandler(this.bdn_ResetIfBlank);
+            this.linked2CollectionDayDiscountUpDown.Leave += new global::System.EventHandler(this.bdq_ResetIfBlank);
+            this.linked2HalfDayDiscountUpDown.Leave += new global::System.EventHandler(this.bdm_ResetIfBlank);
+            this.daysStayUpDown.Leave += new global::System.EventHandler(this.bdp_ResetIfBlank);
+            this.daysStayDiscountUpDown.Leave += new global::System.EventHandler(this.bdn_ResetIfBlank);
             this.bdj.Leave += new global::System.EventHandler(this.bdj_ResetIfBlank);
             this.bdo.Leave += new global::System.EventHandler(this.bdo_ResetIfBlank);
-            this.bee.Leave += new global::System.EventHandler(this.bee_ResetIfBlank);
-            this.bea.Leave += new global::System.EventHandler(this.bea_ResetIfBlank);
-            this.bed.Leave += new global::System.EventHandler(this.bed_ResetIfBlank);
-            this.beb.Leave += new global::System.EventHandler(this.beb_ResetIfBlank);
+            this.linked3CollectionDayDiscountUpDown.Leave += new global::System.EventHandler(this.bee_ResetIfBlank);
+            this.linked3HalfDayDiscountUpDown.Leave += new global::System.EventHandler(this.bea_ResetIfBlank);
+            this.collectionDayExtendedStayUpDown.Leave += new global::System.EventHandler(this.bed_ResetIfBlank);
+            this.collectionDayExtendedStayDiscountUpDown.Leave += new global::System.EventHandler(this.beb_ResetIfBlank);
             this.bdx.Leave += new global::System.EventHandler(this.bdx_ResetIfBlank);
-            this.bbw.Leave += new global::System.EventHandler(this.bbw_ResetIfBlank);
-            this.bbt.Leave += new global::System.EventHandler(this.bbt_ResetIfBlank);
+            this.nmxPaymentSurcharge.Leave += new global::System.EventHandler(this.bbw_ResetIfBlank);
+            this.nmxWriteOff.Leave += new global::System.EventHandler(this.bbt_ResetIfBlank);
             this.bdo.Leave += new global::System.EventHandler(this.bdo_ResetIfBlankAgain);
-            this.beg.Leave += new global::System.EventHandler(this.ႼႭ);
-            this.bek.Leave += new global::System.EventHandler(this.ႼႼ);
-            this.bel.Leave += new global::System.EventHandler(this.ႨႤႤ);
-            this.bem.Leave += new global::System.EventHandler(this.ႨႤႨ);
-            this.beh.Leave += new global::System.EventHandler(this.ႨႤႣ);
+            this.boardingRateUpDown.Leave += new global::System.EventHandler(this.ႼႭ);
+            this.linked1BoardingRateUpDown.Leave += new global::System.EventHandler(this.ႼႼ);
+            this.linked2BoardingRateUpDown.Leave += new global::System.EventHandler(this.ႨႤႤ);
+            this.linked3BoardingRateUpDown.Leave += new global::System.EventHandler(this.ႨႤႨ);
+            this.unitTypeSurchargeUpDown.Leave += new global::System.EventHandler(this.ႨႤႣ);
             this.ben.Leave += new global::System.EventHandler(this.ႨႤႷ);
             this.bep.Leave += new global::System.EventHandler(this.ႨႤႥ);
             this.ber.Leave += new global::System.EventHandler(this.ႨႤႳ);
-            this.bei.Leave += new global::System.EventHandler(this.ႨႤႰ);
-            this.bet.Leave += new global::System.EventHandler(this.ႨႤႠ);
-            this.beu.Leave += new global::System.EventHandler(this.ႨႤႭ);
-            this.bev.Leave += new global::System.EventHandler(this.ႨႤႼ);
-            this.bej.Leave += new global::System.EventHandler(this.ႨႨႤ);
-            this.bew.Leave += new global::System.EventHandler(this.ႨႨႨ);
-            this.bex.Leave += new global::System.EventHandler(this.ႨႨႣ);
-            this.bey.Leave += new global::System.EventHandler(this.ႨႨႷ);
-            this.bef.Leave += new global::System.EventHandler(this.ႨႨႭ);
-            this.beo.Leave += new global::System.EventHandler(this.ႨႨႼ);
-            this.beq.Leave += new global::System.EventHandler(this.ႨႣႤ);
-            this.bes.Leave += new global::System.EventHandler(this.ႨႣႨ);
+            this.nudPeakSurcharge1.Leave += new global::System.EventHandler(this.ႨႤႰ);
+            this.nudPeakSurcharge2.Leave += new global::System.EventHandler(this.ႨႤႠ);
+            this.nudPeakSurcharge3.Leave += new global::System.EventHandler(this.ႨႤႭ);
+            this.nudPeakSurcharge4.Leave += new global::System.EventHandler(this.ႨႤႼ);
+            this.taskChargesUpDown.Leave += new global::System.EventHandler(this.ႨႨႤ);
+            this.fullDayTaskChargesUpDown.Leave += new global::System.EventHandler(this.ႨႨႨ);
+            this.dayStayTaskChargesUpDown.Leave += new global::System.EventHandler(this.ႨႨႣ);
+            this.collectionDayTaskChargesUpDown.Leave += new global::System.EventHandler(this.ႨႨႷ);
+            this.dayCareRateUpDown.Leave += new global::System.EventHandler(this.ႨႨႭ);
+            this.linked1DayCareRateUpDown.Leave += new global::System.EventHandler(this.ႨႨႼ);
+            this.linked2DayCareRateUpDown.Leave += new global::System.EventHandler(this.ႨႣႤ);
+            this.linked3DayCareRateUpDown.Leave += new global::System.EventHandler(this.ႨႣႨ);
             this.okButton.Click += (sender, e) => this.CloseThisForm();
             this.resetChargesButton.Click += new global::System.EventHandler(this.ConfirmResetCharges);
             this.clearChargeButton.Click += new global::System.EventHandler(this.ClearChargeButton_Click);
@@ -416,24 +416,24 @@ namespace KennelMaster
                 this.halfDayTaskChargesButton, this.viewTasksButton, this.boardingRateLabel,
                 this.collectionDayDiscountLabel, this.dayCareRateLabel, this.discountCaptionLabel,
                 this.discountUnitLabel, this.halfDayDiscountLabel, this.linkedBookingDiscountLabel,
-                this.taskChargesLabel, this.tasksLabel, this.awb, this.axe, this.axj, this.axo, this.axq,
-                this.azw, this.bci, this.bef, this.beg, this.beh, this.bei, this.bej });
+                this.taskChargesLabel, this.tasksLabel, this.discountUpDown, this.collectionDayDiscountUpDown, this.halfDayDiscountUpDown, this.extendedStayDiscountUpDown, this.extendedStayPeriodUpDown,
+                this.linkedBookingDiscountUpDown, this.miscSurchargeUpDown, this.dayCareRateUpDown, this.boardingRateUpDown, this.unitTypeSurchargeUpDown, this.nudPeakSurcharge1, this.taskChargesUpDown });
             this.axv.TabPages[1].Controls.AddRange(new global::System.Windows.Forms.Control[] {
                 this.fullDayTaskChargesButton, this.linked1BoardingLabel, this.linked1CollectionDayLabel,
                 this.linked1DayCareLabel, this.linked1DiscountCaptionLabel, this.linked1DiscountUnitLabel,
-                this.linked1HalfDayLabel, this.bck, this.bcv, this.bcy, this.bcz, this.bda, this.bdb,
-                this.bdc, this.bek, this.ben, this.beo, this.bet, this.bew });
+                this.linked1HalfDayLabel, this.bck, this.bcv, this.linked1HalfDayDiscountUpDown, this.fullDayDiscountUpDown, this.bda, this.fullDayExtendedStayUpDown,
+                this.linked1CollectionDayDiscountUpDown, this.linked1BoardingRateUpDown, this.ben, this.linked1DayCareRateUpDown, this.nudPeakSurcharge2, this.fullDayTaskChargesUpDown });
             this.axv.TabPages[2].Controls.AddRange(new global::System.Windows.Forms.Control[] {
                 this.dayStayTaskChargesButton, this.linked2BoardingLabel, this.linked2CollectionDayLabel,
                 this.linked2DayCareLabel, this.linked2DiscountCaptionLabel, this.linked2DiscountUnitLabel,
-                this.linked2HalfDayLabel, this.bdd, this.bdj, this.bdm, this.bdn, this.bdo, this.bdp,
-                this.bdq, this.bel, this.bep, this.beq, this.beu, this.bex });
+                this.linked2HalfDayLabel, this.bdd, this.bdj, this.linked2HalfDayDiscountUpDown, this.daysStayDiscountUpDown, this.bdo, this.daysStayUpDown,
+                this.linked2CollectionDayDiscountUpDown, this.linked2BoardingRateUpDown, this.bep, this.linked2DayCareRateUpDown, this.nudPeakSurcharge3, this.dayStayTaskChargesUpDown });
             this.axv.TabPages[3].Controls.AddRange(new global::System.Windows.Forms.Control[] {
                 this.collectionDayTaskChargesButton, this.linked3BoardingLabel,
                 this.linked3CollectionDayLabel, this.linked3DayCareLabel, this.linked3DiscountCaptionLabel,
-                this.linked3DiscountUnitLabel, this.linked3HalfDayLabel, this.bdr, this.bdx, this.bea,
-                this.beb, this.bed, this.bee, this.bem, this.ber, this.bes, this.bev, this.bey });
-            this.bca.Controls.Add(this.bby);
+                this.linked3DiscountUnitLabel, this.linked3HalfDayLabel, this.bdr, this.bdx, this.linked3HalfDayDiscountUpDown,
+                this.collectionDayExtendedStayDiscountUpDown, this.collectionDayExtendedStayUpDown, this.linked3CollectionDayDiscountUpDown, this.linked3BoardingRateUpDown, this.ber, this.linked3DayCareRateUpDown, this.nudPeakSurcharge4, this.collectionDayTaskChargesUpDown });
+            this.bca.Controls.Add(this.dtpWriteOffDate);
             this.Controls.AddRange(new global::System.Windows.Forms.Control[] {
                 this.axv, this.axl, this.bca, this.bfa, this.grpPayments, this.awi, this.btnApplyCredit,
                 this.btnBooking1, this.btnBooking2, this.btnBooking3, this.btnBooking4, this.btnEditCharges,
@@ -467,8 +467,8 @@ namespace KennelMaster
                 this.txtInvoiceNo, this.txtLastName, this.txtOtherTaxable, this.txtSalesTax1,
                 this.txtSalesTax1Amt, this.txtSalesTax1Charge, this.txtSalesTax1Perc, this.txtSalesTax2,
                 this.txtSalesTax2Amt, this.txtSalesTax2Charge, this.txtSalesTax2Perc, this.txtSalesTax3,
-                this.txtSalesTax3Amt, this.txtSalesTax3Charge, this.txtSalesTax3Perc, this.aww, this.bbt,
-                this.bbw, this.chargeUpDown, this.resetChargesButton, this.clearChargeButton,
+                this.txtSalesTax3Amt, this.txtSalesTax3Charge, this.txtSalesTax3Perc, this.nmxMisc, this.nmxWriteOff,
+                this.nmxPaymentSurcharge, this.chargeUpDown, this.resetChargesButton, this.clearChargeButton,
                 this.lineShapeContainer });
         }
     }

@@ -10,16 +10,16 @@ namespace KennelMaster
         internal Form bfi;
         internal CloseServantFormCallBackDelegate bfh;
         internal KMLinqSQLDataContext bge;
-        internal int bfr;
-        internal bool bgb;
+        internal int chargeNo;
+        internal bool newCharge;
         internal bool bft;
-        internal bool bgf;
-        internal int bgc;
+        internal bool assignInvoice;
+        internal int nextInvoiceNo;
         internal ChargeObject bfp;
         internal BookingObject bfl;
-        internal BookingObject bfm;
-        internal BookingObject bfn;
-        internal BookingObject bfo;
+        internal BookingObject booking2;
+        internal BookingObject booking3;
+        internal BookingObject booking4;
         internal GoodsServicesDialog bfk;
         internal bool multipleBookings;
         internal bool recalcPeakSurcharge;
@@ -35,74 +35,13 @@ namespace KennelMaster
         private ChargeObject charge { get { return bfp; } set { bfp = value; } }
         private ChargeObject charges { get { return bfp; } }
         private KMLinqSQLDataContext dataContext { get { return bge; } }
-        private int chargeNo { get { return bfr; } }
-        private bool newCharge { get { return bgb; } set { bgb = value; } }
         private bool loading { get { return bft; } set { bft = value; } }
         private bool mActiveChange { get { return bft; } }
-        private bool assignInvoice { get { return bgf; } set { bgf = value; } }
-        private int nextInvoiceNo { get { return bgc; } }
         private BookingObject booking1 { get { return bfl; } set { bfl = value; } }
-        private BookingObject booking2 { get { return bfm; } set { bfm = value; } }
-        private BookingObject booking3 { get { return bfn; } set { bfn = value; } }
-        private BookingObject booking4 { get { return bfo; } set { bfo = value; } }
         private BookingObject booking { get { return bfl; } }
-        private BookingObject linkedBooking1 { get { return bfm; } }
-        private BookingObject linkedBooking2 { get { return bfn; } }
-        private BookingObject linkedBooking3 { get { return bfo; } }
         private BookingObject mHalfDay { get { return bfl; } }
-        private BookingObject mFullDay { get { return bfm; } }
-        private BookingObject mDayStay { get { return bfn; } }
-        private BookingObject mCollectionDay { get { return bfo; } }
 
         private Button saveChangesButton { get { return awi; } }
-        private NumericUpDown nmxMisc { get { return aww; } }
-        private NumericUpDown numMisc { get { return aww; } }
-        private NumericUpDown nmxPaymentSurcharge { get { return bbw; } }
-        private NumericUpDown numPaymentSurcharge { get { return bbw; } }
-        private NumericUpDown nmxWriteOff { get { return bbt; } }
-        private NumericUpDown numWriteOff { get { return bbt; } }
-        private DateTimePicker dtpWriteOffDate { get { return bby; } }
-        private NumericUpDown nudPeakSurcharge1 { get { return bei; } }
-        private NumericUpDown nudPeakSurcharge2 { get { return bet; } }
-        private NumericUpDown nudPeakSurcharge3 { get { return beu; } }
-        private NumericUpDown nudPeakSurcharge4 { get { return bev; } }
-        private NumericUpDown boardingRateUpDown { get { return beg; } }
-        private NumericUpDown dayCareRateUpDown { get { return bef; } }
-        private NumericUpDown unitTypeSurchargeUpDown { get { return beh; } }
-        private NumericUpDown peakPeriodSurchargeUpDown { get { return bei; } }
-        private NumericUpDown collectionDayDiscountUpDown { get { return axe; } }
-        private NumericUpDown halfDayDiscountUpDown { get { return axj; } }
-        private NumericUpDown extendedStayPeriodUpDown { get { return axq; } }
-        private NumericUpDown extendedStayDiscountUpDown { get { return axo; } }
-        private NumericUpDown linkedBookingDiscountUpDown { get { return azw; } }
-        private NumericUpDown taskChargesUpDown { get { return bej; } }
-        private NumericUpDown miscSurchargeUpDown { get { return bci; } }
-        private NumericUpDown discountUpDown { get { return awb; } }
-        private NumericUpDown linked1BoardingRateUpDown { get { return bek; } }
-        private NumericUpDown linked1DayCareRateUpDown { get { return beo; } }
-        private NumericUpDown linked1CollectionDayDiscountUpDown { get { return bdc; } }
-        private NumericUpDown linked1HalfDayDiscountUpDown { get { return bcy; } }
-        private NumericUpDown linked2BoardingRateUpDown { get { return bel; } }
-        private NumericUpDown linked2DayCareRateUpDown { get { return beq; } }
-        private NumericUpDown linked2CollectionDayDiscountUpDown { get { return bdq; } }
-        private NumericUpDown linked2HalfDayDiscountUpDown { get { return bdm; } }
-        private NumericUpDown linked3BoardingRateUpDown { get { return bem; } }
-        private NumericUpDown linked3DayCareRateUpDown { get { return bes; } }
-        private NumericUpDown linked3CollectionDayDiscountUpDown { get { return bee; } }
-        private NumericUpDown linked3HalfDayDiscountUpDown { get { return bea; } }
-        private NumericUpDown fullDiscountUpDown { get { return bcy; } }
-        private NumericUpDown fullDayDiscountUpDown { get { return bcz; } }
-        private NumericUpDown fullDayExtendedStayUpDown { get { return bdb; } }
-        private NumericUpDown daysStayUpDown { get { return bdp; } }
-        private NumericUpDown daysStayDiscountUpDown { get { return bdn; } }
-        private NumericUpDown dayStayDiscountUpDown { get { return bdm; } }
-        private NumericUpDown collectionDayExtendedStayUpDown { get { return bed; } }
-        private NumericUpDown collectionDayExtendedStayDiscountUpDown { get { return beb; } }
-        private NumericUpDown collectionDayHalfDayDiscountUpDown { get { return bea; } }
-        private NumericUpDown halfDayTaskChargesUpDown { get { return bej; } }
-        private NumericUpDown fullDayTaskChargesUpDown { get { return bew; } }
-        private NumericUpDown dayStayTaskChargesUpDown { get { return bex; } }
-        private NumericUpDown collectionDayTaskChargesUpDown { get { return bey; } }
 
         internal TabControl axv;
         internal Panel axl;
@@ -326,58 +265,58 @@ namespace KennelMaster
         internal TextBox txtSalesTax3Amt;
         internal TextBox txtSalesTax3Charge;
         internal TextBox txtSalesTax3Perc;
-        internal NumericUpDown awb;
-        internal NumericUpDown aww;
-        internal NumericUpDown axe;
-        internal NumericUpDown axj;
-        internal NumericUpDown axo;
-        internal NumericUpDown axq;
-        internal NumericUpDown azw;
-        internal NumericUpDown bbt;
-        internal NumericUpDown bbw;
-        internal NumericUpDown bci;
+        internal NumericUpDown discountUpDown;
+        internal NumericUpDown nmxMisc;
+        internal NumericUpDown collectionDayDiscountUpDown;
+        internal NumericUpDown halfDayDiscountUpDown;
+        internal NumericUpDown extendedStayDiscountUpDown;
+        internal NumericUpDown extendedStayPeriodUpDown;
+        internal NumericUpDown linkedBookingDiscountUpDown;
+        internal NumericUpDown nmxWriteOff;
+        internal NumericUpDown nmxPaymentSurcharge;
+        internal NumericUpDown miscSurchargeUpDown;
         internal NumericUpDown bck;
         internal NumericUpDown bcv;
-        internal NumericUpDown bcy;
-        internal NumericUpDown bcz;
+        internal NumericUpDown linked1HalfDayDiscountUpDown;
+        internal NumericUpDown fullDayDiscountUpDown;
         internal NumericUpDown bda;
-        internal NumericUpDown bdb;
-        internal NumericUpDown bdc;
+        internal NumericUpDown fullDayExtendedStayUpDown;
+        internal NumericUpDown linked1CollectionDayDiscountUpDown;
         internal NumericUpDown bdd;
         internal NumericUpDown bdj;
-        internal NumericUpDown bdm;
-        internal NumericUpDown bdn;
+        internal NumericUpDown linked2HalfDayDiscountUpDown;
+        internal NumericUpDown daysStayDiscountUpDown;
         internal NumericUpDown bdo;
-        internal NumericUpDown bdp;
-        internal NumericUpDown bdq;
+        internal NumericUpDown daysStayUpDown;
+        internal NumericUpDown linked2CollectionDayDiscountUpDown;
         internal NumericUpDown bdr;
         internal NumericUpDown bdx;
-        internal NumericUpDown bea;
-        internal NumericUpDown beb;
-        internal NumericUpDown bed;
-        internal NumericUpDown bee;
-        internal NumericUpDown bef;
-        internal NumericUpDown beg;
-        internal NumericUpDown beh;
-        internal NumericUpDown bei;
-        internal NumericUpDown bej;
-        internal NumericUpDown bek;
-        internal NumericUpDown bel;
-        internal NumericUpDown bem;
+        internal NumericUpDown linked3HalfDayDiscountUpDown;
+        internal NumericUpDown collectionDayExtendedStayDiscountUpDown;
+        internal NumericUpDown collectionDayExtendedStayUpDown;
+        internal NumericUpDown linked3CollectionDayDiscountUpDown;
+        internal NumericUpDown dayCareRateUpDown;
+        internal NumericUpDown boardingRateUpDown;
+        internal NumericUpDown unitTypeSurchargeUpDown;
+        internal NumericUpDown nudPeakSurcharge1;
+        internal NumericUpDown taskChargesUpDown;
+        internal NumericUpDown linked1BoardingRateUpDown;
+        internal NumericUpDown linked2BoardingRateUpDown;
+        internal NumericUpDown linked3BoardingRateUpDown;
         internal NumericUpDown ben;
-        internal NumericUpDown beo;
+        internal NumericUpDown linked1DayCareRateUpDown;
         internal NumericUpDown bep;
-        internal NumericUpDown beq;
+        internal NumericUpDown linked2DayCareRateUpDown;
         internal NumericUpDown ber;
-        internal NumericUpDown bes;
-        internal NumericUpDown bet;
-        internal NumericUpDown beu;
-        internal NumericUpDown bev;
-        internal NumericUpDown bew;
-        internal NumericUpDown bex;
-        internal NumericUpDown bey;
+        internal NumericUpDown linked3DayCareRateUpDown;
+        internal NumericUpDown nudPeakSurcharge2;
+        internal NumericUpDown nudPeakSurcharge3;
+        internal NumericUpDown nudPeakSurcharge4;
+        internal NumericUpDown fullDayTaskChargesUpDown;
+        internal NumericUpDown dayStayTaskChargesUpDown;
+        internal NumericUpDown collectionDayTaskChargesUpDown;
         internal NumericUpDown chargeUpDown;
-        internal DateTimePicker bby;
+        internal DateTimePicker dtpWriteOffDate;
         internal global::Microsoft.VisualBasic.PowerPacks.LineShape bbc;
         internal global::Microsoft.VisualBasic.PowerPacks.LineShape bbe;
         internal global::Microsoft.VisualBasic.PowerPacks.LineShape bbg;

@@ -25,11 +25,11 @@ namespace KennelMaster
             discount.Value = (int)booking.Discount.Value;
         }
 
-        private void LoadBooking2() { ShowBookingCharges(bfm, bek, beo, ben, bet, bdc, bcy, bdb, bcz, bcv, bew, bck, bda); }
+        private void LoadBooking2() { ShowBookingCharges(booking2, linked1BoardingRateUpDown, linked1DayCareRateUpDown, ben, nudPeakSurcharge2, linked1CollectionDayDiscountUpDown, linked1HalfDayDiscountUpDown, fullDayExtendedStayUpDown, fullDayDiscountUpDown, bcv, fullDayTaskChargesUpDown, bck, bda); }
 
-        private void LoadBooking3() { ShowBookingCharges(bfn, bel, beq, bep, beu, bdq, bdm, bdp, bdn, bdj, bex, bdd, bdo); }
+        private void LoadBooking3() { ShowBookingCharges(booking3, linked2BoardingRateUpDown, linked2DayCareRateUpDown, bep, nudPeakSurcharge3, linked2CollectionDayDiscountUpDown, linked2HalfDayDiscountUpDown, daysStayUpDown, daysStayDiscountUpDown, bdj, dayStayTaskChargesUpDown, bdd, bdo); }
 
-        private void LoadBooking4() { ShowBookingCharges(bfo, bem, bes, ber, bev, bee, bea, bed, beb, bdx, bey, bdr, bdo); }
+        private void LoadBooking4() { ShowBookingCharges(booking4, linked3BoardingRateUpDown, linked3DayCareRateUpDown, ber, nudPeakSurcharge4, linked3CollectionDayDiscountUpDown, linked3HalfDayDiscountUpDown, collectionDayExtendedStayUpDown, collectionDayExtendedStayDiscountUpDown, bdx, collectionDayTaskChargesUpDown, bdr, bdo); }
 
         /// <summary>
         /// Done: saves the charge, updates the client's balance and hands control back through

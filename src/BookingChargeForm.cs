@@ -25,8 +25,8 @@ namespace KennelMaster
                 // HasTasksForBooking, so it must be set before any of them run.
                 this.bfi = parentForm;
                 this.bfh = masterFormCallBack;
-                this.bgb = newChargeObject;
-                this.bfr = chargeObjectID;
+                this.newCharge = newChargeObject;
+                this.chargeNo = chargeObjectID;
                 this.bge = context;
 
                 // Runs before the label and line steps because both read Global values: the

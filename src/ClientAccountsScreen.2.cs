@@ -31,13 +31,13 @@ namespace KennelMaster
             decimal leftOver = 0;
             List<ClientAccountPayment> clientPayments = new List<ClientAccountPayment>();
             List<ClientAccountPayment> accountPayments = new List<ClientAccountPayment>();
-            accountPayments.AddRange(ctl.ClientAccountPayments);
+            accountPayments.AddRange(kmContext.ClientAccountPayments);
 
             for (int cnt = 0; cnt < accountPayments.Count; ++cnt)
             {
                 // Payment rows with no client are skipped so they never add to this client's
                 // credit.
-                if ((accountPayments[cnt].ClientID != null) && (accountPayments[cnt].ClientID == ctb.ClientID))
+                if ((accountPayments[cnt].ClientID != null) && (accountPayments[cnt].ClientID == client.ClientID))
                 {
                     clientPayments.Add(accountPayments[cnt]);
                 }
@@ -99,11 +99,11 @@ namespace KennelMaster
             #region filter the list of charges on the server on the client system if their is no change to charge data
             List<ChargeObject> allCharges = new List<ChargeObject>();
             List<ChargeObject> clientCharges = new List<ChargeObject>();
-            allCharges.AddRange(ctl.ChargeObjects);
+            allCharges.AddRange(kmContext.ChargeObjects);
             for (int cnt = 0; cnt < allCharges.Count; ++cnt)
             {
                 // Charges with no total are left out, as the cost and outstanding columns need it.
-                if (allCharges[cnt].ClientID == ctb.ClientID)
+                if (allCharges[cnt].ClientID == client.ClientID)
                 {
                     if (allCharges[cnt].TotalCharge != null)
                     {
@@ -219,14 +219,14 @@ namespace KennelMaster
         {
             // A fresh data context is used so the check below reads current data rather than
             // cached entities.
-            ctl = new KMLinqSQLDataContext();
+            kmContext = new KMLinqSQLDataContext();
 
             if (!skipChargeCheck)
             {
                 //Check to see if the charge that was selected is still valid, if something
                 //has changed between the time the user made the selection and the form was opened
                 //then an error will be shown.
-                var validCharge = from charge in ctl.ChargeObjects where charge.ChargeID == cth.ChargeID select charge;
+                var validCharge = from charge in kmContext.ChargeObjects where charge.ChargeID == cth.ChargeID select charge;
 
                 //Does the charge still exist, if not Inform the User that something has gone wrong
                 //and refresh the form.
@@ -248,7 +248,7 @@ namespace KennelMaster
 
                 //Open the booking charge form. This will give the user the option of changing the outstanding
                 //charge amount, rather than just opening the unbooked forms screen like the treadmill screen
-                cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴗ), ctl, cth.ChargeID, editMode, 0);
+                cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴗ), kmContext, cth.ChargeID, editMode, 0);
                 cta.MdiParent = Global.AppParentForm;
                 // The form is placed off screen while it is scaled and shown, then moved to the
                 // child form position so it is not seen drawing at the wrong size.
@@ -272,14 +272,14 @@ namespace KennelMaster
         //the balance button when the client's account balance is below zero.
         private void SetClientBalanceTextBox()
         {
-            if(ctb != null)
+            if(client != null)
             {
                 LoadClients();
                 ႳႤ();
                 ႳႥ();
                 this.Ⴗ();
 
-                decimal? clientBalance = ctb.AccountBalance;
+                decimal? clientBalance = client.AccountBalance;
 
                 // A null balance compares as false, so the button is disabled when no balance is
                 // recorded.

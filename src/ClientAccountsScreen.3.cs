@@ -23,12 +23,12 @@ namespace KennelMaster
             // point at a payment that has gone or moved.
             cte = new List<ChargePayment>();
 
-            allChargePayments.AddRange(ctl.ChargePayments);
+            allChargePayments.AddRange(kmContext.ChargePayments);
             for (int i = 0; i < allChargePayments.Count; i++)
             {
                 // Only payments whose charge belongs to the current client are kept; every payment
                 // in the context is loaded, then filtered here.
-                if (allChargePayments[i].ChargeObject.ClientID == ctb.ClientID) unsortedChargePayment.Add(allChargePayments[i]);
+                if (allChargePayments[i].ChargeObject.ClientID == client.ClientID) unsortedChargePayment.Add(allChargePayments[i]);
             }
             // now, sort the data by payment id descending
             IOrderedEnumerable<ChargePayment> sortedQuery = from chargePayment in unsortedChargePayment
@@ -90,26 +90,26 @@ namespace KennelMaster
             List<ClientAccountPayment> allChargePayments = new List<ClientAccountPayment>();
 
             // first, reset the charge payments tracker and object
-            ctj = null;
-            ctf = new List<ClientAccountPayment>();
+            selAccountPayment = null;
+            lstAccountPayments = new List<ClientAccountPayment>();
 
-            allChargePayments.AddRange(ctl.ClientAccountPayments);
+            allChargePayments.AddRange(kmContext.ClientAccountPayments);
             for (int i = 0; i < allChargePayments.Count; i++)
             {
                 // Account payments with no client ID are skipped, as are other clients' entries.
-                if (allChargePayments[i].ClientID != null && allChargePayments[i].ClientID == ctb.ClientID) unsortedChargePayment.Add(allChargePayments[i]);
+                if (allChargePayments[i].ClientID != null && allChargePayments[i].ClientID == client.ClientID) unsortedChargePayment.Add(allChargePayments[i]);
             }
             // now, sort the data by id descending
             IOrderedEnumerable<ClientAccountPayment> sortedQuery = from clientAccountPayment in unsortedChargePayment
                                                                    orderby clientAccountPayment.ID descending
                                                                    select clientAccountPayment;
-            ctf = sortedQuery.ToList();
+            lstAccountPayments = sortedQuery.ToList();
 
             // now, finally, update the panel view
             decimal totalPayments1 = 0;
-            if (ctf.Count > 0)
+            if (lstAccountPayments.Count > 0)
             {
-                foreach (ClientAccountPayment clientPaymentForClient in ctf)
+                foreach (ClientAccountPayment clientPaymentForClient in lstAccountPayments)
                 {
                     (lstTab2Col1.Items as System.Windows.Forms.ListBox.ObjectCollection).Add(clientPaymentForClient.ID);
                     DateTime paymentDate = clientPaymentForClient.PaymentDate.Value;
@@ -156,15 +156,15 @@ namespace KennelMaster
                 // already be set, or the null access lands in the catch.
                 if (PaymentDialog.ႭႣ(cti.Amount.Value, 0, 996, 1019))
                 {
-                    ctg = new PaymentDialog(this, Ⴗ, true, false, cti.PaymentID, ctl);
+                    dlgPayment = new PaymentDialog(this, Ⴗ, true, false, cti.PaymentID, kmContext);
                 }
                 else
                 {
-                    ctg = new PaymentDialog(this, Ⴗ, false, false, cti.PaymentID, ctl);
+                    dlgPayment = new PaymentDialog(this, Ⴗ, false, false, cti.PaymentID, kmContext);
                 }
-                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(ctg, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 182, 202);
-                ctg.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 80, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
-                ctg.Show(Global.AppParentForm);
+                KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(dlgPayment, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 182, 202);
+                dlgPayment.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 80, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                dlgPayment.Show(Global.AppParentForm);
                 // The screen is disabled while the payment dialog is open; the catch re-enables it
                 // so a failed open does not leave the screen locked.
                 this.Enabled = false;
@@ -190,7 +190,7 @@ namespace KennelMaster
             newChargePayment.Type = NetworkWizard.Ⴜ(882805751, 0);
             newChargePayment.ChqNo = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102311349, 8);
 
-            ctl.ChargePayments.InsertOnSubmit(newChargePayment);
+            kmContext.ChargePayments.InsertOnSubmit(newChargePayment);
 
             // Outstanding balance is the total charge minus the amount already paid minus the
             // write-off, worked out before AmountPaid is updated below, so the status checks
@@ -219,13 +219,13 @@ namespace KennelMaster
             {
                 // ContinueOnConflict gathers every row conflict before throwing, so the catch
                 // below can resolve each one and not just the first.
-                ctl.SubmitChanges(ConflictMode.ContinueOnConflict);
+                kmContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException)
             {
                 // A conflict that cannot be resolved only shows a message, and the loop goes on
                 // with the rest before the retry.
-                foreach (ObjectChangeConflict occ in ctl.ChangeConflicts)
+                foreach (ObjectChangeConflict occ in kmContext.ChangeConflicts)
                 {
                     try
                     {
@@ -242,7 +242,7 @@ namespace KennelMaster
                 // here and shown as a message.
                 try
                 {
-                    ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    kmContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
                 catch (Exception)
                 {
@@ -265,7 +265,7 @@ namespace KennelMaster
         {
             ClientAccountPayment newClientPayment = new ClientAccountPayment();
             newClientPayment.Amount = paymentAmount;
-            newClientPayment.ClientID = ctb.ClientID;
+            newClientPayment.ClientID = client.ClientID;
             DateTime currentDate = ReportsForm.ႠႰ(119, 40);
             newClientPayment.PaymentDate = BookingChargeForm.ႭႠႠ(ref currentDate, 599, 630);
             newClientPayment.POSRcptChqNo = BookingPopUp.ႰႳ(180393333, 5);
@@ -274,15 +274,15 @@ namespace KennelMaster
             // moved from or to.
             newClientPayment.Notes = KennelMaster.KMDataSetTableAdapters.VacTypesTableAdapter.Ⴃ(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200424680, 6), chargeID.ToString(), KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653686724, 4), 733, 690);
 
-            ctl.ClientAccountPayments.InsertOnSubmit(newClientPayment);
+            kmContext.ClientAccountPayments.InsertOnSubmit(newClientPayment);
 
             try
             {
-                ctl.SubmitChanges(ConflictMode.ContinueOnConflict);
+                kmContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException)
             {
-                foreach (ObjectChangeConflict occ in ctl.ChangeConflicts)
+                foreach (ObjectChangeConflict occ in kmContext.ChangeConflicts)
                 {
                     try
                     {
@@ -298,7 +298,7 @@ namespace KennelMaster
                 }
                 try
                 {
-                    ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    kmContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
                 catch (Exception)
                 {

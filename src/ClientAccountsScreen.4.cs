@@ -17,12 +17,12 @@ namespace KennelMaster
 				// saved at once so it gets a database row before the charge editor opens.
 				cth = new ChargeObject();
 				ChargeObject chargeObject = cth;
-				chargeObject.ClientID = ctb.ClientID;
+				chargeObject.ClientID = client.ClientID;
 				chargeObject.PaymentStatus = PaymentStatus.Void.ToString();
 				chargeObject.OtherTaxable = 0m;
 				chargeObject.Misc = 0m;
-				ctl.ChargeObjects.InsertOnSubmit(cth);
-				ctl.SubmitChanges();
+				kmContext.ChargeObjects.InsertOnSubmit(cth);
+				kmContext.SubmitChanges();
 			}
 			catch (Exception)
 			{
@@ -35,10 +35,10 @@ namespace KennelMaster
 			Visible = false;
             Application.DoEvents();
 
-			if (ctb != null)
+			if (client != null)
 			{
                 // With no client loaded, client id 0 is passed to the summary.
-                csy(ServantFormTypes.PaymentRecord, false, ctb.ClientID, "Finance Summary", null);
+                csy(ServantFormTypes.PaymentRecord, false, client.ClientID, "Finance Summary", null);
 			}
 			else
 			{
@@ -250,14 +250,14 @@ namespace KennelMaster
 			{
 				try
 				{
-					ctl.ChargePayments.DeleteOnSubmit(cti);
+					kmContext.ChargePayments.DeleteOnSubmit(cti);
 					// ContinueOnConflict collects every conflict instead of stopping at the first
 					// one, so the catch below can resolve them all before one final retry.
-					ctl.SubmitChanges(ConflictMode.ContinueOnConflict);
+					kmContext.SubmitChanges(ConflictMode.ContinueOnConflict);
 				}
 				catch (ChangeConflictException)
 				{
-					foreach (var conflict in ctl.ChangeConflicts)
+					foreach (var conflict in kmContext.ChangeConflicts)
 					{
 						try
 						{
@@ -276,7 +276,7 @@ namespace KennelMaster
 					// caught here and shows the removal error.
 					try
 					{
-						ctl.SubmitChanges(ConflictMode.FailOnFirstConflict);
+						kmContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
 					}
 					catch (Exception)
 					{
@@ -297,7 +297,7 @@ namespace KennelMaster
 				{
 					Visible = false;
 					Application.DoEvents();
-					cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(Ⴗ), ctl, activeTimer, false, 0);
+					cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(Ⴗ), kmContext, activeTimer, false, 0);
 					cta.MdiParent = Global.AppParentForm;
 					// The form is shown off screen first, then scaled, shown and moved into the
 					// child area, so it is not seen at its unscaled position.

@@ -11,23 +11,18 @@ namespace KennelMaster
         internal CloseServantFormCallBackDelegate csy;
         internal FindClientDialog csz;
         internal BookingChargeForm cta;
-        internal ClientDetail ctb;
+        internal ClientDetail client;
         internal List<ClientDetail> ctc;
         internal List<ChargeObject> ctd;
         internal List<ChargePayment> cte;
-        internal List<ClientAccountPayment> ctf;
-        internal PaymentDialog ctg;
+        internal List<ClientAccountPayment> lstAccountPayments;
+        internal PaymentDialog dlgPayment;
         internal ChargeObject cth;
         internal ChargePayment cti;
-        internal ClientAccountPayment ctj;
+        internal ClientAccountPayment selAccountPayment;
         internal PrintvsEmailDialog ctk;
-        internal KMLinqSQLDataContext ctl;
+        internal KMLinqSQLDataContext kmContext;
 
-        private KMLinqSQLDataContext kmContext { get { return ctl; } }
-        private ClientDetail client { get { return ctb; } }
-        private PaymentDialog dlgPayment { get { return ctg; } set { ctg = value; } }
-        private List<ClientAccountPayment> lstAccountPayments { get { return ctf; } }
-        private ClientAccountPayment selAccountPayment { get { return ctj; } set { ctj = value; } }
 
     }
 }

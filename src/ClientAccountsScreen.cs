@@ -70,12 +70,12 @@ namespace KennelMaster
             // then put back at the child form coordinates once DoEvents has let it repaint.
             Location = new Point(0, -1000);
 
-            // The current client ID is captured before PopulateClientList replaces ctc, since ctb
+            // The current client ID is captured before PopulateClientList replaces ctc, since client
             // still refers to an entity from the old list; zero means no client was selected and
             // nothing is reselected.
             int clientID = 0;
-            if (ctb != null)
-                clientID = ctb.ClientID;
+            if (client != null)
+                clientID = client.ClientID;
 
             lblAccountCol6Sub.Text = Global.CurrencySymbol;
             lblTab1Col4Sub.Text = Global.CurrencySymbol;
@@ -135,12 +135,12 @@ namespace KennelMaster
         {
             // A fresh data context is created on every reload so the query sees rows changed by
             // other dialogs rather than cached entities.
-            ctl = new KMLinqSQLDataContext();
+            kmContext = new KMLinqSQLDataContext();
             ctc = new List<ClientDetail>();
             cmbClientStatus.Items.Clear();
 
             var clientQuery =
-            from client in ctl.ClientDetails
+            from client in kmContext.ClientDetails
             orderby client.LastName
             select client;
 
@@ -171,9 +171,9 @@ namespace KennelMaster
         {
             int index = cmbClientStatus.SelectedIndex;
             // SelectedIndex must be valid here; a value of -1 with nothing selected would throw.
-            ctb = ctc[index];
+            client = ctc[index];
 
-            txtInfo.Text = ctb.ClientID.ToString();
+            txtInfo.Text = client.ClientID.ToString();
 
             PopulateAccountDetails();
         }
@@ -185,8 +185,8 @@ namespace KennelMaster
         {
             // The stored balance is recalculated before it is shown, so the displayed figure
             // reflects recent charges and payments.
-            StaticMethods.UpdateClientAccountBalance(ctl, ctb.ClientID);
-            txtSummary.Text = ctb.AccountBalance.Value.ToString(ChargeObjectsTableAdapter.ႰႷ(1200441783, 4));
+            StaticMethods.UpdateClientAccountBalance(kmContext, client.ClientID);
+            txtSummary.Text = client.AccountBalance.Value.ToString(ChargeObjectsTableAdapter.ႰႷ(1200441783, 4));
         }
 
         private void ExitForm(ServantFormTypes ownerFormType, bool performBackAction, int currentDataIndex, string actionID, List<ReturnObject> returnObjects)
@@ -232,7 +232,7 @@ namespace KennelMaster
 
                         if (returnObjects[0].Boolean == true)
                         {
-                            htmlFilePath = StaticMethods.CreateWordOverdueLetter(true, Global.UserFolderPath, Global.Letterhead, ctb.ClientID);
+                            htmlFilePath = StaticMethods.CreateWordOverdueLetter(true, Global.UserFolderPath, Global.Letterhead, client.ClientID);
                             if (htmlFilePath == null)
                             {
                                 this.Enabled = true;
@@ -250,7 +250,7 @@ namespace KennelMaster
                             // plain copy is generated for the email.
                             if ((Global.Letterhead == true) || (print == false))
                             {
-                                htmlFilePath = StaticMethods.CreateWordOverdueLetter(false, Global.UserFolderPath, false, ctb.ClientID);
+                                htmlFilePath = StaticMethods.CreateWordOverdueLetter(false, Global.UserFolderPath, false, client.ClientID);
                                 if (htmlFilePath == null)
                                 {
                                     this.Enabled = true;
@@ -258,13 +258,13 @@ namespace KennelMaster
                                 }
                             }
 
-                            StaticMethods.SendEmailLetter(htmlFilePath, ctb.ClientID);
+                            StaticMethods.SendEmailLetter(htmlFilePath, client.ClientID);
                         }
 
                         // With neither print nor email chosen, the letter is still generated as a
                         // plain file.
                         if ((returnObjects[0].Boolean == false) && (returnObjects[1].Boolean == false))
-                            StaticMethods.CreateWordOverdueLetter(false, Global.UserFolderPath, false, ctb.ClientID);
+                            StaticMethods.CreateWordOverdueLetter(false, Global.UserFolderPath, false, client.ClientID);
                     }
                     else if (currentDataIndex == 4)
                     {
@@ -273,7 +273,7 @@ namespace KennelMaster
 
                         if (returnObjects[0].Boolean == true)
                         {
-                            htmlFilePath1 = StaticMethods.CreateClientAccountStatement(true, Global.UserFolderPath, Global.Letterhead, ctb.ClientID);
+                            htmlFilePath1 = StaticMethods.CreateClientAccountStatement(true, Global.UserFolderPath, Global.Letterhead, client.ClientID);
                             if (htmlFilePath1 == null)
                             {
                                 this.Enabled = true;
@@ -288,7 +288,7 @@ namespace KennelMaster
                         {
                             if ((Global.Letterhead == true) || (print1 == false))
                             {
-                                htmlFilePath1 = StaticMethods.CreateClientAccountStatement(false, Global.UserFolderPath, Global.Letterhead, ctb.ClientID);
+                                htmlFilePath1 = StaticMethods.CreateClientAccountStatement(false, Global.UserFolderPath, Global.Letterhead, client.ClientID);
                                 if (htmlFilePath1 == null)
                                 {
                                     this.Enabled = true;
@@ -296,11 +296,11 @@ namespace KennelMaster
                                 }
                             }
 
-                            StaticMethods.SendEmailLetter(htmlFilePath1, ctb.ClientID);
+                            StaticMethods.SendEmailLetter(htmlFilePath1, client.ClientID);
                         }
 
                         if ((returnObjects[0].Boolean == false) && (returnObjects[1].Boolean == false))
-                            StaticMethods.CreateClientAccountStatement(false, Global.UserFolderPath, Global.Letterhead, ctb.ClientID);
+                            StaticMethods.CreateClientAccountStatement(false, Global.UserFolderPath, Global.Letterhead, client.ClientID);
                     }
                 }
 
@@ -310,7 +310,7 @@ namespace KennelMaster
 
             // Every other dialog result reloads with a new data context so edits made in that
             // dialog show up.
-            ctl = new KMLinqSQLDataContext();
+            kmContext = new KMLinqSQLDataContext();
             RefreshForm();
 
             if (ownerFormType == ServantFormTypes.FindClientDialogue)

@@ -78,9 +78,9 @@ namespace KennelMaster
         ManageIncidents.ႭႭ(ddx, true, 407, 444);
         ManageIncidents.ႭႭ(ddy, true, 775, 812);
       }
-      // While edits are pending (dfh), or when the list is on its last row, ddx and ddy are turned
+      // While edits are pending (_addingNewClient), or when the list is on its last row, ddx and ddy are turned
       // back off after the block above may have enabled them.
-      if (dfh || (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(clientDetailsBindingSource, 713, 748) > 0
+      if (_addingNewClient || (ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(clientDetailsBindingSource, 713, 748) > 0
           && ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴄ(clientDetailsBindingSource, 548, 556) == ScrollEventListBox.ScrollEventListBoxScrollArgs.Ⴅ(clientDetailsBindingSource, 27, 62) - 1))
       {
         ManageIncidents.ႭႭ(ddx, false, 336, 379);
@@ -172,7 +172,7 @@ namespace KennelMaster
           KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653670629, 8),
           System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation, 791, 771);
 
-        // Answering No leaves dfh unchanged, so the form still counts the edits as pending.
+        // Answering No leaves _addingNewClient unchanged, so the form still counts the edits as pending.
         if (ir1 == System.Windows.Forms.DialogResult.No)
         {
           return false;
@@ -221,9 +221,9 @@ namespace KennelMaster
         }
         catch (Exception) { }
 
-        // Clearing dfh here drops the local edits once the data has been refilled from the
+        // Clearing _addingNewClient here drops the local edits once the data has been refilled from the
         // database.
-        dfh = false;
+        _addingNewClient = false;
         return false;
       }
       catch (Exception)
@@ -244,7 +244,7 @@ namespace KennelMaster
         dds.Enabled = false;
         ddt.Enabled = false;
       }
-      dfh = false;
+      _addingNewClient = false;
       ClientRecordSaved(this, new System.EventArgs());
       return true;
     }

@@ -28,9 +28,9 @@ namespace KennelMaster
                 return false;
             }
 
-            // dfh marks an unsaved new record. For a new record, Ⴃ() must also pass before
+            // _addingNewClient marks an unsaved new record. For a new record, Ⴃ() must also pass before
             // anything is written.
-            if (dfh && !Ⴃ())
+            if (_addingNewClient && !Ⴃ())
             {
                 return false;
             }
@@ -74,9 +74,9 @@ namespace KennelMaster
             // After a new record is saved, the flag is cleared and the clients are reloaded. The
             // binding then moves to the highest ClientID, which is taken as the record just
             // inserted. For example, with IDs 3, 7 and 12, the position moves to 12.
-            if (dfh)
+            if (_addingNewClient)
             {
-                dfh = false;
+                _addingNewClient = false;
                 if (Global.ShowArchivedData)
                 {
                     clientDetailsTableAdapter.Fill(kMDataSet.ClientDetails);

@@ -66,7 +66,7 @@ namespace KennelMaster
         internal Label del;
         internal List<VetDetail> dff;
         internal VetDetail dfg;
-        internal bool dfh;
+        internal bool _addingNewClient;
         internal bool dfj;
         internal int dfl;
         internal Button ႠႷ;
@@ -75,6 +75,5 @@ namespace KennelMaster
         internal TextBox ႤႭ;
         internal TextBox ႤႰ;
 
-        private bool _addingNewClient { get { return dfh; } set { dfh = value; } }
     }
 }

@@ -41,7 +41,7 @@ using System.Windows.Forms;
                 RefreshKennels();
                 UpdateScreenList();//sets up most of the list screens for this form
 
-                bqm = 0;
+                selectedKennelID = 0;
                 bqj = 0;
 
                 // Kennel and booking lists are only loaded when at least one animal type and one
@@ -58,7 +58,7 @@ using System.Windows.Forms;
 
                 ClearButton.Enabled = false;
                 selectedPeriod = null;
-                bqo = false;
+                IsNewMaintenance = false;
                 UpdateButtons();
                 TaskGroupBox.Enabled = false;
                 SaveButton.Enabled = false;

@@ -53,7 +53,7 @@ namespace KennelMaster
             LoadPeriods(dc);
             foreach (BookingObject bptObj in bookings)
             {
-                if (bptObj.KennelID == KennelId)
+                if (bptObj.KennelID == selectedKennelID)
                 {
                     BookingDateIn = bptObj.DateIn.Date;
                     BookingDateOut = bptObj.DateOut.Date;
@@ -97,7 +97,7 @@ namespace KennelMaster
             }
             foreach (SplitBookingObject sbpObj in splitBookings)
             {
-                if (sbpObj.KennelID == KennelId)
+                if (sbpObj.KennelID == selectedKennelID)
                 {
                     BookingDateIn = sbpObj.BookingDate.Date;
                     if (((Global.PerDayCharging && Global.PerDayOverlapBookings) || Global.PerNightCharging) && !bNIAM)
@@ -124,9 +124,9 @@ namespace KennelMaster
             foreach (MaintenancePeriod mbptObj in maintenancePeriods)
             {
                 // When an existing period is being edited, it must be skipped by ID so it doesn't
-                // clash with itself. Its kennel comes from selectedPeriod, not KennelId.
+                // clash with itself. Its kennel comes from selectedPeriod, not selectedKennelID.
                 if (IsNewMaintenance)
-                    sameKennel = mbptObj.KennelID == KennelId;
+                    sameKennel = mbptObj.KennelID == selectedKennelID;
                 else
                     sameKennel = mbptObj.KennelID == selectedPeriod.KennelID && mbptObj.ID != selectedPeriod.ID;
                 if (!sameKennel)

@@ -30,12 +30,12 @@ namespace KennelMaster
         {
             try
             {
-                // Switches to new-entry mode: clearing selectedPeriod, bqm and bqj means the later handlers
+                // Switches to new-entry mode: clearing selectedPeriod, selectedKennelID and bqj means the later handlers
                 // treat the next choices as a fresh period.
-                this.bqo = true;
+                this.IsNewMaintenance = true;
 
                 this.selectedPeriod = null;
-                this.bqm = 0;
+                this.selectedKennelID = 0;
                 this.bqj = 0;
 
                 this.TaskGroupBox.Enabled = true;
@@ -71,7 +71,7 @@ namespace KennelMaster
                     // leaving earlier fields partly updated.
                     bqj = kennels.Find(k => k.KennelID == selectedPeriod.KennelID.Value).AnimalTypeID;
 
-                    bqm = selectedPeriod.KennelID.Value;
+                    selectedKennelID = selectedPeriod.KennelID.Value;
 
                     FirstInfoTxt.Text = selectedPeriod.Kennel.KennelRef;
 
@@ -86,7 +86,7 @@ namespace KennelMaster
                     SaveButton.ForeColor = System.Drawing.Color.DarkSlateGray;
                     ClearButton.Enabled = true;
 
-                    this.bqo = false;
+                    this.IsNewMaintenance = false;
                 }
             }
             catch (Exception)
@@ -100,17 +100,17 @@ namespace KennelMaster
             {
                 if (FirstPeriodCombo.SelectedIndex >= 0)
                 {
-                    // Reacts only in new-entry mode (bqo) or with a period selected (selectedPeriod);
+                    // Reacts only in new-entry mode (IsNewMaintenance) or with a period selected (selectedPeriod);
                     // otherwise a type change is ignored.
-                    if (bqo == true || selectedPeriod != null)
+                    if (IsNewMaintenance == true || selectedPeriod != null)
                     {
                         bqj = animalTypes[FirstPeriodCombo.SelectedIndex].AnimalTypeID;
 
                         SecondInfoTxt.Text = FirstPeriodCombo.Text;
 
-                        // Changing the animal type drops the chosen kennel, so bqm returns to zero
+                        // Changing the animal type drops the chosen kennel, so selectedKennelID returns to zero
                         // and the kennel label is reset until a kennel is picked again.
-                        bqm = 0;
+                        selectedKennelID = 0;
                         FirstInfoTxt.Text = BookingPopUp.ႰႳ(180393328, 0);
                         Ⴄ(bqs);
 
@@ -131,31 +131,31 @@ namespace KennelMaster
 
                 if (SecondPeriodCombo.SelectedIndex >= 0)
                 {
-                    if (bqo == true || selectedPeriod != null)
+                    if (IsNewMaintenance == true || selectedPeriod != null)
                     {
                         // Looks up by the displayed KennelRef, so refs are assumed unique; a
                         // missing ref throws and the handler silently does nothing.
-                        bqm = kennels.Find(k => k.KennelRef == SecondPeriodCombo.Text).KennelID;
+                        selectedKennelID = kennels.Find(k => k.KennelRef == SecondPeriodCombo.Text).KennelID;
                         FirstInfoTxt.Text = SecondPeriodCombo.Text;
 
-                        status = kennels.Find(k => k.KennelID == bqm).Status;
+                        status = kennels.Find(k => k.KennelID == selectedKennelID).Status;
 
                         if (status == KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292952, 0))
-                            bqp = true;
+                            bNIAM = true;
                         else
-                            bqp = false;
+                            bNIAM = false;
 
                         // Label sets are checked in order: per-night charging wins over per-day,
                         // and per-day labels need overlap bookings on too; a kennel whose status
-                        // matched the compared value (bqp true) always gets the final set.
-                        if (Global.PerNightCharging && bqp == false)
+                        // matched the compared value (bNIAM true) always gets the final set.
+                        if (Global.PerNightCharging && bNIAM == false)
                         {
                             DateHintLbl1.Text = ManageKennelsDialog.ႰႣ(1754874289, 2);
                             DateHintLbl2.Text = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102311020, 8);
                             LastDoneLbl.Text = ႤႨ(832486319, 2);
                             NextDueLbl.Text = NetworkWizard.Ⴜ(882803215, 3);
                         }
-                        else if (Global.PerDayCharging && Global.PerDayOverlapBookings && bqp == false)
+                        else if (Global.PerDayCharging && Global.PerDayOverlapBookings && bNIAM == false)
                         {
                             DateHintLbl1.Text = BookingPopUp.ႰႳ(180406248, 7);
                             DateHintLbl2.Text = BookingPopUp.ႰႳ(180406021, 4);

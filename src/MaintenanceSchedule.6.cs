@@ -9,7 +9,7 @@ namespace KennelMaster
     public partial class MaintenanceSchedule : Form
     {
         /// <summary>
-        /// Saves only when both bqj and bqm are positive; otherwise the click does nothing. Every
+        /// Saves only when both bqj and selectedKennelID are positive; otherwise the click does nothing. Every
         /// exception is swallowed by the outer catch, so failures surface only through the message
         /// boxes below.
         /// </summary>
@@ -20,14 +20,14 @@ namespace KennelMaster
 			{
 				if (bqj > 0)
 				{
-					if (bqm > 0)
+					if (selectedKennelID > 0)
 					{
 						try
 						{
-							// When bqo is false the record should already exist, so it is re-read
+							// When IsNewMaintenance is false the record should already exist, so it is re-read
 							// through a fresh data context, independent of bqs; a null result
 							// means it has been removed since it was loaded.
-							if (!bqo)
+							if (!IsNewMaintenance)
 							{
 								KMLinqSQLDataContext dataContext = new KMLinqSQLDataContext();
 								queryable = from period in dataContext.MaintenancePeriods
@@ -45,7 +45,7 @@ namespace KennelMaster
 							{
 								return;
 							}
-							if (bqo)
+							if (IsNewMaintenance)
 							{
 								Ⴜ();
 							}
@@ -131,8 +131,8 @@ namespace KennelMaster
         {
             try
             {
-                // When bqo is true there is nothing in the database to delete.
-                if (bqo)
+                // When IsNewMaintenance is true there is nothing in the database to delete.
+                if (IsNewMaintenance)
                 {
                     Ⴈ();
                 }

@@ -13,13 +13,9 @@ namespace KennelMaster
         private MaintenancePeriod period { get { return selectedPeriod; } }
 
         private int bqj;
-        private int bqm;
-        private int selectedKennelID { get { return bqm; } }
-        private int KennelId { get { return bqm; } }
+        private int selectedKennelID;
         private bool bqn;
-        private bool bqo;
-        private bool IsNewMaintenance { get { return bqo; } }
-        private bool bqp;
-        private bool bNIAM { get { return bqp; } }
+        private bool IsNewMaintenance;
+        private bool bNIAM;
     }
 }

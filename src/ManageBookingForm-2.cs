@@ -30,15 +30,15 @@ namespace KennelMaster
             // Initialise the kennel details
             if (_Booking.KennelID != 0)
             {
-                // Find returns null when no kennel in nl has this KennelID, and reading KennelRef
+                // Find returns null when myOutBooking kennel in kennelList has this KennelID, and reading KennelRef
                 // would then throw NullReferenceException; both lookups assume the kennel is in
                 // the list.
-                strPen = nl.Find(findkennel => findkennel.KennelID == _Booking.KennelID).KennelRef;
-                strSize = nl.Find(findkennel => findkennel.KennelID == _Booking.KennelID).Size;
+                strPen = kennelList.Find(findkennel => findkennel.KennelID == _Booking.KennelID).KennelRef;
+                strSize = kennelList.Find(findkennel => findkennel.KennelID == _Booking.KennelID).Size;
             }
             else
             {
-                // A zero KennelID means no kennel is allocated, so strSize keeps its initial value
+                // A zero KennelID means myOutBooking kennel is allocated, so strSize keeps its initial value
                 // and only the pen text changes.
                 strPen = KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229855, 4);
             }
@@ -204,7 +204,7 @@ namespace KennelMaster
             {
                 ႤႣ.Text = ManageKennelsDialog.ႰႣ(1754882508, 5);
             }
-            else // no linked bookings
+            else // myOutBooking linked bookings
             {
                 ႤႣ.Text = KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294619, 0);
             }

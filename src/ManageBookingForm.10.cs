@@ -24,25 +24,25 @@ namespace KennelMaster
             {
                 // The panel opens only when the archive check returns true. An exception from the
                 // check falls to the catch below and opens nothing.
-                if (StaticMethods.CheckBookingArchiveStatus(oe, nn.BookingID))
+                if (StaticMethods.CheckBookingArchiveStatus(oe, myInBooking.BookingID))
                 {
                     // The comparison is exact and case-sensitive. Only the lowercase "cancelled"
-                    // status selects the shorter constructor, which takes no nr and no trailing 0.
-                    if (nn.Status == "cancelled")
+                    // status selects the shorter constructor, which takes myOutBooking nr and myOutBooking trailing 0.
+                    if (myInBooking.Status == "cancelled")
                     {
-                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, nn.BookingID, oe);
+                        myTaskPanel = new TaskPanel(this, CloseServantFormCallBackDelegate, myInBooking.BookingID, oe);
                     }
                     else
                     {
-                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, nn.BookingID, nr, 0);
+                        myTaskPanel = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, myInBooking.BookingID, nr, 0);
                     }
-                    ng.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    myTaskPanel.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     // The panel is placed 40 pixels right of and below the parent's child-form
                     // origin, measured from the parent's screen position. For example, with the
                     // parent at (100, 50) and child coords (10, 20), the panel lands at (150,
                     // 110).
-                    ng.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
-                    ng.Show(Global.AppParentForm);
+                    myTaskPanel.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                    myTaskPanel.Show(Global.AppParentForm);
                     // The booking form is hidden only after the panel has been shown. If anything
                     // above throws, the catch makes the form visible again, so the user is never
                     // left with neither window on screen.
@@ -62,19 +62,19 @@ namespace KennelMaster
             if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
             try
             {
-                if (StaticMethods.CheckBookingArchiveStatus(oe, no.BookingID))
+                if (StaticMethods.CheckBookingArchiveStatus(oe, myOutBooking.BookingID))
                 {
-                    if (no.Status == "cancelled")
+                    if (myOutBooking.Status == "cancelled")
                     {
-                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, no.BookingID, oe);
+                        myTaskPanel = new TaskPanel(this, CloseServantFormCallBackDelegate, myOutBooking.BookingID, oe);
                     }
                     else
                     {
-                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, no.BookingID, nr, 0);
+                        myTaskPanel = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, myOutBooking.BookingID, nr, 0);
                     }
-                    ng.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                    ng.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
-                    ng.Show(Global.AppParentForm);
+                    myTaskPanel.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    myTaskPanel.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                    myTaskPanel.Show(Global.AppParentForm);
                     this.Visible = false;
                 }
             }
@@ -90,19 +90,19 @@ namespace KennelMaster
             if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
             try
             {
-                if (StaticMethods.CheckBookingArchiveStatus(oe, np.BookingID))
+                if (StaticMethods.CheckBookingArchiveStatus(oe, myOtherBooking.BookingID))
                 {
-                    if (np.Status == "cancelled")
+                    if (myOtherBooking.Status == "cancelled")
                     {
-                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, np.BookingID, oe);
+                        myTaskPanel = new TaskPanel(this, CloseServantFormCallBackDelegate, myOtherBooking.BookingID, oe);
                     }
                     else
                     {
-                        ng = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, np.BookingID, nr, 0);
+                        myTaskPanel = new TaskPanel(this, CloseServantFormCallBackDelegate, oe, myOtherBooking.BookingID, nr, 0);
                     }
-                    ng.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                    ng.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
-                    ng.Show(Global.AppParentForm);
+                    myTaskPanel.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    myTaskPanel.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
+                    myTaskPanel.Show(Global.AppParentForm);
                     this.Visible = false;
                 }
             }
@@ -121,7 +121,7 @@ namespace KennelMaster
             {
                 // An exception from the archive check is swallowed here, so the dialog still
                 // opens. Only an explicit false result stops it.
-                if (!StaticMethods.CheckBookingArchiveStatus(oe, nm.BookingID))
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, myClickedBooking.BookingID))
                 {
                     return;
                 }
@@ -131,13 +131,13 @@ namespace KennelMaster
             }
             try
             {
-                if (nm.Status == "cancelled")
+                if (myClickedBooking.Status == "cancelled")
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, nm.BookingID, oe);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, myClickedBooking.BookingID, oe);
                 }
                 else
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, nm.BookingID, nr, 0);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, myClickedBooking.BookingID, nr, 0);
                 }
                 ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
@@ -159,7 +159,7 @@ namespace KennelMaster
             if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
             try
             {
-                if (!StaticMethods.CheckBookingArchiveStatus(oe, nn.BookingID))
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, myInBooking.BookingID))
                 {
                     return;
                 }
@@ -169,13 +169,13 @@ namespace KennelMaster
             }
             try
             {
-                if (nn.Status == "cancelled")
+                if (myInBooking.Status == "cancelled")
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, nn.BookingID, oe);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, myInBooking.BookingID, oe);
                 }
                 else
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, nn.BookingID, nr, 0);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, myInBooking.BookingID, nr, 0);
                 }
                 ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
@@ -194,7 +194,7 @@ namespace KennelMaster
             if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
             try
             {
-                if (!StaticMethods.CheckBookingArchiveStatus(oe, no.BookingID))
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, myOutBooking.BookingID))
                 {
                     return;
                 }
@@ -204,13 +204,13 @@ namespace KennelMaster
             }
             try
             {
-                if (no.Status == "cancelled")
+                if (myOutBooking.Status == "cancelled")
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, no.BookingID, oe);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, myOutBooking.BookingID, oe);
                 }
                 else
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, no.BookingID, nr, 0);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, myOutBooking.BookingID, nr, 0);
                 }
                 ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
@@ -229,7 +229,7 @@ namespace KennelMaster
             if (!StaticMethods.CheckDatabaseConnection(false)) { return; }
             try
             {
-                if (!StaticMethods.CheckBookingArchiveStatus(oe, np.BookingID))
+                if (!StaticMethods.CheckBookingArchiveStatus(oe, myOtherBooking.BookingID))
                 {
                     return;
                 }
@@ -239,13 +239,13 @@ namespace KennelMaster
             }
             try
             {
-                if (np.Status == "cancelled")
+                if (myOtherBooking.Status == "cancelled")
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, np.BookingID, oe);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, myOtherBooking.BookingID, oe);
                 }
                 else
                 {
-                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, np.BookingID, nr, 0);
+                    ni = new ManageMedicationsDialog(this, CloseServantFormCallBackDelegate, oe, myOtherBooking.BookingID, nr, 0);
                 }
                 ni.Scale(new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 ni.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
@@ -287,25 +287,25 @@ namespace KennelMaster
 
             try
             {
-                // nw selects which booking part is printed: 0 for nm, 1 for nn, 2 for no and 3 for
-                // np. The report is built only if that part exists.
-                if (nw == 0 && nm != null)
+                // ma_destinationEditingID selects which booking part is printed: 0 for myClickedBooking, 1 for myInBooking, 2 for myOutBooking and 3 for
+                // myOtherBooking. The report is built only if that part exists.
+                if (ma_destinationEditingID == 0 && myClickedBooking != null)
                 {
-                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, nm, "With Visit");
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, myClickedBooking, "With Visit");
                 }
-                else if (nw == 1 && nn != null)
+                else if (ma_destinationEditingID == 1 && myInBooking != null)
                 {
-                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, nn, "With Visit");
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, myInBooking, "With Visit");
                 }
-                else if (nw == 2 && no != null)
+                else if (ma_destinationEditingID == 2 && myOutBooking != null)
                 {
-                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, no, "With Visit");
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, myOutBooking, "With Visit");
                 }
-                else if (nw == 3 && np != null)
+                else if (ma_destinationEditingID == 3 && myOtherBooking != null)
                 {
-                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, np, "With Visit");
+                    nh = new ListReportForm(this, CloseServantFormCallBackDelegate, 7, true, myOtherBooking, "With Visit");
                 }
-                // When no branch above matches, nh is not reassigned, and any exception from here
+                // When myOutBooking branch above matches, nh is not reassigned, and any exception from here
                 // on is swallowed by the empty catch.
                 nh.Landscape = false;
                 // The report is printed portrait through its print handler without ever being

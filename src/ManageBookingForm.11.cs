@@ -10,46 +10,46 @@ namespace KennelMaster
         {
             // Without a database connection nothing is opened and the form's enabled state is left
             // untouched.
-            if (!StaticMethods.CheckDatabaseConnection(false))//no connection
+            if (!StaticMethods.CheckDatabaseConnection(false))//myOutBooking connection
                 return;
             try
             {
-                nv = 0;
-                KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(hq, true, 378, 321);
+                im_loadBookingID = 0;
+                KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(ma_tabControl, true, 378, 321);
                 Ⴈ();
-                ClientDetailForm.ႠႤ(hp, true, 334, 276);
-                KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(hp, global::Ⴀ.Ⴈ.Ⴐ(216, 216, 191, 761, 678), 919, 974);
-                BookingEditSuite.ႰႷ(kx, true, 233, 214);
-                BookingEditSuite.ႰႷ(hs, false, 236, 211);
+                ClientDetailForm.ႠႤ(tpMain, true, 334, 276);
+                KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(tpMain, global::Ⴀ.Ⴈ.Ⴐ(216, 216, 191, 761, 678), 919, 974);
+                BookingEditSuite.ႰႷ(cbKennel, true, 233, 214);
+                BookingEditSuite.ႰႷ(txtTitle, false, 236, 211);
                 BookingEditSuite.ႰႷ(ႤႤ, true, 767, 704);
                 // A fresh ChargeObject is created for every new booking, so values from an earlier
                 // booking never carry over into this charge.
-                ny = new ChargeObject();
-                oa = true;
-                // The charge belongs to the client currently loaded on this screen; mv must
+                ma_Charge = new ChargeObject();
+                ma_editFormIsOpen = true;
+                // The charge belongs to the client currently loaded on this screen; cldManagedClient must
                 // already be set, or reading ClientID throws and the catch leaves the form enabled
                 // without the editor.
-                ny.ClientID = mv.ClientID;
-                ny.PaymentStatus = FindClientDialog.ႣႤ(PaymentStatus.Void, 913, 1000);
+                ma_Charge.ClientID = cldManagedClient.ClientID;
+                ma_Charge.PaymentStatus = FindClientDialog.ႣႤ(PaymentStatus.Void, 913, 1000);
                 // All four booking links start at zero, which this charge uses as the value for a
                 // slot not yet tied to a booking.
-                ny.Booking1ID = 0;
-                ny.Booking2ID = 0;
-                ny.Booking3ID = 0;
-                ny.Booking4ID = 0;
+                ma_Charge.Booking1ID = 0;
+                ma_Charge.Booking2ID = 0;
+                ma_Charge.Booking3ID = 0;
+                ma_Charge.Booking4ID = 0;
                 // nr is set before the editor is built and is later passed to every incidents
                 // dialog, so opening incidents after a new booking carries this flag with it.
                 nr = true;
                 // The close callback passed here is the one that must re-enable this form, since
                 // nothing else in this screen sets Enabled back to true after a successful Show.
-                nz = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(Ⴀ), mv);
-                KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nz, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 290, 350);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(Ⴀ), cldManagedClient);
+                KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(ma_destinationSuiteinstance, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 290, 350);
                 Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 739, 710);
                 // Places the booking editor 75 pixels right of the parent's child-form X offset
                 // and 200 pixels below its child-form Y offset, lower than the other dialogs,
                 // which all use 40.
-                nz.Location = new Point(MailoutWizard.Ⴜ(ref parentLocation, 385, 424) + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
-                nz.Show(Global.AppParentForm);
+                ma_destinationSuiteinstance.Location = new Point(MailoutWizard.Ⴜ(ref parentLocation, 385, 424) + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
+                ma_destinationSuiteinstance.Show(Global.AppParentForm);
                 // Disabling this form only after Show succeeds means a failure while building or
                 // placing the editor leaves it enabled; the catch re-enables it in any case.
                 this.Enabled = false;
@@ -61,7 +61,7 @@ namespace KennelMaster
         }
         private void FindAnimalButton_Click(object sender, EventArgs e)
         {
-            if (!StaticMethods.CheckDatabaseConnection(false))//no connection
+            if (!StaticMethods.CheckDatabaseConnection(false))//myOutBooking connection
                 return;
             try
             {
@@ -83,17 +83,17 @@ namespace KennelMaster
         }
         private void Booking1IncidentsButton_Click(object sender, EventArgs e)
         {
-            if (!StaticMethods.CheckDatabaseConnection(false))//no connection
+            if (!StaticMethods.CheckDatabaseConnection(false))//myOutBooking connection
                 return;
             try
             {
                 // Incidents open only when the archive check on booking 1 passes; if it fails,
                 // nothing happens and the form stays enabled.
-                if (StaticMethods.CheckBookingArchiveStatus(oe, nm.BookingID))
+                if (StaticMethods.CheckBookingArchiveStatus(oe, myClickedBooking.BookingID))
                 {
                     // All four incident buttons share nq, so opening one replaces the reference
                     // held for any earlier incidents dialog.
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, nm.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myClickedBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 157, 225);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 723, 758);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 425, 384) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -110,14 +110,14 @@ namespace KennelMaster
         }
         private void Booking2IncidentsButton_Click(object sender, EventArgs e)
         {
-            if (!StaticMethods.CheckDatabaseConnection(false))//no connection
+            if (!StaticMethods.CheckDatabaseConnection(false))//myOutBooking connection
                 return;
             try
             {
                 // Same rule as booking 1, applied to the second linked booking.
-                if (StaticMethods.CheckBookingArchiveStatus(oe, nn.BookingID))
+                if (StaticMethods.CheckBookingArchiveStatus(oe, myInBooking.BookingID))
                 {
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, nn.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myInBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 451, 447);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 137, 172);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 967, 1006) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -134,14 +134,14 @@ namespace KennelMaster
         }
         private void Booking3IncidentsButton_Click(object sender, EventArgs e)
         {
-            if (!StaticMethods.CheckDatabaseConnection(false))//no connection
+            if (!StaticMethods.CheckDatabaseConnection(false))//myOutBooking connection
                 return;
             try
             {
                 // Same rule as booking 1, applied to the third linked booking.
-                if (StaticMethods.CheckBookingArchiveStatus(oe, no.BookingID))
+                if (StaticMethods.CheckBookingArchiveStatus(oe, myOutBooking.BookingID))
                 {
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, no.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myOutBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 110, 18);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 336, 373);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 581, 620) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -158,14 +158,14 @@ namespace KennelMaster
         }
         private void Booking4IncidentsButton_Click(object sender, EventArgs e)
         {
-            if (!StaticMethods.CheckDatabaseConnection(false))//no connection
+            if (!StaticMethods.CheckDatabaseConnection(false))//myOutBooking connection
                 return;
             try
             {
                 // Same rule as booking 1, applied to the fourth linked booking.
-                if (StaticMethods.CheckBookingArchiveStatus(oe, np.BookingID))
+                if (StaticMethods.CheckBookingArchiveStatus(oe, myOtherBooking.BookingID))
                 {
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, np.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myOtherBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 509, 385);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 988, 1017);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 839, 878) + Global.AppParentForm.ChildFormXCoord + 40;

@@ -10,7 +10,7 @@ namespace KennelMaster
 {
     public partial class ManageBookingForm : Form
     {
-        private ChargeObject currentCharge { get { return ny; } }
+        private ChargeObject currentCharge { get { return ma_Charge; } }
 
         internal static System.Data.Linq.ChangeConflictCollection GetChangeConflicts(System.Data.Linq.DataContext context, int keyA, int keyB)
         {
@@ -26,7 +26,7 @@ namespace KennelMaster
 
         internal static int FindInBindingSource(BindingSource source, string propertyName, object key, int keyA, int keyB)
         {
-            // Returns -1 when no item matches. Throws NotSupportedException if the underlying list
+            // Returns -1 when myOutBooking item matches. Throws NotSupportedException if the underlying list
             // does not support searching.
             return source.Find(propertyName, key);
         }
@@ -161,7 +161,7 @@ namespace KennelMaster
 
             public bool Matches(BookingObject booking)
             {
-                // BookingId is 0 until assigned, so no real booking matches an unset matcher
+                // BookingId is 0 until assigned, so myOutBooking real booking matches an unset matcher
                 // unless its ID is 0.
                 return (booking.BookingID == this.BookingId);
             }

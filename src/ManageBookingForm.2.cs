@@ -19,7 +19,7 @@ namespace KennelMaster
         private void CloseFormWithPassback(ServantFormTypes selectionFormType, bool returning, int selectionReturnData, string updateString, List<ReturnObject> selectionReturnDataMultiple)
             {
             // A Home press or a failed connection check closes this form outright and passes Home
-            // up to its own parent, so no branch below runs without a database.
+            // up to its own parent, so myOutBooking branch below runs without a database.
             if(selectionFormType == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
                 {
                 Visible = false;
@@ -37,7 +37,7 @@ namespace KennelMaster
             // switch on what form is passing back the information
             if(selectionFormType == ServantFormTypes.BookingEditSuite)
                 {
-                // An animal calendar event changes no charge, so nothing is linked or saved.
+                // An animal calendar event changes myOutBooking charge, so nothing is linked or saved.
                 if(updateString == Titles.CalendarEventForAnimal)
                     {
                     ReturnToForm();
@@ -80,7 +80,7 @@ namespace KennelMaster
                     }
                 else
                     {
-                    // With no edit form open the charge is fetched again in a new data context, so
+                    // With myOutBooking edit form open the charge is fetched again in a new data context, so
                     // the slot checks and the later submit act on the stored row in a context that
                     // tracks it. Single throws if that ChargeID is not found exactly once.
                     if(!ma_editFormIsOpen)
@@ -386,7 +386,7 @@ namespace KennelMaster
         /// </summary>
         private void ReloadClientAndBooking()
             {
-            LoadClient(clientDetailFormInstance.ClientID);
+            LoadClient(cldManagedClient.ClientID);
             OnClientLoaded(this, new EventArgs());
             if(im_loadBookingID != 0)
                 {

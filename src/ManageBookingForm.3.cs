@@ -11,7 +11,7 @@ namespace KennelMaster
 		private void ConfirmUnsavedChanges()
 		{
 			// When nr is false, the screen is torn down without asking. A "No" answer only does so
-			// when nv is not zero.
+			// when im_loadBookingID is not zero.
 			if (nr)
 			{
 				try
@@ -26,7 +26,7 @@ namespace KennelMaster
 						od = true;
 						ႠႼ(this, new EventArgs());
 					}
-					else if (nv != 0)
+					else if (im_loadBookingID != 0)
 					{
 						ႰႠ();
 					}
@@ -42,16 +42,16 @@ namespace KennelMaster
 		}
 		private void LoadSelectedClient()
 		{
-			mv = mx[BookingEditSuite.ႰႼ(hf, 287, 260)];
+			cldManagedClient = mx[BookingEditSuite.ႰႼ(hf, 287, 260)];
 			ns = mx[BookingEditSuite.ႰႼ(hf, 997, 1022)].Discount.Value;
 			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ
-				(gs, mv.ClientID.ToString(), 521, 517);
+				(gs, cldManagedClient.ClientID.ToString(), 521, 517);
 			Ⴈ();
 			LookupClientsAnimals();
 			oc = null;
 			AnimalChargesTableAdapter.ႣႨ(hl, true, 137, 178);
 			// A second animal picker is enabled only when the client has two or more animals. With
-			// no animals, every picker after the first is disabled.
+			// myOutBooking animals, every picker after the first is disabled.
 			if (AnimalList.Count > 0)
 			{
 				AnimalChargesTableAdapter.ႣႨ(ky, true, 465, 490);
@@ -77,12 +77,12 @@ namespace KennelMaster
 		}
 		private void UpdateChargeDatesFromBookings()
 		{
-			// A charge with no first booking has no period; both dates are cleared rather than
+			// A charge with myOutBooking first booking has myOutBooking period; both dates are cleared rather than
 			// left over from an earlier calculation.
-			if (ny.Booking1ID == 0)
+			if (ma_Charge.Booking1ID == 0)
 			{
-				ny.StartDate = default(DateTime?);
-				ny.EndDate = default(DateTime?);
+				ma_Charge.StartDate = default(DateTime?);
+				ma_Charge.EndDate = default(DateTime?);
 				return;
 			}
 			// Every booking row is loaded into memory and filtered by the animal's client here, so
@@ -93,23 +93,23 @@ namespace KennelMaster
 			List<BookingObject> clientBookings = new List<BookingObject>();
 			for (int index = 0; index < allBookings.Count; index++)
 			{
-				if (allBookings[index].Animal.ClientID == ny.ClientID)
+				if (allBookings[index].Animal.ClientID == ma_Charge.ClientID)
 				{
 					clientBookings.Add(allBookings[index]);
 				}
 			}
 
-			// Find returns null when no booking matches, and the next line then throws, so each
+			// Find returns null when myOutBooking booking matches, and the next line then throws, so each
 			// linked ID must belong to one of this client's animals.
 			BookingObject firstBooking = clientBookings.Find(Ⴜ);
 			DateTime firstIn = firstBooking.DateIn;
-			ny.StartDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref firstIn, 891, 858));
+			ma_Charge.StartDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref firstIn, 891, 858));
 			DateTime firstOut = firstBooking.DateOut;
-			ny.EndDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref firstOut, 557, 524));
+			ma_Charge.EndDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref firstOut, 557, 524));
 			// The first booking is marked unlinked when it stands alone and is set to linked again
 			// below once a second booking exists.
 			firstBooking.Linked = new bool?(false);
-			if (ny.Booking2ID == 0)
+			if (ma_Charge.Booking2ID == 0)
 			{
 				return;
 			}
@@ -119,24 +119,24 @@ namespace KennelMaster
 			secondBooking.Linked = new bool?(true);
 			DateTime secondIn = secondBooking.DateIn;
 			DateTime secondInDate = BookingChargeForm.ႭႠႠ(ref secondIn, 367, 334);
-			DateTime currentStart = ny.StartDate.Value;
+			DateTime currentStart = ma_Charge.StartDate.Value;
 			// The period only widens: an earlier check-in moves the start back, and a later
 			// check-out moves the end forward. For stays of 3 to 6 May and 1 to 4 May, the period
 			// becomes 1 to 6 May.
 			if (AnimalTypesTableAdapter.Ⴃ(secondInDate, BookingChargeForm.ႭႠႠ(ref currentStart, 319, 286), 555, 568))
 			{
 				DateTime newStart = secondBooking.DateIn;
-				ny.StartDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newStart, 647, 678));
+				ma_Charge.StartDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newStart, 647, 678));
 			}
 			DateTime secondOut = secondBooking.DateOut;
 			DateTime secondOutDate = BookingChargeForm.ႭႠႠ(ref secondOut, 123, 90);
-			DateTime currentEnd = ny.EndDate.Value;
+			DateTime currentEnd = ma_Charge.EndDate.Value;
 			if (AnimalTypesTableAdapter.Ⴃ(secondOutDate, BookingChargeForm.ႭႠႠ(ref currentEnd, 619, 586), 303, 317))
 			{
 				DateTime newEnd = secondBooking.DateOut;
-				ny.EndDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newEnd, 159, 190));
+				ma_Charge.EndDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newEnd, 159, 190));
 			}
-			if (ny.Booking3ID == 0)
+			if (ma_Charge.Booking3ID == 0)
 			{
 				return;
 			}
@@ -145,21 +145,21 @@ namespace KennelMaster
 			thirdBooking.Linked = new bool?(true);
 			DateTime thirdIn = thirdBooking.DateIn;
 			DateTime thirdInDate = BookingChargeForm.ႭႠႠ(ref thirdIn, 846, 879);
-			currentStart = ny.StartDate.Value;
+			currentStart = ma_Charge.StartDate.Value;
 			if (AnimalTypesTableAdapter.Ⴃ(thirdInDate, BookingChargeForm.ႭႠႠ(ref currentStart, 638, 607), 713, 730))
 			{
 				DateTime newStart = thirdBooking.DateIn;
-				ny.StartDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newStart, 577, 608));
+				ma_Charge.StartDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newStart, 577, 608));
 			}
 			DateTime thirdOut = thirdBooking.DateOut;
 			DateTime thirdOutDate = BookingChargeForm.ႭႠႠ(ref thirdOut, 520, 553);
-			currentEnd = ny.EndDate.Value;
+			currentEnd = ma_Charge.EndDate.Value;
 			if (AnimalTypesTableAdapter.Ⴃ(thirdOutDate, BookingChargeForm.ႭႠႠ(ref currentEnd, 270, 303), 869, 887))
 			{
 				DateTime newEnd = thirdBooking.DateOut;
-				ny.EndDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newEnd, 390, 423));
+				ma_Charge.EndDate = new DateTime?(BookingChargeForm.ႭႠႠ(ref newEnd, 390, 423));
 			}
-			if (ny.Booking4ID == 0)
+			if (ma_Charge.Booking4ID == 0)
 			{
 				return;
 			}
@@ -169,13 +169,13 @@ namespace KennelMaster
 			DateTime fourthIn = fourthBooking.DateIn;
 			// The fourth booking is compared on the Date part directly, which leaves the time of
 			// day off the stored start and end.
-			if (BookingChargeForm.ႭႠႠ(ref fourthIn, 187, 154) < ny.StartDate.Value.Date)
+			if (BookingChargeForm.ႭႠႠ(ref fourthIn, 187, 154) < ma_Charge.StartDate.Value.Date)
 			{
-				ny.StartDate = new DateTime?(fourthBooking.DateIn.Date);
+				ma_Charge.StartDate = new DateTime?(fourthBooking.DateIn.Date);
 			}
-			if (fourthBooking.DateOut.Date > ny.EndDate.Value.Date)
+			if (fourthBooking.DateOut.Date > ma_Charge.EndDate.Value.Date)
 			{
-				ny.EndDate = new DateTime?(fourthBooking.DateOut.Date);
+				ma_Charge.EndDate = new DateTime?(fourthBooking.DateOut.Date);
 			}
 		}
 		private void SelectClient(int clientId)
@@ -199,10 +199,10 @@ namespace KennelMaster
 		}
 		public void LookupClientsAnimals()
 		{
-			MedicationRecordsComparer.Ⴀ(hb, 990, 924).Clear();
-			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(hb, BookingPopUp.ႰႳ(180393336, 8), 46, 34);
-			MedicationRecordsComparer.Ⴀ(kx, 657, 723).Clear();
-			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(kx, BookingPopUp.ႰႳ(180393333, 5), 788, 792);
+			MedicationRecordsComparer.Ⴀ(clientBookingCombO, 990, 924).Clear();
+			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(clientBookingCombO, BookingPopUp.ႰႳ(180393336, 8), 46, 34);
+			MedicationRecordsComparer.Ⴀ(cbKennel, 657, 723).Clear();
+			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(cbKennel, BookingPopUp.ႰႳ(180393333, 5), 788, 792);
 			MedicationRecordsComparer.Ⴀ(la, 502, 436).Clear();
 			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(la, BookingPopUp.ႰႳ(180393331, 3), 652, 640);
 			MedicationRecordsComparer.Ⴀ(lc, 421, 487).Clear();
@@ -225,7 +225,7 @@ namespace KennelMaster
 				List<Animal> activeAnimals = new List<Animal>();
 				for (int index = 0; index < animals.Count; index++)
 				{
-					if (animals[index].ClientID == mv.ClientID && !animals[index].Archived.Value && !animals[index].AnimalType1.Archived.Value)
+					if (animals[index].ClientID == cldManagedClient.ClientID && !animals[index].Archived.Value && !animals[index].AnimalType1.Archived.Value)
 					{
 						activeAnimals.Add(animals[index]);
 					}
@@ -237,8 +237,8 @@ namespace KennelMaster
 					// pickers with the remaining animals.
 					try
 					{
-						MedicationRecordsComparer.Ⴀ(hb, 371, 305).Add((object)AnimalList[index].AnimalName);
-						MedicationRecordsComparer.Ⴀ(kx, 185, 251).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(clientBookingCombO, 371, 305).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(cbKennel, 185, 251).Add((object)AnimalList[index].AnimalName);
 						MedicationRecordsComparer.Ⴀ(la, 523, 585).Add((object)AnimalList[index].AnimalName);
 						MedicationRecordsComparer.Ⴀ(lc, 885, 823).Add((object)AnimalList[index].AnimalName);
 						MedicationRecordsComparer.Ⴀ(lg, 771, 833).Add((object)AnimalList[index].AnimalName);
@@ -253,7 +253,7 @@ namespace KennelMaster
 				List<Animal> clientAnimals = new List<Animal>();
 				for (int index = 0; index < animals.Count; index++)
 				{
-					if (animals[index].ClientID == mv.ClientID)
+					if (animals[index].ClientID == cldManagedClient.ClientID)
 					{
 						clientAnimals.Add(animals[index]);
 					}
@@ -263,8 +263,8 @@ namespace KennelMaster
 				{
 					try
 					{
-						MedicationRecordsComparer.Ⴀ(hb, 214, 148).Add((object)AnimalList[index].AnimalName);
-						MedicationRecordsComparer.Ⴀ(kx, 288, 354).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(clientBookingCombO, 214, 148).Add((object)AnimalList[index].AnimalName);
+						MedicationRecordsComparer.Ⴀ(cbKennel, 288, 354).Add((object)AnimalList[index].AnimalName);
 						la.Items.Add((object)AnimalList[index].AnimalName);
 						lc.Items.Add((object)AnimalList[index].AnimalName);
 						lg.Items.Add((object)AnimalList[index].AnimalName);
@@ -275,11 +275,11 @@ namespace KennelMaster
 				}
 			}
 			// The first picker is only enabled and given a selection when the client has at least
-			// one animal. With no animals, its enabled state stays as it was.
-			if (hb.Items.Count > 0)
+			// one animal. With myOutBooking animals, its enabled state stays as it was.
+			if (clientBookingCombO.Items.Count > 0)
 			{
-				hb.Enabled = true;
-				hb.SelectedIndex = 0;
+				clientBookingCombO.Enabled = true;
+				clientBookingCombO.SelectedIndex = 0;
 			}
 		}
 	}

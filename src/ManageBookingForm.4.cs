@@ -14,19 +14,19 @@ namespace KennelMaster
             for (int i = 0; i < 4; i++)
                 Ⴅ(i);
 
-            hq.SelectedIndex = 0;
-            hp.Enabled = false;
+            ma_tabControl.SelectedIndex = 0;
+            tpMain.Enabled = false;
             jk.Enabled = false;
             kk.Enabled = false;
             le.Enabled = false;
 
             // Clearing these fields drops any earlier selection, so later handlers see a fresh
             // state.
-            ny = null;
-            nm = null;
-            nn = null;
-            no = null;
-            np = null;
+            ma_Charge = null;
+            myClickedBooking = null;
+            myInBooking = null;
+            myOutBooking = null;
+            myOtherBooking = null;
 
             ႤႤ.Text = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294620, 7);
             ႤႠ.Text = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294619, 0);
@@ -72,7 +72,7 @@ namespace KennelMaster
 
             mz = new List<BookingObject>();
 
-            if (mw != null)
+            if (myManagedAnimal != null)
             {
                 var qry = from t in oe.BookingObjects
                           select t;
@@ -81,7 +81,7 @@ namespace KennelMaster
                 // get bookings associated with selected animal
                 for (int i = 0; i < rst.Count; i++)
                 {
-                    if (rst[i].AnimalID == mw.AnimalID)
+                    if (rst[i].AnimalID == myManagedAnimal.AnimalID)
                         mz.Add(rst[i]);
                 }
 
@@ -99,19 +99,19 @@ namespace KennelMaster
                 for (int i = 0; i < mz.Count; i++)
                 {
                     String kennelRef = BookingPopUp.ႰႳ(180393329, 1), kennelSize = BookingPopUp.ႰႳ(180393330, 2);
-                    // A KennelID of 0 has no Kennel row, so it gets its own label instead of a
+                    // A KennelID of 0 has myOutBooking Kennel row, so it gets its own label instead of a
                     // lookup; the size keeps its default.
                     if (mz[i].KennelID == 0)
                     {
                         kennelRef = KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229853, 6);
                     }
                     else
-                    for (int j = 0; j < nl.Count; j++)
+                    for (int j = 0; j < kennelList.Count; j++)
                     {
-                        if (mz[i].KennelID == nl[j].KennelID)
+                        if (mz[i].KennelID == kennelList[j].KennelID)
                         {
-                            kennelRef = nl[j].KennelRef;
-                            kennelSize = nl[j].Size;
+                            kennelRef = kennelList[j].KennelRef;
+                            kennelSize = kennelList[j].Size;
                             break;
                         }
                     }
@@ -181,7 +181,7 @@ namespace KennelMaster
                 nr = false;
             }
 
-            // Both scroll handlers run even when mw is null, so the empty lists are resynced too.
+            // Both scroll handlers run even when myManagedAnimal is null, so the empty lists are resynced too.
             this.Ⴀ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
             this.Ⴀ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
         }
@@ -208,7 +208,7 @@ namespace KennelMaster
                     continue;
 
                 this.mx.Add(rst[i]);
-                // A client with no usable first name is listed by last name alone.
+                // A client with myOutBooking usable first name is listed by last name alone.
                 if (rst[i].FirstName != null && rst[i].FirstName != BookingPopUp.ႰႳ(180393336, 8))
                 {
                     this.hf.Items.Add(rst[i].LastName + KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293398, 6) + rst[i].FirstName);
@@ -223,13 +223,13 @@ namespace KennelMaster
 
         private void getKennelList()
         {
-            this.nl = new List<Kennel>();
+            this.kennelList = new List<Kennel>();
             var qry = from t in oe.Kennels
                       select t;
             var rst = qry.ToList();
 
             // Exceptions from the custom comparer are swallowed; the orderby that follows sorts by
-            // KennelRef either way and sets the final order of nl.
+            // KennelRef either way and sets the final order of kennelList.
             try
             {
                 rst.Sort(new KennelRefComparer());
@@ -242,30 +242,30 @@ namespace KennelMaster
             var sortedKennels = from k in rst
                                 orderby k.KennelRef
                                 select k;
-            this.nl = sortedKennels.ToList();
+            this.kennelList = sortedKennels.ToList();
         }
         
 
         private void populateAnimalDetailTab()
         {
-            // mw must be set before this runs; its nullable flags throw if null.
+            // myManagedAnimal must be set before this runs; its nullable flags throw if null.
             resetAnimalDetailTabTextBox();
 
-            this.gw.Text = this.mw.AnimalID.ToString();
+            this.gw.Text = this.myManagedAnimal.AnimalID.ToString();
 
-            this.he.Text = this.mw.AnimalType;
-            this.ha.Text = this.mw.Breed;
+            this.he.Text = this.myManagedAnimal.AnimalType;
+            this.ha.Text = this.myManagedAnimal.Breed;
 
-            this.hd.Text = this.mw.Sex;
-            this.hc.Text = this.mw.Size;
+            this.hd.Text = this.myManagedAnimal.Sex;
+            this.hc.Text = this.myManagedAnimal.Size;
 
 
-            this.iq.Checked = this.mw.NeuteredSpayed.Value;
-            this.gx.Checked = this.mw.ShareKennel.Value;
+            this.iq.Checked = this.myManagedAnimal.NeuteredSpayed.Value;
+            this.gx.Checked = this.myManagedAnimal.ShareKennel.Value;
 
-            this.gz.Checked = this.mw.Bites.Value;
+            this.gz.Checked = this.myManagedAnimal.Bites.Value;
 
-            this.gy.Text = this.mw.AnimalNotes;
+            this.gy.Text = this.myManagedAnimal.AnimalNotes;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace KennelMaster
         //----------------------------------------------------------
         void deleteSelectedButton_Click(BookingObject selectedBooking)
         {
-            // The method stops before the confirmation prompt when no database connection is
+            // The method stops before the confirmation prompt when myOutBooking database connection is
             // available.
             if (!StaticMethods.CheckDatabaseConnection(false))
                 return;
@@ -52,29 +52,29 @@ namespace KennelMaster
             }
 
             // remove the deleted booking from the Sequence table
-            if (bookingSequence.Booking1ID == selectedBookingID)
+            if (ma_Charge.Booking1ID == selectedBookingID)
             {
                 // Later slots move up one place and the last slot becomes 0, which marks it as
                 // empty. Example: with 11, 12, 13, 14 queued, deleting 12 leaves 11, 13, 14, 0.
-                bookingSequence.Booking1ID = bookingSequence.Booking2ID;
-                bookingSequence.Booking2ID = bookingSequence.Booking3ID;
-                bookingSequence.Booking3ID = bookingSequence.Booking4ID;
-                bookingSequence.Booking4ID = 0;
+                ma_Charge.Booking1ID = ma_Charge.Booking2ID;
+                ma_Charge.Booking2ID = ma_Charge.Booking3ID;
+                ma_Charge.Booking3ID = ma_Charge.Booking4ID;
+                ma_Charge.Booking4ID = 0;
             }
-            else if (bookingSequence.Booking2ID == selectedBookingID)
+            else if (ma_Charge.Booking2ID == selectedBookingID)
             {
-                bookingSequence.Booking2ID = bookingSequence.Booking3ID;
-                bookingSequence.Booking3ID = bookingSequence.Booking4ID;
-                bookingSequence.Booking4ID = 0;
+                ma_Charge.Booking2ID = ma_Charge.Booking3ID;
+                ma_Charge.Booking3ID = ma_Charge.Booking4ID;
+                ma_Charge.Booking4ID = 0;
             }
-            else if (bookingSequence.Booking3ID == selectedBookingID)
+            else if (ma_Charge.Booking3ID == selectedBookingID)
             {
-                bookingSequence.Booking3ID = bookingSequence.Booking4ID;
-                bookingSequence.Booking4ID = 0;
+                ma_Charge.Booking3ID = ma_Charge.Booking4ID;
+                ma_Charge.Booking4ID = 0;
             }
-            else if (bookingSequence.Booking4ID == selectedBookingID)
+            else if (ma_Charge.Booking4ID == selectedBookingID)
             {
-                bookingSequence.Booking4ID = 0;
+                ma_Charge.Booking4ID = 0;
             }
 
             // The panels are redrawn from the shifted queue before it is saved, so the form shows
@@ -102,13 +102,13 @@ namespace KennelMaster
                 return;
             }
 
-            chargeFormActive = false;
-            // GetValueOrDefault treats a null first slot the same as 0, and both mean no next
-            // booking, so currentBookingID becomes 0.
-            if (bookingSequence.Booking1ID.GetValueOrDefault() != 0)
-                currentBookingID = bookingSequence.Booking1ID.Value;
+            ma_editFormIsOpen = false;
+            // GetValueOrDefault treats a null first slot the same as 0, and both mean myOutBooking next
+            // booking, so im_loadBookingID becomes 0.
+            if (ma_Charge.Booking1ID.GetValueOrDefault() != 0)
+                im_loadBookingID = ma_Charge.Booking1ID.Value;
             else
-                currentBookingID = 0;
+                im_loadBookingID = 0;
 
             // attempt to open the charge sheet form for the next booking
             try
@@ -117,16 +117,16 @@ namespace KennelMaster
                 // before the charge sheet is built.
                 this.Enabled = false;
                 Application.DoEvents();
-                chargeForm = new BookingChargeForm(this, CloseServantForm, dataContext, bookingSequence.ChargeID, false, 0);
-                chargeForm.MdiParent = Global.AppParentForm;
+                destinationForm = new BookingChargeForm(this, CloseServantForm, dataContext, ma_Charge.ChargeID, false, 0);
+                destinationForm.MdiParent = Global.AppParentForm;
                 // The child is shown off screen first so that scaling and first layout are not
                 // visible. It is then moved to the standard child position.
-                chargeForm.Location = new Point(0, -1000);
+                destinationForm.Location = new Point(0, -1000);
                 // The same factor is used for width and height, so the charge sheet is scaled
                 // evenly to match the parent's scaling.
-                chargeForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                chargeForm.Show();
-                chargeForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                destinationForm.Show();
+                destinationForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -170,7 +170,7 @@ namespace KennelMaster
                     booking1Indicator.Visible = false;
                     booking1Label.Text = null;
                     booking1Panel.Enabled = false;
-                    // Gainsboro together with the disabled panel shows that the slot holds no
+                    // Gainsboro together with the disabled panel shows that the slot holds myOutBooking
                     // booking.
                     booking1Panel.BackColor = Color.Gainsboro;
                     break;

@@ -24,7 +24,7 @@ namespace KennelMaster
             DateTime dateIn;
             DateTime dateOut;
             int index;
-            // With no kennel allocated, the kennel reference and size show fixed text instead of a
+            // With myOutBooking kennel allocated, the kennel reference and size show fixed text instead of a
             // lookup.
             if (booking.KennelID == 0)
             {
@@ -33,10 +33,10 @@ namespace KennelMaster
             }
             else
             {
-                // Find returns null when no kennel has this ID, and reading KennelRef from null
+                // Find returns null when myOutBooking kennel has this ID, and reading KennelRef from null
                 // throws. The list is searched twice, once for each field.
-                kennelRef = this.nl.Find((Kennel kennel) => kennel.KennelID == booking.KennelID).KennelRef;
-                kennelSize = this.nl.Find((Kennel kennel) => kennel.KennelID == booking.KennelID).Size;
+                kennelRef = this.kennelList.Find((Kennel kennel) => kennel.KennelID == booking.KennelID).KennelRef;
+                kennelSize = this.kennelList.Find((Kennel kennel) => kennel.KennelID == booking.KennelID).Size;
             }
 
             com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(jn, booking.Animal.AnimalName, 832, 844);
@@ -104,7 +104,7 @@ namespace KennelMaster
             KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(ho, true, 613, 606);
             KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(hl, true, 10, 49);
             bool lockCharges = false;
-            // The date lock applies only to stays with no kennel (KennelID 0). An allocated stay
+            // The date lock applies only to stays with myOutBooking kennel (KennelID 0). An allocated stay
             // can still be locked by its status below.
             if (booking.KennelID == 0)
             {
@@ -112,7 +112,7 @@ namespace KennelMaster
                 DateTime dayIn = BookingChargeForm.ႭႠႠ(ref bookedIn, 244, 213);
                 DateTime today = ReportsForm.ႠႰ(460, 403);
                 // This compares the day-in date with today's date rather than the full timestamps,
-                // so the time of day plays no part. Once the day-in check locks charges, the
+                // so the time of day plays myOutBooking part. Once the day-in check locks charges, the
                 // day-out check is skipped.
                 lockCharges = KennelMaster.KMDataSetTableAdapters.AnimalTypesTableAdapter.Ⴃ(dayIn, BookingChargeForm.ႭႠႠ(ref today, 282, 315), 613, 631);
                 if (!lockCharges)

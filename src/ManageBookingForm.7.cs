@@ -21,10 +21,10 @@ namespace KennelMaster
 
             if (booking.KennelID != 0)
             {
-                // Both lookups assume nl holds a kennel with this KennelID. Find returns null when
+                // Both lookups assume kennelList holds a kennel with this KennelID. Find returns null when
                 // none matches, and reading a property from that null throws.
-                kennelRef = nl.Find(kennel => kennel.KennelID == booking.KennelID).KennelRef;
-                kennelSize = nl.Find(kennel => kennel.KennelID == booking.KennelID).Size;
+                kennelRef = kennelList.Find(kennel => kennel.KennelID == booking.KennelID).KennelRef;
+                kennelSize = kennelList.Find(kennel => kennel.KennelID == booking.KennelID).Size;
             }
             else
             {
@@ -87,7 +87,7 @@ namespace KennelMaster
 
             Boolean disableButton = false;
 
-            // The date checks run only when no kennel is assigned. The out-date check runs only if
+            // The date checks run only when myOutBooking kennel is assigned. The out-date check runs only if
             // the in-date check has not already disabled the button.
             if (booking.KennelID == 0)
             {
@@ -200,7 +200,7 @@ namespace KennelMaster
         }
 
         /// <summary>
-        /// Asks whether to leave before opening a TaskPanel. When nr is false and nv is 0, it
+        /// Asks whether to leave before opening a TaskPanel. When nr is false and im_loadBookingID is 0, it
         /// returns without asking.
         /// </summary>
         private void ReturnToTaskPanel()
@@ -222,26 +222,26 @@ namespace KennelMaster
                                     MessageBoxIcon.Question, 757, 737);
                     if (DialogResult == System.Windows.Forms.DialogResult.Yes)
                     {
-                        // The new panel shares oe, nv and nr with this form, so it sees the same
+                        // The new panel shares oe, im_loadBookingID and nr with this form, so it sees the same
                         // unsaved changes.
-                        ng = new TaskPanel(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, nv, nr, 1);
-                        KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(ng,
+                        myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, im_loadBookingID, nr, 1);
+                        KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(myTaskPanel,
                                         new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 684, 720);
                         Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 215, 242);
                         // The panel is placed 40 px in from the parent's child-form origin on both
                         // axes.
                         int left = MailoutWizard.Ⴜ(ref parentLocation, 87, 126) + Global.AppParentForm.ChildFormXCoord + 40;
                         parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 241, 212);
-                        global::Ⴀ.Ⴄ.apz(ng,
+                        global::Ⴀ.Ⴄ.apz(myTaskPanel,
                                     new Point(left,
                                               PictureBoxZone.Ⴓ(ref parentLocation, 409, 395) + Global.AppParentForm.ChildFormYCoord + 40),
                                     653, 676);
-                        KennelMaster.KMDataSetTableAdapters.VacTypesTableAdapter.ႷႳ(ng, Global.AppParentForm, 350, 341);
+                        KennelMaster.KMDataSetTableAdapters.VacTypesTableAdapter.ႷႳ(myTaskPanel, Global.AppParentForm, 350, 341);
                         SystemSetupDialog.ႤႰ(this, false, 326, 366);
                     }
-                    else if (nv != 0)
+                    else if (im_loadBookingID != 0)
                     {
-                        // Answering No with nv set calls ႰႥ() without trimming the task list,
+                        // Answering No with im_loadBookingID set calls ႰႥ() without trimming the task list,
                         // unlike the branch without nr.
                         ႰႥ();
                     }
@@ -253,8 +253,8 @@ namespace KennelMaster
             }
             else
             {
-                // Without nr, the prompt is shown only when nv is non-zero.
-                if (nv != 0)
+                // Without nr, the prompt is shown only when im_loadBookingID is non-zero.
+                if (im_loadBookingID != 0)
                 {
                     try
                     {
@@ -266,15 +266,15 @@ namespace KennelMaster
                                         MessageBoxIcon.Question, 1012, 992);
                         if (DialogResult == System.Windows.Forms.DialogResult.Yes)
                         {
-                            ng = new TaskPanel(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, nv, nr, 1);
-                            KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(ng,
+                            myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, im_loadBookingID, nr, 1);
+                            KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(myTaskPanel,
                                 new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 600, 548);
                             Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 941, 904);
                             // Y here comes from the parent's Location.Y directly, not through the
                             // helper used in the first branch.
-                            ng.Location = new Point(MailoutWizard.Ⴜ(ref parentLocation, 621, 580) + Global.AppParentForm.ChildFormXCoord + 40,
+                            myTaskPanel.Location = new Point(MailoutWizard.Ⴜ(ref parentLocation, 621, 580) + Global.AppParentForm.ChildFormXCoord + 40,
                                 Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
-                            ng.Show(Global.AppParentForm);
+                            myTaskPanel.Show(Global.AppParentForm);
                             // This form stays disabled while the panel is open. It relies on the
                             // panel's close callback Ⴀ to restore it.
                             this.Enabled = false;
@@ -282,7 +282,7 @@ namespace KennelMaster
                         else
                         {
                             // Answering No trims the booking's task list in oe before ႰႥ() runs.
-                            StaticMethods.TrimBookingsTaskList(oe, nv);
+                            StaticMethods.TrimBookingsTaskList(oe, im_loadBookingID);
                             ႰႥ();
                         }
                     }

@@ -16,8 +16,8 @@ namespace KennelMaster
         private void openMedicationsOrChargeForm()
         {
             DialogResult prompt; // dialog result variable for MessageBox
-            // When nr is true the review prompt is shown even if nv is 0; only a "No" answer then
-            // checks nv before opening the charge form.
+            // When nr is true the review prompt is shown even if im_loadBookingID is 0; only a "No" answer then
+            // checks im_loadBookingID before opening the charge form.
             if (nr == true)
             {
                 prompt = KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294270, 8), BookingPopUp.ႰႳ(180392673, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 422, 434);
@@ -27,7 +27,7 @@ namespace KennelMaster
                     {
                         // The medications dialog gets this form's callback, so closing it returns
                         // control here; this form is disabled while it is open.
-                        ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, nv, nr, 1);
+                        ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, im_loadBookingID, nr, 1);
                         ni.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                         Point parentXPoint = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 686, 651);
                         // Child dialogs open 40 pixels right and down from the parent-derived
@@ -47,35 +47,35 @@ namespace KennelMaster
                     }
                     return;
                 }
-                // With nr true and no medications to review, a "No" answer leaves the form open
-                // and no charge form is created.
-                if (nv == 0) return;
+                // With nr true and myOutBooking medications to review, a "No" answer leaves the form open
+                // and myOutBooking charge form is created.
+                if (im_loadBookingID == 0) return;
                 try
                 {
-                    StaticMethods.TrimMedicationsList(oe, nv);
+                    StaticMethods.TrimMedicationsList(oe, im_loadBookingID);
 
                     global::Ⴀ.Ⴀ.Ⴈ(this, false, 595, 583);
                     KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(405, 405);
-                    ne = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ny.ChargeID, oa, nw);
-                    ne.MdiParent = (Form)Global.AppParentForm;
-                    ne.Location = new Point(0, -1000);
-                    ne.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                    ne.Show();
-                    ne.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                    destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, ma_editFormIsOpen, ma_destinationEditingID);
+                    destinationForm.MdiParent = (Form)Global.AppParentForm;
+                    destinationForm.Location = new Point(0, -1000);
+                    destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    destinationForm.Show();
+                    destinationForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                 }
                 catch (Exception E)
                 {
                     try
                     {
                         KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653668932, 5), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230490, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 181, 161);
-                        // Retry with the fifth argument forced to true instead of oa, so the
+                        // Retry with the fifth argument forced to true instead of ma_editFormIsOpen, so the
                         // charge form still opens after the first attempt failed.
-                        ne = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ny.ChargeID, true, nw);
-                        ne.MdiParent = (Form)Global.AppParentForm;
-                        ne.Location = new Point(0, -1000);
-                        ne.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                        ne.Show();
-                        ne.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                        destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, true, ma_destinationEditingID);
+                        destinationForm.MdiParent = (Form)Global.AppParentForm;
+                        destinationForm.Location = new Point(0, -1000);
+                        destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        destinationForm.Show();
+                        destinationForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                     }
                     catch (Exception ef)
                     {
@@ -86,16 +86,16 @@ namespace KennelMaster
                 return;
             }
 
-            // In the nr-false path nothing is prompted when nv is 0; the method returns with
+            // In the nr-false path nothing is prompted when im_loadBookingID is 0; the method returns with
             // neither dialog opened.
-            if (nv == 0) return; // nothing to review
+            if (im_loadBookingID == 0) return; // nothing to review
             prompt = KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(BookingPopUp.ႰႳ(180392690, 6), BookingPopUp.ႰႳ(180392675, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 224, 244);
 
             if (prompt == DialogResult.Yes)
             {
                 try
                 {
-                    ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, nv, nr, 1);
+                    ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, im_loadBookingID, nr, 1);
                     ni.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     Point parentXPoint = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 638, 603);
                     int xCoord = MailoutWizard.Ⴜ(ref parentXPoint, 65, 104) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -115,36 +115,36 @@ namespace KennelMaster
                 {
                     // Trimming happens only on the "No" path, before the charge form reads the
                     // same data context oe.
-                    StaticMethods.TrimMedicationsList(oe, nv);
+                    StaticMethods.TrimMedicationsList(oe, im_loadBookingID);
 
                     global::Ⴀ.Ⴀ.Ⴈ(this, false, 623, 635);
                     KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(705, 705);
-                    ne = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ny.ChargeID, oa, nw);
-                    ne.MdiParent = (Form)Global.AppParentForm;
+                    destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, ma_editFormIsOpen, ma_destinationEditingID);
+                    destinationForm.MdiParent = (Form)Global.AppParentForm;
 
                     // Placed far off-screen before Show so the form is not seen at its unscaled
                     // size and default position; it is moved into the child area once shown.
-                    ne.Location = new Point(0, -1000);
-                    ne.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                    ne.Show();
+                    destinationForm.Location = new Point(0, -1000);
+                    destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                    destinationForm.Show();
 
 
-                    ne.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                    destinationForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                 }
                 catch (Exception E)
                 {
                     try
                     {
                         MessageBox.Show(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653668929, 0), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ne = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ny.ChargeID, true, nw);
-                        ne.MdiParent = (Form)Global.AppParentForm;
-                        ne.Location = new Point(0, -1000);
+                        destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, true, ma_destinationEditingID);
+                        destinationForm.MdiParent = (Form)Global.AppParentForm;
+                        destinationForm.Location = new Point(0, -1000);
 
-                        ne.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                        ne.Show();
+                        destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                        destinationForm.Show();
 
 
-                        ne.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                        destinationForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                     }
                     catch (Exception ef)
                     {
@@ -186,26 +186,26 @@ namespace KennelMaster
 
         }
         /// <summary>
-        /// The booking id passed on is nm.BookingID only when the owner is ArrivalsDepartures and
-        /// nm is set; otherwise 0 with the flag false.
+        /// The booking id passed on is myClickedBooking.BookingID only when the owner is ArrivalsDepartures and
+        /// myClickedBooking is set; otherwise 0 with the flag false.
         /// </summary>
         void createNewBooking(object sender, EventArgs e)
         {
             global::Ⴀ.Ⴀ.Ⴈ(this, false, 56, 44);
             KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(454, 454);
             bool show = false;
-            if (nj is ArrivalsDepartures && nm != null) show = true;
+            if (nj is ArrivalsDepartures && myClickedBooking != null) show = true;
             if (show == true)
             {
-                nk(ServantFormTypes.ManageBooking, true, nm.BookingID, BookingPopUp.ႰႳ(180393336, 8), null);
+                closeServantFormCB(ServantFormTypes.ManageBooking, true, myClickedBooking.BookingID, BookingPopUp.ႰႳ(180393336, 8), null);
             }
             else
             {
-                nk(ServantFormTypes.ManageBooking, false, 0, BookingPopUp.ႰႳ(180393332, 4), null);
+                closeServantFormCB(ServantFormTypes.ManageBooking, false, 0, BookingPopUp.ႰႳ(180393332, 4), null);
             }
 
             FindAnimalDialog.ႰႳ(Global.AppParentForm, new EventHandler(SaveDataFiles), 255, 210);
-            // Detach the menu handler before disposing so the main menu no longer calls into this
+            // Detach the menu handler before disposing so the main menu myOutBooking longer calls into this
             // disposed form.
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(btn_DocumentsFormClosed);
             base.Dispose();
@@ -241,7 +241,7 @@ namespace KennelMaster
             {
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 461, 473);
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(726, 726);
-                nc = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), mv.ClientID, mw.AnimalID);
+                nc = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), cldManagedClient.ClientID, myManagedAnimal.AnimalID);
                 nc.MdiParent = (Form)Global.AppParentForm;
                 nc.Location = new Point(0, -1000);
                 nc.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -249,7 +249,7 @@ namespace KennelMaster
                 nc.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                 // Called after Show and relocation, so the record is loaded into a form already
                 // placed in the MDI area.
-                nc.ShowAnimalRecord(mw.AnimalID);
+                nc.ShowAnimalRecord(myManagedAnimal.AnimalID);
             }
             catch (Exception E)
             {
@@ -288,10 +288,10 @@ namespace KennelMaster
         {
             try
             {
-                // A negative index means no selection; mw is left unchanged.
-                if (BookingEditSuite.ႰႼ(hb, 1012, 1007) >= 0)
+                // A negative index means myOutBooking selection; myManagedAnimal is left unchanged.
+                if (BookingEditSuite.ႰႼ(clientBookingCombO, 1012, 1007) >= 0)
                 {
-                    mw = AnimalList[BookingEditSuite.ႰႼ(hb, 521, 530)];
+                    myManagedAnimal = AnimalList[BookingEditSuite.ႰႼ(clientBookingCombO, 521, 530)];
                     ႰႰ();
                 }
             }
@@ -309,7 +309,7 @@ namespace KennelMaster
                 if (SelectedVacIndex >= 0)
                 {
                     Ⴅ();
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(hq, false, 232, 211);
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(ma_tabControl, false, 232, 211);
                 }
             }
             catch (Exception E) { }
@@ -322,16 +322,16 @@ namespace KennelMaster
                 {
                     // A newly picked booking resets both flags before its data loads, so values
                     // from the previous booking do not carry over.
-                    oa = false;
+                    ma_editFormIsOpen = false;
                     nr = false;
-                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(hq, true, 477, 486);
-                    ob = mz[BookingEditSuite.ႰႼ(jh, 538, 513)];
+                    KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(ma_tabControl, true, 477, 486);
+                    ma_editingBooking = mz[BookingEditSuite.ႰႼ(jh, 538, 513)];
 
                     try
                     {
                         // Stops here when the archive check returns false; a failing check is
                         // ignored and loading carries on.
-                        if (StaticMethods.CheckBookingArchiveStatus(oe, ob.BookingID) == false)
+                        if (StaticMethods.CheckBookingArchiveStatus(oe, ma_editingBooking.BookingID) == false)
                         {
                             return;
                         }
@@ -340,7 +340,7 @@ namespace KennelMaster
                     {
                     }
 
-                    if (Ⴗ(ob.BookingID) == false)
+                    if (Ⴗ(ma_editingBooking.BookingID) == false)
                     {
                         KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818186314, 0), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Error, 1023, 1003);
 

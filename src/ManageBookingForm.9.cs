@@ -9,8 +9,8 @@ namespace KennelMaster
 public partial class ManageBookingForm : Form
 {
     /// <summary>
-    /// Opens the booking editor for the clicked booking. With no clicked booking it opens the
-    /// animal overview instead, backed by a new void charge that is linked to no booking.
+    /// Opens the booking editor for the clicked booking. With myOutBooking clicked booking it opens the
+    /// animal overview instead, backed by a new void charge that is linked to myOutBooking booking.
     /// </summary>
     private void btn_DocumentsButton_Click(object sender, EventArgs e)
     {
@@ -22,24 +22,24 @@ public partial class ManageBookingForm : Form
                 // other path keeps the charge this form already holds.
                 if (myClickedBooking == null)
                 {
-                    myManagedCharge = new ChargeObject();
+                    ma_Charge = new ChargeObject();
                     // The new charge is flagged as already existing, even though it is only built
                     // in memory here.
-                    blnChargeAlreadyExists = true;
-                    myManagedCharge.ClientID = cldManagedClient.ClientID;
-                    myManagedCharge.PaymentStatus = PaymentStatus.Void.ToString();
-                    // All four booking links are zero, so this charge is tied to no booking.
-                    myManagedCharge.Booking1ID = 0;
-                    myManagedCharge.Booking2ID =0;
-                    myManagedCharge.Booking3ID = 0;
-                    myManagedCharge.Booking4ID = 0;
+                    ma_editFormIsOpen = true;
+                    ma_Charge.ClientID = cldManagedClient.ClientID;
+                    ma_Charge.PaymentStatus = PaymentStatus.Void.ToString();
+                    // All four booking links are zero, so this charge is tied to myOutBooking booking.
+                    ma_Charge.Booking1ID = 0;
+                    ma_Charge.Booking2ID =0;
+                    ma_Charge.Booking3ID = 0;
+                    ma_Charge.Booking4ID = 0;
                     // The task panel reads isOverview later. Once set, it stays true for the life
                     // of this form.
                     isOverview = true;
                     // The final 0 is passed as the charge id, not the new charge's id. The false
                     // argument differs from the other overview calls, which pass true and
-                    // myManagedCharge.ChargeID.
-                    myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, false, 0);
+                    // ma_Charge.ChargeID.
+                    ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, false, 0);
                 }
                 else
                 {
@@ -55,16 +55,16 @@ public partial class ManageBookingForm : Form
                     catch (Exception)
                     {
                     }
-                    myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myClickedBooking.BookingID);
+                    ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myClickedBooking.BookingID);
                 }
                 // Every child form is scaled by the parent's factor before it is shown, so it
                 // matches the parent's scaled layout.
-                myBookingEditSuite.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                ma_destinationSuiteinstance.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 // The position is offset from the parent's screen location because the editor is
                 // an owned window, not an MDI child. For example, a parent at X 100 with a child X
                 // coord of 20 places the editor at X 195.
-                myBookingEditSuite.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
-                myBookingEditSuite.Show(Global.AppParentForm);
+                ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
+                ma_destinationSuiteinstance.Show(Global.AppParentForm);
                 // This form stays disabled while the editor is open. It is re-enabled here only if
                 // opening throws; otherwise CloseServantFormCallBack has to restore it.
                 Enabled = false;
@@ -92,9 +92,9 @@ public partial class ManageBookingForm : Form
             if (myInBooking == null)
             {
                 isOverview = true;
-                // This path reads myManagedCharge.ChargeID, so myManagedCharge must already be
+                // This path reads ma_Charge.ChargeID, so ma_Charge must already be
                 // set.
-                myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, myManagedCharge.ChargeID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, ma_Charge.ChargeID);
             }
             else
             {
@@ -108,11 +108,11 @@ public partial class ManageBookingForm : Form
                 catch (Exception)
                 {
                 }
-                myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myInBooking.BookingID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myInBooking.BookingID);
             }
-            myBookingEditSuite.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-            myBookingEditSuite.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
-            myBookingEditSuite.Show(Global.AppParentForm);
+            ma_destinationSuiteinstance.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+            ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
+            ma_destinationSuiteinstance.Show(Global.AppParentForm);
             Enabled = false;
         }
         catch (Exception)
@@ -135,7 +135,7 @@ public partial class ManageBookingForm : Form
             if (myOutBooking == null)
             {
                 isOverview = true;
-                myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, myManagedCharge.ChargeID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, ma_Charge.ChargeID);
             }
             else
             {
@@ -149,11 +149,11 @@ public partial class ManageBookingForm : Form
                 catch (Exception)
                 {
                 }
-                myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myOutBooking.BookingID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myOutBooking.BookingID);
             }
-            myBookingEditSuite.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-            myBookingEditSuite.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
-            myBookingEditSuite.Show(Global.AppParentForm);
+            ma_destinationSuiteinstance.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+            ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
+            ma_destinationSuiteinstance.Show(Global.AppParentForm);
             Enabled = false;
         }
         catch (Exception)
@@ -175,7 +175,7 @@ public partial class ManageBookingForm : Form
             if (myOtherBooking == null)
             {
                 isOverview = true;
-                myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, myManagedCharge.ChargeID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, ma_Charge.ChargeID);
             }
             else
             {
@@ -189,11 +189,11 @@ public partial class ManageBookingForm : Form
                 catch (Exception)
                 {
                 }
-                myBookingEditSuite = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myOtherBooking.BookingID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myOtherBooking.BookingID);
             }
-            myBookingEditSuite.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-            myBookingEditSuite.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
-            myBookingEditSuite.Show(Global.AppParentForm);
+            ma_destinationSuiteinstance.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+            ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
+            ma_destinationSuiteinstance.Show(Global.AppParentForm);
             Enabled = false;
         }
         catch (Exception)
@@ -324,24 +324,24 @@ public partial class ManageBookingForm : Form
             Visible = false;
             Application.DoEvents();
             // The false here is the only difference from the retry below.
-            bkngChrgFrm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myDatabaseObject, myManagedCharge.ChargeID, false, myAnimalID);
-            bkngChrgFrm.MdiParent = Global.AppParentForm;
-            bkngChrgFrm.Location = new System.Drawing.Point(0, -1000);
-            bkngChrgFrm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-            bkngChrgFrm.Show();
-            bkngChrgFrm.Location = new System.Drawing.Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+            destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myDatabaseObject, ma_Charge.ChargeID, false, ma_destinationEditingID);
+            destinationForm.MdiParent = Global.AppParentForm;
+            destinationForm.Location = new System.Drawing.Point(0, -1000);
+            destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+            destinationForm.Show();
+            destinationForm.Location = new System.Drawing.Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
         }
         catch (Exception)
         {
             try
             {
                 MessageBox.Show("Unable to open the booking charge.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                bkngChrgFrm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myDatabaseObject, myManagedCharge.ChargeID, true, myAnimalID);
-                bkngChrgFrm.MdiParent = Global.AppParentForm;
-                bkngChrgFrm.Location = new System.Drawing.Point(0, -1000);
-                bkngChrgFrm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
-                bkngChrgFrm.Show();
-                bkngChrgFrm.Location = new System.Drawing.Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
+                destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myDatabaseObject, ma_Charge.ChargeID, true, ma_destinationEditingID);
+                destinationForm.MdiParent = Global.AppParentForm;
+                destinationForm.Location = new System.Drawing.Point(0, -1000);
+                destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
+                destinationForm.Show();
+                destinationForm.Location = new System.Drawing.Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -360,7 +360,7 @@ public partial class ManageBookingForm : Form
     {
         Visible = false;
         Application.DoEvents();
-        myDelegate.Invoke(ServantFormTypes.HomeButton, false, 0, ApplicationStrings.BookingObjectTableAdapter.ConnectionString, null);
+        closeServantFormCB.Invoke(ServantFormTypes.HomeButton, false, 0, ApplicationStrings.BookingObjectTableAdapter.ConnectionString, null);
         // Both handlers must be removed before Dispose. Otherwise the parent keeps firing events
         // into a disposed form.
         Global.AppParentForm.Resize -= new EventHandler(SaveDataFiles);

@@ -9,35 +9,35 @@ namespace KennelMaster
     {
         internal KMLinqSQLDataContext oe;
         internal List<ClientDetail> mx;
-        internal List<Kennel> nl;
+        internal List<Kennel> kennelList;
         internal Form nj;
-        internal CloseServantFormCallBackDelegate nk;
+        internal CloseServantFormCallBackDelegate closeServantFormCB;
         internal float nx;
-        internal ClientDetail mv;
-        internal Animal mw;
+        internal ClientDetail cldManagedClient;
+        internal Animal myManagedAnimal;
         internal List<BookingObject> mz;
-        internal BookingObject nm;
-        internal BookingObject nn;
-        internal BookingObject no;
-        internal BookingObject np;
-        internal BookingObject ob;
+        internal BookingObject myClickedBooking;
+        internal BookingObject myInBooking;
+        internal BookingObject myOutBooking;
+        internal BookingObject myOtherBooking;
+        internal BookingObject ma_editingBooking;
         internal BookingObject oc;
-        internal ChargeObject ny;
-        internal int nv;
-        internal int nw;
+        internal ChargeObject ma_Charge;
+        internal int im_loadBookingID;
+        internal int ma_destinationEditingID;
         internal int ns;
         internal bool nr;
-        internal bool oa;
+        internal bool ma_editFormIsOpen;
         internal bool od;
         internal FindClientDialog na;
         internal FindAnimalDialog nb;
         internal AnimalDetailsForm nc;
-        internal BookingChargeForm ne;
-        internal TaskPanel ng;
+        internal BookingChargeForm destinationForm;
+        internal TaskPanel myTaskPanel;
         internal ListReportForm nh;
         internal ManageMedicationsDialog ni;
         internal ManageIncidents nq;
-        internal BookingEditSuite nz;
+        internal BookingEditSuite ma_destinationSuiteinstance;
         internal ClientDetailForm frmClientData;
         internal ClientAccountsScreen frmEditandReconcile;
 
@@ -45,42 +45,10 @@ namespace KennelMaster
         private KMLinqSQLDataContext dataContext { get { return oe; } }
         private KMLinqSQLDataContext myDatabaseObject { get { return oe; } }
         private KMLinqSQLDataContext ma_localDataContext { get { return oe; } set { oe = value; } }
-        private List<Kennel> kennelList { get { return nl; } }
-        private ChargeObject ma_Charge { get { return ny; } set { ny = value; } }
-        private ChargeObject bookingSequence { get { return ny; } }
-        private ChargeObject myManagedCharge { get { return ny; } set { ny = value; } }
-        private ClientDetail cldManagedClient { get { return mv; } }
-        private ClientDetail clientDetailFormInstance { get { return mv; } }
-        private Animal myManagedAnimal { get { return mw; } }
-        private BookingObject myClickedBooking { get { return nm; } }
-        private BookingObject myInBooking { get { return nn; } }
-        private BookingObject myOutBooking { get { return no; } }
-        private BookingObject myOtherBooking { get { return np; } }
-        private BookingObject ma_editingBooking { get { return ob; } }
-        private int im_loadBookingID { get { return nv; } set { nv = value; } }
-        private int currentBookingID { get { return nv; } set { nv = value; } }
-        private int ma_destinationEditingID { get { return nw; } set { nw = value; } }
-        private int myAnimalID { get { return nw; } }
         private bool im_controlledClosure { get { return nr; } set { nr = value; } }
         private bool isOverview { get { return nr; } set { nr = value; } }
-        private bool ma_editFormIsOpen { get { return oa; } set { oa = value; } }
-        private bool chargeFormActive { get { return oa; } set { oa = value; } }
-        private bool blnChargeAlreadyExists { get { return oa; } set { oa = value; } }
-        private CloseServantFormCallBackDelegate closeServantFormCB { get { return nk; } }
-        private CloseServantFormCallBackDelegate myDelegate { get { return nk; } }
         private CloseServantFormCallBackDelegate CloseServantFormCallBackDelegate { get { return new CloseServantFormCallBackDelegate(Ⴀ); } }
-        private BookingChargeForm destinationForm { get { return ne; } set { ne = value; } }
-        private BookingChargeForm chargeForm { get { return ne; } set { ne = value; } }
-        private BookingChargeForm bkngChrgFrm { get { return ne; } set { ne = value; } }
-        private BookingEditSuite ma_destinationSuiteinstance { get { return nz; } set { nz = value; } }
-        private BookingEditSuite myBookingEditSuite { get { return nz; } set { nz = value; } }
-        private TaskPanel myTaskPanel { get { return ng; } set { ng = value; } }
-        private ComboBox clientBookingCombO { get { return hb; } }
-        private TabControl ma_tabControl { get { return hq; } }
         private ScrollEventListBox bookingIDScrollEventListBox { get { return jh; } }
-        private TabPage tpMain { get { return hp; } }
-        private ComboBox cbKennel { get { return kx; } }
-        private TextBox txtTitle { get { return hs; } }
         private TextBox txtNotes { get { return ႷႼ; } }
         private Label txtOwnerAgentObject { get { return ႤႤ; } }
 
@@ -96,8 +64,8 @@ namespace KennelMaster
         internal Panel hh;
         internal Panel pnlBookingTabs;
         internal ComboBox hf;
-        internal ComboBox hb;
-        internal ComboBox kx;
+        internal ComboBox clientBookingCombO;
+        internal ComboBox cbKennel;
         internal ComboBox la;
         internal ComboBox lc;
         internal ComboBox lg;
@@ -105,8 +73,8 @@ namespace KennelMaster
         internal ComboBox lr;
         internal ComboBox ႷႣ;
         internal ComboBox cbxStatus;
-        internal TabControl hq;
-        internal TabPage hp;
+        internal TabControl ma_tabControl;
+        internal TabPage tpMain;
         internal TabPage jk;
         internal TabPage kk;
         internal TabPage le;
@@ -130,7 +98,7 @@ namespace KennelMaster
         internal TextBox hc;
         internal TextBox gy;
         internal TextBox ႷႼ;
-        internal TextBox hs;
+        internal TextBox txtTitle;
         internal TextBox jn;
         internal TextBox jo;
         internal TextBox jr;

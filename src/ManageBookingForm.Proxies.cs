@@ -44,17 +44,17 @@ namespace KennelMaster
         private void Ⴜ() { clearAllBookingListBox(); }
         private void NewBookingCharge() { UpdateChargeDatesFromBookings(); }
         private void RefreshBookingSequence() { UpdateChargeDatesFromBookings(); }
-        private bool Ⴜ(BookingObject booking) { return booking.BookingID == ny.Booking1ID; }
-        private bool ႨႠ(BookingObject booking) { return booking.BookingID == ny.Booking2ID; }
+        private bool Ⴜ(BookingObject booking) { return booking.BookingID == ma_Charge.Booking1ID; }
+        private bool ႨႠ(BookingObject booking) { return booking.BookingID == ma_Charge.Booking2ID; }
         private bool ႨႨ(BookingObject booking) { return IsChargeBooking(booking); }
-        private bool ႨႥ(BookingObject booking) { return booking.BookingID == ny.Booking4ID; }
+        private bool ႨႥ(BookingObject booking) { return booking.BookingID == ma_Charge.Booking4ID; }
         private static string ႨႳ(Animal animal) { return animal.AnimalName; }
         private static string ႨႷ(Animal animal) { return animal.AnimalName; }
         private void SaveDataFiles(object sender, EventArgs e) { PrintBoardSheetButton_Click(sender, e); }
         private void CloseMyForm() { createNewBooking(this, new EventArgs()); }
         private void SetVisible(bool visible, int key1, int key2) { Visible = visible; }
         private void OnClientLoaded(object sender, EventArgs e) { deleteButtonClick(sender, e); }
-        private void ႥႤ(object sender, EventArgs e) { nw = hq.SelectedIndex; }
+        private void ႥႤ(object sender, EventArgs e) { ma_destinationEditingID = ma_tabControl.SelectedIndex; }
         private void ႠႼ(object sender, EventArgs e) { oe.SubmitChanges(); }
     }
 }

@@ -21,7 +21,7 @@ namespace KennelMaster
             global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(btn_DocumentsFormClosed), 1003, 964);
 
             nj = parentForm;
-            nk = masterFormCallBack;
+            closeServantFormCB = masterFormCallBack;
             nx = Global.AppParentForm.ChildScaleFactor;
 
             // Per-night wording is checked first, so if both charging flags are set the per-night
@@ -63,7 +63,7 @@ namespace KennelMaster
             nx = Global.AppParentForm.ChildScaleFactor;
 
             nj = parentForm;
-            nk = masterFormCallBack;
+            closeServantFormCB = masterFormCallBack;
 
             if (Global.PerNightCharging)
             {
@@ -88,18 +88,18 @@ namespace KennelMaster
             // LoadClient must run before the animal search, since the search reads AnimalList and
             // finds nothing while it is empty.
             this.LoadClient(clientID);
-            // Only a matching AnimalID sets mw; if the client has no such animal, mw stays null
+            // Only a matching AnimalID sets myManagedAnimal; if the client has myOutBooking such animal, myManagedAnimal stays null
             // and the animal combo keeps its default selection.
-            this.mw = this.AnimalList.Find(a => a.AnimalID == animalID);
+            this.myManagedAnimal = this.AnimalList.Find(a => a.AnimalID == animalID);
 
-            if (this.mw != null)
+            if (this.myManagedAnimal != null)
             {
-                // The combo index is taken from AnimalList, so this only lines up while hb lists
+                // The combo index is taken from AnimalList, so this only lines up while clientBookingCombO lists
                 // the animals in AnimalList order, which LoadClient is expected to fill.
-                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.SetSelectedIndex(hb, this.AnimalList.IndexOf(mw), 159, 241);
+                KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.SetSelectedIndex(clientBookingCombO, this.AnimalList.IndexOf(myManagedAnimal), 159, 241);
             }
 
-            // A bookingID of zero or less skips the search, so nm and nv stay unset and the form
+            // A bookingID of zero or less skips the search, so myClickedBooking and im_loadBookingID stay unset and the form
             // opens without a selected booking.
             if (bookingID > 0)
             {
@@ -109,8 +109,8 @@ namespace KennelMaster
                 {
                     if (mz[index].BookingID == bookingID)
                     {
-                        nm           = mz[index];
-                        nv      = nm.BookingID;
+                        myClickedBooking           = mz[index];
+                        im_loadBookingID      = myClickedBooking.BookingID;
                         // The index into mz is reused as the combo index for jh, so jh must list
                         // bookings in the same order as mz.
                         jh.SelectedIndex = index;
@@ -128,16 +128,16 @@ namespace KennelMaster
             string serviceType = BookingPopUp.ReturnString(180393331, 3);
             int num = 0;
 
-            if (mw != null)
+            if (myManagedAnimal != null)
             {
                 // When an animal is already chosen its name is kept here, because the reloads
-                // below can reset hb; it is written back once the client is loaded.
-                serviceType = mw.AnimalName;
+                // below can reset clientBookingCombO; it is written back once the client is loaded.
+                serviceType = myManagedAnimal.AnimalName;
             }
 
-            // nv is read into a local before the reloads, so the booking that was open is restored
+            // im_loadBookingID is read into a local before the reloads, so the booking that was open is restored
             // even if loading changes the field.
-            num = this.nv;
+            num = this.im_loadBookingID;
             this.SetVisible(true, 688, 676);
 
             if (Global.PerNightCharging)
@@ -162,24 +162,24 @@ namespace KennelMaster
 
             BookingEditSuite.SetOrUnsetFocus(this.hh, false, 845, 882);
 
-            if (mv != null)
+            if (cldManagedClient != null)
             {
-                this.LoadClient(mv.ClientID);
+                this.LoadClient(cldManagedClient.ClientID);
             }
 
             if (serviceType != BookingPopUp.ReturnString(180393329, 1))
             {
-                this.hb.Text = serviceType;
+                this.clientBookingCombO.Text = serviceType;
             }
 
-            // A booking is only reloaded when nv was positive; any exception from LoadBooking is
-            // swallowed, so hq stays in its earlier state when the load fails.
+            // A booking is only reloaded when im_loadBookingID was positive; any exception from LoadBooking is
+            // swallowed, so ma_tabControl stays in its earlier state when the load fails.
             if (num > 0)
             {
                 try
                 {
                     this.LoadBooking(num);
-                    this.hq.Enabled = true;
+                    this.ma_tabControl.Enabled = true;
                 }
                 catch (Exception)
                 {
@@ -195,14 +195,14 @@ namespace KennelMaster
             int clientId = 0;
             int animalId = 0;
 
-            if (this.mv != null)
+            if (this.cldManagedClient != null)
             {
-                clientId = this.mv.ClientID;
+                clientId = this.cldManagedClient.ClientID;
             }
 
-            if (this.mw != null)
+            if (this.myManagedAnimal != null)
             {
-                animalId = this.mw.AnimalID;
+                animalId = this.myManagedAnimal.AnimalID;
             }
 
             // A fresh data context is made before reloading, so rows are read again from the
@@ -216,13 +216,13 @@ namespace KennelMaster
             {
                 try
                 {
-                    this.LoadClient(this.mv.ClientID);
+                    this.LoadClient(this.cldManagedClient.ClientID);
 
                     if (animalId != 0)
                     {
                         // If the animal is gone, Find returns null and IndexOf gives -1, so the
                         // selection is cleared rather than kept.
-                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.SetSelectedIndex(this.hb, this.AnimalList.IndexOf(this.AnimalList.Find(a => a.AnimalID == animalId)), 446, 464);
+                        KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.SetSelectedIndex(this.clientBookingCombO, this.AnimalList.IndexOf(this.AnimalList.Find(a => a.AnimalID == animalId)), 446, 464);
                     }
                 }
                 catch (Exception)

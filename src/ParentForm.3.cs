@@ -245,11 +245,11 @@ namespace KennelMaster
             {
                 // The callback lets the dialog tell this form when it closes, so the menus can be
                 // turned back on.
-                this.bxd = new ManageKennelsDialog(this, new CloseServantFormCallBackDelegate(CloseServantForm), false);
-                this.bxd.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                this.bxd.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
+                this.KennelsServant = new ManageKennelsDialog(this, new CloseServantFormCallBackDelegate(CloseServantForm), false);
+                this.KennelsServant.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                this.KennelsServant.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
 
-                this.bxd.Show(this);
+                this.KennelsServant.Show(this);
                 // Menus are only disabled after Show succeeds, so a failed open never leaves them
                 // locked.
                 DisableMenus();
@@ -269,11 +269,11 @@ namespace KennelMaster
 
             try
             {
-                this.bxe = new ManageAnimalTypePeakPeriodDialog(this, new CloseServantFormCallBackDelegate(CloseServantForm), false);
-                this.bxe.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                this.bxe.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
+                this.PeakPeriodServant = new ManageAnimalTypePeakPeriodDialog(this, new CloseServantFormCallBackDelegate(CloseServantForm), false);
+                this.PeakPeriodServant.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                this.PeakPeriodServant.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
 
-                this.bxe.Show(this);
+                this.PeakPeriodServant.Show(this);
                 DisableMenus();
                 this.bxc.Enabled = false;
             }
@@ -292,10 +292,10 @@ namespace KennelMaster
             try
             {
                 // The extra 0 argument is passed as it stands.
-                this.bxf = new ManageVaccineTypes(this, new CloseServantFormCallBackDelegate(CloseServantForm), 0, false);
-                this.bxf.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                this.bxf.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
-                this.bxf.Show(this);
+                this.VaccineTypesServant = new ManageVaccineTypes(this, new CloseServantFormCallBackDelegate(CloseServantForm), 0, false);
+                this.VaccineTypesServant.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                this.VaccineTypesServant.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
+                this.VaccineTypesServant.Show(this);
                 DisableMenus();
                 this.bxc.Enabled = false;
             }
@@ -313,11 +313,11 @@ namespace KennelMaster
 
             try
             {
-                this.bxg = new CompanyInfoDialog(new CloseServantFormCallBackDelegate(CloseServantForm), false);
-                this.bxg.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                this.bxg.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
+                this.CompanyInfoServant = new CompanyInfoDialog(new CloseServantFormCallBackDelegate(CloseServantForm), false);
+                this.CompanyInfoServant.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                this.CompanyInfoServant.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
 
-                this.bxg.Show(this);
+                this.CompanyInfoServant.Show(this);
                 DisableMenus();
                 this.bxc.Enabled = false;
             }
@@ -335,16 +335,16 @@ namespace KennelMaster
 
             try
             {
-                this.bxh = new SystemSetupDialog(new CloseServantFormCallBackDelegate(CloseServantForm), false);
-                this.bxh.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                this.bxh.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
+                this.SystemSetupServant = new SystemSetupDialog(new CloseServantFormCallBackDelegate(CloseServantForm), false);
+                this.SystemSetupServant.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                this.SystemSetupServant.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
 
-                this.bxh.Show(this);
+                this.SystemSetupServant.Show(this);
                 DisableMenus();
                 this.bxc.Enabled = false;
                 // The dialog is filled after it has been shown. An exception from FillForm still
                 // re-enables the menus, even though the dialog is already open.
-                this.bxh.FillForm();
+                this.SystemSetupServant.FillForm();
             }
             catch (Exception ex)
             {

@@ -96,14 +96,14 @@ namespace KennelMaster
 
             try
             {			
-                this.bxk = new AccountPrintoutSetupDialog(this, this.Ⴐ, false);
+                this.AccountPrintoutSetupServant = new AccountPrintoutSetupDialog(this, this.Ⴐ, false);
 
-                this.bxk.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+                this.AccountPrintoutSetupServant.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
 
-                this.bxk.Location = new System.Drawing.Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+                this.AccountPrintoutSetupServant.Location = new System.Drawing.Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
 
 
-                this.bxk.Show(this);
+                this.AccountPrintoutSetupServant.Show(this);
                 DisableMenus();
 
                 // Stop the user editing any other forms
@@ -285,13 +285,13 @@ namespace KennelMaster
 
 		    try
 		    {
-			    this.bxp = new ManageAccountTypes(this, this.Ⴐ, false);
+			    this.AccountTypesServant = new ManageAccountTypes(this, this.Ⴐ, false);
 
-			    this.bxp.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+			    this.AccountTypesServant.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
 
-			    this.bxp.Location = new System.Drawing.Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+			    this.AccountTypesServant.Location = new System.Drawing.Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
 
-			    this.bxp.Show(this);
+			    this.AccountTypesServant.Show(this);
 
 			    DisableMenus();
 			    // Stop the user editing any other forms
@@ -319,12 +319,12 @@ namespace KennelMaster
 		    try
 		    {
 
-			    this.bxq = new ManageGoodsTasksInventory(this, this.Ⴐ, false);
-			    this.bxq.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+			    this.GoodsTasksInventoryServant = new ManageGoodsTasksInventory(this, this.Ⴐ, false);
+			    this.GoodsTasksInventoryServant.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
 
-			    this.bxq.Location = new System.Drawing.Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+			    this.GoodsTasksInventoryServant.Location = new System.Drawing.Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
 
-			    this.bxq.Show(this);
+			    this.GoodsTasksInventoryServant.Show(this);
 
 			    // Stop the user editing any other forms
 			    DisableMenus();

@@ -26,7 +26,7 @@ namespace KennelMaster
             this.bxw = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParentForm));
             this.bxx = new System.Windows.Forms.ToolTip(this.bxw);
-            this.bxy = new System.Windows.Forms.MenuStrip();
+            this.ParentMenuStrip = new System.Windows.Forms.MenuStrip();
             this.bxz = new System.Windows.Forms.ToolStripMenuItem();
             this.ႷႭ = new System.Windows.Forms.ToolStripMenuItem();
             this.bya = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,15 +56,15 @@ namespace KennelMaster
             this.byk = new System.Windows.Forms.SaveFileDialog();
             this.byl = new System.Windows.Forms.StatusStrip();
             this.bym = new System.Windows.Forms.FolderBrowserDialog();
-            this.bxy.SuspendLayout();
+            this.ParentMenuStrip.SuspendLayout();
             this.SuspendLayout();
-            this.bxy.Font = new System.Drawing.Font("Century Gothic", 8.5F);
-            this.bxy.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.bxz, this.byc, this.byf });
-            this.bxy.Location = new System.Drawing.Point(0, 0);
-            this.bxy.Name = "menuStrip1";
-            this.bxy.Size = new System.Drawing.Size(1020, 24);
-            this.bxy.TabIndex = 10;
-            this.bxy.Text = "menuStrip1";
+            this.ParentMenuStrip.Font = new System.Drawing.Font("Century Gothic", 8.5F);
+            this.ParentMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.bxz, this.byc, this.byf });
+            this.ParentMenuStrip.Location = new System.Drawing.Point(0, 0);
+            this.ParentMenuStrip.Name = "menuStrip1";
+            this.ParentMenuStrip.Size = new System.Drawing.Size(1020, 24);
+            this.ParentMenuStrip.TabIndex = 10;
+            this.ParentMenuStrip.Text = "menuStrip1";
             this.bxz.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ႷႭ, this.bya, this.byb, this.ႷႳ, this.ႷႨ, this.ႳႤ, this.returnToMainMenuToolStripMenuItem, this.ႷႷ });
             this.bxz.Name = "fileToolStripMenuItem";
             this.bxz.ShortcutKeyDisplayString = "Alt+F";
@@ -182,7 +182,7 @@ namespace KennelMaster
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1020, 720);
             this.Controls.Add(this.byl);
-            this.Controls.Add(this.bxy);
+            this.Controls.Add(this.ParentMenuStrip);
             this.DoubleBuffered = true;
             this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = System.Drawing.Color.Black;
@@ -197,8 +197,8 @@ namespace KennelMaster
             this.Load += new System.EventHandler(this.Ⴜ);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Ⴈ);
             this.Resize += new System.EventHandler(this.ႠႭ);
-            this.bxy.ResumeLayout(false);
-            this.bxy.PerformLayout();
+            this.ParentMenuStrip.ResumeLayout(false);
+            this.ParentMenuStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

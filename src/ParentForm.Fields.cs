@@ -7,23 +7,23 @@ namespace KennelMaster
 {
     partial class ParentForm
     {
-        internal ManageKennelsDialog bxd;
-        internal ManageAnimalTypePeakPeriodDialog bxe;
-        internal ManageVaccineTypes bxf;
-        internal CompanyInfoDialog bxg;
-        internal SystemSetupDialog bxh;
+        internal ManageKennelsDialog KennelsServant;
+        internal ManageAnimalTypePeakPeriodDialog PeakPeriodServant;
+        internal ManageVaccineTypes VaccineTypesServant;
+        internal CompanyInfoDialog CompanyInfoServant;
+        internal SystemSetupDialog SystemSetupServant;
         internal MainForm bxc;
         internal NetworkWizard bxj;
-        internal AccountPrintoutSetupDialog bxk;
+        internal AccountPrintoutSetupDialog AccountPrintoutSetupServant;
         internal SetupWizard bxl;
         internal AboutBox bxm;
         internal LoginDialog bxn;
         internal ManageBreeds bxo;
-        internal ManageAccountTypes bxp;
-        internal ManageGoodsTasksInventory bxq;
+        internal ManageAccountTypes AccountTypesServant;
+        internal ManageGoodsTasksInventory GoodsTasksInventoryServant;
         internal System.ComponentModel.Container bxw;
         internal System.Windows.Forms.ToolTip bxx;
-        internal System.Windows.Forms.MenuStrip bxy;
+        internal System.Windows.Forms.MenuStrip ParentMenuStrip;
         internal System.Windows.Forms.ToolStripMenuItem bxz;
         internal System.Windows.Forms.ToolStripMenuItem ႷႭ;
         internal System.Windows.Forms.ToolStripMenuItem bya;
@@ -65,14 +65,5 @@ namespace KennelMaster
         public int ChildFormXCoord;
         public int ChildFormYCoord;
 
-        internal MenuStrip ParentMenuStrip { get { return bxy; } }
-        internal ManageKennelsDialog KennelsServant { get { return bxd; } set { bxd = value; } }
-        internal ManageAnimalTypePeakPeriodDialog PeakPeriodServant { get { return bxe; } set { bxe = value; } }
-        internal ManageVaccineTypes VaccineTypesServant { get { return bxf; } set { bxf = value; } }
-        internal CompanyInfoDialog CompanyInfoServant { get { return bxg; } set { bxg = value; } }
-        internal SystemSetupDialog SystemSetupServant { get { return bxh; } set { bxh = value; } }
-        internal AccountPrintoutSetupDialog AccountPrintoutSetupServant { get { return bxk; } set { bxk = value; } }
-        internal ManageAccountTypes AccountTypesServant { get { return bxp; } set { bxp = value; } }
-        internal ManageGoodsTasksInventory GoodsTasksInventoryServant { get { return bxq; } set { bxq = value; } }
     }
 }

@@ -162,35 +162,35 @@ namespace KennelMaster
             // Otherwise this line throws NullReferenceException.
             bxc.Close();
             bxc.Dispose();
-            if (bxd != null)
+            if (KennelsServant != null)
             {
-                bxd.Close();
-                bxd.Dispose();
+                KennelsServant.Close();
+                KennelsServant.Dispose();
             }
-            if (bxe != null)
+            if (PeakPeriodServant != null)
             {
-                bxe.Close();
-                bxe.Dispose();
+                PeakPeriodServant.Close();
+                PeakPeriodServant.Dispose();
             }
-            if (bxf != null)
+            if (VaccineTypesServant != null)
             {
-                bxf.Close();
-                bxf.Dispose();
+                VaccineTypesServant.Close();
+                VaccineTypesServant.Dispose();
             }
-            if (bxg != null)
+            if (CompanyInfoServant != null)
             {
-                bxg.Close();
-                bxg.Dispose();
+                CompanyInfoServant.Close();
+                CompanyInfoServant.Dispose();
             }
-            if (bxh != null)
+            if (SystemSetupServant != null)
             {
-                bxh.Close();
-                bxh.Dispose();
+                SystemSetupServant.Close();
+                SystemSetupServant.Dispose();
             }
-            if (bxq != null)
+            if (GoodsTasksInventoryServant != null)
             {
-                bxq.Close();
-                bxq.Dispose();
+                GoodsTasksInventoryServant.Close();
+                GoodsTasksInventoryServant.Dispose();
             }
             if (bxj != null)
             {
@@ -202,10 +202,10 @@ namespace KennelMaster
                 bxi.Close();
                 bxi.Dispose();
             }
-            if (bxk != null)
+            if (AccountPrintoutSetupServant != null)
             {
-                bxk.Close();
-                bxk.Dispose();
+                AccountPrintoutSetupServant.Close();
+                AccountPrintoutSetupServant.Dispose();
             }
             if (bxl != null)
             {

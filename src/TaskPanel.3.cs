@@ -44,7 +44,7 @@ namespace KennelMaster
 
             // The charge is the count times the unit price, so 5 occurrences at 2.50 give 12.50.
             auv.Charge = auv.Occurrences * auv.UnitCharge;
-            aui.Text = auv.Charge.ToString();
+            totalBox.Text = auv.Charge.ToString();
         }
         
         private void s_Scroll(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e)

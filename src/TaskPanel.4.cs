@@ -67,7 +67,7 @@ namespace KennelMaster
 					ႳႥ.Text = auv.Occurrences.ToString();
 					// A task with no unit charge shows zero.
 					numberOfClients.Value = auv.UnitCharge.GetValueOrDefault();
-					aui.Text = auv.Charge.ToString();
+					totalBox.Text = auv.Charge.ToString();
 					deleteButton.Enabled = true;
 					submitButton.Enabled = false;
 					submitButton.ForeColor = Color.DarkSlateGray;

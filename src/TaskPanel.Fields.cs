@@ -19,10 +19,9 @@ namespace KennelMaster
         internal Label ႳႥ;
         internal Label ႷႣ;
         internal TextBox aty;
-        internal TextBox aui;
+        internal TextBox totalBox;
         internal TextBox auk;
 
-        private TextBox totalBox { get { return aui; } }
 
         private List<TaskObject> aut { get { return allTasks; } set { allTasks = value; } }
         private List<InventoryItem> auu { get { return allItems; } set { allItems = value; } }

@@ -33,7 +33,7 @@ namespace KennelMaster
             this.ႷႳ = new System.Windows.Forms.Label();
             this.numberOfClients = new System.Windows.Forms.NumericUpDown();
             this.ႷႼ = new System.Windows.Forms.Label();
-            this.aui = new System.Windows.Forms.TextBox();
+            this.totalBox = new System.Windows.Forms.TextBox();
             this.instructionsBox = new System.Windows.Forms.TextBox();
             this.submitButton = new System.Windows.Forms.Button();
             this.deleteButton = new System.Windows.Forms.Button();
@@ -191,7 +191,7 @@ namespace KennelMaster
             this.itemsGB.Controls.Add(this.ႷႳ);
             this.itemsGB.Controls.Add(this.numberOfClients);
             this.itemsGB.Controls.Add(this.ႷႼ);
-            this.itemsGB.Controls.Add(this.aui);
+            this.itemsGB.Controls.Add(this.totalBox);
             this.itemsGB.Controls.Add(this.instructionsBox);
             this.itemsGB.Controls.Add(this.submitButton);
             this.itemsGB.Controls.Add(this.deleteButton);
@@ -307,14 +307,14 @@ namespace KennelMaster
             this.ႷႼ.Size = new System.Drawing.Size(20, 20);
             this.ႷႼ.TabIndex = 27;
             // 
-            // aui
+            // totalBox
             // 
-            this.aui.ReadOnly = true;
-            this.aui.TabStop = false;
-            this.aui.Location = new System.Drawing.Point(640, 60);
-            this.aui.Name = "aui";
-            this.aui.Size = new System.Drawing.Size(90, 22);
-            this.aui.TabIndex = 28;
+            this.totalBox.ReadOnly = true;
+            this.totalBox.TabStop = false;
+            this.totalBox.Location = new System.Drawing.Point(640, 60);
+            this.totalBox.Name = "totalBox";
+            this.totalBox.Size = new System.Drawing.Size(90, 22);
+            this.totalBox.TabIndex = 28;
             // 
             // instructionsBox
             // 

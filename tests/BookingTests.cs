@@ -40,7 +40,7 @@ namespace KennelMaster.Tests
             var form = (BookingChargeForm)FormatterServices.GetUninitializedObject(typeof(BookingChargeForm));
             GC.SuppressFinalize(form);
             form.bge = context;
-            form.beg = rate;
+            form.boardingRateUpDown = rate;
             form.awi = save;
             return form;
         }
@@ -52,8 +52,8 @@ namespace KennelMaster.Tests
         private static void Calculate(BookingChargeForm form, BookingObject stay, decimal rate)
         {
             form.bfl = stay;
-            form.beg.Value = rate;
-            TestProgram.Call(form, "BoardingRate1_ValueChanged", form.beg, EventArgs.Empty);
+            form.boardingRateUpDown.Value = rate;
+            TestProgram.Call(form, "BoardingRate1_ValueChanged", form.boardingRateUpDown, EventArgs.Empty);
             Assert.Equal(rate, stay.BoardingRate);
             Assert.False(form.awi.Enabled);
         }

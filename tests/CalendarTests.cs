@@ -77,8 +77,8 @@ namespace KennelMaster.Tests
             Set(calendar, "displayedKennels", kennels);
             Set(calendar, "bookings", bookings.ToList());
             Set(calendar, "filteredBookings", bookings.ToList());
-            Set(calendar, "caa", new DateTime(2025, 3, 1));
-            Set(calendar, "cab", new DateTime(2025, 3, 31));
+            Set(calendar, "calendarStartDate", new DateTime(2025, 3, 1));
+            Set(calendar, "calendarEndDate", new DateTime(2025, 3, 31));
             Set(calendar, "screenResolution", 31);
             TestProgram.Call(calendar, "GenerateBookingBlocks");
             return calendar;

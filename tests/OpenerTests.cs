@@ -71,17 +71,17 @@ namespace KennelMaster.Tests
             using (var dialogs = new ModalDialogs())
             using (var screen = TestProgram.Built<ManageBookingForm>(parent.bxc, NoCallback))
             {
-                Set(screen, "mv", new ClientDetail { ClientID = 7 });
+                Set(screen, "cldManagedClient", new ClientDetail { ClientID = 7 });
                 screen.Enabled = false;
 
                 Click(screen, "NewBookingButton_Click");
 
-                var charge = (ChargeObject)Get(screen, "ny");
+                var charge = (ChargeObject)Get(screen, "ma_Charge");
                 Assert.Equal(7, charge.ClientID);
                 Assert.Equal(PaymentStatus.Void.ToString(), charge.PaymentStatus);
                 Assert.Equal(new int?[] { 0, 0, 0, 0 }, new[] { charge.Booking1ID, charge.Booking2ID, charge.Booking3ID, charge.Booking4ID });
                 Assert.True((bool)Get(screen, "nr"));
-                Assert.Null(Get(screen, "nz"));
+                Assert.Null(Get(screen, "ma_destinationSuiteinstance"));
                 Assert.True(screen.Enabled);
                 Assert.Empty(parent.OwnedForms);
                 Assert.Empty(dialogs.Shown);
@@ -122,12 +122,12 @@ namespace KennelMaster.Tests
                 using (var dialogs = new ModalDialogs())
                 using (var screen = TestProgram.Built<ManageBookingForm>(parent.bxc, NoCallback))
                 {
-                    Set(screen, "nn", new BookingObject { BookingID = 3, Status = BookingStatus.Booked.ToString() });
+                    Set(screen, "myInBooking", new BookingObject { BookingID = 3, Status = BookingStatus.Booked.ToString() });
 
                     Click(screen, "DogTasksButton_Click");
 
                     Assert.Single(dialogs.Shown);
-                    Assert.Null(Get(screen, "ng"));
+                    Assert.Null(Get(screen, "myTaskPanel"));
                     Assert.True(screen.Visible);
                     Assert.Empty(parent.OwnedForms);
                 }
@@ -255,7 +255,7 @@ namespace KennelMaster.Tests
             {
                 Set(check, "startDate", new DateTime(2025, 3, 10));
                 Set(check, "endDate", new DateTime(2025, 3, 14));
-                Set(check, "amg", 4);
+                Set(check, "ThisBookingID", 4);
                 check.Enabled = false;
 
                 Click(check, "SplitAvailabilityCheckButton_Click");
@@ -281,8 +281,8 @@ namespace KennelMaster.Tests
             using (var dialogs = new ModalDialogs())
             using (var screen = TestProgram.Built<ManageBookingForm>(parent.bxc, NoCallback))
             {
-                Set(screen, "nw", 1);
-                Set(screen, "nn", new BookingObject { BookingID = 3, Status = BookingStatus.Booked.ToString() });
+                Set(screen, "ma_destinationEditingID", 1);
+                Set(screen, "myInBooking", new BookingObject { BookingID = 3, Status = BookingStatus.Booked.ToString() });
 
                 Click(screen, "PrintWVisitSheetButton_Click");
 
