@@ -1,8 +1,0 @@
-using KennelMaster.KMDataSetTableAdapters;
-
-namespace KennelMaster
-{
-	public partial class BookingEditSuite : System.Windows.Forms.Form
-	{
-	}
-}
