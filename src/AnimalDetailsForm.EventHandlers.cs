@@ -11,7 +11,7 @@ namespace KennelMaster
             {
                 try
                 {
-                    Ⴍ(this, new EventArgs());
+                    saveMenuItem_Click(this, new EventArgs());
                     // Hide this form and let pending messages run before the client form is built.
                     this.Visible = false;
                     Application.DoEvents();
@@ -31,7 +31,7 @@ namespace KennelMaster
                 }
                 catch (Exception)
                 {
-                    Ⴐ();
+                    ReloadAnimalDetails();
                 }
             }
         }
@@ -50,7 +50,7 @@ namespace KennelMaster
                 try
                 {
                     // A failure here is swallowed so that closing still goes ahead.
-                    Ⴈ();
+                    ManageRecord();
                 }
                 catch (Exception)
                 {
@@ -69,8 +69,8 @@ namespace KennelMaster
             }
             else
             {
-                Ⴈ();
-                Ⴄ();
+                ManageRecord();
+                TrimNulls();
                 bji.Visible = false;
                 // At position 0 there is no earlier entry, so both step buttons are disabled.
                 if (bjt.Position == 0)
@@ -159,7 +159,7 @@ namespace KennelMaster
             Point parentLocationX, parentLocationY;
             if (StaticMethods.CheckDatabaseConnection(false))
             {
-                if (ႰႳ())
+                if (performUpdates())
                 {
                     try
                     {
@@ -194,7 +194,7 @@ namespace KennelMaster
                 if (cmbAnimalType.SelectedIndex >= 0)
                 {
                     animalTypeIDTextBox.Text = bmq[cmbAnimalType.SelectedIndex].AnimalTypeID.ToString();
-                    ႰႰ();
+                    refreshAnimalBreedLookUp();
                     LookupDailyCharge();
                 }
             }
@@ -209,16 +209,16 @@ namespace KennelMaster
             try
             {
                 bjm.Text = bmq.Find(new Predicate<AnimalType>(this.Ⴈ)).AnimalTypeName;
-                ႰႰ();
+                refreshAnimalBreedLookUp();
                 // Only the sex selector that is currently visible is refreshed: 1 for bkw, 2 for
                 // bkv.
                 if (bkw.Visible)
                 {
-                    Ⴓ(1);
+                    PopulateMedBoxes(1);
                 }
                 else if (bkv.Visible)
                 {
-                    Ⴓ(2);
+                    PopulateMedBoxes(2);
                 }
             }
             catch (Exception)
@@ -247,7 +247,7 @@ namespace KennelMaster
         {
             try
             {
-                this.Ⴅ();
+                this.PopulateOwnerDetails();
             }
             catch (Exception)
             {
@@ -259,7 +259,7 @@ namespace KennelMaster
         {
             try
             {
-                this.Ⴓ(1);
+                this.PopulateMedBoxes(1);
             }
             catch (Exception)
             {
@@ -271,7 +271,7 @@ namespace KennelMaster
         {
             try
             {
-                Ⴓ(2);
+                PopulateMedBoxes(2);
             }
             catch (Exception)
             {
@@ -283,8 +283,8 @@ namespace KennelMaster
         {
             try
             {
-                Ⴗ();
-                Ⴅ();
+                AgeCalc();
+                PopulateOwnerDetails();
             }
             catch (Exception)
             {
@@ -298,14 +298,14 @@ namespace KennelMaster
             {
                 if (StaticMethods.CheckDatabaseConnection(false))
                 {
-                    ႰႳ();
+                    performUpdates();
                 }
             }
             catch (Exception)
             {
 
             }
-            // Closing goes ahead even if the connection check or ႰႳ fails or throws.
+            // Closing goes ahead even if the connection check or performUpdates fails or throws.
             this.Visible = false;
             Application.DoEvents();
             callbackInstance.Invoke(ServantFormTypes.HomeButton, false, 0, BookingPopUp.ႰႳ(180393335, 7), null);
@@ -406,7 +406,7 @@ namespace KennelMaster
             Point parentLocationX, parentLocationY;
             if (StaticMethods.CheckDatabaseConnection(false))
             {
-                if (ႰႳ())
+                if (performUpdates())
                 {
                     try
                     {
@@ -443,9 +443,9 @@ namespace KennelMaster
                 }
                 else
                 {
-                    // The flag can only be set when Ⴃ() returns true. Otherwise a warning is shown
+                    // The flag can only be set when checkForPastBooking() returns true. Otherwise a warning is shown
                     // and the box stays unchecked.
-                    if (Ⴃ())
+                    if (checkForPastBooking())
                     {
                         checkBoxArchived.Checked = true;
                         labelArchiveStatus.Text = NetworkWizard.Ⴜ(882813346, 4);

@@ -82,14 +82,14 @@ namespace KennelMaster
             // This flag is set only around the load call and the type-list refresh, and cleared
             // before the record is shown again.
             bmv = true;
-            AnimalDetailsForm_Load(this, new EventArgs());
+            AnimalDetailsScreen_Load(this, new EventArgs());
             FillAnimalTypeList();
             bmv = false;
             ShowAnimalRecord(selectedAnimalID);
             SelectedIndex = -1;
             blx.Text = Global.CurrencySymbol;
             bll.Text = Global.CurrencySymbol;
-            UpdateFormDisplay();
+            UnlockDecisions();
             if (bma is ManageBookingForm)
             {
                 buttonForwardBooking.Visible = false;

@@ -18,7 +18,7 @@ namespace KennelMaster
                 {
                     // Build, scale and place the breed manager before disabling this form, so an
                     // exception in any step leaves this form enabled.
-                    bmo = new ManageBreeds(this, CloseMyBreedManagerCallback, currentAnimal.TypeID);
+                    bmo = new ManageBreeds(this, Setup, currentAnimal.TypeID);
                     bmo.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     bmo.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
                     bmo.Show(Global.AppParentForm);

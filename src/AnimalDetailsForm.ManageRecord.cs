@@ -200,7 +200,7 @@ namespace KennelMaster
                     currentClient = kmDataSet.ClientDetails.FindByClientID(clientID);
                 }
 
-                ShowClientDetails();
+                PopulateOwnerDetails();
             }
             catch (Exception)
             {
@@ -304,7 +304,7 @@ namespace KennelMaster
                 if (caseSwitch == ServantFormTypes.ManageVaccinations)
                     FillVaccinationLists();
 
-                CheckButtons();
+                UnlockDecisions();
 
                 if (caseSwitch == ServantFormTypes.ClientDetail && searchValue)
                     ShowAnimalRecord(propertyAnimalID);
@@ -316,7 +316,7 @@ namespace KennelMaster
                 this.Visible = false;
                 callbackInstance.Invoke(ServantFormTypes.HomeButton, false, 0,
                     Global.CommonResources.GetString("AppGeneralBlank", Global.CultureDetails), null);
-                Global.AppParentForm.Activated += new EventHandler(AppParentForm_Activated);
+                Global.AppParentForm.Activated += new EventHandler(AppParentForm_Resize);
                 Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click +=
                     new EventHandler(returnToMainMenu_Click);
                 base.Dispose();

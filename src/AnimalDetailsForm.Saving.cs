@@ -186,11 +186,11 @@ namespace KennelMaster
             //  Restore picture settings
             btnRemoveAnimalImage.Visible = false;
             // After a save the image controls are reset to the no-image state, and
-            // refreshBoundFields then works from the saved record.
+            // TrimNulls then works from the saved record.
             pictureBoxAnimalGraphics.Visible = false;
             lblNoImageText.Visible = true;
 
-            refreshBoundFields();
+            TrimNulls();
             // The flags are cleared only on a successful save. Every failure path above returns
             // early and leaves isAdding set, so a retry still treats the record as new.
             newAnimal = false;
@@ -302,7 +302,7 @@ namespace KennelMaster
                             ShowAnimalRecord(selectedAnimalID);
                             // The image is refreshed only when an existing animal is shown; a new
                             // record keeps the empty-image state.
-                            refreshAnimalImage();
+                            ShowAnimalImage();
                         }
                         else
                         {
@@ -419,7 +419,7 @@ namespace KennelMaster
                 try
                 {
                     //  Create the dialog for the current animal
-                    ManageVaccinationsDialog vaccinationsDialog = new ManageVaccinationsDialog(new CloseServantFormCallBackDelegate(CallbackMethod), currentAnimal);
+                    ManageVaccinationsDialog vaccinationsDialog = new ManageVaccinationsDialog(new CloseServantFormCallBackDelegate(Setup), currentAnimal);
                     // The dialog is scaled the same as other child forms and offset 40 pixels from
                     // the child area origin.
                     vaccinationsDialog.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -458,12 +458,12 @@ namespace KennelMaster
 
                 //  Hide the form
                 this.Visible = false;
-                // The form is hidden before the bookings form opens, and restoreForm brings it
+                // The form is hidden before the bookings form opens, and ReloadAnimalDetails brings it
                 // back if that fails.
                 Application.DoEvents();
 
                 //  Create the booking form for this animal
-                manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(CallbackMethod), clientID, currentAnimal.AnimalID, 0);
+                manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(Setup), clientID, currentAnimal.AnimalID, 0);
                 // Made an MDI child so it sits in the parent's child area like other servant
                 // forms.
                 manageBookingForm.MdiParent = Global.AppParentForm;
@@ -483,7 +483,7 @@ namespace KennelMaster
             {
                 // Any failure building or showing the bookings form brings this form back rather
                 // than leaving nothing visible.
-                restoreForm();
+                ReloadAnimalDetails();
             }
         }
     }

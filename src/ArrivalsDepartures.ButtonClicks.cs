@@ -105,7 +105,7 @@ namespace KennelMaster
                         // The report form is never shown; its print handler is called directly and
                         // the form is disposed straight away, so printing happens without the form
                         // appearing on screen.
-                        frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                        frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack),
                             (int)ReportTypes.DepartureDocsReport,
                             true, czo, DateTime.Today);
 
@@ -116,7 +116,7 @@ namespace KennelMaster
                     }
                 }
 
-                this.RefreshBookingsList();
+                this.LoadForm();
             }
             catch (Exception)
             {
@@ -137,7 +137,7 @@ namespace KennelMaster
             if (!StaticMethods.CheckBookingStillExists(czo.BookingID))
             {
                 MessageBox.Show("The booking could not be found.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.ReloadForm();
+                this.LoadForm();
 
                 return;
             }
@@ -145,7 +145,7 @@ namespace KennelMaster
             this.Visible = false;
             StaticMethods.MaintenanceCheck();
 
-            czr = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+            czr = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack),
                 czo.Animal.ClientID, czo.AnimalID, czo.BookingID);
 
             czr.MdiParent = Global.AppParentForm;
@@ -211,7 +211,7 @@ namespace KennelMaster
                     this.Visible = false;
                     StaticMethods.MaintenanceCheck();
 
-                    czu = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                    czu = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack),
                         czo.Animal.ClientID, czo.AnimalID);
 
                     czu.MdiParent = Global.AppParentForm;
@@ -229,7 +229,7 @@ namespace KennelMaster
                 }
                 catch (Exception)
                 {
-                    ReloadForm();
+                    LoadForm();
                 }
             }
         }
@@ -248,12 +248,12 @@ namespace KennelMaster
                 // there are tracked with this screen's booking.
                 if (czo.Status == BookingStatus.Current.ToString())
                 {
-                    czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czo.BookingID,
+                    czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), czo.BookingID,
                         dataContext);
                 }
                 else
                 {
-                    czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                    czw = new TaskPanel(this, new CloseServantFormCallBackDelegate(ServantFormCallBack),
                         dataContext, czo.BookingID, false, (int)TaskPanelContext.BookingTask);
                 }
 
@@ -287,11 +287,11 @@ namespace KennelMaster
             {
                 if (czo.Status == BookingStatus.Current.ToString())
                 {
-                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), czo.BookingID, dataContext);
+                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), czo.BookingID, dataContext);
                 }
                 else
                 {
-                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosed), dataContext, czo.BookingID, false, 0);
+                    czx = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), dataContext, czo.BookingID, false, 0);
                 }
 
                 // set the new form objects scale so that controls display properly
@@ -392,7 +392,7 @@ namespace KennelMaster
             try
             {
                 frmALDReport = null;
-                frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed),
+                frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack),
                     (int)ReportTypes.ArrivalsDeparturesReport, true, null, datePicker.Value.Date);
 
                 frmALDReport.printButton_Click(this, new EventArgs());
@@ -417,7 +417,7 @@ namespace KennelMaster
 
             try
             {
-                czv = new ManageIncidents(this, new CloseServantFormCallBackDelegate(ServantFormClosed), dataContext, czo.BookingID, false);
+                czv = new ManageIncidents(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), dataContext, czo.BookingID, false);
 
                 // set the new form objects scale so that controls display properly
                 StaticMethods.SetFormScale(czv, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));

@@ -35,7 +35,7 @@ namespace KennelMaster
             try
             {
                 frmALDReport = null;
-                frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed), 14, true, null, datePicker.Value.Date);
+                frmALDReport = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), 14, true, null, datePicker.Value.Date);
 
                 frmALDReport.printButton_Click(this, new EventArgs());
                 frmALDReport.Dispose();

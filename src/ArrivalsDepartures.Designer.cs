@@ -147,7 +147,7 @@ namespace KennelMaster
             this.popupTextBox.Name = BookingPopUp.DecodeString(180401726, 1);
             this.popupTextBox.Size = new System.Drawing.Size(306, 22);
             this.popupTextBox.TabIndex = 69;
-            this.popupTextBox.TextChanged += new System.EventHandler(this.popupTextBox_TextChanged);
+            this.popupTextBox.TextChanged += new System.EventHandler(this.notesTextBox_TextChanged);
 
             this.popupBodyLabel.AutoSize = true;
             this.popupBodyLabel.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671168, 1), 13F, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -166,7 +166,7 @@ namespace KennelMaster
             this.popupBodyTextBox.Name = AnimalChargesTableAdapter.DecodeString(1102294942, 7);
             this.popupBodyTextBox.Size = new System.Drawing.Size(524, 163);
             this.popupBodyTextBox.TabIndex = 49;
-            this.popupBodyTextBox.TextChanged += new System.EventHandler(this.popupBodyTextBox_TextChanged);
+            this.popupBodyTextBox.TextChanged += new System.EventHandler(this.notesTextBox_TextChanged);
 
             this.popupOkButton.AutoSize = true;
             this.popupOkButton.Cursor = Ip2Lib64Managed.GetCursor(634, 524);
@@ -177,7 +177,7 @@ namespace KennelMaster
             this.popupOkButton.TabIndex = 48;
             this.popupOkButton.Text = MaintenanceSchedule.DecodeString(832476169, 1);
             this.popupOkButton.UseVisualStyleBackColor = true;
-            this.popupOkButton.Click += new System.EventHandler(this.popupOkButton_Click);
+            this.popupOkButton.Click += new System.EventHandler(this.closeEditPanelButton_Click);
 
             this.popupStatusLabel.AutoSize = true;
             this.popupStatusLabel.Location = new Point(10, 196);
@@ -196,7 +196,7 @@ namespace KennelMaster
             this.closeButton.TabIndex = 5;
             this.closeButton.Text = BookingPopUp.DecodeString(180392451, 8);
             this.closeButton.UseVisualStyleBackColor = false;
-            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
+            this.closeButton.Click += new System.EventHandler(this.picBack_Go);
 
             this.headerLabel.AutoSize = true;
             this.headerLabel.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671174, 7), 17F, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -238,7 +238,7 @@ namespace KennelMaster
             this.iconButton.TabIndex = 4;
             this.iconButton.TextAlign = ContentAlignment.MiddleLeft;
             this.iconButton.UseVisualStyleBackColor = false;
-            this.iconButton.Click += new System.EventHandler(this.iconButton_Click);
+            this.iconButton.Click += new System.EventHandler(this.returnToMainMenu_Click);
 
             this.firstFieldLabel.AutoSize = true;
             this.firstFieldLabel.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671172, 5), 13F, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -259,7 +259,7 @@ namespace KennelMaster
             this.optionComboBox.Name = BookingPopUp.DecodeString(180401900, 4);
             this.optionComboBox.Size = new System.Drawing.Size(111, 24);
             this.optionComboBox.TabIndex = 7;
-            this.optionComboBox.SelectedIndexChanged += new System.EventHandler(this.optionComboBox_SelectedIndexChanged);
+            this.optionComboBox.SelectedIndexChanged += new System.EventHandler(this.statusComboBox_SelectedIndexChanged);
 
             this.firstFieldTextBox.BackColor = SplitAvailabilityCheck.GetColor(826, 892);
             this.firstFieldTextBox.Cursor = ClientAccountsScreen.GetCursor(215, 142);
@@ -330,7 +330,7 @@ namespace KennelMaster
             this.leftActionButton.TabIndex = 0;
             this.leftActionButton.Text = NetworkWizard.DecodeString(882812868, 2);
             this.leftActionButton.UseVisualStyleBackColor = false;
-            this.leftActionButton.Click += new System.EventHandler(this.leftActionButton_Click);
+            this.leftActionButton.Click += new System.EventHandler(this.FindBookingDialog_FormClosing);
 
             this.rightActionButton.AutoSize = true;
             this.rightActionButton.Cursor = Ip2Lib64Managed.GetCursor(852, 802);
@@ -343,7 +343,7 @@ namespace KennelMaster
             this.rightActionButton.TabIndex = 9;
             this.rightActionButton.Text = NetworkWizard.DecodeString(882812881, 8);
             this.rightActionButton.UseVisualStyleBackColor = true;
-            this.rightActionButton.Click += new System.EventHandler(this.rightActionButton_Click);
+            this.rightActionButton.Click += new System.EventHandler(this.editButton_Click);
 
             this.firstActionButton.AutoSize = true;
             this.firstActionButton.BackColor = StringLogicalComparer.GetColor(498, 462);
@@ -357,7 +357,7 @@ namespace KennelMaster
             this.firstActionButton.TabIndex = 1;
             this.firstActionButton.Text = ManageKennelsDialog.DecodeString(1754889211, 3);
             this.firstActionButton.UseVisualStyleBackColor = false;
-            this.firstActionButton.Click += new System.EventHandler(this.firstActionButton_Click);
+            this.firstActionButton.Click += new System.EventHandler(this.servicesButton_Click);
 
             this.bookingGroupBox.Controls.Add(this.fourthActionButton);
             this.bookingGroupBox.Controls.Add(this.referenceLabel);
@@ -397,7 +397,7 @@ namespace KennelMaster
             this.fourthActionButton.TabIndex = 4;
             this.fourthActionButton.Text = ChargeObjectsTableAdapter.DecodeText(1200443230, 5);
             this.fourthActionButton.UseVisualStyleBackColor = false;
-            this.fourthActionButton.Click += new System.EventHandler(this.fourthActionButton_Click);
+            this.fourthActionButton.Click += new System.EventHandler(this.animalDetailsButton_Click);
 
             this.referenceLabel.AutoSize = true;
             this.referenceLabel.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671175, 6), 13F, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -430,7 +430,7 @@ namespace KennelMaster
             this.fifthActionButton.TabIndex = 5;
             this.fifthActionButton.Text = NetworkWizard.DecodeString(882812809, 8);
             this.fifthActionButton.UseVisualStyleBackColor = false;
-            this.fifthActionButton.Click += new System.EventHandler(this.fifthActionButton_Click);
+            this.fifthActionButton.Click += new System.EventHandler(this.checkInButton_Click);
 
             this.secondActionButton.AutoSize = true;
             this.secondActionButton.BackColor = StringLogicalComparer.GetColor(295, 283);
@@ -444,7 +444,7 @@ namespace KennelMaster
             this.secondActionButton.TabIndex = 2;
             this.secondActionButton.Text = ChargeObjectsTableAdapter.DecodeLabel(818185843, 5);
             this.secondActionButton.UseVisualStyleBackColor = false;
-            this.secondActionButton.Click += new System.EventHandler(this.secondActionButton_Click);
+            this.secondActionButton.Click += new System.EventHandler(this.medicationsButton_Click);
 
             this.thirdActionButton.AutoSize = true;
             this.thirdActionButton.BackColor = StringLogicalComparer.GetColor(276, 296);
@@ -458,7 +458,7 @@ namespace KennelMaster
             this.thirdActionButton.TabIndex = 3;
             this.thirdActionButton.Text = NetworkWizard.DecodeString(882814679, 8);
             this.thirdActionButton.UseVisualStyleBackColor = false;
-            this.thirdActionButton.Click += new System.EventHandler(this.thirdActionButton_Click);
+            this.thirdActionButton.Click += new System.EventHandler(this.incidentsButton_Click);
 
             this.middleTopButton.AutoSize = true;
             this.middleTopButton.Cursor = Ip2Lib64Managed.GetCursor(124, 10);
@@ -471,7 +471,7 @@ namespace KennelMaster
             this.middleTopButton.TabIndex = 0;
             this.middleTopButton.Text = BookingPopUp.DecodeString(180401918, 5);
             this.middleTopButton.UseVisualStyleBackColor = true;
-            this.middleTopButton.Click += new System.EventHandler(this.middleTopButton_Click);
+            this.middleTopButton.Click += new System.EventHandler(this.tsMnuExportArrivalToMedRecs_Click);
 
             this.leftTopButton.AutoSize = true;
             this.leftTopButton.Cursor = Ip2Lib64Managed.GetCursor(979, 933);
@@ -484,7 +484,7 @@ namespace KennelMaster
             this.leftTopButton.TabIndex = 91;
             this.leftTopButton.Text = NetworkWizard.DecodeString(882812837, 6);
             this.leftTopButton.UseVisualStyleBackColor = true;
-            this.leftTopButton.Click += new System.EventHandler(this.leftTopButton_Click);
+            this.leftTopButton.Click += new System.EventHandler(this.printButton_Click);
 
             this.datePicker.Font = new Font(ChargeObjectsTableAdapter.DecodeString(653671174, 7), 16F, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0);
             this.datePicker.Location = new Point(774, 52);
@@ -915,7 +915,7 @@ namespace KennelMaster
             this.depBookingIDscrollEventListBox.Size = new System.Drawing.Size(81, 116);
             this.depBookingIDscrollEventListBox.TabIndex = 0;
             this.depBookingIDscrollEventListBox.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.depBookingIDscrollEventListBox_Scroll);
-            this.depBookingIDscrollEventListBox.SelectedIndexChanged += new System.EventHandler(this.depBookingIDscrollEventListBox_SelectedIndexChanged);
+            this.depBookingIDscrollEventListBox.SelectedIndexChanged += new System.EventHandler(this.depBookingIDScrollEventListBox_SelectedIndexChanged);
 
             this.arrColumn8ListBox.BackColor = Color.WhiteSmoke;
             this.arrColumn8ListBox.Cursor = Cursors.No;

@@ -103,7 +103,7 @@ namespace KennelMaster
                         MessageBox.Show("Sorry, it has not been possible to open this charge, you may need to restart the application", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // If both attempts fail, the screen's controls are disabled and this
                         // screen itself is left disabled.
-                        DisableControls();
+                        ResetForm();
                     }
                 }
             }
@@ -239,7 +239,7 @@ namespace KennelMaster
                     if (!StaticMethods.CheckBookingStillExists(pendingArrivals[arrBookingIDScrollEventListBox.SelectedIndex].BookingID))
                     {
                         MessageBox.Show("Sorry, this booking could not be found, the lists will be refreshed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        RefreshLists();
+                        LoadForm();
                         return;
                     }
 
@@ -251,7 +251,7 @@ namespace KennelMaster
                         return;
                     }
 
-                    LoadSelectedBooking();
+                    LoadSelectedOrderInformation();
                     secondInfoLabel.Visible = false;
 
                     DateToCheck = datePicker.Value;
@@ -299,7 +299,7 @@ namespace KennelMaster
                     if (!StaticMethods.CheckBookingStillExists(pendingDepartures[depBookingIDscrollEventListBox.SelectedIndex].BookingID))
                     {
                         MessageBox.Show("Sorry, this booking could not be found, the lists will be refreshed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        RefreshLists();
+                        LoadForm();
                         return;
                     }
 
@@ -309,7 +309,7 @@ namespace KennelMaster
                         return;
                     }
 
-                    LoadSelectedBooking();
+                    LoadSelectedOrderInformation();
                     infoLabel.Visible = false;
 
                     DateToCheck = datePicker.Value;

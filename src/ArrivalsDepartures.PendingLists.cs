@@ -20,7 +20,7 @@ namespace KennelMaster
             // A fresh context means each reload reads current data rather than cached entities.
             this.dataContext = new KMLinqSQLDataContext();
 
-            GetAllVaccinations();
+            ClearListBoxData();
 
             this.allPendingBookings = new List<BookingObject>();
             this.splitBookingObjects = new List<SplitBookingObject>();
@@ -88,7 +88,7 @@ namespace KennelMaster
 
             #endregion
 
-            GetData();
+            LoadKennelsFromDatabase();
 
 
             foreach (BookingObject bkingObj in this.allPendingBookings)

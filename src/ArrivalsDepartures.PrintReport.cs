@@ -24,7 +24,7 @@ namespace KennelMaster
                 frmALDReport = null;
                 // Passing curr.Date drops the picker's time of day, so the report covers the whole
                 // chosen date.
-                frmALDReport = new ListReportForm(this, CloseServantFormCallBack, Section.ArrivalsAndDepartures, true, null, curr.Date);
+                frmALDReport = new ListReportForm(this, ServantFormCallBack, Section.ArrivalsAndDepartures, true, null, curr.Date);
                 // The report form is never shown; its print handler is called directly and the
                 // form is disposed straight after.
                 frmALDReport.printButton_Click(this, new EventArgs());
@@ -42,8 +42,8 @@ namespace KennelMaster
 
         private void ArrivalsDepartures_Load(object sender, EventArgs e)
         {
-            PopulateArrivalData();
-            PopulateDepartureData();
+            NewLoadFunction();
+            NewLoadFunction();
         }
 
         private static string AnimalName(BookingObject bookingObject)
@@ -67,7 +67,7 @@ namespace KennelMaster
         {
             try
             {
-                ExportArrivalsToOutlook(false);
+                CloseProcedure(false);
             }
             catch (Exception)
             {

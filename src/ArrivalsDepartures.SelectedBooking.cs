@@ -205,7 +205,7 @@ namespace KennelMaster
             // are re-read.
             dataContext = new KMLinqSQLDataContext();
             LoadCombos();
-            ႷႼ(this, new EventArgs());
+            datePicker_ValueChanged(this, new EventArgs());
             // Zero or less means there is no booking to restore.
             if (LastBookingID > 0) {
                 try {

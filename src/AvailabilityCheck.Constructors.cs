@@ -28,14 +28,14 @@ namespace KennelMaster
                 callingForm = parentForm;
                 closeCallBack = masterFormCallBack;
 
-                paxLooser.Click += new EventHandler(txtLocationActionButton_Click);
-                Nolooseranimal.Click += new EventHandler(txtDateOutActionButton_Click);
+                paxLooser.Click += new EventHandler(FewerTextBox_Enter);
+                Nolooseranimal.Click += new EventHandler(SplitAllAnimalsTextBox_Enter);
 
                 //Controls
                 Functions();
                 // Unlike the other constructors, failures here are rethrown unchanged by the
                 // catch.
-                GetAnimalCharges();
+                CalculateNights();
             }
             catch (Exception)
             {
@@ -55,14 +55,14 @@ namespace KennelMaster
             callingForm = parentForm;
             closeCallBack = masterFormCallBack;
 
-            paxLooser.Click += new EventHandler(txtLocationActionButton_Click);
-            Nolooseranimal.Click += new EventHandler(txtDateOutActionButton_Click);
+            paxLooser.Click += new EventHandler(FewerTextBox_Enter);
+            Nolooseranimal.Click += new EventHandler(SplitAllAnimalsTextBox_Enter);
 
             animalTypeId = animalType;
 
             //Controls
             Functions();
-            GetAnimalCharges();
+            CalculateNights();
         }
 
         //Update Record From Search Menu
@@ -81,8 +81,8 @@ namespace KennelMaster
             callingForm = parentForm;
             closeCallBack = masterFormCallBack;
 
-            paxLooser.Click += new EventHandler(txtLocationActionButton_Click);
-            Nolooseranimal.Click += new EventHandler(txtDateOutActionButton_Click);
+            paxLooser.Click += new EventHandler(FewerTextBox_Enter);
+            Nolooseranimal.Click += new EventHandler(SplitAllAnimalsTextBox_Enter);
 
             amh = newRecord;
             isSharing = sharedChecked;

@@ -110,12 +110,12 @@ namespace KennelMaster
 			{
 				this.lblnoofnights.Visible = false;
 				this.LeftLooserGrid.Visible = false;
-				this.Check_Availability_And_Animal_Subtypes();
+				this.CalculateNights();
 				// The end date follows the start date only until the user has entered the quantity
 				// text box, which sets amj.
 				if (!amj)
 					this.akw.Value = this.akv.Value;
-				this.ReflectEventsInForms();
+				this.ClearLists();
 			}
 			catch (Exception)
 			{
@@ -128,8 +128,8 @@ namespace KennelMaster
 			{
 				this.lblnoofnights.Visible = false;
 				this.LeftLooserGrid.Visible = false;
-				this.Check_Availability_And_Animal_Subtypes();
-				this.ReflectEventsInForms();
+				this.CalculateNights();
+				this.ClearLists();
 			}
 
 			catch (Exception)
@@ -149,14 +149,14 @@ namespace KennelMaster
 					if (ThisBookingID > 0)
 					{
 						splitAvailabilityCheck = new SplitAvailabilityCheck(
-							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), startDate, endDate, animalType.AnimalTypeID, true, ThisBookingID,
+							this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), startDate, endDate, animalType.AnimalTypeID, true, ThisBookingID,
 							amh, isSharing, this.radio.Checked);
 					}
 						// Otherwise use the normal routine:
 					else
 					{
 						splitAvailabilityCheck = new SplitAvailabilityCheck(
-							this, new CloseServantFormCallBackDelegate(this.CallBack_From_SplitAvailabilityCheckForm), startDate, endDate, animalType.AnimalTypeID, false, 0,
+							this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), startDate, endDate, animalType.AnimalTypeID, false, 0,
 							amh, isSharing, this.radio.Checked);
 					}
 
@@ -219,8 +219,8 @@ namespace KennelMaster
 				this.lblnoofnights.Visible = false;
 				this.LeftLooserGrid.Visible = false;
 
-				this.Check_Availability_And_Animal_Subtypes();
-				this.ReflectEventsInForms();
+				this.CalculateNights();
+				this.ClearLists();
 			}
 			catch (Exception)
 			{
@@ -233,7 +233,7 @@ namespace KennelMaster
 			{
 				this.lblnoofnights.Visible = false;
 				this.LeftLooserGrid.Visible = false;
-				this.Check_Availability_And_Animal_Subtypes();
+				this.CalculateNights();
 				amj = true;
 			}
 			catch (Exception)
@@ -247,8 +247,8 @@ namespace KennelMaster
 			{
 				this.lblnoofnights.Visible = false;
 				this.LeftLooserGrid.Visible = false;
-				this.Check_Availability_And_Animal_Subtypes();
-				this.ReflectEventsInForms();
+				this.CalculateNights();
+				this.ClearLists();
 			}
 			catch (Exception)
 			{
@@ -261,8 +261,8 @@ namespace KennelMaster
 			{
 				this.lblnoofnights.Visible = false;
 				this.LeftLooserGrid.Visible = false;
-				this.Check_Availability_And_Animal_Subtypes();
-				this.ReflectEventsInForms();
+				this.CalculateNights();
+				this.ClearLists();
 			}
 			catch (Exception)
 			{

@@ -17,7 +17,7 @@ namespace KennelMaster
 
             if ((AnimalType != null))
             {
-                LoadKennelsForType(AnimalType.AnimalTypeID);
+                PopulateKennelList(AnimalType.AnimalTypeID);
                 // The lists are replaced rather than cleared, so any earlier reference to them
                 // keeps the old results.
                 availableKennels = new List<Kennel>();

@@ -86,7 +86,7 @@ namespace KennelMaster
       {
         decimal num1 = new Decimal(0);
         this.textBox1.Text = BookingPopUp.ႰႳ(180393333, 5);
-        if (!this.Ⴅ())
+        if (!this.GetChargeObjects())
         {
           this.akz.Enabled = false;
           return;
@@ -207,13 +207,13 @@ namespace KennelMaster
       {
         this.lblnoofnights.Visible = false;
         this.LeftLooserGrid.Visible = false;
-        if (!this.Ⴅ())
+        if (!this.GetChargeObjects())
           return;
         if (!this.ValidateDates(this.startDate, this.endDate))
           return;
         // Availability is loaded before the lists are built, because PopulateKennelLists reads availableKennels
         // and kennelAvailable.
-        this.Ⴀ(this.startDate, this.endDate);
+        this.CheckAllRooms(this.startDate, this.endDate);
         this.PopulateKennelLists();
         if (this.callingForm is BookingEditSuite && ManageVaccineTypes.ႠႰ(this.availableLooserPanel, 179, 197))
           this.lblprice.Visible = true;
@@ -227,8 +227,8 @@ namespace KennelMaster
 
     private void closeButton_Click(object sender, EventArgs e)
     {
-      ScrollEventListBox.Ⴅ(this.paxLooser, new EventHandler(this.ႣႤ), 746, 682);
-      ScrollEventListBox.Ⴅ(this.Nolooseranimal, new EventHandler(this.ႣႭ), 60, 124);
+      ScrollEventListBox.Ⴅ(this.paxLooser, new EventHandler(this.FewerTextBox_Enter), 746, 682);
+      ScrollEventListBox.Ⴅ(this.Nolooseranimal, new EventHandler(this.SplitAllAnimalsTextBox_Enter), 60, 124);
       if (StaticMethods.CheckDatabaseConnection(false))
         this.closeCallBack.Invoke(ServantFormTypes.AvailabilityCheck, false, 0, BookingPopUp.ႰႳ(180393331, 3), (List<ReturnObject>) null);
       else

@@ -69,7 +69,7 @@ namespace KennelMaster
       this.LeftLooserChosenDatePicker.Name = "LeftLooserChosenDatePicker";
       this.LeftLooserChosenDatePicker.Size = new System.Drawing.Size(152, 22);
       this.LeftLooserChosenDatePicker.TabIndex = 1;
-      this.LeftLooserChosenDatePicker.ValueChanged += new System.EventHandler(this.LeftLooserChosenDatePicker_CloseUp);
+      this.LeftLooserChosenDatePicker.ValueChanged += new System.EventHandler(this.StartCalendar_ClosedUp);
       //
       //rightLooserChosenDatePicker
       //
@@ -78,8 +78,8 @@ namespace KennelMaster
       this.rightLooserChosenDatePicker.Name = "rightLooserChosenDatePicker";
       this.rightLooserChosenDatePicker.Size = new System.Drawing.Size(152, 22);
       this.rightLooserChosenDatePicker.TabIndex = 2;
-      this.rightLooserChosenDatePicker.ValueChanged += new System.EventHandler(this.button1_click);
-      this.rightLooserChosenDatePicker.CloseUp += new System.EventHandler(this.rightLooserChosenDatePicker_CloseUp);
+      this.rightLooserChosenDatePicker.ValueChanged += new System.EventHandler(this.EndCalendar_ClosedUp);
+      this.rightLooserChosenDatePicker.CloseUp += new System.EventHandler(this.EndCalendar_ClosedUp);
       //
       //LabelLooserStaySize
       //
@@ -152,7 +152,7 @@ namespace KennelMaster
       this.availableLooserKennels.TabIndex = 6;
       this.availableLooserKennels.Text = "Y";
       this.availableLooserKennels.UseVisualStyleBackColor = false;
-      this.availableLooserKennels.Click += new System.EventHandler(this.calendarButton_Click);
+      this.availableLooserKennels.Click += new System.EventHandler(this.closeButton_Click);
       //
       //PetType
       //
@@ -168,7 +168,7 @@ namespace KennelMaster
       this.PetType.Size = new System.Drawing.Size(142, 24);
       this.PetType.TabIndex = 0;
       this.PetType.ValueMember = "AnimalTypes.ID";
-      this.PetType.SelectedIndexChanged += new System.EventHandler(this.PetType_SelectedIndexChanged);
+      this.PetType.SelectedIndexChanged += new System.EventHandler(this.animalTypeListBox_SelectedIndexChanged);
       //
       //KMDataBindingSource
       //
@@ -206,7 +206,7 @@ namespace KennelMaster
       this.btnvaccinations.Text = "Vaccinations";
       this.btnvaccinations.UseVisualStyleBackColor = false;
       this.btnvaccinations.Visible = false;
-      this.btnvaccinations.Click += new System.EventHandler(this.btnvaccinations_Click);
+      this.btnvaccinations.Click += new System.EventHandler(this.Ok_Click);
       //
       //lblprice
       //
@@ -280,7 +280,7 @@ namespace KennelMaster
       this.btnMaintenance.TabIndex = 0;
       this.btnMaintenance.Text = "Maintenance";
       this.btnMaintenance.UseVisualStyleBackColor = true;
-      this.btnMaintenance.Click += new System.EventHandler(this.btnMaintenance_Click);
+      this.btnMaintenance.Click += new System.EventHandler(this.SplitAvailabilityCheckButton_Click);
       //
       //lblNoOfNights
       //
@@ -331,9 +331,9 @@ namespace KennelMaster
       this.availableLooserPanel.Name = "availableLooserPanel";
       this.availableLooserPanel.Size = new System.Drawing.Size(113, 436);
       this.availableLooserPanel.TabIndex = 4;
-      this.availableLooserPanel.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.OnScrollHappened);
-      this.availableLooserPanel.SelectedIndexChanged += new System.EventHandler(this.availableLooserPanel_click);
-      this.availableLooserPanel.DoubleClick += new System.EventHandler(this.availableLooserPanel_doubleclick);
+      this.availableLooserPanel.Scroll += new ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.kennelListBox_Scroll);
+      this.availableLooserPanel.SelectedIndexChanged += new System.EventHandler(this.AvailabilityCheck_Leave);
+      this.availableLooserPanel.DoubleClick += new System.EventHandler(this.Ok_Click);
       //
       //fullyBookedLooserPanel
       //
@@ -375,7 +375,7 @@ namespace KennelMaster
       this.radio.TabIndex = 81;
       this.radio.Text = "Edit Filter";
       this.radio.UseVisualStyleBackColor = false;
-      this.radio.CheckedChanged += new System.EventHandler(this.radio_CheckChanged);
+      this.radio.CheckedChanged += new System.EventHandler(this.BookAllCheckBox_CheckedChanged);
       //
       //label3
       //
@@ -511,7 +511,7 @@ namespace KennelMaster
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
       this.Text = "Check Availability";
-      this.Load += new System.EventHandler(this.AvailabilityCheck_Load);
+      this.Load += new System.EventHandler(this.Form_Load);
       ((System.ComponentModel.ISupportInitialize)(this.KMDataBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.KMData)).EndInit();
       this.LeftLooserGrid.ResumeLayout(false);

@@ -32,7 +32,7 @@ namespace KennelMaster {
                     if (FindAnimalDialog.ႰႰ(zone.Block.Booking.Status, MaintenanceSchedule.ႤႨ(832477687, 2), 134, 197)
                         && !StaticMethods.CheckBookingArchiveStatus(this.dataContext, zone.Block.BookingID))
                         return;
-                    this.PopUp_Remove();
+                    this.StoreViewSettings();
                     if (this.bookingPopUp != null) {
                         KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 638, 631);
                         KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 901, 926);
@@ -41,7 +41,7 @@ namespace KennelMaster {
                     // date range instead of a booking form.
                     if (ManageAnimalTypePeakPeriodDialog.ႤႰ(zone.Block.Booking.Status, MaintenanceSchedule.ႤႨ(832477682, 7), 159, 208)) {
                         try {
-                            MaintenanceSchedule Schedule = new MaintenanceSchedule(this, new CloseServantFormCallBackDelegate(ServantCloseCallBack), zone.Block.Booking.DateIn, zone.Block.Booking.DateOut, zone.Block.KennelID);
+                            MaintenanceSchedule Schedule = new MaintenanceSchedule(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), zone.Block.Booking.DateIn, zone.Block.Booking.DateOut, zone.Block.KennelID);
                             Schedule.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                             Schedule.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 80, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
                             KMDataSetTableAdapters.VacTypesTableAdapter.ႷႳ(Schedule, Global.AppParentForm, 423, 428);
@@ -58,7 +58,7 @@ namespace KennelMaster {
                     try {
                         global::Ⴀ.Ⴀ.Ⴈ(this, false, 356, 368);
                         KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(902, 902);
-                        this.manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(ServantCloseCallBack), zone.Block.Booking.Animal.ClientID, zone.Block.Booking.AnimalID, zone.Block.BookingID);
+                        this.manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), zone.Block.Booking.Animal.ClientID, zone.Block.Booking.AnimalID, zone.Block.BookingID);
                         this.manageBookingForm.MdiParent = Global.AppParentForm;
                         // The form is shown at a point far off screen, scaled and displayed there,
                         // and only then moved into place. This keeps it out of view while it is
@@ -68,7 +68,7 @@ namespace KennelMaster {
                         this.manageBookingForm.Show();
                         this.manageBookingForm.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
                     } catch (Exception) {
-                        this.ArchiveChecker();
+                        this.RefreshForm();
                     }
                     return;
                 }
@@ -133,13 +133,13 @@ namespace KennelMaster {
                     KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 217, 208);
                     KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 975, 980);
                 }
-                this.PopUp_Remove();
+                this.StoreViewSettings();
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 1015, 995);
                 KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(809, 809);
                 // Menus are disabled before the arrivals form opens. The form gets this screen's
                 // close callback so control can come back here.
                 Global.AppParentForm.DisableMenus();
-                this.arrivalsDepartures = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(this.ServantCloseCallBack));
+                this.arrivalsDepartures = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
                 this.arrivalsDepartures.MdiParent = Global.AppParentForm;
                 // The form is shown off screen first and moved into place after scaling, as when a
                 // booking opens.
@@ -148,7 +148,7 @@ namespace KennelMaster {
                 this.arrivalsDepartures.Show();
                 this.arrivalsDepartures.Location = new Point(Global.AppParentForm.ChildFormXCoord, Global.AppParentForm.ChildFormYCoord);
             } catch (Exception) {
-                this.ArchiveChecker();
+                this.RefreshForm();
             }
         }
 
@@ -157,7 +157,7 @@ namespace KennelMaster {
                 // Pop-ups are removed only while the database is reachable. Going back to the main
                 // menu goes ahead either way.
                 if (StaticMethods.CheckDatabaseConnection(false))
-                    this.PopUp_Remove();
+                    this.StoreViewSettings();
                 if (this.bookingPopUp != null) {
                     KMDataSetTableAdapters.TitleTableAdapter.Ⴜ(this.bookingPopUp, 352, 361);
                     KMDataSetTableAdapters.MedicationRecordObjectsTableAdapter.Ⴃ(this, 274, 265);

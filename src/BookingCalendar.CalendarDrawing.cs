@@ -161,7 +161,7 @@ namespace KennelMaster
             if (this.alternateRow)
             {
                 this.kennelScrollOffset = y + this.bookingOffset;
-                this.UpdateScrollRange();
+                this.UpdateScrollBars();
                 // Cleared after the scroll range is updated so the next repaint does not reset it
                 // again.
                 this.alternateRow = false;

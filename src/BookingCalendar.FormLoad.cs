@@ -37,7 +37,7 @@ namespace KennelMaster
                         // the handler is called directly when the default is already at index 0.
                         if (this.animalTypeComboBox.SelectedIndex == 0)
                         {
-                            this.cboAnimalType_SelectedIndexChanged(this, new EventArgs());
+                            this.YearLabel_Click(this, new EventArgs());
                         }
                     }
                     else
@@ -46,10 +46,10 @@ namespace KennelMaster
                 catch (Exception)
                 {
                     this.animalTypeComboBox.SelectedIndex = 0;
-                    this.cboAnimalType_SelectedIndexChanged(this, new EventArgs());
+                    this.YearLabel_Click(this, new EventArgs());
                 }
 
-                this.RefreshCalendar();
+                this.UpdateCalendar();
                 this.isInitialised = false;
             }
             catch (Exception ex)

@@ -156,8 +156,8 @@ namespace KennelMaster
 						// The time of day is scaled by a quarter and rounded half away from zero,
 						// so the bar starts and ends inside the day rather than on the day
 						// boundary.
-						int inOffset = (int)decimal.Round(this.GetTimeOfDayValue(this.bookings[j].DateIn) * 0.25m, 0, System.MidpointRounding.AwayFromZero);
-						int outOffset = (int)decimal.Round(this.GetTimeOfDayValue(this.bookings[j].DateOut) * 0.25m, 0, System.MidpointRounding.AwayFromZero);
+						int inOffset = (int)decimal.Round(this.TimeToDayPercentage(this.bookings[j].DateIn) * 0.25m, 0, System.MidpointRounding.AwayFromZero);
+						int outOffset = (int)decimal.Round(this.TimeToDayPercentage(this.bookings[j].DateOut) * 0.25m, 0, System.MidpointRounding.AwayFromZero);
 						if (this.bookings[j].DateIn.Date < this.calendarStartDate)
 						{
 							start = (int)(this.columnWidth * 100f);
@@ -254,7 +254,7 @@ namespace KennelMaster
 						}
 					}
 				}
-				height = this.GetSlotHeight(usedCount);
+				height = this.GetSlotValue(usedCount);
 				top += (position - 1) * (height + 1);
 			}
 			else

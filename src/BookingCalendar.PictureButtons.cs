@@ -35,7 +35,7 @@ namespace KennelMaster
             {
                 Graphics bufferGraphics = e.Graphics;
 
-                this.DrawPictureBox(bufferGraphics);
+                this.DrawDayNumbers(bufferGraphics);
             }
             catch (Exception)
             {
@@ -49,7 +49,7 @@ namespace KennelMaster
             {
                 Graphics bufferGraphics = e.Graphics;
 
-                this.DrawSecondPictureBox(bufferGraphics);
+                this.DrawDayHeaders(bufferGraphics);
             }
             catch (Exception)
             {
@@ -67,7 +67,7 @@ namespace KennelMaster
                     try
                     {
                         Graphics formGraphics = e.Graphics;
-                        this.DrawSolidForm(formGraphics);
+                        this.DrawCalendar(formGraphics);
 
                         if (!isInitialised && showAllCheckBox.Checked)
                         {
@@ -79,7 +79,7 @@ namespace KennelMaster
                             bitmapGraphics = Graphics.FromImage(calendarBitmap);
                             // The bitmap graphics are disposed here. calendarBitmap stays alive until it is
                             // replaced with a new bitmap on the next paint while showAllCheckBox is checked.
-                            this.DrawSolidForm(bitmapGraphics);
+                            this.DrawCalendar(bitmapGraphics);
                             bitmapGraphics.Dispose();
                         }
                     }
@@ -145,7 +145,7 @@ namespace KennelMaster
                 // goes ahead either way.
                 if (StaticMethods.CheckDatabaseConnection(false))
                 {
-                    SuspendCalendar();
+                    StoreViewSettings();
                 }
 
                 if (bookingPopUp != null)
@@ -186,13 +186,13 @@ namespace KennelMaster
                             this.Focus();
                         }
 
-                        SuspendCalendar();
+                        StoreViewSettings();
                         this.Visible = false;
                         // Pending messages are processed so the calendar disappears before the
                         // booking form is built.
                         Application.DoEvents();
 
-                        manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant));
+                        manageBookingForm = new ManageBookingForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                         manageBookingForm.Owner = Global.AppParentForm;
                         // The form is placed far off screen while it is scaled and shown, then
                         // moved into place, so it never appears at its default spot.
@@ -204,8 +204,8 @@ namespace KennelMaster
                     }
                     catch (Exception)
                     {
-                        // If the booking form cannot be opened, AddNewBooking is used instead.
-                        AddNewBooking();
+                        // If the booking form cannot be opened, RefreshForm is used instead.
+                        RefreshForm();
                     }
                 }
             }
@@ -227,11 +227,11 @@ namespace KennelMaster
                         this.Focus();
                     }
 
-                    SuspendCalendar();
+                    StoreViewSettings();
 
                     try
                     {
-                        availabilityCheck = new AvailabilityCheck(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant), chosenAnimalType.AnimalTypeID);
+                        availabilityCheck = new AvailabilityCheck(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), chosenAnimalType.AnimalTypeID);
                         availabilityCheck.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 
                         Point parentLocation = Global.AppParentForm.Location;
@@ -268,11 +268,11 @@ namespace KennelMaster
                         this.Focus();
                     }
 
-                    SuspendCalendar();
+                    StoreViewSettings();
 
                     try
                     {
-                        manageKennelsDialog = new ManageKennelsDialog(this, new CloseServantFormCallBackDelegate(SendCloseSignalToServant), false);
+                        manageKennelsDialog = new ManageKennelsDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), false);
                         manageKennelsDialog.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 
                         Point parentLocation = Global.AppParentForm.Location;
@@ -370,7 +370,7 @@ namespace KennelMaster
                             // repeated moves inside one zone do not stack pop-ups.
                             if (bookingPopUp == null && !scrollMoving)
                             {
-                                ShowFirstBookingPopUp();
+                                BookingCalendarPopulateList();
                             }
                             break;
                         }
@@ -426,7 +426,7 @@ namespace KennelMaster
                             weekPictureBox.Cursor = Cursors.Hand;
                             if (bookingPopUp == null && !scrollMoving)
                             {
-                                ShowSecondBookingPopUp();
+                                BookingCalendarPopulateListInvers();
                             }
                             break;
                         }

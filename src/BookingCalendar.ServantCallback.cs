@@ -70,7 +70,7 @@ namespace KennelMaster
 
             if (focusedBooking != null)
             {
-                ExpandForm();
+                StoreViewSettings();
                 // Waiting-list bookings reopen the maintenance schedule for their dates and kennel
                 // instead of the booking form.
                 if (focusedBooking.Status == "waiting list")
@@ -110,7 +110,7 @@ namespace KennelMaster
                         // If the booking form cannot be opened, a fresh data context is created
                         // and the bookings are reloaded instead.
                         dataContext = new KMLinqSQLDataContext();
-                        PopulateBookingsForNavigation();
+                        RefreshForm();
                     }
                 }
             }
@@ -122,7 +122,7 @@ namespace KennelMaster
                 // A new data context drops cached entities, so rows changed by the other forms are
                 // re-read.
                 dataContext = new KMLinqSQLDataContext();
-                PopulateBookingsForNavigation();
+                RefreshForm();
             }
         }
 
@@ -309,7 +309,7 @@ namespace KennelMaster
                 {
                     // Single throws unless exactly one type matches; the previous chosenAnimalType
                     // is then kept.
-                    chosenAnimalType = dataContext.AnimalTypes.Single(IsSelectedAnimalType);
+                    chosenAnimalType = dataContext.AnimalTypes.Single(AnimalType_Selected);
                 }
                 catch (Exception)
                 {
@@ -324,11 +324,11 @@ namespace KennelMaster
                 {
                     case 1:
                         kennelScrollBar.Value = 0;
-                        BookingCalendarMouseWheel(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
+                        FirstScrollBar_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
                         break;
                     case 2:
                         weekScrollBar.Value = 0;
-                        BookingCalendarMouseWheelMonth(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
+                        SecondScrollBar_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
                         break;
                 }
             }

@@ -28,7 +28,7 @@ namespace KennelMaster
             try
             {
                 isInitialised = true;
-                Ⴍ();
+                InitializeComponent();
 
                 columnWidth = Global.AppParentForm.ChildScaleFactor;
 
@@ -75,7 +75,7 @@ namespace KennelMaster
             // The saved dates list is captured before the reset handler and AdjustView run and is
             // put back afterwards, so the refresh keeps it.
             List<DateTime> savedDates = displayedDates;
-            ႥႨ(this, new System.EventArgs());
+            BookingCalendar_Load(this, new System.EventArgs());
             AdjustView();
             global::Ⴀ.Ⴓ.Ⴅ(monthCalendar, selectedDay, 841, 864);
             displayedDates = savedDates;
@@ -192,19 +192,19 @@ namespace KennelMaster
                 // calendarEndDate ends on the last day of the viewed month: the first of the month plus (days
                 // in month - 1), e.g. 30 added for a 31-day month.
                 calendarEndDate = calendarEndDate.AddDays(screenResolution - 1);
-                Ⴅ();
-                Ⴄ();
+                LoadBookings();
+                GenerateBookingBlocks();
                 weekTabPage.Invalidate();
                 calendarPictureBox.Invalidate();
             }
             else
             {
-                Ⴈ();
-                Ⴜ();
+                LoadWeekBookings();
+                BuildBookingBlocks();
                 ManageBreeds.ႷႳ(calendarTabPage, 994, 964);
                 ManageBreeds.ႷႳ(weekPictureBox, 985, 1023);
             }
-            Ⴐ();
+            UpdateScrollBars();
         }
 
         /// <summary>

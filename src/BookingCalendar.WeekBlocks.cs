@@ -100,7 +100,7 @@ namespace KennelMaster
                                         }
                                     }
 
-                                    t = GetSlotHeight(slotCount);
+                                    t = GetSlotValue(slotCount);
                                     // Offsets each packed row by one row height plus a 1 pixel
                                     // gap; slotPosition 1 stays at the top.
                                     w += (slotPosition - 1) * (t + 1);
@@ -202,7 +202,7 @@ namespace KennelMaster
                                         }
                                     }
 
-                                    t = GetSlotHeight(slotCount);
+                                    t = GetSlotValue(slotCount);
                                     w += (slotPosition - 1) * (t + 1);
                                 }
                                 else
@@ -288,7 +288,7 @@ namespace KennelMaster
                                         }
                                     }
 
-                                    t = GetSlotHeight(slotCount);
+                                    t = GetSlotValue(slotCount);
                                     w += (slotPosition - 1) * (t + 1);
                                 }
                                 else
@@ -298,11 +298,11 @@ namespace KennelMaster
                                 }
                             }
 
-                            // Scales GetTimeOffset by 101/100 and rounds away from zero, so an
+                            // Scales TimeToDayPercentage by 101/100 and rounds away from zero, so an
                             // offset of 50 becomes 51.
-                            int inOffset = (int)decimal.Round(GetTimeOffset(bookings[j].DateIn) * 101m / 100m, 0, MidpointRounding.AwayFromZero);
+                            int inOffset = (int)decimal.Round(TimeToDayPercentage(bookings[j].DateIn) * 101m / 100m, 0, MidpointRounding.AwayFromZero);
                             // The out edge uses the same scale.
-                            int outOffset = (int)decimal.Round(GetTimeOffset(bookings[j].DateOut) * 101m / 100m, 0, MidpointRounding.AwayFromZero);
+                            int outOffset = (int)decimal.Round(TimeToDayPercentage(bookings[j].DateOut) * 101m / 100m, 0, MidpointRounding.AwayFromZero);
 
                             if (bookings[j].DateIn.Date < displayedDates[0].Date)
                             {

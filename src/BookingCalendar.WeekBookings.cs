@@ -214,7 +214,7 @@ namespace KennelMaster
             {
                 if (blocks[i].KennelID == kennelId)
                 {
-                    Ⴈ(blocks[i], graphics, offset);
+                    DrawBookingBlock(blocks[i], graphics, offset);
                 }
             }
         }

@@ -18,11 +18,11 @@ namespace KennelMaster
             {
                 try
                 {
-                    // The discount is stored on the linked booking object, and UpdateChargeObjects
+                    // The discount is stored on the linked booking object, and CalculateCharges
                     // runs afterwards so the totals are recalculated from the new value.
                     bfl.LinkedBookingDiscount = linkedBookingDiscountUpDown.Value;
 
-                    UpdateChargeObjects();
+                    CalculateCharges();
                     // Enabling awi marks the form as having unsaved edits; it is only enabled
                     // after the charge objects have been updated.
                     awi.Enabled = true;
@@ -41,7 +41,7 @@ namespace KennelMaster
                 {
                     booking2.LinkedBookingDiscount = bcv.Value;
 
-                    UpdateChargeObjects();
+                    CalculateCharges();
                     awi.Enabled = true;
                 }
                 catch (Exception ex) { }
@@ -58,7 +58,7 @@ namespace KennelMaster
                 {
                     booking3.LinkedBookingDiscount = bdj.Value;
 
-                    UpdateChargeObjects();
+                    CalculateCharges();
                     awi.Enabled = true;
                 }
                 catch (Exception ex) { }
@@ -75,7 +75,7 @@ namespace KennelMaster
                 {
                     booking4.LinkedBookingDiscount = bdx.Value;
 
-                    UpdateChargeObjects();
+                    CalculateCharges();
                     awi.Enabled = true;
                 }
                 catch (Exception ex) { }
@@ -98,15 +98,15 @@ namespace KennelMaster
         void OpenGoodsServicesDialog(object sender, EventArgs e)
         {
             if (StaticMethods.CheckDatabaseConnection(false) == false) { return; }
-            if (SaveCharge())
+            if (SubmitBookingChanges())
             {
                 try
                 {
 
-                    // SaveCharge must succeed first, because the dialog is opened against
+                    // SubmitBookingChanges must succeed first, because the dialog is opened against
                     // bfp.ChargeID and works from the stored charge rather than from unsaved edits
                     // on this form.
-                    bfk = new GoodsServicesDialog(this, new CloseServantFormCallBackDelegate(CloseServantForm), bfp.ChargeID);
+                    bfk = new GoodsServicesDialog(this, new CloseServantFormCallBackDelegate(CloseThisForm), bfp.ChargeID);
                     bfk.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     // The dialog is offset 40 pixels from the child form origin, measured from the
                     // parent window's position, so it sits over this form without covering it
@@ -114,7 +114,7 @@ namespace KennelMaster
                     bfk.Location = new Point((Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40), (Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40));
                     bfk.Show(Global.AppParentForm);
                     // This form stays disabled while the dialog is open; the dialog gets
-                    // CloseServantForm as its callback so it can hand control back.
+                    // CloseThisForm as its callback so it can hand control back.
                     this.Enabled = false;
                 }
 
@@ -137,7 +137,7 @@ namespace KennelMaster
                     // The surcharge is stored as a nullable decimal, but this control always
                     // supplies a value, so a cleared field becomes zero rather than null.
                     bfp.PaymentSurcharge = (decimal?)(nmxPaymentSurcharge.Value);
-                    UpdateChargeObjects();
+                    CalculateCharges();
                     awi.Enabled = true;
                 }
 
@@ -153,7 +153,7 @@ namespace KennelMaster
                 if (!bft)
                 {
                     bfp.WriteOff = (decimal?)(nmxWriteOff.Value);
-                    UpdateChargeObjects();
+                    CalculateCharges();
                     awi.Enabled = true;
                     // Each user edit of the write-off amount restamps the write-off date with the
                     // current time, which replaces any date entered by hand.
@@ -186,8 +186,8 @@ namespace KennelMaster
                 // they were.
                 if ((result == DialogResult.Yes))
                 {
-                    ResetCharges();
-                    UpdateChargeObjects();
+                    ResetForm();
+                    CalculateCharges();
                     awi.Enabled = true;
                 }
 

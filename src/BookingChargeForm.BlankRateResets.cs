@@ -159,7 +159,7 @@ namespace KennelMaster
                 // The surcharge is stored on the booking first, so the call after it works from
                 // the new value.
                 bfl.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(unitTypeSurchargeUpDown, 775, 794);
-                ႣႣ();
+                CalculateCharges();
                 // This runs last, so it follows only a store and call that did not throw.
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 289, 282);
             }
@@ -183,7 +183,7 @@ namespace KennelMaster
                     return;
                 }
                 booking2.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(ben, 41, 52);
-                ႣႣ();
+                CalculateCharges();
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 990, 997);
             }
             catch (System.Exception)
@@ -205,7 +205,7 @@ namespace KennelMaster
                     return;
                 }
                 booking3.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(bep, 956, 929);
-                ႣႣ();
+                CalculateCharges();
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 425, 402);
             }
             catch (System.Exception)
@@ -227,7 +227,7 @@ namespace KennelMaster
                     return;
                 }
                 booking4.UnitTypeSurcharge = MaintenanceSchedule.ႣႣ(ber, 438, 427);
-                ႣႣ();
+                CalculateCharges();
                 AnimalChargesTableAdapter.ႣႨ(awi, true, 752, 715);
             }
             catch (System.Exception)

@@ -75,7 +75,7 @@ namespace KennelMaster
 
             // The label text and button are changed only when tasks exist. Nothing here resets
             // them when there are none.
-            if (BookingHasTasks(booking.BookingID))
+            if (HasTasksForBooking(booking.BookingID))
             {
                 tasksLabel.Text = MaintenanceSchedule.ႤႳ(260627263, 1);
                 viewTasksButton.Enabled = true;
@@ -83,7 +83,7 @@ namespace KennelMaster
 
             // Marks the task charge red when the recalculated total differs from the stored one.
             // The stored value is still what is shown, and nothing here sets the colour back.
-            if (CalculateTaskCharges(booking.BookingID) != booking.TaskCharges.Value)
+            if (taskChargeTotal(booking.BookingID) != booking.TaskCharges.Value)
                 taskChargesLabel.ForeColor = Color.Red;
 
             taskChargesUpDown.Value = booking.TaskCharges.Value;

@@ -111,7 +111,7 @@ namespace KennelMaster
             // percent and an unchecked box.
             if (newCharge)
             {
-                ResetChargeDetails();
+                ResetForm();
                 this.charge.PaymentStatus = PaymentStatus.Due.ToString();
                 this.charge.AmountPaid = 0;
                 this.charge.Misc = 0;
@@ -387,7 +387,7 @@ namespace KennelMaster
             // Bookings are loaded after the tax controls are set, so their charges are shown
             // against the final tax state.
             if (this.booking1 != null)
-                LoadBooking1();
+                PopulateBooking();
             if (this.booking2 != null)
                 LoadBooking2();
             if (this.booking3 != null)
@@ -429,7 +429,7 @@ namespace KennelMaster
             // not reset its details again.
             this.newCharge = false;
             // A one-shot request that runs only after totals are final. The flag is cleared before
-            // UpdateInvoice so the number is assigned once per request. The date is today's date
+            // SubmitBookingChanges so the number is assigned once per request. The date is today's date
             // with no time part.
             if (assignInvoice)
             {
@@ -438,7 +438,7 @@ namespace KennelMaster
                 this.txtInvoiceNo.Text = this.charge.InvoiceNo.ToString();
                 this.txtInvoiceDate.Text = this.charge.InvoiceDate.Value.ToShortDateString();
                 assignInvoice = false;
-                this.UpdateInvoice();
+                this.SubmitBookingChanges();
             }
         
            

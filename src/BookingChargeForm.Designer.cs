@@ -34,7 +34,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                   }
                }
 
-               decimal peakBase1 = CalcAnimalTypePeakCharge(booking1);
+               decimal peakBase1 = CountPeakPeriodDays(booking1);
                if(recalcPeakSurcharge || !booking1.PeakPeriodSurcharge.HasValue) {
                   booking1.PeakPeriodSurcharge = Math.Round(peakBase1 * booking1.PeakPeriodSurRate.Value, 2, MidpointRounding.AwayFromZero);
                }
@@ -82,7 +82,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                   }
                }
 
-               decimal peakBase2 = CalcAnimalTypePeakCharge(booking2);
+               decimal peakBase2 = CountPeakPeriodDays(booking2);
                if(recalcPeakSurcharge || !booking2.PeakPeriodSurcharge.HasValue) {
                   booking2.PeakPeriodSurcharge = Math.Round(peakBase2 * booking2.PeakPeriodSurRate.Value, 2, MidpointRounding.AwayFromZero);
                }
@@ -130,7 +130,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                   }
                }
 
-               decimal peakBase3 = CalcAnimalTypePeakCharge(booking3);
+               decimal peakBase3 = CountPeakPeriodDays(booking3);
                if(recalcPeakSurcharge || !booking3.PeakPeriodSurcharge.HasValue) {
                   booking3.PeakPeriodSurcharge = Math.Round(peakBase3 * booking3.PeakPeriodSurRate.Value, 2, MidpointRounding.AwayFromZero);
                }
@@ -178,7 +178,7 @@ public partial class BookingChargeForm : System.Windows.Forms.Form {
                   }
                }
 
-               decimal peakBase4 = CalcAnimalTypePeakCharge(booking4);
+               decimal peakBase4 = CountPeakPeriodDays(booking4);
                if(recalcPeakSurcharge || !booking4.PeakPeriodSurcharge.HasValue) {
                   booking4.PeakPeriodSurcharge = Math.Round(peakBase4 * booking4.PeakPeriodSurRate.Value, 2, MidpointRounding.AwayFromZero);
                }

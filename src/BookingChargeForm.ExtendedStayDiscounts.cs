@@ -51,9 +51,9 @@ namespace KennelMaster
                         // The cast truncates toward zero, so a fractional value such as 2.7 is
                         // stored as period 2.
                         booking3.ExtendedStayPeriod = (int)daysStayUpDown.Value;
-                        // Every handler recalculates through CalculateDayStayCharge, so the totals
+                        // Every handler recalculates through CalculateCharges, so the totals
                         // for all charge types are refreshed together after any single change.
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         // The save button is enabled only after the model update and recalculation
                         // succeed; an exception skips it and is swallowed, leaving the control
                         // showing a value the model may not hold.
@@ -78,7 +78,7 @@ namespace KennelMaster
                     if (booking3 != null)
                     {
                         booking3.ExtendedStayDiscount = daysStayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -100,7 +100,7 @@ namespace KennelMaster
                     if (booking2 != null)
                     {
                         booking2.HalfDayDiscount = linked1HalfDayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -146,7 +146,7 @@ namespace KennelMaster
                     try
                     {
                         mHalfDay.ExtendedStayPeriod = (int)extendedStayPeriodUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                     catch (Exception)
@@ -167,7 +167,7 @@ namespace KennelMaster
                     if (mHalfDay != null)
                     {
                         mHalfDay.ExtendedStayDiscount = extendedStayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -188,7 +188,7 @@ namespace KennelMaster
                     if (mHalfDay != null)
                     {
                         mHalfDay.HalfDayDiscount = halfDayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -210,7 +210,7 @@ namespace KennelMaster
                     if (booking2 != null)
                     {
                         booking2.ExtendedStayDiscount = fullDayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -256,7 +256,7 @@ namespace KennelMaster
                     try
                     {
                         booking2.ExtendedStayPeriod = (int)fullDayExtendedStayUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                     catch (Exception)
@@ -302,7 +302,7 @@ namespace KennelMaster
                     try
                     {
                         booking4.ExtendedStayPeriod = (int)collectionDayExtendedStayUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                     catch (Exception)
@@ -324,7 +324,7 @@ namespace KennelMaster
                     if (booking4 != null)
                     {
                         booking4.CollectionDayDiscount = collectionDayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -346,7 +346,7 @@ namespace KennelMaster
                     if (booking3 != null)
                     {
                         booking3.HalfDayDiscount = linked2HalfDayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -367,7 +367,7 @@ namespace KennelMaster
                     if (booking4 != null)
                     {
                         booking4.HalfDayDiscount = linked3HalfDayDiscountUpDown.Value;
-                        CalculateDayStayCharge();
+                        CalculateCharges();
                         saveChangesButton.Enabled = true;
                     }
                 }
@@ -386,14 +386,14 @@ namespace KennelMaster
             {
                 if (mHalfDay != null)
                 {
-                    mHalfDay.TaskCharges = GetBookingTaskCharges(mHalfDay.BookingID);
+                    mHalfDay.TaskCharges = taskChargeTotal(mHalfDay.BookingID);
                     // .Value throws if no task charges are returned; the catch then leaves the
                     // up-down and button text unchanged and the save button as it was.
                     taskChargesUpDown.Value = mHalfDay.TaskCharges.Value;
                     halfDayTaskChargesButton.Text = "";
                     // The model already holds the new task charges here, so the recalculation uses
                     // the reloaded figure rather than the control.
-                    CalculateDayStayCharge();
+                    CalculateCharges();
                     saveChangesButton.Enabled = true;
                 }
             }
@@ -411,10 +411,10 @@ namespace KennelMaster
             {
                 if (booking2 != null)
                 {
-                    booking2.TaskCharges = GetBookingTaskCharges(booking2.BookingID);
+                    booking2.TaskCharges = taskChargeTotal(booking2.BookingID);
                     fullDayTaskChargesUpDown.Value = booking2.TaskCharges.Value;
                     fullDayTaskChargesButton.Text = "";
-                    CalculateDayStayCharge();
+                    CalculateCharges();
                     saveChangesButton.Enabled = true;
                 }
             }
@@ -432,10 +432,10 @@ namespace KennelMaster
             {
                 if (booking3 != null)
                 {
-                    booking3.TaskCharges = GetBookingTaskCharges(booking3.BookingID);
+                    booking3.TaskCharges = taskChargeTotal(booking3.BookingID);
                     dayStayTaskChargesUpDown.Value = booking3.TaskCharges.Value;
                     dayStayTaskChargesButton.Text = "";
-                    CalculateDayStayCharge();
+                    CalculateCharges();
                     saveChangesButton.Enabled = true;
                 }
             }
@@ -453,10 +453,10 @@ namespace KennelMaster
             {
                 if (booking4 != null)
                 {
-                    booking4.TaskCharges = GetBookingTaskCharges(booking4.BookingID);
+                    booking4.TaskCharges = taskChargeTotal(booking4.BookingID);
                     collectionDayTaskChargesUpDown.Value = booking4.TaskCharges.Value;
                     collectionDayTaskChargesButton.Text = "";
-                    CalculateDayStayCharge();
+                    CalculateCharges();
                     saveChangesButton.Enabled = true;
                 }
             }

@@ -197,7 +197,7 @@ namespace KennelMaster
                             }
                         }
 
-                        EmailClientDocument(fileRun);
+                        SendChargesEmail(fileRun);
                     }
                     // 3. Neither chosen, make the Confirmation
                     else if (!retObject[0].Boolean)
@@ -225,7 +225,7 @@ namespace KennelMaster
                     // 1. Make the Invoice
                     if (retObject[0].Boolean)
                     {
-                        fileRun = ChargeFileMailMerge(true, Global.UserFolderPath, Global.Letterhead);
+                        fileRun = MergeBookingCharge(true, Global.UserFolderPath, Global.Letterhead);
                         if (fileRun == null)
                         {
                             CloseThisForm();
@@ -242,7 +242,7 @@ namespace KennelMaster
                     {
                         if (Global.Letterhead || !assignInvoice)
                         {
-                            fileRun = ChargeFileMailMerge(false, Global.UserFolderPath, false);
+                            fileRun = MergeBookingCharge(false, Global.UserFolderPath, false);
                             if (fileRun == null)
                             {
                                 CloseThisForm();
@@ -260,7 +260,7 @@ namespace KennelMaster
                     // 3. Neither chosen, make the Confirmation
                     else if (!retObject[0].Boolean)
                     {
-                        fileRun = ChargeFileMailMerge(false, Global.UserFolderPath, false);
+                        fileRun = MergeBookingCharge(false, Global.UserFolderPath, false);
                         if (fileRun == null)
                         {
                             CloseThisForm();
@@ -276,7 +276,7 @@ namespace KennelMaster
 
             this.Enabled = true;
             // Refreshing before closing keeps totals current after any documents were made.
-            RefreshForm();
+            LoadCharge();
             CloseThisForm();
             #endregion
         }

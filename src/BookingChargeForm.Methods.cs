@@ -42,7 +42,7 @@ namespace KennelMaster
 
             if (StaticMethods.CheckDatabaseConnection(false))
             {
-                SaveCharge();
+                SubmitBookingChanges();
                 StaticMethods.UpdateClientAccountBalance(bge, bfp.ClientID);
                 Global.AppParentForm.Activate();
                 this.bfh(ServantFormTypes.BookingChargeDialog, false, 0, "", null);
@@ -66,7 +66,7 @@ namespace KennelMaster
 
             if (StaticMethods.CheckDatabaseConnection(false))
             {
-                SaveCharge();
+                SubmitBookingChanges();
                 Global.AppParentForm.Activate();
             }
             this.bfh(ServantFormTypes.HomeButton, false, 0, "", null);

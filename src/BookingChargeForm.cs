@@ -18,7 +18,7 @@ namespace KennelMaster
             {
                 this.Ⴈ();
 
-                LoginDialog.Ⴜ(Global.AppParentForm, this.ႥႣ, 183, 160);
+                LoginDialog.Ⴜ(Global.AppParentForm, this.PositionForm, 183, 160);
                 global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, this.Ⴃ, 617, 582);
 
                 // The context is stored here and later used for queries such as
@@ -34,7 +34,7 @@ namespace KennelMaster
                 Global.AppParentForm.LoadGlobalData();
                 this.SetCurrencyLabels();
                 this.ScaleLineShapes();
-                this.Ⴍ();
+                this.LoadCharge();
 
                 // Runs last, once the form is built. TabControl.SelectTab(int) throws
                 // ArgumentOutOfRangeException if bookingViewed is not a valid tab index.

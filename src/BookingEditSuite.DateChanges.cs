@@ -43,7 +43,7 @@ namespace KennelMaster
 					}
 					if (this.labelLatest.Text != BookingPopUp.ႰႳ(180393329, 1) && this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393330, 2) && this.checkBoxOwnDiscount.Checked)
 					{
-						this.Ⴃ();
+						this.HighlightReloadButton();
 						this.labelCostWeek1.Enabled = true;
 						this._buttonAssignClient.Visible = true;
 						this.label1.Visible = true;
@@ -57,7 +57,7 @@ namespace KennelMaster
 							DateTime dateOut = DateTime.Parse(this.labelLatest.Text);
 							dateOut = dateOut.AddHours(this._dateTimePickerStart.Value.Hour);
 							dateOut = dateOut.AddMinutes(this._dateTimePickerStart.Value.Minute);
-							this.labelEarliest.Text = this.Ⴓ(dateIn, dateOut).ToString();
+							this.labelEarliest.Text = this.CalculateNumberUnits(dateIn, dateOut).ToString();
 						}
 						catch (Exception)
 						{
@@ -114,7 +114,7 @@ namespace KennelMaster
 						// per-24-hour mode, using whole dates with no picker times.
 						if (this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393331, 3) && (!Global.Per24hrCharging || this.bookingHasBeenSaved || (this.checkBoxOwnPrice.Checked && this.checkBoxOwnDiscount.Checked)))
 						{
-							this.Ⴃ();
+							this.HighlightReloadButton();
 							this.labelCostWeek1.Enabled = true;
 							this._buttonAssignClient.Visible = true;
 							this.label1.Visible = true;
@@ -124,7 +124,7 @@ namespace KennelMaster
 							{
 								if (!Global.Per24hrCharging || this.bookingHasBeenSaved)
 								{
-									this.labelEarliest.Text = this.Ⴓ(DateTime.Parse(this.labelCostWeek2.Text), DateTime.Parse(this.labelLatest.Text)).ToString();
+									this.labelEarliest.Text = this.CalculateNumberUnits(DateTime.Parse(this.labelCostWeek2.Text), DateTime.Parse(this.labelLatest.Text)).ToString();
 								}
 								else
 								{
@@ -134,7 +134,7 @@ namespace KennelMaster
 									DateTime dateOut = DateTime.Parse(this.labelLatest.Text);
 									dateOut = dateOut.AddHours(this._dateTimePickerStart.Value.Hour);
 									dateOut = dateOut.AddMinutes(this._dateTimePickerStart.Value.Minute);
-									this.labelEarliest.Text = this.Ⴓ(dateIn, dateOut).ToString();
+									this.labelEarliest.Text = this.CalculateNumberUnits(dateIn, dateOut).ToString();
 								}
 							}
 							catch (Exception)
@@ -204,7 +204,7 @@ namespace KennelMaster
 					// arrival.
 					if (this.labelCostWeek2.Text != BookingPopUp.ႰႳ(180393328, 0) && this.labelLatest.Text != BookingPopUp.ႰႳ(180393328, 0) && this.checkBoxOwnPrice.Checked)
 					{
-						this.Ⴃ();
+						this.HighlightReloadButton();
 						this.labelCostWeek1.Enabled = true;
 						this._buttonAssignClient.Visible = true;
 						this.label1.Visible = true;
@@ -218,7 +218,7 @@ namespace KennelMaster
 							DateTime dateOut = DateTime.Parse(this.labelLatest.Text);
 							dateOut = dateOut.AddHours(this._dateTimePickerStart.Value.Hour);
 							dateOut = dateOut.AddMinutes(this._dateTimePickerStart.Value.Minute);
-							this.labelEarliest.Text = this.Ⴓ(dateIn, dateOut).ToString();
+							this.labelEarliest.Text = this.CalculateNumberUnits(dateIn, dateOut).ToString();
 						}
 						catch (Exception)
 						{

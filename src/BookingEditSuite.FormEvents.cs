@@ -21,7 +21,7 @@ namespace KennelMaster
                 {
                     if (labelLatest.Text != BookingPopUp.ႰႳ(180393328, 0))
                     {
-                        Ⴃ();
+                        HighlightReloadButton();
                     }
                 }
             }
@@ -37,8 +37,8 @@ namespace KennelMaster
                 if (ႰႼ(cobAnimals, 648, 659) >= 0)
                 {
                     com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(textBoxClient, global::Ⴀ.Ⴀ.Ⴗ(cobAnimals, 851, 777), 939, 935);
-                    this.Ⴀ();
-                    Ⴃ();
+                    this.UpdateChargeControls();
+                    HighlightReloadButton();
                 }
             }
             catch (Exception)
@@ -140,7 +140,7 @@ namespace KennelMaster
                         arrival = KennelMaster.KMDataSetTableAdapters.SexTableAdapter.Ⴍ(ref arrival, minutes, 563, 532);
 
                         // Departure is passed first and arrival second, in both branches.
-                        decimal duration = Ⴓ(departure, arrival);
+                        decimal duration = CalculateNumberUnits(departure, arrival);
                         com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(labelEarliest, duration.ToString(), 748, 736);
                     }
                     else
@@ -241,7 +241,7 @@ namespace KennelMaster
                     // _animalTypes is indexed by the combo position, so it must stay in the same order as
                     // the items of cobKennelAssociation.
                     _selectedAnimalType = _animalTypes[ႰႼ(this.cobKennelAssociation, 755, 744)];
-                    Ⴍ();
+                    LoadClientAnimals();
                 }
             }
             catch (Exception)

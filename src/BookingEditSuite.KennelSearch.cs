@@ -19,7 +19,7 @@ namespace KennelMaster
             int KennelID = 0;
             KMLinqSQLDataContext db = new KMLinqSQLDataContext();
             // The kennel list is reloaded before each search so the scan sees current _kennels.
-            LoadKennels();
+            LoadKennelList();
 
             foreach (Kennel kennel in _kennels)
             {

@@ -17,7 +17,7 @@ namespace KennelMaster
 
             KMLinqSQLDataContext LinqContext = new KMLinqSQLDataContext();
 
-            BookingObjectFname();
+            LoadKennelList();
 
             Kennel kennelRow = new Kennel();
 

@@ -207,7 +207,7 @@ namespace KennelMaster
                 // caller receives 0.
                 if (booking.KennelID != 0)
                 {
-                    if (Ⴓ(booking.KennelID, 0, booking.DateIn, booking.DateOut, bShared) == false)
+                    if (VerifyKennelSharing(booking.KennelID, 0, booking.DateIn, booking.DateOut, bShared) == false)
                     {
                         if (_informedOfAvailableKennels == true)
                             MessageBox.Show("Booking Not Possible. Requested kennel not available.", "Booking", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

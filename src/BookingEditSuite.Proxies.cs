@@ -10,10 +10,6 @@ namespace KennelMaster
         internal static void ႳႭ(ListControl list, object value, int key1, int key2) { list.SelectedValue = value; }
         internal static void SetOrUnsetFocus(Control control, bool visible, int key1, int key2) { control.Visible = visible; }
 
-        private void Ⴀ() { UpdateChargeControls(); }
-        private void Ⴐ() { InitializeComponent(); }
-        private void Ⴃ() { HighlightReloadButton(); }
-        private void ႣႼ(object sender, EventArgs e) { OnFormClosed(sender, e); }
         private int Ⴄ(int bookingID, int kennelID, DateTime dateFrom, DateTime dateTo, bool dayCare, bool cancelled) { return AssignKennel(bookingID, kennelID, dateFrom, dateTo, dayCare, cancelled); }
         private bool Ⴈ(BookingObject booking, int sharedKennelSlot, bool shared) { return SaveSplitBookings(booking, sharedKennelSlot, shared); }
         private void Ⴍ() { LoadClientAnimals(); }
@@ -23,17 +19,5 @@ namespace KennelMaster
         private bool Ⴓ(Kennel kennel) { return IsBookedKennel(kennel); }
         private bool Ⴓ(int kennelID, int bookingID, DateTime dateIn, DateTime dateOut, bool shared) { return VerifyKennelSharing(kennelID, bookingID, dateIn, dateOut, shared); }
 
-        private void LoadKennels() { LoadKennelList(); }
-        private void BookingObjectFname() { LoadKennelList(); }
-        private int BookingEditAnimalSelectKennelNumberInitial(int bookingID, DateTime dateIn, DateTime dateOut, bool shareKennel, int animalTypeID) { return FindSuitableKennel(bookingID, dateIn, dateOut, shareKennel, animalTypeID); }
-        private bool BreedsAndKennelsCheck(Animal animal, DateTime dateIn, DateTime dateOut) { return CheckBookingOverlap(animal, dateIn, dateOut); }
-        private bool BreedsAndKennelsCheck(DateTime dateIn, DateTime dateOut) { return DatesAvailable(dateIn, dateOut); }
-        private bool CheckAgainstOutsideKennelsDates(DateTime fromDate, DateTime toDate) { return DecideToContinue(fromDate, toDate); }
-        private bool CheckKennelAvailability(int kennelID, int bookingID, DateTime dateIn, DateTime dateOut, bool shared) { return VerifyKennelSharing(kennelID, bookingID, dateIn, dateOut, shared); }
-        private void ConfirmCorrectBooking() { Check(); }
-        private int CreateBookingForAnimal(Animal animal, int kennelID, bool shared) { return saveBooking(animal, kennelID, shared); }
-        private void EditSuiteCancelButton_Click(object sender, EventArgs e) { OnFormClosed(sender, e); }
-        private bool PeakCheck(DateTime dateOut) { return VaccinationCheck(dateOut); }
-        private void SaveBookingChanges(int kennelID, bool fullUpdate) { SaveBooking(kennelID, fullUpdate); }
     }
 }

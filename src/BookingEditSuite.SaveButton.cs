@@ -36,7 +36,7 @@ namespace KennelMaster
                     }
                     // Runs before the count checks, so the size of _lastKnownAnimals is judged after
                     // this call.
-                    ConfirmCorrectBooking();
+                    Check();
                     // A shared suite must hold two to four animals; fewer than two or more than
                     // four is rejected here.
                     if (_lastKnownAnimals.Count < 2)
@@ -82,7 +82,7 @@ namespace KennelMaster
 
                     // Runs inside the try, so a date text that Convert.ToDateTime cannot parse
                     // lands in the catch below and shows the date error instead of escaping.
-                    if (CheckAgainstOutsideKennelsDates(dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
+                    if (DecideToContinue(dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
                         return;
                 }
                 catch (Exception)
@@ -119,13 +119,13 @@ namespace KennelMaster
 
                 if (_informedOfAvailableKennels)
                 {
-                    // _animal is overwritten on each pass because PeakCheck takes only the
+                    // _animal is overwritten on each pass because VaccinationCheck takes only the
                     // end date and works on _animal. After the loop it holds the last
                     // selected animal. Declining any warning abandons the whole save.
                     foreach (Animal animal in _lastKnownAnimals)
                     {
                         _animal = animal;
-                        if (PeakCheck(dtBookingEditSuiteEnd))
+                        if (VaccinationCheck(dtBookingEditSuiteEnd))
                         {
                             DialogResult ConfirmBookingEditSuite;
                             ConfirmBookingEditSuite = MessageBox.Show(string.Concat(MaintenanceSchedule.ႤႨ(832482615, 8), _animal.AnimalName, NetworkWizard.Ⴜ(882810750, 4)), NetworkWizard.Ⴜ(882810839, 4), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
@@ -136,7 +136,7 @@ namespace KennelMaster
                         }
                     }
                 }
-                else if (PeakCheck(dtBookingEditSuiteEnd))
+                else if (VaccinationCheck(dtBookingEditSuiteEnd))
                 {
                     DialogResult ConfirmBookingEditSuite;
                     ConfirmBookingEditSuite = MessageBox.Show(string.Concat(MaintenanceSchedule.ႤႨ(832482617, 6), _animal.AnimalName, NetworkWizard.Ⴜ(882810746, 0)), NetworkWizard.Ⴜ(882810834, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
@@ -164,7 +164,7 @@ namespace KennelMaster
                         {
                             MessageBox.Show(NetworkWizard.Ⴜ(882810854, 8), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
                             _dateActive = true;
-                            EditSuiteCancelButton_Click(this, new EventArgs());
+                            OnFormClosed(this, new EventArgs());
                             return;
                         }
                     }
@@ -174,7 +174,7 @@ namespace KennelMaster
                     // The booking was removed elsewhere, so the form is force-closed rather than
                     // saved.
                     _dateActive = true;
-                    EditSuiteCancelButton_Click(this, new EventArgs());
+                    OnFormClosed(this, new EventArgs());
                     return;
                 }
 
@@ -183,14 +183,14 @@ namespace KennelMaster
                 {
                     foreach (Animal animal in _lastKnownAnimals)
                     {
-                        if (BreedsAndKennelsCheck(animal, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
+                        if (CheckBookingOverlap(animal, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
                             return;
                     }
                 }
-                else if (BreedsAndKennelsCheck(_animal, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
+                else if (CheckBookingOverlap(_animal, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
                     return;
 
-                if (textBoxAnimals.Text == KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229848, 3) && BreedsAndKennelsCheck(dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
+                if (textBoxAnimals.Text == KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886229848, 3) && DatesAvailable(dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd) == false)
                 {
                     MessageBox.Show(BookingPopUp.ႰႳ(180416882, 7), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -208,11 +208,11 @@ namespace KennelMaster
                     // means there is no booking of its own to exclude, and shared suites pick by
                     // the shared type with override false. A result of 0 means nothing was free.
                     if (_informedOfAvailableKennels)
-                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, false, _selectedAnimalType.AnimalTypeID);
+                        _numberOfAnimalsRequired = FindSuitableKennel(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, false, _selectedAnimalType.AnimalTypeID);
                     else if (_animalsInformationEntered)
-                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
+                        _numberOfAnimalsRequired = FindSuitableKennel(0, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
                     else
-                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(_bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
+                        _numberOfAnimalsRequired = FindSuitableKennel(_bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
 
                     if (_numberOfAnimalsRequired == 0)
                     {
@@ -225,14 +225,14 @@ namespace KennelMaster
                     // A hand-picked kennel on an edited single booking is rechecked, leaving out
                     // the booking itself. If it is taken, the user can accept an automatic pick
                     // instead.
-                    if (CheckKennelAvailability(_numberOfAnimalsRequired, _bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked) == false)
+                    if (VerifyKennelSharing(_numberOfAnimalsRequired, _bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked) == false)
                     {
                         DialogResult KennelShortCircuit;
                         KennelShortCircuit = MessageBox.Show(MaintenanceSchedule.ႤႳ(260582108, 4), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Error);
                         if (KennelShortCircuit != DialogResult.Yes)
                             return;
 
-                        _numberOfAnimalsRequired = BookingEditAnimalSelectKennelNumberInitial(_bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
+                        _numberOfAnimalsRequired = FindSuitableKennel(_bookingDetails.BookingID, dtSplitBookingEditSuiteStart, dtBookingEditSuiteEnd, checkBoxDateDefined.Checked, _animal.TypeID);
                         if (_numberOfAnimalsRequired == 0)
                         {
                             MessageBox.Show(MaintenanceSchedule.ႤႳ(260582311, 8), KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230493, 4), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -258,7 +258,7 @@ namespace KennelMaster
                             {
                                 additionalAnimal = AnimalIndex != 0;
                                 _savedValue++;
-                                resultBookingID = CreateBookingForAnimal(_lastKnownAnimals[AnimalIndex], _numberOfAnimalsRequired, true);
+                                resultBookingID = saveBooking(_lastKnownAnimals[AnimalIndex], _numberOfAnimalsRequired, true);
                                 if (resultBookingID == 0 && AnimalIndex == 0)
                                     return;
 
@@ -269,7 +269,7 @@ namespace KennelMaster
                         }
                         else
                         {
-                            resultBookingID = CreateBookingForAnimal(_animal, _numberOfAnimalsRequired, checkBoxDateDefined.Checked);
+                            resultBookingID = saveBooking(_animal, _numberOfAnimalsRequired, checkBoxDateDefined.Checked);
                             if (resultBookingID == 0)
                                 return;
                         }
@@ -277,7 +277,7 @@ namespace KennelMaster
                     else
                     {
                         // Updates in place. The ID returned is the original booking's ID.
-                        SaveBookingChanges(_numberOfAnimalsRequired, bookingsSaved);
+                        SaveBooking(_numberOfAnimalsRequired, bookingsSaved);
                         resultBookingID = _bookingDetails.BookingID;
                     }
                 }

@@ -15,7 +15,7 @@ namespace KennelMaster
         /// </summary>
         public BookingEditSuite(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, Animal animal, bool linked, int _countAnimalSelection)
         {
-            Ⴐ();
+            InitializeComponent();
 
             _dataContext = new KMLinqSQLDataContext();
 
@@ -54,7 +54,7 @@ namespace KennelMaster
 
             // Ⴄ must run before SelectedIndex is set below, because it clears and refills comboBoxSex.
             // Setting an index on an empty list throws.
-            Ⴓ();
+            LoadKennelList();
             _updatingDetailsChange = true;
             Ⴄ();
 
@@ -89,7 +89,7 @@ namespace KennelMaster
         /// </summary>
         public BookingEditSuite(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int bookingID)
         {
-            Ⴐ();
+            InitializeComponent();
 
             _dataContext = new KMLinqSQLDataContext();
 
@@ -146,11 +146,11 @@ namespace KennelMaster
             }
             else
             {
-                // The booking no longer exists. The form closes through ႣႼ and the constructor
+                // The booking no longer exists. The form closes through OnFormClosed and the constructor
                 // returns early, so none of the fields below are set.
                 _dateActive = true;
 
-                this.ႣႼ(this, new EventArgs());
+                this.OnFormClosed(this, new EventArgs());
 
                 return;
             }
@@ -160,7 +160,7 @@ namespace KennelMaster
             // The cast throws if DayCare is null in the database.
             bookingHasBeenSaved = (bool)_bookingDetails.DayCare;
 
-            Ⴓ();
+            LoadKennelList();
             // comboBoxSex must be refilled by Ⴄ before Ⴗ selects index 0 or 1 in it.
             Ⴄ();
             _updatingDetailsChange = true;
@@ -184,7 +184,7 @@ namespace KennelMaster
         /// </summary>
         public BookingEditSuite(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, ClientDetail client)
         {
-            Ⴐ();
+            InitializeComponent();
 
             _dataContext = new KMLinqSQLDataContext();
 
@@ -239,7 +239,7 @@ namespace KennelMaster
 
             this.Text = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102314026, 8);
 
-            Ⴓ();
+            LoadKennelList();
             _updatingDetailsChange = true;
             Ⴄ();
             comboBoxSex.SelectedIndex = 0;
@@ -305,7 +305,7 @@ namespace KennelMaster
                                 break;
                             }
                         }
-                        this.Ⴃ();
+                        this.HighlightReloadButton();
                     }
                     else
                     {
@@ -328,7 +328,7 @@ namespace KennelMaster
                                     checkBoxDateDefined.Checked = Convert.ToBoolean(result);
                                 }
 
-                                this.Ⴃ();
+                                this.HighlightReloadButton();
                                 break;
                             }
                         }
@@ -469,7 +469,7 @@ namespace KennelMaster
             panelDesc.Enabled = true;
             labelCostWeek1.Enabled = true;
 
-            this.Ⴀ();
+            this.UpdateChargeControls();
 
             // Disabled and greyed out when editing an existing booking.
             _buttonAssignAnimal.Enabled = false;

@@ -163,8 +163,8 @@ namespace KennelMaster
                 }
 
                 // Both scroll calls keep the columns scrolled together once the rows are loaded.
-                Ⴈ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-                Ⴈ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+                ChargesScroller_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+                ChargesScroller_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
             }
         }
         #endregion
@@ -233,8 +233,8 @@ namespace KennelMaster
                 if (validCharge.SingleOrDefault() == null)
                 {
                     MessageBox.Show("Something has gone wrong.", "Uh oh!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    Ⴄ();
-                    this.Ⴍ();
+                    ResetLists();
+                    this.SetClientBalanceTextBox();
                     return;
                 }
             }
@@ -248,7 +248,7 @@ namespace KennelMaster
 
                 //Open the booking charge form. This will give the user the option of changing the outstanding
                 //charge amount, rather than just opening the unbooked forms screen like the treadmill screen
-                cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴗ), kmContext, cth.ChargeID, editMode, 0);
+                cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.ExitForm), kmContext, cth.ChargeID, editMode, 0);
                 cta.MdiParent = Global.AppParentForm;
                 // The form is placed off screen while it is scaled and shown, then moved to the
                 // child form position so it is not seen drawing at the wrong size.
@@ -260,7 +260,7 @@ namespace KennelMaster
             catch
             {
                 // If the charge form cannot be opened, control goes back to this screen.
-                this.Ⴓ();
+                this.RefreshForm();
             }
         }
         #endregion
@@ -275,9 +275,9 @@ namespace KennelMaster
             if(client != null)
             {
                 LoadClients();
-                ႳႤ();
-                ႳႥ();
-                this.Ⴗ();
+                UpdateChargesList();
+                UpdateAccountList();
+                this.UpdateAccountBalance();
 
                 decimal? clientBalance = client.AccountBalance;
 

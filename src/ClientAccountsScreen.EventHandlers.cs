@@ -56,7 +56,7 @@ namespace KennelMaster
 			if (!StaticMethods.CheckDatabaseConnection(false)) return;
 			try
 			{
-				csz = new FindClientDialog(this, new CloseServantFormCallBackDelegate(Ⴗ));
+				csz = new FindClientDialog(this, new CloseServantFormCallBackDelegate(ExitForm));
 				csz.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 				FindClientDialog findDialog = csz;
 				Point screenLocation = Global.AppParentForm.Location;
@@ -83,7 +83,7 @@ namespace KennelMaster
 				{
 					return;
 				}
-				Ⴅ();
+				PopulateClient();
 				btnTop.Enabled = true;
 				btnExtra1.Enabled = true;
 				btnExtra2.Enabled = true;
@@ -126,18 +126,18 @@ namespace KennelMaster
 				if (ctd.Count() == 1)
 				{
 					cth = ctd[0];
-					Ⴀ(false, false);
+					OpenAccount(false, false);
 				}
 				else
 				{
 					cth = ctd[lstAccountCol1.SelectedIndex];
-					Ⴀ(false, false);
+					OpenAccount(false, false);
 				}
 			}
 			catch (Exception)
 			{
                 MessageBox.Show("Could not load charges.", "Reset Failed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				Ⴓ();
+				RefreshForm();
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace KennelMaster
 						catch (InvalidOperationException)
 						{
                             MessageBox.Show("Payment removal failed, save has been aborted", "Payment Removal Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							ႳႤ();
+							UpdateChargesList();
 							return;
 						}
 					}
@@ -281,14 +281,14 @@ namespace KennelMaster
 					catch (Exception)
 					{
                         MessageBox.Show("Payment could not be removed, maybe all fields are not filled in?", "Payment Removal Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						ႳႤ();
+						UpdateChargesList();
 						return;
 					}
 				}
 				catch (Exception)
 				{
                     MessageBox.Show("Payment could not be removed, maybe all fields are not filled in?", "Payment Removal Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					ႳႤ();
+					UpdateChargesList();
 					return;
 				}
 				// The charge is reopened only after the delete has been saved, so the form loads
@@ -297,7 +297,7 @@ namespace KennelMaster
 				{
 					Visible = false;
 					Application.DoEvents();
-					cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(Ⴗ), kmContext, activeTimer, false, 0);
+					cta = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(ExitForm), kmContext, activeTimer, false, 0);
 					cta.MdiParent = Global.AppParentForm;
 					// The form is shown off screen first, then scaled, shown and moved into the
 					// child area, so it is not seen at its unscaled position.
@@ -308,7 +308,7 @@ namespace KennelMaster
 				}
 				catch (Exception)
 				{
-					Ⴓ();
+					RefreshForm();
 				}
 			}
 		}
@@ -318,7 +318,7 @@ namespace KennelMaster
 			try
 			{
 				CreateNewCharge();
-				Ⴀ(true, true);
+				OpenAccount(true, true);
 			}
 			catch (Exception)
 			{
@@ -330,7 +330,7 @@ namespace KennelMaster
 			if (!StaticMethods.CheckDatabaseConnection(false)) return;
 			try
 			{
-				ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴗ), (int)ServantFormTypes.PrintOrEmailChargePaymentReceipt, "Payment Receipt");
+				ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(ExitForm), (int)ServantFormTypes.PrintOrEmailChargePaymentReceipt, "Payment Receipt");
 				ctk.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 				PrintvsEmailDialog printEmailDialog = ctk;
 				Point screenLocation = Global.AppParentForm.Location;
@@ -357,8 +357,8 @@ namespace KennelMaster
 				DialogResult confirmResult = MessageBox.Show("This will create a tax invoice for the currently selected charge, if another charge exists with the same reference (ref)" + "it will be overwritten. Do you wish to procede ?", "Warning. Tax Invoice Creation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if (confirmResult == DialogResult.Yes)
 				{
-					Ⴀ();
-					ႳႳ();
+					LeftOverRebalance();
+					SetClientBalanceTextBox();
 				}
 				else
 				{
@@ -367,7 +367,7 @@ namespace KennelMaster
 			}
 			try
 			{
-                ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴗ), (int)ServantFormTypes.PrintOrEmailChargeTaxInvoice, "Tax Invoice");
+                ctk = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(ExitForm), (int)ServantFormTypes.PrintOrEmailChargeTaxInvoice, "Tax Invoice");
 				ctk.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 				PrintvsEmailDialog printEmailDialog = ctk;
 				Point screenLocation = Global.AppParentForm.Location;

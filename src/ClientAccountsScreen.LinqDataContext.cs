@@ -407,7 +407,7 @@ namespace KennelMaster
                                 MessageBox.Show(ChargeObjectsTableAdapter.GetMessageText(5), VetDetailsTableAdapter.GetMessageText(3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 // The screen is refreshed before returning so the list no longer
                                 // shows a payment whose state in the database is now unknown.
-                                RefreshGUI();
+                                RefreshForm();
                                 return;
                             }
                         }
@@ -421,20 +421,20 @@ namespace KennelMaster
                         catch (Exception)
                         {
                             MessageBox.Show(AnimalChargesTableAdapter.GetMessageText(0), VetDetailsTableAdapter.GetMessageText(5), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            RefreshGUI();
+                            RefreshForm();
                             return;
                         }
                     }
                     catch (Exception)
                     {
                         MessageBox.Show(AnimalChargesTableAdapter.GetMessageText(0), VetDetailsTableAdapter.GetMessageText(5), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        RefreshGUI();
+                        RefreshForm();
                         return;
                     }
                 }
                 // Reached for both Yes and No, so the account view is rebuilt even when the user
                 // cancels the removal.
-                SetupClientAccount();
+                SetClientBalanceTextBox();
                 tabControl.SelectedTab = tabPage2;
             }
         }
@@ -453,7 +453,7 @@ namespace KennelMaster
                     return;
                 try
                 {
-                    dlgPayment = new PaymentDialog(this, new CloseServantFormCallBackDelegate(dlgPayment_CloseDialogBoxRequested), client.ClientID, kmContext, false);
+                    dlgPayment = new PaymentDialog(this, new CloseServantFormCallBackDelegate(ExitForm), client.ClientID, kmContext, false);
                     dlgPayment.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     // The dialog is placed 80 pixels right and 40 down from the child-form origin
                     // inside the main window, e.g. parent at (100,50) with origin (10,20) gives
@@ -488,7 +488,7 @@ namespace KennelMaster
                     return;
                 try
                 {
-                    dlgPayment = new PaymentDialog(this, new CloseServantFormCallBackDelegate(dlgPayment_CloseDialogBoxRequested), client.ClientID, kmContext, true);
+                    dlgPayment = new PaymentDialog(this, new CloseServantFormCallBackDelegate(ExitForm), client.ClientID, kmContext, true);
                     dlgPayment.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     dlgPayment.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 80, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
                     dlgPayment.Show(Global.AppParentForm);
@@ -511,8 +511,8 @@ namespace KennelMaster
         /// </summary>
         void btnCloseDialog1_Click(object sender, EventArgs e)
         {
-            CloseServantWindow();
-            SetupClientAccount();
+            ResetLists();
+            SetClientBalanceTextBox();
         }
         #endregion
 

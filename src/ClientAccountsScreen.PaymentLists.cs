@@ -13,7 +13,7 @@ namespace KennelMaster
         {
             // The panel is cleared first, since the loop below only adds rows and would otherwise
             // duplicate them on each refresh.
-            Ⴜ();
+            ResetChargePaymentList();
             List<ChargePayment> unsortedChargePayment = new List<ChargePayment>();
             List<ChargePayment> allChargePayments = new List<ChargePayment>();
 
@@ -79,13 +79,13 @@ namespace KennelMaster
             txtTab1Total.Text = totalPayments1.ToString(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441783, 4));
             // Scrolling both lists to the start keeps the parallel column lists in step after
             // refilling.
-            this.Ⴗ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-            this.Ⴗ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+            this.PaymentsScroller_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+            this.PaymentsScroller_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
         }
 
         private void UpdateAccountList()
         {
-            ႳႣ();
+            ClearUpdateCharge();
             List<ClientAccountPayment> unsortedChargePayment = new List<ClientAccountPayment>();
             List<ClientAccountPayment> allChargePayments = new List<ClientAccountPayment>();
 
@@ -144,8 +144,8 @@ namespace KennelMaster
             else btnStatus.Enabled = false;
             //display total at bottom
             txtTab2Total.Text = totalPayments1.ToString(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200441779, 0));
-            ႣႥ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-            ႣႥ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+            ChargeDetailsScroller_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+            ChargeDetailsScroller_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
         }
 
         private void Show_New_Charge()

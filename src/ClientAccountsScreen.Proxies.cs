@@ -12,27 +12,8 @@ namespace KennelMaster
         internal static ListBox.ObjectCollection ႭႳ(ListBox listBox, int key1, int key2) { return listBox.Items; }
         internal static void WritePaymentRecordsToDatabase(FileDialog dialog, bool value, int key1, int key2) { dialog.RestoreDirectory = value; }
 
-        private void Ⴀ() { LeftOverRebalance(); }
-        private void Ⴀ(bool editMode, bool skipChargeCheck) { OpenAccount(editMode, skipChargeCheck); }
-        private void Ⴄ() { ResetForm(); }
-        private void Ⴍ() { PopulateAccountDetails(); }
-        private void ႳႳ() { PopulateAccountDetails(); }
-        private void PopulateAccountDetails() { SetClientBalanceTextBox(); }
-        private void SetupClientAccount() { SetClientBalanceTextBox(); }
-        private void ResetForm() { ResetLists(); }
-        private void CloseServantWindow() { ResetLists(); }
-        private void RefreshGUI() { RefreshForm(); }
-        private void dlgPayment_CloseDialogBoxRequested(ServantFormTypes formType, bool success, int id, string text, List<ReturnObject> returnObjects) { ExitForm(formType, success, id, text, returnObjects); }
-        private void Ⴅ() { PopulateClient(); }
-        private void Ⴈ(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e) { ChargesScroller_Scroll(sender, e); }
-        private void Ⴓ() { RefreshForm(); }
         private void Ⴗ() { UpdateAccountBalance(); }
         private void Ⴗ(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e) { PaymentsScroller_Scroll(sender, e); }
         private void Ⴗ(ServantFormTypes formType, bool success, int id, string text, List<ReturnObject> returnObjects) { ExitForm(formType, success, id, text, returnObjects); }
-        private void Ⴜ() { ResetChargePaymentList(); }
-        private void ႣႥ(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e) { ChargeDetailsScroller_Scroll(sender, e); }
-        private void ႳႣ() { ClearUpdateCharge(); }
-        private void ႳႤ() { UpdateChargesList(); }
-        private void ႳႥ() { UpdateAccountList(); }
     }
 }

@@ -125,7 +125,7 @@ namespace KennelMaster
                 }
             }
 
-            PopulateAccountDetails();
+            SetClientBalanceTextBox();
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace KennelMaster
 
             txtInfo.Text = client.ClientID.ToString();
 
-            PopulateAccountDetails();
+            SetClientBalanceTextBox();
         }
 
         /// <summary>
@@ -210,8 +210,8 @@ namespace KennelMaster
             {
                 if (performBackAction == true)
                 {
-                    ResetForm();
-                    PopulateAccountDetails();
+                    ResetLists();
+                    SetClientBalanceTextBox();
                     tabControl.SelectedTab = tabPage2;
                 }
 

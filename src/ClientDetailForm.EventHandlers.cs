@@ -34,11 +34,11 @@ namespace KennelMaster
                 {
                     // If the value cannot be converted, the catch below opens the vet window with
                     // -1 instead.
-                    vetDialog = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(txtVetID, 706, 664), 341, 273), false);
+                    vetDialog = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), TitleTableAdapter.Ⴈ(global::Ⴀ.Ⴀ.Ⴗ(txtVetID, 706, 664), 341, 273), false);
                 }
                 catch (Exception)
                 {
-                    vetDialog = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.Ⴍ), -1, false);
+                    vetDialog = new VetDetailForm(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), -1, false);
                 }
                 TaskTypesTableAdapter.Ⴃ(vetDialog, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 874, 790);
                 System.Drawing.Point parentX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 1, 36);
@@ -74,7 +74,7 @@ namespace KennelMaster
                 {
                     int v = dff[BookingEditSuite.ႰႼ(cboVet, 331, 336)].ID;
                     com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(txtVetID, v.ToString(), 713, 709);
-                    Ⴈ();
+                    ShowSelectedVet();
                 }
             }
             catch{}   
@@ -272,7 +272,7 @@ namespace KennelMaster
                     lblClientStatus.Text = ChargeObjectsTableAdapter.ႨႥ(653670777, 5);
                     lblClientStatus.ForeColor = System.Drawing.Color.Black;
                 }
-                else if (this.Ⴗ())
+                else if (this.SaveBookingObjects())
                 {
                     ListReportForm.ႣႥ(chkArchived, true, 931, 980);
                     com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ(lblClientStatus, NetworkWizard.Ⴜ(882813351, 1), 441, 437);
@@ -316,7 +316,7 @@ namespace KennelMaster
                 this.Ⴀ();
                 // The documents window is tied to the current client's ID and reports back through
                 // the same close callback as the vet window.
-                clientDocumentDialog = new ClientDocumentDialog(this, new CloseServantFormCallBackDelegate(this.Ⴍ), PrivateClientDetailsRow.ClientID);
+                clientDocumentDialog = new ClientDocumentDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), PrivateClientDetailsRow.ClientID);
                 TaskTypesTableAdapter.Ⴃ(clientDocumentDialog, new System.Drawing.SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 276, 360);
                 System.Drawing.Point parentX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 550, 515);
                 int x = MailoutWizard.Ⴜ(ref parentX, 612, 589) + Global.AppParentForm.ChildFormXCoord + 40;

@@ -57,14 +57,14 @@ namespace KennelMaster
                 {
                     this.cboClientSearch.Text = "";
                     this.LoadSelectedClient();
-                    this.RefreshClientRow();
+                    this.ShowSelectedVet();
                     this.labelBalance.Text = this.PrivateClientDetailsRow.AccountBalance.ToString("N2");
                     this.btnDelete.Enabled = true;
                     if (this.PrivateClientDetailsRow.Archived)
                     {
                         this.lblClientStatus.Text = "";
                     }
-                    this.RefreshAnimals(this, new EventArgs());
+                    this.animalsBindingSource_CurrentChanged(this, new EventArgs());
                 }
                 else
                 {
@@ -97,7 +97,7 @@ namespace KennelMaster
                         this.clientDetailsBindingSource.EndEdit();
                         this.tableAdapterManager.UpdateAll(this.kMDataSet);
                     }
-                    else if (!this.CheckChangesSaved())
+                    else if (!this.SaveClientRecord())
                     {
                         return;
                     }
@@ -182,9 +182,9 @@ namespace KennelMaster
             this.nudClientValue.Value = 1;
             this.nudClientValue.Value = 0;
             this.cboPetSelector.SelectedItem = null;
-            this.ClearClientFields();
+            this.ClearVetFields();
             this.cboClientSearch.SelectedItem = null;
-            this.ClearAnimalFields();
+            this.ClearContactFields();
         }
 
         private void btnFindClient_Click(object sender, EventArgs e)
@@ -195,7 +195,7 @@ namespace KennelMaster
                 {
                     // Pending edits are saved before the find dialog opens, since picking another
                     // client moves the binding source.
-                    this.SaveClientEdits(this, new EventArgs());
+                    this.ClientRecord_Leave(this, new EventArgs());
                     this._findClientDialog = new FindClientDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed));
                     this._findClientDialog.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     this._findClientDialog.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 40,
@@ -252,7 +252,7 @@ namespace KennelMaster
             {
                 return;
             }
-            if (this.CheckChangesSaved())
+            if (this.SaveClientRecord())
             {
                 try
                 {
@@ -286,7 +286,7 @@ namespace KennelMaster
                 catch (Exception)
                 {
                     // On any failure this form is brought back, since it was already hidden.
-                    this.RestoreForm();
+                    this.GetRecord();
                 }
             }
         }
@@ -354,9 +354,9 @@ namespace KennelMaster
                             this.lblClientStatus.Text = "";
                             this.lblClientStatus.ForeColor = Color.Green;
                         }
-                        this.RefreshClientRow();
+                        this.ShowSelectedVet();
                         this.labelBalance.Text = this.PrivateClientDetailsRow.AccountBalance.ToString("");
-                        this.RefreshAnimals(this, new EventArgs());
+                        this.animalsBindingSource_CurrentChanged(this, new EventArgs());
                     }
                 }
                 else
@@ -375,7 +375,7 @@ namespace KennelMaster
             {
                 return;
             }
-            if (this.CheckChangesSaved())
+            if (this.SaveClientRecord())
             {
                 try
                 {
@@ -392,7 +392,7 @@ namespace KennelMaster
                 }
                 catch (Exception)
                 {
-                    this.RestoreForm();
+                    this.GetRecord();
                 }
             }
         }

@@ -28,9 +28,9 @@ namespace KennelMaster
                 return false;
             }
 
-            // _addingNewClient marks an unsaved new record. For a new record, Ⴃ() must also pass before
+            // _addingNewClient marks an unsaved new record. For a new record, CheckForDuplicateName() must also pass before
             // anything is written.
-            if (_addingNewClient && !Ⴃ())
+            if (_addingNewClient && !CheckForDuplicateName())
             {
                 return false;
             }
@@ -168,7 +168,7 @@ namespace KennelMaster
                     // fresh rather than from the old context. PrivateAnimalRow is cleared with it.
                     dataContext = new KMLinqSQLDataContext();
                     PrivateAnimalRow = null;
-                    Ⴄ();
+                    FillVetList();
                     ShowClientRecord(recordId);
                 }
                 else
@@ -184,7 +184,7 @@ namespace KennelMaster
             {
                 dataContext = new KMLinqSQLDataContext();
                 PrivateAnimalRow = null;
-                Ⴄ();
+                FillVetList();
                 if (success)
                 {
                     MaintainRecord(recordName);
@@ -196,7 +196,7 @@ namespace KennelMaster
             {
                 dataContext = new KMLinqSQLDataContext();
                 PrivateAnimalRow = null;
-                Ⴄ();
+                FillVetList();
                 ShowClientRecord(recordId);
                 return;
             }
@@ -211,7 +211,7 @@ namespace KennelMaster
                     vetMatch.Ⴐ = recordName;
                     dataContext = new KMLinqSQLDataContext();
                     PrivateAnimalRow = null;
-                    Ⴄ();
+                    FillVetList();
                     txtVetID.Text = dff.Find(vetMatch.Ⴅ).ID.ToString();
                     ShowSelectedVet();
                 }
@@ -240,7 +240,7 @@ namespace KennelMaster
             if (Convert.ToInt32(txtClientID.Text) > 0)
             {
                 KennelMaster.ParentForm.ႨႭ(clientDetailsBindingSource, 365, 358);
-                Ⴄ(this, new EventArgs());
+                PrepareNewClient(this, new EventArgs());
                 // The value in nudClientValue is reset to zero for the new client.
                 nudClientValue.Value = 0m;
             }

@@ -20,7 +20,7 @@ namespace KennelMaster
         callingForm = parentForm;
         callBackWhenClosed = masterFormCallBack;
         SelectedIndex = -1;
-        SetControlStates();
+        EnableButtons();
       }
       catch (Exception)
       {
@@ -40,12 +40,12 @@ namespace KennelMaster
       {
         vetName = PrivateAnimalRow.AnimalName;
       }
-      ClientRecordChanged(this, new System.EventArgs());
-      SetControlStates();
+      clientDetailsBindingSource_CurrentChanged(this, new System.EventArgs());
+      EnableButtons();
       ShowClientRecord(clientID);
       // The animal record is shown only when vetName passes the check against the stored value.
       if (FindAnimalDialog.ႰႰ(vetName, BookingPopUp.ႰႳ(180393330, 2), 681, 746))
-        ShowAnimalRecord(vetName);
+        SelectAnimal(vetName);
 
       global::Ⴀ.Ⴀ.Ⴈ(this, true, 419, 439);
       SystemSetupDialog.ႤႰ(this, true, 424, 384);
@@ -245,7 +245,7 @@ namespace KennelMaster
         ddt.Enabled = false;
       }
       _addingNewClient = false;
-      ClientRecordSaved(this, new System.EventArgs());
+      clientDetailsBindingSource_CurrentChanged(this, new System.EventArgs());
       return true;
     }
 

@@ -395,7 +395,7 @@ namespace KennelMaster {
             BookingKennelRefComparer.Ⴗ(cdl, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653684402, 4), 234, 136);
             SplitBookingTransfers.Ⴜ(cdl, new System.Drawing.Size(200, 22), 721, 683);
             TaskSchedulerForm.ႣႠ(cdl, 2, 398, 458);
-            MedicationRecordsComparer.Ⴈ(cdl, this.Ⴗ, 655, 677);
+            MedicationRecordsComparer.Ⴈ(cdl, this.dateTimePickerFirstDate_ValueChanged, 655, 677);
             // 
             // cdd
             // 
@@ -465,7 +465,7 @@ namespace KennelMaster {
             BookingKennelRefComparer.Ⴗ(cdm, ManageKennelsDialog.ႰႣ(1754875394, 7), 103, 5);
             SplitBookingTransfers.Ⴜ(cdm, new System.Drawing.Size(200, 22), 527, 629);
             TaskSchedulerForm.ႣႠ(cdm, 1, 316, 376);
-            MedicationRecordsComparer.Ⴈ(cdm, this.Ⴍ, 147, 185);
+            MedicationRecordsComparer.Ⴈ(cdm, this.dateTimePickerEndDate_ValueChanged, 147, 185);
             // 
             // cdn
             // 
@@ -475,7 +475,7 @@ namespace KennelMaster {
             BookingKennelRefComparer.Ⴗ(cdn, BookingPopUp.ႰႳ(180417864, 4), 154, 248);
             SplitBookingTransfers.Ⴜ(cdn, new System.Drawing.Size(200, 22), 8, 114);
             TaskSchedulerForm.ႣႠ(cdn, 0, 237, 169);
-            MedicationRecordsComparer.Ⴈ(cdn, this.Ⴅ, 109, 71);
+            MedicationRecordsComparer.Ⴈ(cdn, this.dateTimePickerEndDate_ValueChanged, 109, 71);
             // 
             // ႤႨ
             // 
@@ -593,7 +593,7 @@ namespace KennelMaster {
             SplitBookingTransfers.Ⴜ(cdz, new System.Drawing.Size(30, 25), 414, 484);
             TaskSchedulerForm.ႣႠ(cdz, 54, 202, 142);
             global::Ⴀ.Ⴍ.ႣႳ(cdz, false, 706, 680);
-            KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(cdz, new System.EventHandler(this.ႨႤ), 832, 873);
+            KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(cdz, new System.EventHandler(this.password_Click), 832, 873);
             // 
             // cdw
             // 
@@ -632,7 +632,7 @@ namespace KennelMaster {
             SplitBookingTransfers.Ⴜ(cdu, new System.Drawing.Size(30, 25), 714, 688);
             TaskSchedulerForm.ႣႠ(cdu, 51, 1009, 949);
             global::Ⴀ.Ⴍ.ႣႳ(cdu, false, 547, 585);
-            KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(cdu, new System.EventHandler(this.ႨႣ), 822, 799);
+            KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(cdu, new System.EventHandler(this.taskbutton_Click), 822, 799);
             // 
             // ႰႷ
             // 
@@ -659,7 +659,7 @@ namespace KennelMaster {
             SplitBookingTransfers.Ⴜ(cdv, new System.Drawing.Size(30, 25), 1010, 904);
             TaskSchedulerForm.ႣႠ(cdv, 48, 776, 844);
             global::Ⴀ.Ⴍ.ႣႳ(cdv, false, 265, 355);
-            KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(cdv, new System.EventHandler(this.ႨႠ), 736, 713);
+            KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.Ⴜ(cdv, new System.EventHandler(this.vaccinationsbutton_Click), 736, 713);
             // 
             // ႰႼ
             // 
@@ -710,7 +710,7 @@ namespace KennelMaster {
             this.cdp.Size = new System.Drawing.Size(30, 25);
             this.cdp.TabIndex = 3;
             this.cdp.UseVisualStyleBackColor = false;
-            this.cdp.Click += new System.EventHandler(this.ႨႨ);
+            this.cdp.Click += new System.EventHandler(this.buttonNextGraph2_Click);
             // 
             // cdq
             // 
@@ -725,7 +725,7 @@ namespace KennelMaster {
             this.cdq.Size = new System.Drawing.Size(30, 25);
             this.cdq.TabIndex = 2;
             this.cdq.UseVisualStyleBackColor = false;
-            this.cdq.Click += new System.EventHandler(this.ႨႳ);
+            this.cdq.Click += new System.EventHandler(this.buttonNextGraph3_Click);
             // 
             // cdr
             // 
@@ -740,7 +740,7 @@ namespace KennelMaster {
             this.cdr.Size = new System.Drawing.Size(30, 25);
             this.cdr.TabIndex = 1;
             this.cdr.UseVisualStyleBackColor = false;
-            this.cdr.Click += new System.EventHandler(this.Ⴜ);
+            this.cdr.Click += new System.EventHandler(this.buttonNextGraph1_Click);
             // 
             // cds
             // 
@@ -841,7 +841,7 @@ namespace KennelMaster {
             this.cdi.TabIndex = 3;
             this.cdi.Text = ManageKennelsDialog.ႰႣ(1754887666, 0);
             this.cdi.UseVisualStyleBackColor = false;
-            this.cdi.Click += new System.EventHandler(this.Ⴐ);
+            this.cdi.Click += new System.EventHandler(this.FinancialReports_FormClosed);
             // 
             // cdo
             // 
@@ -866,7 +866,7 @@ namespace KennelMaster {
             this.cdt.TabIndex = 4;
             this.cdt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cdt.UseVisualStyleBackColor = false;
-            this.cdt.Click += new System.EventHandler(this.Ⴃ);
+            this.cdt.Click += new System.EventHandler(this.returnToMainMenu_Click);
             // 
             // cea
             // 
@@ -894,7 +894,7 @@ namespace KennelMaster {
             this.ceb.Size = new System.Drawing.Size(30, 25);
             this.ceb.TabIndex = 2;
             this.ceb.UseVisualStyleBackColor = false;
-            this.ceb.Click += new System.EventHandler(this.ႨႭ);
+            this.ceb.Click += new System.EventHandler(this.button1_Click);
             // 
             // cec
             // 
@@ -921,7 +921,7 @@ namespace KennelMaster {
             this.ႭႠ.Size = new System.Drawing.Size(30, 25);
             this.ႭႠ.TabIndex = 0;
             this.ႭႠ.UseVisualStyleBackColor = false;
-            this.ႭႠ.Click += new System.EventHandler(this.ႨႰ);
+            this.ႭႠ.Click += new System.EventHandler(this.buttonNextListReport_Click);
             // 
             // ced
             // 
@@ -935,7 +935,7 @@ namespace KennelMaster {
             this.ced.Name = ManageKennelsDialog.ႰႣ(1754887617, 6);
             this.ced.Size = new System.Drawing.Size(249, 24);
             this.ced.TabIndex = 1;
-            this.ced.SelectedIndexChanged += new System.EventHandler(this.ႨႥ);
+            this.ced.SelectedIndexChanged += new System.EventHandler(this.comboBoxClientList_SelectedIndexChanged);
             // 
             // cee
             // 
@@ -1007,7 +1007,7 @@ namespace KennelMaster {
             this.ႭႭ.Size = new System.Drawing.Size(30, 25);
             this.ႭႭ.TabIndex = 121;
             this.ႭႭ.UseVisualStyleBackColor = false;
-            this.ႭႭ.Click += new System.EventHandler(this.ႨႼ);
+            this.ႭႭ.Click += new System.EventHandler(this.BookingAgeReport_Click);
             // 
             // FinancialReports
             // 

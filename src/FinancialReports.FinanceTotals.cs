@@ -83,7 +83,7 @@ namespace KennelMaster
             {
                 DateTime fromDate = cdn.Value.Date;
                 DateTime toDate = cdm.Value.Date;
-                Ⴓ(fromDate, toDate);
+                CalculateIncome(fromDate, toDate);
             }
             catch (Exception)
             {
@@ -144,7 +144,7 @@ namespace KennelMaster
             // fixed text only in its own label.
             try
             {
-                Ⴈ(cdl.Value.Date, cdk.Value.Date);
+                CalculatePayment(cdl.Value.Date, cdk.Value.Date);
             }
             catch (Exception)
             {

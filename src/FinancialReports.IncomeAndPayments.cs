@@ -125,7 +125,7 @@ namespace KennelMaster
             this.masterCallBack(ServantFormTypes.HomeButton, false, 0, "Financial Reports Form", null);
             // Unhooking from the parent's Resize and menu Click events stops the long-lived parent
             // form from calling into this disposed form.
-            Global.AppParentForm.Resize -= new EventHandler(this.ႨႷ);
+            Global.AppParentForm.Resize -= new EventHandler(this.FinancialReports_Move_2);
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.returnToMainMenu_Click);
             base.Dispose();
         }
@@ -211,7 +211,7 @@ namespace KennelMaster
             // The close path reports its own form type, unlike the main-menu button, and then does
             // the same cleanup.
             this.masterCallBack(ServantFormTypes.FinancialReportsForm, false, 0, "Financial Reports Form", null);
-            Global.AppParentForm.Resize -= new EventHandler(this.ႨႷ);
+            Global.AppParentForm.Resize -= new EventHandler(this.FinancialReports_Move_2);
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(this.returnToMainMenu_Click);
             base.Dispose();
         }
@@ -231,7 +231,7 @@ namespace KennelMaster
                 this.Hide();
                 Application.DoEvents();
                 // Closing the child calls back into Ⴀ on this form, which is hidden meanwhile.
-                this.ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 8, false, null, "Reports Form");
+                this.ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.ServantFormCallBack), 8, false, null, "Reports Form");
                 this.ccr.MdiParent = Global.AppParentForm;
                 // The child is shown off-screen first so its scaling and first layout are not
                 // visible. It is then moved to the standard child position.
@@ -242,7 +242,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                this.Ⴐ();
+                this.InitializeData();
             }
         }
 
@@ -261,7 +261,7 @@ namespace KennelMaster
                 Application.DoEvents();
                 // The number selects which graph GraphForm draws. The four graph buttons differ
                 // only in this value, 4 to 7.
-                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 4);
+                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.ServantFormCallBack), 4);
                 this.ccq.MdiParent = Global.AppParentForm;
                 this.ccq.Location = new Point(0, -1000);
                 this.ccq.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -270,7 +270,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                this.Ⴐ();
+                this.InitializeData();
             }
         }
 
@@ -287,7 +287,7 @@ namespace KennelMaster
             {
                 this.Hide();
                 Application.DoEvents();
-                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 5);
+                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.ServantFormCallBack), 5);
                 this.ccq.MdiParent = Global.AppParentForm;
                 this.ccq.Location = new Point(0, -1000);
                 this.ccq.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -296,7 +296,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                this.Ⴐ();
+                this.InitializeData();
             }
         }
 
@@ -313,7 +313,7 @@ namespace KennelMaster
             {
                 this.Hide();
                 Application.DoEvents();
-                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 6);
+                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.ServantFormCallBack), 6);
                 this.ccq.MdiParent = Global.AppParentForm;
                 this.ccq.Location = new Point(0, -1000);
                 this.ccq.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -322,7 +322,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                this.Ⴐ();
+                this.InitializeData();
             }
         }
 
@@ -339,7 +339,7 @@ namespace KennelMaster
             {
                 this.Hide();
                 Application.DoEvents();
-                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 7);
+                this.ccq = new GraphForm(this, new CloseServantFormCallBackDelegate(this.ServantFormCallBack), 7);
                 this.ccq.MdiParent = Global.AppParentForm;
                 this.ccq.Location = new Point(0, -1000);
                 this.ccq.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -348,7 +348,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                this.Ⴐ();
+                this.InitializeData();
             }
         }
         #endregion

@@ -33,13 +33,13 @@ namespace KennelMaster
             try
             {
                 // Show the print/email options before doing anything
-                this.ccu = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(CloseChildForm), 3, string.Empty);
+                this.ccu = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), 3, string.Empty);
                 ccu.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 ccu.Location = new Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 80, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 40);
                 ccu.Show(Global.AppParentForm);
 
                 // The menu stays disabled while the dialog is open, so it cannot be opened twice;
-                // the callback to CloseChildForm is what releases it.
+                // the callback to ServantFormCallBack is what releases it.
                 this.Enabled = false;
 
             }
@@ -79,13 +79,13 @@ namespace KennelMaster
             try
             {
                 // The menu is hidden before the list report opens, and DoEvents lets the hide
-                // repaint before the report form is built. RestoreForm on failure brings the menu
+                // repaint before the report form is built. InitializeData on failure brings the menu
                 // back.
                 this.Visible = false;
                 Application.DoEvents();
                 // Report numbers 10 to 13 choose which list the form shows; each button passes a
                 // different one.
-                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseChildForm), 10, false, null, DateTime.Today);
+                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), 10, false, null, DateTime.Today);
                 ccr.MdiParent = Global.AppParentForm;
                 // The list form is shown far off-screen first so it is not seen at its default
                 // position while it scales and lays out; it is moved into place only after Show.
@@ -96,7 +96,7 @@ namespace KennelMaster
             }
             catch (Exception ex)
             {
-                RestoreForm();
+                InitializeData();
             }
         }
 
@@ -108,7 +108,7 @@ namespace KennelMaster
             {
                 this.Visible = false;
                 Application.DoEvents();
-                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseChildForm), 12, false, null, DateTime.Today);
+                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), 12, false, null, DateTime.Today);
                 ccr.MdiParent = Global.AppParentForm;
                 ccr.Location = new Point(0, -1000);
                 ccr.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -117,7 +117,7 @@ namespace KennelMaster
             }
             catch (Exception ex)
             {
-                RestoreForm();
+                InitializeData();
             }
         }
 
@@ -129,7 +129,7 @@ namespace KennelMaster
             {
                 this.Visible = false;
                 Application.DoEvents();
-                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseChildForm), 11, false, null, DateTime.Today);
+                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), 11, false, null, DateTime.Today);
                 ccr.MdiParent = Global.AppParentForm;
                 ccr.Location = new Point(0, -1000);
                 ccr.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -138,7 +138,7 @@ namespace KennelMaster
             }
             catch (Exception ex)
             {
-                RestoreForm();
+                InitializeData();
             }
         }
 
@@ -150,7 +150,7 @@ namespace KennelMaster
             {
                 this.Visible = false;
                 Application.DoEvents();
-                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(CloseChildForm), 13, false, null, DateTime.Today);
+                ccr = new ListReportForm(this, new CloseServantFormCallBackDelegate(ServantFormCallBack), 13, false, null, DateTime.Today);
                 ccr.MdiParent = Global.AppParentForm;
                 ccr.Location = new Point(0, -1000);
                 ccr.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -159,7 +159,7 @@ namespace KennelMaster
             }
             catch (Exception ex)
             {
-                RestoreForm();
+                InitializeData();
             }
         }
         #endregion

@@ -97,11 +97,11 @@ namespace KennelMaster
         {   // Constructor for Financial Reports Dialog
             InitializeComponent();
             dataContext = new KMLinqSQLDataContext();
-            LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(ႨႷ), 543, 520);
+            LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(FinancialReports_Move_2), 543, 520);
 			global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(returnToMainMenu_Click), 594, 637);
 			callingForm = parentForm;
 			masterCallBack = masterFormCallBack;
-			Ⴓ();
+			FillFinance();
 			// Lets pending paint messages run so the form is drawn before the debtor query, which
 			// may take a while.
 			System.Windows.Forms.Application.DoEvents();
@@ -184,7 +184,7 @@ namespace KennelMaster
 			// A fresh data context is created so the reload reads current balances rather than
 			// entities cached by the previous context.
 			dataContext = new KMLinqSQLDataContext();
-			Ⴓ();
+			FillFinance();
             GetArrearsAndFutureIncome();
 			global::Ⴀ.Ⴀ.Ⴈ(this, true, 189, 169);
 

@@ -84,7 +84,7 @@ namespace KennelMaster
         {
             try
             {
-                GenerateReportPDF(ev);
+                PrintPage(ev);
             }
             catch (Exception ex)
             { }
@@ -94,7 +94,7 @@ namespace KennelMaster
         {
             try
             {
-                GenerateReport(ev);
+                PrintPage(ev);
             }
             catch (Exception ex)
             { }
@@ -110,7 +110,7 @@ namespace KennelMaster
             {
                 // Form-level painting is skipped while printOnly is true.
                 if (printOnly == false)
-                    PaintForm(e.Graphics);
+                    printBoldTitles(e.Graphics);
             }
             catch (Exception ex)
             { }
@@ -120,7 +120,7 @@ namespace KennelMaster
         {
             try
             {
-                PaintReport(e.Graphics);
+                printDetail(e.Graphics);
 
                 // The scrollbar is shown only when currentPage is greater than the picture's current
                 // height.
@@ -174,7 +174,7 @@ namespace KennelMaster
         {
             try
             {
-                UpdateForm();
+                LoadReport();
             }
             catch (Exception ex)
             { }
@@ -229,7 +229,7 @@ namespace KennelMaster
                     }
                 }
 
-                UpdateForm();
+                LoadReport();
             }
             catch (Exception ex)
             { }
@@ -311,10 +311,10 @@ namespace KennelMaster
                         templatePath = Global.TemplateFolderPath + NetworkWizard.Ⴜ(882805317, 1);
 
                     // The four payment types, 0 to 3, are exported separately. A type is skipped
-                    // when UpdatePaymentTypeReport returns false.
+                    // when CreatePaymentsTable returns false.
                     for (int paymentType = 0; paymentType < 4; paymentType++)
                     {
-                        if (UpdatePaymentTypeReport(paymentType))
+                        if (CreatePaymentsTable(paymentType))
                             StaticMethods.ExportDataToExcel(templatePath, BookingPopUp.ႰႳ(180393331, 3), Global.KennelName, KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ(1200424982, 5) + ((PaymentTypes)paymentType).ToString().ToUpper() + KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818194806, 2) + endDate.ToLongDateString(), null, 7, 7, reportRows, false, true);
                     }
                 }

@@ -18,7 +18,7 @@ namespace KennelMaster
             int x, y, rowIndex, cellIndex, remarkIndex;
             string[] row, remarks;
 
-            PrintPageHeader(graphics);
+            PrintableCommonElements(graphics);
             x = 70;
             y = 170;
 

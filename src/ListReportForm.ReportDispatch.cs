@@ -24,7 +24,7 @@ namespace KennelMaster
             switch (version)
             {
                 case 0:
-                    Ⴃ();
+                    FillGuestList();
                     // Both panels are redrawn and pending messages pumped so the new report shows
                     // before control returns.
                     fullPageBox.Invalidate();
@@ -36,7 +36,7 @@ namespace KennelMaster
                     labelHeader.Text = ChargeObjectsTableAdapter.ႨႥ(653687781, 3);
                     labelHeader.Visible = true;
                     ddlGroupBy.Visible = true;
-                    ႰႨ();
+                    LoadClientBookings();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
@@ -46,14 +46,14 @@ namespace KennelMaster
                     labelHeader.Text = ChargeObjectsTableAdapter.ႰႷ(1200425308, 5);
                     labelHeader.Visible = true;
                     ddlGroupBy.Visible = true;
-                    ႰႷ();
+                    LoadArrivalsAndDepartures();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
                     break;
 
                 case 8:
-                    Ⴍ();
+                    LoadOutstandingBalances();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
@@ -63,7 +63,7 @@ namespace KennelMaster
                     labelHeader.Text = VetDetailsTableAdapter.Ⴈ(886214873, 7);
                     labelHeader.Visible = true;
                     ddlGroupBy.Visible = true;
-                    ႰႰ();
+                    IncomeReportByMonth();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
@@ -73,7 +73,7 @@ namespace KennelMaster
                     labelHeader.Text = VetDetailsTableAdapter.Ⴈ(886214876, 2);
                     labelHeader.Visible = true;
                     ddlGroupBy.Visible = true;
-                    ႰႣ();
+                    InitliazeVariableValues();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
@@ -83,7 +83,7 @@ namespace KennelMaster
                     labelHeader.Text = ChargeObjectsTableAdapter.ႰႷ(1200425306, 3);
                     labelHeader.Visible = true;
                     ddlGroupBy.Visible = true;
-                    ႰႤ();
+                    CreateTotalsTable();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
@@ -94,7 +94,7 @@ namespace KennelMaster
                     // the state persists between loads.
                     labelHeader.Visible = false;
                     ddlGroupBy.Visible = false;
-                    Ⴗ();
+                    LoadWriteOffs();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
@@ -104,9 +104,9 @@ namespace KennelMaster
                     labelHeader.Text = ChargeObjectsTableAdapter.ႰႷ(1200425305, 0);
                     labelHeader.Visible = true;
                     ddlGroupBy.Visible = true;
-                    // Only this report uses exportRows, so it is reset here before ႰႳ fills it.
+                    // Only this report uses exportRows, so it is reset here before extractData fills it.
                     exportRows = new List<string[]>();
-                    ႰႳ();
+                    extractData();
                     fullPageBox.Invalidate();
                     reportBox.Invalidate();
                     Application.DoEvents();
@@ -139,38 +139,38 @@ namespace KennelMaster
             switch (version)
             {
                 case 0:
-                    Ⴃ();
-                    Ⴗ(e);
+                    FillGuestList();
+                    PrintListPage(e);
                     break;
 
                 case 1:
-                    ႰႨ();
-                    Ⴗ(e);
+                    LoadClientBookings();
+                    PrintListPage(e);
                     break;
 
                 case 2:
-                    ႰႭ();
-                    Ⴗ(e);
+                    loadData();
+                    PrintListPage(e);
                     break;
 
                 case 3:
-                    ႰႷ();
-                    Ⴗ(e);
+                    LoadArrivalsAndDepartures();
+                    PrintListPage(e);
                     break;
 
                 case 4:
                     ႰႥ();
-                    Ⴗ(e);
+                    PrintListPage(e);
                     break;
 
                 case 5:
                     ႰႠ();
-                    Ⴗ(e);
+                    PrintListPage(e);
                     break;
 
                 case 6:
                     // Reports 6, 7 and 9 draw kennel sheets through KennelSheetPrintPage instead
-                    // of the common list layout drawn by Ⴗ(e).
+                    // of the common list layout drawn by PrintListPage(e).
                     KennelSheetPrintPage(e, GetBookings());
                     break;
 
@@ -192,38 +192,38 @@ namespace KennelMaster
                     break;
 
                 case 8:
-                    Ⴍ();
-                    Ⴗ(e);
+                    LoadOutstandingBalances();
+                    PrintListPage(e);
                     break;
 
                 case 9:
-                    KennelSheetPrintPage(e, ႰႼ());
+                    KennelSheetPrintPage(e, GetBookingsOnSplits());
                     break;
 
                 case 10:
-                    ႰႰ();
-                    Ⴗ(e);
+                    IncomeReportByMonth();
+                    PrintListPage(e);
                     break;
 
                 case 11:
-                    ႰႣ();
-                    Ⴗ(e);
+                    InitliazeVariableValues();
+                    PrintListPage(e);
                     break;
 
                 case 12:
-                    ႰႤ();
-                    Ⴗ(e);
+                    CreateTotalsTable();
+                    PrintListPage(e);
                     break;
 
                 case 13:
-                    Ⴗ();
-                    Ⴗ(e);
+                    LoadWriteOffs();
+                    PrintListPage(e);
                     break;
 
                 case 14:
                     exportRows = new List<string[]>();
-                    ႰႳ();
-                    Ⴗ(e);
+                    extractData();
+                    PrintListPage(e);
                     break;
 
                 default:

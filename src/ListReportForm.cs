@@ -110,7 +110,7 @@ namespace KennelMaster
             // or export is offered; any other version loads no list and selects nothing.
             if (this.version == 1)
             {
-                this.LoadClients();
+                this.LoadClientList();
                 // Setting SelectedIndex to 0 on an empty list throws, so the client version only
                 // selects when at least one client was loaded.
                 if (this.clients.Count > 0)
@@ -120,14 +120,14 @@ namespace KennelMaster
             }
             else if ((this.version == 3) || (this.version == 14))
             {
-                this.LoadGroupings();
-                // Assigning SelectedIndex runs ddlGroupBy_SelectedIndexChanged straight away, so
+                this.LoadDays();
+                // Assigning SelectedIndex runs ReportComboBox_SelectedIndexChanged straight away, so
                 // the first grouping is shown before the form is displayed.
                 this.ddlGroupBy.SelectedIndex = 0;
             }
             else if (this.version == 12)
             {
-                this.LoadWithdrawals();
+                this.LoadDays();
                 this.ddlGroupBy.SelectedIndex = 0;
                 this.labelInfo.Text = "WITHDRAWAL";
                 this.exportButton.Visible = true;
@@ -138,7 +138,7 @@ namespace KennelMaster
             }
             else if ((this.version == 10) || (this.version == 11))
             {
-                this.LoadDayRanges();
+                this.LoadMonths();
                 this.ddlGroupBy.SelectedIndex = 0;
                 this.printButton.Visible = false;
                 this.exportButton.Visible = true;
@@ -185,7 +185,7 @@ namespace KennelMaster
             this.fullPageBox.Size = new System.Drawing.Size(980, 600);
             this.fullPageBox.TabIndex = 111;
             this.fullPageBox.TabStop = false;
-            this.fullPageBox.Paint += new PaintEventHandler(this.fullPageBox_Paint);
+            this.fullPageBox.Paint += new PaintEventHandler(this.ListReportForm_Paint);
             //
             // i2
             //
@@ -210,7 +210,7 @@ namespace KennelMaster
             this.homeButton.TabIndex = 3;
             this.homeButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.homeButton.UseVisualStyleBackColor = false;
-            this.homeButton.Click += new EventHandler(this.ReturnToMainMenu_Click);
+            this.homeButton.Click += new EventHandler(this.Global_HomeClicked);
             //
             // printButton
             //
@@ -233,7 +233,7 @@ namespace KennelMaster
             this.reportBox.Size = new System.Drawing.Size(980, 454);
             this.reportBox.TabIndex = 115;
             this.reportBox.TabStop = false;
-            this.reportBox.Paint += new PaintEventHandler(this.reportBox_Paint);
+            this.reportBox.Paint += new PaintEventHandler(this.reportpicture_Paint);
             //
             // verticalScroller
             //
@@ -242,7 +242,7 @@ namespace KennelMaster
             this.verticalScroller.Size = new System.Drawing.Size(17, 454);
             this.verticalScroller.TabIndex = 1;
             this.verticalScroller.Visible = false;
-            this.verticalScroller.Scroll += new ScrollEventHandler(this.verticalScroller_Scroll);
+            this.verticalScroller.Scroll += new ScrollEventHandler(this.mainscrollBar_Scroll);
             //
             // labelHeader
             //
@@ -271,7 +271,7 @@ namespace KennelMaster
             this.ddlGroupBy.Size = new System.Drawing.Size(192, 24);
             this.ddlGroupBy.TabIndex = 0;
             this.ddlGroupBy.Visible = false;
-            this.ddlGroupBy.SelectedIndexChanged += new EventHandler(this.ddlGroupBy_SelectedIndexChanged);
+            this.ddlGroupBy.SelectedIndexChanged += new EventHandler(this.ReportComboBox_SelectedIndexChanged);
             //
             // printButton
             //
@@ -343,7 +343,7 @@ namespace KennelMaster
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Reports";
-            this.Load += new EventHandler(this.ListReportForm_Load);
+            this.Load += new EventHandler(this.ListReportForm_Shown);
             ((ISupportInitialize)(this.fullPageBox)).EndInit();
             ((ISupportInitialize)(this.logoBox)).EndInit();
             ((ISupportInitialize)(this.reportBox)).EndInit();

@@ -108,7 +108,7 @@ namespace KennelMaster
             this.reportsButton.Size = new System.Drawing.Size(50, 50);
             this.reportsButton.TabIndex = 0;
             this.reportsButton.UseVisualStyleBackColor = false;
-            this.reportsButton.Click += new System.EventHandler(this.reportsButton_Click);
+            this.reportsButton.Click += new System.EventHandler(this.btnReports_Click);
             // 
             // mailLabel
             // 
@@ -135,7 +135,7 @@ namespace KennelMaster
             this.mailMergeButton.Size = new System.Drawing.Size(50, 50);
             this.mailMergeButton.TabIndex = 1;
             this.mailMergeButton.UseVisualStyleBackColor = false;
-            this.mailMergeButton.Click += new System.EventHandler(this.mailMergeButton_Click);
+            this.mailMergeButton.Click += new System.EventHandler(this.btnSplitBookings_Click);
             // 
             // bookingsGroupBox
             // 
@@ -209,7 +209,7 @@ namespace KennelMaster
             this.chargesButton.Size = new System.Drawing.Size(50, 50);
             this.chargesButton.TabIndex = 3;
             this.chargesButton.UseVisualStyleBackColor = false;
-            this.chargesButton.Click += new System.EventHandler(this.chargesButton_Click);
+            this.chargesButton.Click += new System.EventHandler(this.btnClientAccounts_Click);
             // 
             // requestKennelButton
             // 
@@ -224,7 +224,7 @@ namespace KennelMaster
             this.requestKennelButton.Size = new System.Drawing.Size(50, 50);
             this.requestKennelButton.TabIndex = 1;
             this.requestKennelButton.UseVisualStyleBackColor = false;
-            this.requestKennelButton.Click += new System.EventHandler(this.requestKennelButton_Click);
+            this.requestKennelButton.Click += new System.EventHandler(this.btnPostBookingMailout_Click);
             // 
             // titleLabel
             // 
@@ -251,7 +251,7 @@ namespace KennelMaster
             this.availabilityButton.Size = new System.Drawing.Size(50, 50);
             this.availabilityButton.TabIndex = 0;
             this.availabilityButton.UseVisualStyleBackColor = false;
-            this.availabilityButton.Click += new System.EventHandler(this.availabilityButton_Click);
+            this.availabilityButton.Click += new System.EventHandler(this.AvailabilityButton_Click);
             // 
             // bookingButton
             // 
@@ -265,7 +265,7 @@ namespace KennelMaster
             this.bookingButton.Size = new System.Drawing.Size(50, 50);
             this.bookingButton.TabIndex = 2;
             this.bookingButton.UseVisualStyleBackColor = false;
-            this.bookingButton.Click += new System.EventHandler(this.bookingButton_Click);
+            this.bookingButton.Click += new System.EventHandler(this.ManageButton_Click);
             // 
             // maintenanceLabel
             // 
@@ -292,7 +292,7 @@ namespace KennelMaster
             this.maintenanceButton.Size = new System.Drawing.Size(50, 50);
             this.maintenanceButton.TabIndex = 6;
             this.maintenanceButton.UseVisualStyleBackColor = false;
-            this.maintenanceButton.Click += new System.EventHandler(this.maintenanceButton_Click);
+            this.maintenanceButton.Click += new System.EventHandler(this.btnTaskManager_Click);
             // 
             // moveLabel
             // 
@@ -319,7 +319,7 @@ namespace KennelMaster
             this.moveButton.Size = new System.Drawing.Size(50, 50);
             this.moveButton.TabIndex = 5;
             this.moveButton.UseVisualStyleBackColor = false;
-            this.moveButton.Click += new System.EventHandler(this.moveButton_Click);
+            this.moveButton.Click += new System.EventHandler(this.btnManageBookings_Click);
             // 
             // kennelsButton
             // 
@@ -333,7 +333,7 @@ namespace KennelMaster
             this.kennelsButton.Size = new System.Drawing.Size(50, 50);
             this.kennelsButton.TabIndex = 4;
             this.kennelsButton.UseVisualStyleBackColor = false;
-            this.kennelsButton.Click += new System.EventHandler(this.kennelsButton_Click);
+            this.kennelsButton.Click += new System.EventHandler(this.BookingCalendarButton_Click);
             // 
             // kennelsLabel
             // 
@@ -372,7 +372,7 @@ namespace KennelMaster
             this.documentsButton.Size = new System.Drawing.Size(50, 50);
             this.documentsButton.TabIndex = 7;
             this.documentsButton.UseVisualStyleBackColor = false;
-            this.documentsButton.Click += new System.EventHandler(this.documentsButton_Click);
+            this.documentsButton.Click += new System.EventHandler(this.btnArrivalsDepartures_Click);
             // 
             // footerLabel
             // 
@@ -411,7 +411,7 @@ namespace KennelMaster
             this.ownerButton.Size = new System.Drawing.Size(50, 50);
             this.ownerButton.TabIndex = 0;
             this.ownerButton.UseVisualStyleBackColor = false;
-            this.ownerButton.Click += new System.EventHandler(this.ownerButton_Click);
+            this.ownerButton.Click += new System.EventHandler(this.btnNewClient_Click);
             // 
             // animalButton
             // 
@@ -425,7 +425,7 @@ namespace KennelMaster
             this.animalButton.Size = new System.Drawing.Size(36, 23);
             this.animalButton.TabIndex = 2;
             this.animalButton.UseVisualStyleBackColor = false;
-            this.animalButton.Click += new System.EventHandler(this.animalButton_Click);
+            this.animalButton.Click += new System.EventHandler(this.btnNewAnimal_Click);
             // 
             // animalLabel
             // 
@@ -477,7 +477,7 @@ namespace KennelMaster
             this.searchButton.Size = new System.Drawing.Size(50, 29);
             this.searchButton.TabIndex = 1;
             this.searchButton.UseVisualStyleBackColor = false;
-            this.searchButton.Click += new System.EventHandler(this.searchButton_Click);
+            this.searchButton.Click += new System.EventHandler(this.findClientButton_Click);
             // 
             // deleteButton
             // 
@@ -491,7 +491,7 @@ namespace KennelMaster
             this.deleteButton.Size = new System.Drawing.Size(36, 23);
             this.deleteButton.TabIndex = 3;
             this.deleteButton.UseVisualStyleBackColor = false;
-            this.deleteButton.Click += new System.EventHandler(this.deleteButton_Click);
+            this.deleteButton.Click += new System.EventHandler(this.ExitLinkLabel_Click);
             // 
             // deleteLabel
             // 
@@ -539,7 +539,7 @@ namespace KennelMaster
             this.cancelBookingCheckBox.TabIndex = 4;
             this.cancelBookingCheckBox.Text = "CANCELLATION";
             this.cancelBookingCheckBox.UseVisualStyleBackColor = true;
-            this.cancelBookingCheckBox.CheckedChanged += new System.EventHandler(this.cancelBookingCheckBox_CheckedChanged);
+            this.cancelBookingCheckBox.CheckedChanged += new System.EventHandler(this.ShowArchivedDataChecBox_CheckedChanged);
             // 
             // setupManageLabel
             // 
@@ -575,7 +575,7 @@ namespace KennelMaster
             this.settingsbutton.TabIndex = 0;
             this.settingsbutton.Text = "MANAGE";
             this.settingsbutton.UseVisualStyleBackColor = true;
-            this.settingsbutton.Click += new System.EventHandler(this.settingsbutton_Click);
+            this.settingsbutton.Click += new System.EventHandler(this.loginToolStripMenuItem_Click);
             // 
             // cancelBookingLabel
             // 

@@ -230,10 +230,10 @@ namespace KennelMaster
             catch (Exception)
             {
                 // Unlike the dialog buttons, the MDI forms restore this form through
-                // AdjustLayoutFromBooking rather than by setting Visible directly.
+                // RestoreMainForm rather than by setting Visible directly.
                 MessageBox.Show(StringVals.ERR9, StringVals.TITLE6, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 Global.AppParentForm.EnableMenus();
-                this.AdjustLayoutFromBooking();
+                this.RestoreMainForm();
             }
         }
 
@@ -270,7 +270,7 @@ namespace KennelMaster
             {
                 MessageBox.Show(StringVals.ERR2, StringVals.TITLE6, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 Global.AppParentForm.EnableMenus();
-                this.AdjustLayoutFromBooking();
+                this.RestoreMainForm();
             }
         }
 

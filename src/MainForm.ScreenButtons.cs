@@ -30,7 +30,7 @@ namespace KennelMaster
 
                     // The callback Ⴄ is passed to the child screen, which receives it when it
                     // closes.
-                    clientDetailForm = new ClientDetailForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    clientDetailForm = new ClientDetailForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
 
 
                 BookingCalendar.ႭႤ(clientDetailForm, Global.AppParentForm, 274, 325);
@@ -98,7 +98,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(608, 608);
 
 
-                    animalDetailsForm = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    animalDetailsForm = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
 
                 BookingCalendar.ႭႤ(animalDetailsForm, Global.AppParentForm, 360, 319);
 
@@ -135,7 +135,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(94, 94);
 
 
-                clientAccountsScreen = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                clientAccountsScreen = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
 
 
 
@@ -173,7 +173,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(511, 511);
 
 
-                    todaysBooking = new TodaysBooking(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    todaysBooking = new TodaysBooking(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
                 // This screen is scaled but not moved off-screen first. It is placed relative to
                 // the parent form and then shown as an owned window of the parent.
                 KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(todaysBooking, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 119, 11);
@@ -214,7 +214,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(892, 892);
 
 
-                arrivalsDepartures = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                arrivalsDepartures = new ArrivalsDepartures(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
 
                 BookingCalendar.ႭႤ(arrivalsDepartures, Global.AppParentForm, 76, 27);
 
@@ -259,7 +259,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(586, 586);
 
 
-                    mailoutWizard = new MailoutWizard(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    mailoutWizard = new MailoutWizard(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
                 KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(mailoutWizard, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 649, 757);
 
 
@@ -300,7 +300,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(715, 715);
 
 
-                splitBookingTransfers = new SplitBookingTransfers(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                splitBookingTransfers = new SplitBookingTransfers(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
                 KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(splitBookingTransfers, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 133, 249);
 
 
@@ -337,7 +337,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(522, 522);
 
 
-                taskSchedulerForm = new TaskSchedulerForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                taskSchedulerForm = new TaskSchedulerForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
 
 
 
@@ -385,7 +385,7 @@ namespace KennelMaster
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(828, 828);
 
 
-                reportsForm = new ReportsForm(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                reportsForm = new ReportsForm(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
 
 
 

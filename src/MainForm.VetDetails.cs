@@ -26,8 +26,8 @@ namespace KennelMaster
                     FormProxies.Method(this, false, 151, 131);
                     MaintenancePeriodsTableAdapter.Method(562, 562);
                     // The detail window is held in vetDetail so it stays reachable after this handler
-                    // returns, and CloseVetDetail is passed as its close callback.
-                    vetDetail = new VetDetailForm(this, CloseVetDetail, 0, false);
+                    // returns, and ServantFormClosed is passed as its close callback.
+                    vetDetail = new VetDetailForm(this, ServantFormClosed, 0, false);
                     TaskTypesTableAdapter.Method(vetDetail, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 751, 659);
                     VetDetailForm parentForm = vetDetail;
                     Point pictureBoxZone = ManageVaccinationsDialog.Method(Global.AppParentForm, 955, 926);

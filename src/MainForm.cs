@@ -18,9 +18,9 @@ namespace KennelMaster
 	{
 		public MainForm()
 		{
-			Ⴐ();
+			InitializeComponent();
 
-			LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(ႤႭ), 76, 91);
+			LoginDialog.Ⴜ(Global.AppParentForm, new EventHandler(btnReportBug_Click), 76, 91);
 
 			// The screen width decides the background: above 1050 the PageHighlight2 image is
 			// applied, otherwise the background image is cleared.
@@ -92,14 +92,14 @@ namespace KennelMaster
 					// restoring this form.
 					if (id == 1)
 					{
-						this.Ⴃ(isMain, value);
+						this.CreateMailMergeFile(isMain, value);
 					}
 					else if (id == 2)
 					{
 						if (ManageAnimalTypePeakPeriodDialog.ႤႰ(value, BookingPopUp.ႰႳ(180393336, 8), 860, 787))
 							EmailClients(isMain);
 						else
-							this.Ⴄ(isMain, value);
+							this.ProcessCustom(isMain, value);
 					}
 
 					// Returning here skips EnableMenus and RestoreMainForm for every mailout

@@ -103,7 +103,7 @@ namespace KennelMaster
             this.SecondPeriodCombo.Name = "SecondPeriodCombo";
             this.SecondPeriodCombo.Size = new System.Drawing.Size(157, 23);
             this.SecondPeriodCombo.TabIndex = 1;
-            this.SecondPeriodCombo.SelectedIndexChanged += new System.EventHandler(this.SecondPeriodCombo_SelectedIndexChanged);
+            this.SecondPeriodCombo.SelectedIndexChanged += new System.EventHandler(this.bpj_SelectedIndexChanged);
             // 
             // LastDoneTxt
             // 
@@ -113,9 +113,9 @@ namespace KennelMaster
             this.LastDoneTxt.Name = "LastDoneTxt";
             this.LastDoneTxt.Size = new System.Drawing.Size(94, 22);
             this.LastDoneTxt.TabIndex = 2;
-            this.LastDoneTxt.Enter += new System.EventHandler(this.LastDoneTxt_Enter);
-            this.LastDoneTxt.Leave += new System.EventHandler(this.LastDoneTxt_Leave);
-            this.LastDoneTxt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.LastDoneTxt_MouseClick);
+            this.LastDoneTxt.Enter += new System.EventHandler(this.bpk_TextChanged);
+            this.LastDoneTxt.Leave += new System.EventHandler(this.bpk_TextChanged);
+            this.LastDoneTxt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bpk_MouseDoubleClick);
             // 
             // LastDoneLbl
             // 
@@ -147,9 +147,9 @@ namespace KennelMaster
             this.NextDueTxt.Name = "NextDueTxt";
             this.NextDueTxt.Size = new System.Drawing.Size(94, 22);
             this.NextDueTxt.TabIndex = 3;
-            this.NextDueTxt.Enter += new System.EventHandler(this.NextDueTxt_Enter);
-            this.NextDueTxt.Leave += new System.EventHandler(this.NextDueTxt_Leave);
-            this.NextDueTxt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.NextDueTxt_MouseClick);
+            this.NextDueTxt.Enter += new System.EventHandler(this.bpn_TextChanged);
+            this.NextDueTxt.Leave += new System.EventHandler(this.bpn_TextChanged);
+            this.NextDueTxt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.bpn_MouseDoubleClick);
             // 
             // TaskGroupBox
             // 
@@ -235,7 +235,7 @@ namespace KennelMaster
             this.FirstPeriodCombo.Name = "FirstPeriodCombo";
             this.FirstPeriodCombo.Size = new System.Drawing.Size(157, 23);
             this.FirstPeriodCombo.TabIndex = 0;
-            this.FirstPeriodCombo.SelectedIndexChanged += new System.EventHandler(this.FirstPeriodCombo_SelectedIndexChanged);
+            this.FirstPeriodCombo.SelectedIndexChanged += new System.EventHandler(this.bpy_TextChanged);
             // 
             // FirstInfoLbl
             // 
@@ -287,7 +287,7 @@ namespace KennelMaster
             this.ClearButton.TabIndex = 4;
             this.ClearButton.Text = "Clear";
             this.ClearButton.UseVisualStyleBackColor = true;
-            this.ClearButton.Click += new System.EventHandler(this.ClearButton_Click);
+            this.ClearButton.Click += new System.EventHandler(this.DeleteButton_Click);
             // 
             // SaveButton
             // 
@@ -328,7 +328,7 @@ namespace KennelMaster
             this.UpdateButton.TabIndex = 1;
             this.UpdateButton.Text = "Update";
             this.UpdateButton.UseVisualStyleBackColor = true;
-            this.UpdateButton.Click += new System.EventHandler(this.UpdateButton_Click);
+            this.UpdateButton.Click += new System.EventHandler(this.ClearSelection_Click);
             // 
             // PeriodHeaderLbl
             // 
@@ -365,8 +365,8 @@ namespace KennelMaster
             this.ContinueCalendar.Name = "ContinueCalendar";
             this.ContinueCalendar.TabIndex = 45;
             this.ContinueCalendar.TitleBackColor = System.Drawing.Color.LightSlateGray;
-            this.ContinueCalendar.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.ContinueCalendar_DateSelected);
-            this.ContinueCalendar.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.ContinueCalendar_DateChanged);
+            this.ContinueCalendar.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.bqa_DateSelected);
+            this.ContinueCalendar.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.bqb_DateChanged);
             // 
             // CalendarCloseButton
             // 
@@ -378,7 +378,7 @@ namespace KennelMaster
             this.CalendarCloseButton.TabIndex = 48;
             this.CalendarCloseButton.Text = "Close";
             this.CalendarCloseButton.UseVisualStyleBackColor = true;
-            this.CalendarCloseButton.Click += new System.EventHandler(this.CalendarCloseButton_Click);
+            this.CalendarCloseButton.Click += new System.EventHandler(this.bqa_MouseClick);
             // 
             // CalendarTitleLbl
             // 
@@ -432,7 +432,7 @@ namespace KennelMaster
             this.AlertEmailButton.TabIndex = 5;
             this.AlertEmailButton.Text = "Maintenance Alert Email";
             this.AlertEmailButton.UseVisualStyleBackColor = false;
-            this.AlertEmailButton.Click += new System.EventHandler(this.AlertEmailButton_Click);
+            this.AlertEmailButton.Click += new System.EventHandler(this.MaintenanceSchedule_Closed);
             // 
             // PeriodListBox
             // 
@@ -490,8 +490,8 @@ namespace KennelMaster
             this.TaskListBox.Name = "TaskListBox";
             this.TaskListBox.Size = new System.Drawing.Size(124, 244);
             this.TaskListBox.TabIndex = 0;
-            this.TaskListBox.Scroll += new KennelMaster.ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.TaskListBox_Scroll);
-            this.TaskListBox.SelectedIndexChanged += new System.EventHandler(this.TaskListBox_SelectedIndexChanged);
+            this.TaskListBox.Scroll += new KennelMaster.ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.MaintenanceSchedule_Scroll);
+            this.TaskListBox.SelectedIndexChanged += new System.EventHandler(this.bpd_SelectedIndexChanged);
             // 
             // MaintenanceSchedule
             // 

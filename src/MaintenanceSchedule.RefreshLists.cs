@@ -38,7 +38,7 @@ using System.Windows.Forms;
                 // Animal types must be loaded first because UpdateScreenList looks up type names
                 // in animalTypes.
                 PopKennelTypeComboBox(); //sets up the list of housing types and the combo box 
-                RefreshKennels();
+                UpdateKennelLists();
                 UpdateScreenList();//sets up most of the list screens for this form
 
                 selectedKennelID = 0;
@@ -59,7 +59,7 @@ using System.Windows.Forms;
                 ClearButton.Enabled = false;
                 selectedPeriod = null;
                 IsNewMaintenance = false;
-                UpdateButtons();
+                ClearFields();
                 TaskGroupBox.Enabled = false;
                 SaveButton.Enabled = false;
                 SaveButton.ForeColor = Color.DarkSlateGray;

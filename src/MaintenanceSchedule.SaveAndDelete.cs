@@ -36,22 +36,22 @@ namespace KennelMaster
 								if (queryable.SingleOrDefault() == null)
 								{
 									MessageBox.Show(VetDetailsTableAdapter.Ⴈ(886220001, 3), VetDetailsTableAdapter.Ⴈ(886230481, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-									Ⴈ();
+									SetupRefreshTables();
 									return;
 								}
 							}
-							// If ႨႨ returns false nothing is submitted and the form stays open.
-							if (!ႨႨ())
+							// If ValidateMaintenancePeriod returns false nothing is submitted and the form stays open.
+							if (!ValidateMaintenancePeriod())
 							{
 								return;
 							}
 							if (IsNewMaintenance)
 							{
-								Ⴜ();
+								UpdateLog();
 							}
 							else
 							{
-								ႨႷ();
+								UpdatePeriod();
 							}
 							// ContinueOnConflict gathers every conflict before throwing, so all of
 							// them can be resolved in one pass below.
@@ -72,7 +72,7 @@ namespace KennelMaster
 								catch (InvalidOperationException)
 								{
 									MessageBox.Show(ManageKennelsDialog.ႰႣ(1754874257, 7), VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-									Ⴈ();
+									SetupRefreshTables();
 									return;
 								}
 							}
@@ -85,17 +85,17 @@ namespace KennelMaster
 							catch (Exception)
 							{
 								MessageBox.Show(ChargeObjectsTableAdapter.ႨႥ(653684788, 2), VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-								Ⴈ();
+								SetupRefreshTables();
 								return;
 							}
 						}
 						catch (Exception)
 						{
 							MessageBox.Show(ChargeObjectsTableAdapter.ႨႥ(653684788, 2), VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							Ⴈ();
+							SetupRefreshTables();
 							return;
 						}
-						Ⴈ();
+						SetupRefreshTables();
 					}
 				}
 			}
@@ -134,7 +134,7 @@ namespace KennelMaster
                 // When IsNewMaintenance is true there is nothing in the database to delete.
                 if (IsNewMaintenance)
                 {
-                    Ⴈ();
+                    SetupRefreshTables();
                 }
                 else
                 {
@@ -154,7 +154,7 @@ namespace KennelMaster
                             catch (InvalidOperationException)
                             {
                                 MessageBox.Show(ManageKennelsDialog.ႰႣ(1754874259, 5), VetDetailsTableAdapter.Ⴈ(886230489, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                                Ⴈ();
+                                SetupRefreshTables();
                                 return;
                             }
                         }
@@ -165,17 +165,17 @@ namespace KennelMaster
                         catch (Exception)
                         {
                             MessageBox.Show(BookingPopUp.ႰႳ(180406271, 8), VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            Ⴈ();
+                            SetupRefreshTables();
                             return;
                         }
                     }
                     catch (Exception)
                     {
                         MessageBox.Show(BookingPopUp.ႰႳ(180406271, 8), VetDetailsTableAdapter.Ⴈ(886230491, 2), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        Ⴈ();
+                        SetupRefreshTables();
                         return;
                     }
-                    Ⴈ();
+                    SetupRefreshTables();
                 }
             }
             catch (Exception)

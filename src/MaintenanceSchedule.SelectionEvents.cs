@@ -39,7 +39,7 @@ namespace KennelMaster
                 this.bqj = 0;
 
                 this.TaskGroupBox.Enabled = true;
-                Ⴀ();
+                ClearFields();
 
                 this.FirstPeriodCombo.Enabled = true;
                 this.FirstPeriodCombo.Focus();
@@ -112,9 +112,9 @@ namespace KennelMaster
                         // and the kennel label is reset until a kennel is picked again.
                         selectedKennelID = 0;
                         FirstInfoTxt.Text = BookingPopUp.ႰႳ(180393328, 0);
-                        Ⴄ(bqs);
+                        RefreshBookingsLists(bqs);
 
-                        Ⴄ();
+                        RefreshKennelList();
                     }
                 }
             }

@@ -50,7 +50,7 @@ namespace KennelMaster
             dc = new KMLinqSQLDataContext();
             // This fills bookings, splitBookings and maintenancePeriods before they
             // are scanned below.
-            LoadPeriods(dc);
+            RefreshBookingsLists(dc);
             foreach (BookingObject bptObj in bookings)
             {
                 if (bptObj.KennelID == selectedKennelID)

@@ -12,7 +12,7 @@ namespace KennelMaster
         {
             // Ⴅ is called once for each index from 0 to 3.
             for (int i = 0; i < 4; i++)
-                Ⴅ(i);
+                ClearBookingPanel(i);
 
             ma_tabControl.SelectedIndex = 0;
             tpMain.Enabled = false;
@@ -182,8 +182,8 @@ namespace KennelMaster
             }
 
             // Both scroll handlers run even when myManagedAnimal is null, so the empty lists are resynced too.
-            this.Ⴀ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-            this.Ⴀ(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+            this.itemScrollHandler(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+            this.itemScrollHandler(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
         }
 
         private void getListOfClients()

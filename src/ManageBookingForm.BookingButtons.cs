@@ -39,7 +39,7 @@ public partial class ManageBookingForm : Form
                     // The final 0 is passed as the charge id, not the new charge's id. The false
                     // argument differs from the other overview calls, which pass true and
                     // ma_Charge.ChargeID.
-                    ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, false, 0);
+                    ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myManagedAnimal, false, 0);
                 }
                 else
                 {
@@ -55,7 +55,7 @@ public partial class ManageBookingForm : Form
                     catch (Exception)
                     {
                     }
-                    ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myClickedBooking.BookingID);
+                    ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myClickedBooking.BookingID);
                 }
                 // Every child form is scaled by the parent's factor before it is shown, so it
                 // matches the parent's scaled layout.
@@ -66,7 +66,7 @@ public partial class ManageBookingForm : Form
                 ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
                 ma_destinationSuiteinstance.Show(Global.AppParentForm);
                 // This form stays disabled while the editor is open. It is re-enabled here only if
-                // opening throws; otherwise CloseServantFormCallBack has to restore it.
+                // opening throws; otherwise CloseFormWithPassback has to restore it.
                 Enabled = false;
 
         }
@@ -94,7 +94,7 @@ public partial class ManageBookingForm : Form
                 isOverview = true;
                 // This path reads ma_Charge.ChargeID, so ma_Charge must already be
                 // set.
-                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, ma_Charge.ChargeID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myManagedAnimal, true, ma_Charge.ChargeID);
             }
             else
             {
@@ -108,7 +108,7 @@ public partial class ManageBookingForm : Form
                 catch (Exception)
                 {
                 }
-                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myInBooking.BookingID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myInBooking.BookingID);
             }
             ma_destinationSuiteinstance.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
             ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
@@ -135,7 +135,7 @@ public partial class ManageBookingForm : Form
             if (myOutBooking == null)
             {
                 isOverview = true;
-                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, ma_Charge.ChargeID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myManagedAnimal, true, ma_Charge.ChargeID);
             }
             else
             {
@@ -149,7 +149,7 @@ public partial class ManageBookingForm : Form
                 catch (Exception)
                 {
                 }
-                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myOutBooking.BookingID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myOutBooking.BookingID);
             }
             ma_destinationSuiteinstance.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
             ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
@@ -175,7 +175,7 @@ public partial class ManageBookingForm : Form
             if (myOtherBooking == null)
             {
                 isOverview = true;
-                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myManagedAnimal, true, ma_Charge.ChargeID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myManagedAnimal, true, ma_Charge.ChargeID);
             }
             else
             {
@@ -189,7 +189,7 @@ public partial class ManageBookingForm : Form
                 catch (Exception)
                 {
                 }
-                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myOtherBooking.BookingID);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myOtherBooking.BookingID);
             }
             ma_destinationSuiteinstance.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
             ma_destinationSuiteinstance.Location = new System.Drawing.Point(Global.AppParentForm.Location.X + Global.AppParentForm.ChildFormXCoord + 75, Global.AppParentForm.Location.Y + Global.AppParentForm.ChildFormYCoord + 200);
@@ -268,7 +268,7 @@ public partial class ManageBookingForm : Form
         {
             Visible = false;
             Application.DoEvents();
-            frmClientData = new ClientDetailForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
+            frmClientData = new ClientDetailForm(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback));
             frmClientData.MdiParent = Global.AppParentForm;
             // The form is shown far off-screen first, then moved into the MDI area only after Show
             // and Scale have run.
@@ -296,7 +296,7 @@ public partial class ManageBookingForm : Form
         {
             Visible = false;
             Application.DoEvents();
-            frmEditandReconcile = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), cldManagedClient.ClientID);
+            frmEditandReconcile = new ClientAccountsScreen(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), cldManagedClient.ClientID);
             frmEditandReconcile.MdiParent = Global.AppParentForm;
             frmEditandReconcile.Location = new System.Drawing.Point(0, -1000);
             frmEditandReconcile.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -324,7 +324,7 @@ public partial class ManageBookingForm : Form
             Visible = false;
             Application.DoEvents();
             // The false here is the only difference from the retry below.
-            destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myDatabaseObject, ma_Charge.ChargeID, false, ma_destinationEditingID);
+            destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myDatabaseObject, ma_Charge.ChargeID, false, ma_destinationEditingID);
             destinationForm.MdiParent = Global.AppParentForm;
             destinationForm.Location = new System.Drawing.Point(0, -1000);
             destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -336,7 +336,7 @@ public partial class ManageBookingForm : Form
             try
             {
                 MessageBox.Show("Unable to open the booking charge.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myDatabaseObject, ma_Charge.ChargeID, true, ma_destinationEditingID);
+                destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myDatabaseObject, ma_Charge.ChargeID, true, ma_destinationEditingID);
                 destinationForm.MdiParent = Global.AppParentForm;
                 destinationForm.Location = new System.Drawing.Point(0, -1000);
                 destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -363,7 +363,7 @@ public partial class ManageBookingForm : Form
         closeServantFormCB.Invoke(ServantFormTypes.HomeButton, false, 0, ApplicationStrings.BookingObjectTableAdapter.ConnectionString, null);
         // Both handlers must be removed before Dispose. Otherwise the parent keeps firing events
         // into a disposed form.
-        Global.AppParentForm.Resize -= new EventHandler(SaveDataFiles);
+        Global.AppParentForm.Resize -= new EventHandler(PrintBoardSheetButton_Click);
         Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(btn_DocumentsFormClosed);
         this.Dispose();
     }
@@ -384,11 +384,11 @@ public partial class ManageBookingForm : Form
             // isOverview and a zero as well.
             if (myClickedBooking.Status == ServantFormTypes.BookingConfirmedF.ToString())
             {
-                myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myClickedBooking.BookingID,myDatabaseObject);
+                myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myClickedBooking.BookingID,myDatabaseObject);
             }
             else
             {
-                myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), myDatabaseObject, myClickedBooking.BookingID, isOverview, 0);
+                myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), myDatabaseObject, myClickedBooking.BookingID, isOverview, 0);
             }
             myTaskPanel.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
             // The panel is offset 40 from the parent's origin on both axes, nearer than the

@@ -79,7 +79,7 @@ namespace KennelMaster
 
             // The panels are redrawn from the shifted queue before it is saved, so the form shows
             // the new order even if the save fails.
-            RefreshBookingSequence();
+            UpdateChargeDatesFromBookings();
 
             // save the Sequence changes to the database
             try
@@ -117,7 +117,7 @@ namespace KennelMaster
                 // before the charge sheet is built.
                 this.Enabled = false;
                 Application.DoEvents();
-                destinationForm = new BookingChargeForm(this, CloseServantForm, dataContext, ma_Charge.ChargeID, false, 0);
+                destinationForm = new BookingChargeForm(this, CloseFormWithPassback, dataContext, ma_Charge.ChargeID, false, 0);
                 destinationForm.MdiParent = Global.AppParentForm;
                 // The child is shown off screen first so that scaling and first layout are not
                 // visible. It is then moved to the standard child position.
@@ -133,8 +133,8 @@ namespace KennelMaster
                 MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // If the charge sheet cannot open, the bookings are reloaded and the panels reset
                 // so the form matches the database again.
-                ReloadBookingData();
-                ResetBookingPanels();
+                ToolTipLoader();
+                setFormControlsToInitLoadState();
             }
         }   // End deleteSelectedButton_Click()
         //----------------------------------------------------------

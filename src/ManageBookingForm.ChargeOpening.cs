@@ -27,7 +27,7 @@ namespace KennelMaster
                     {
                         // The medications dialog gets this form's callback, so closing it returns
                         // control here; this form is disabled while it is open.
-                        ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, im_loadBookingID, nr, 1);
+                        ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback), oe, im_loadBookingID, nr, 1);
                         ni.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                         Point parentXPoint = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 686, 651);
                         // Child dialogs open 40 pixels right and down from the parent-derived
@@ -43,7 +43,7 @@ namespace KennelMaster
                     {
                         // If the dialog cannot be built or shown, Ⴓ runs and the method returns
                         // without opening the charge form.
-                        Ⴓ();
+                        ToolTipLoader();
                     }
                     return;
                 }
@@ -56,7 +56,7 @@ namespace KennelMaster
 
                     global::Ⴀ.Ⴀ.Ⴈ(this, false, 595, 583);
                     KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(405, 405);
-                    destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, ma_editFormIsOpen, ma_destinationEditingID);
+                    destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback), oe, ma_Charge.ChargeID, ma_editFormIsOpen, ma_destinationEditingID);
                     destinationForm.MdiParent = (Form)Global.AppParentForm;
                     destinationForm.Location = new Point(0, -1000);
                     destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -70,7 +70,7 @@ namespace KennelMaster
                         KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653668932, 5), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230490, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 181, 161);
                         // Retry with the fifth argument forced to true instead of ma_editFormIsOpen, so the
                         // charge form still opens after the first attempt failed.
-                        destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, true, ma_destinationEditingID);
+                        destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback), oe, ma_Charge.ChargeID, true, ma_destinationEditingID);
                         destinationForm.MdiParent = (Form)Global.AppParentForm;
                         destinationForm.Location = new Point(0, -1000);
                         destinationForm.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -80,7 +80,7 @@ namespace KennelMaster
                     catch (Exception ef)
                     {
                         KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294880, 3), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Error, 37, 49);
-                        Ⴐ();
+                        IntelliSet();
                     }
                 }
                 return;
@@ -95,7 +95,7 @@ namespace KennelMaster
             {
                 try
                 {
-                    ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, im_loadBookingID, nr, 1);
+                    ni = new ManageMedicationsDialog(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback), oe, im_loadBookingID, nr, 1);
                     ni.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                     Point parentXPoint = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 638, 603);
                     int xCoord = MailoutWizard.Ⴜ(ref parentXPoint, 65, 104) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -106,7 +106,7 @@ namespace KennelMaster
                 }
                 catch (Exception E)
                 {
-                    Ⴓ();
+                    ToolTipLoader();
                 }
             }
             else
@@ -119,7 +119,7 @@ namespace KennelMaster
 
                     global::Ⴀ.Ⴀ.Ⴈ(this, false, 623, 635);
                     KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(705, 705);
-                    destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, ma_editFormIsOpen, ma_destinationEditingID);
+                    destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback), oe, ma_Charge.ChargeID, ma_editFormIsOpen, ma_destinationEditingID);
                     destinationForm.MdiParent = (Form)Global.AppParentForm;
 
                     // Placed far off-screen before Show so the form is not seen at its unscaled
@@ -136,7 +136,7 @@ namespace KennelMaster
                     try
                     {
                         MessageBox.Show(KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653668929, 0), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), oe, ma_Charge.ChargeID, true, ma_destinationEditingID);
+                        destinationForm = new BookingChargeForm(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback), oe, ma_Charge.ChargeID, true, ma_destinationEditingID);
                         destinationForm.MdiParent = (Form)Global.AppParentForm;
                         destinationForm.Location = new Point(0, -1000);
 
@@ -151,7 +151,7 @@ namespace KennelMaster
                         MessageBox.Show(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102294885, 6), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230490, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // Both attempts to open the charge form failed; Ⴐ runs after the error
                         // message.
-                        Ⴐ();
+                        IntelliSet();
                     }
                 }
             }
@@ -166,7 +166,7 @@ namespace KennelMaster
             if (StaticMethods.CheckDatabaseConnection(false) == false) return;
             try
             {
-                na = new FindClientDialog(this, new CloseServantFormCallBackDelegate(this.Ⴀ));
+                na = new FindClientDialog(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback));
                 na.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
                 Point parentXPoint = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 661, 688);
                 int xCoord = MailoutWizard.Ⴜ(ref parentXPoint, 959, 918) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -204,7 +204,7 @@ namespace KennelMaster
                 closeServantFormCB(ServantFormTypes.ManageBooking, false, 0, BookingPopUp.ႰႳ(180393332, 4), null);
             }
 
-            FindAnimalDialog.ႰႳ(Global.AppParentForm, new EventHandler(SaveDataFiles), 255, 210);
+            FindAnimalDialog.ႰႳ(Global.AppParentForm, new EventHandler(PrintBoardSheetButton_Click), 255, 210);
             // Detach the menu handler before disposing so the main menu myOutBooking longer calls into this
             // disposed form.
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click -= new EventHandler(btn_DocumentsFormClosed);
@@ -241,7 +241,7 @@ namespace KennelMaster
             {
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 461, 473);
                 KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႤ(726, 726);
-                nc = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), cldManagedClient.ClientID, myManagedAnimal.AnimalID);
+                nc = new AnimalDetailsForm(this, new CloseServantFormCallBackDelegate(this.CloseFormWithPassback), cldManagedClient.ClientID, myManagedAnimal.AnimalID);
                 nc.MdiParent = (Form)Global.AppParentForm;
                 nc.Location = new Point(0, -1000);
                 nc.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
@@ -253,7 +253,7 @@ namespace KennelMaster
             }
             catch (Exception E)
             {
-                Ⴐ();
+                IntelliSet();
             }
         }
 
@@ -270,7 +270,7 @@ namespace KennelMaster
                 }
                 else
                 {
-                    ႰႳ();
+                    populateAnimalDetailTab();
                     BookingEditSuite.ႰႷ(hg, true, 69, 122);
                 }
 
@@ -292,7 +292,7 @@ namespace KennelMaster
                 if (BookingEditSuite.ႰႼ(clientBookingCombO, 1012, 1007) >= 0)
                 {
                     myManagedAnimal = AnimalList[BookingEditSuite.ႰႼ(clientBookingCombO, 521, 530)];
-                    ႰႰ();
+                    populateAnimalList();
                 }
             }
             catch (Exception E)
@@ -308,7 +308,7 @@ namespace KennelMaster
                 int SelectedVacIndex = BookingEditSuite.ႰႼ(hf, 113, 106);
                 if (SelectedVacIndex >= 0)
                 {
-                    Ⴅ();
+                    LoadSelectedClient();
                     KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(ma_tabControl, false, 232, 211);
                 }
             }
@@ -347,7 +347,7 @@ namespace KennelMaster
                         // After a failed load the data context is replaced with a fresh one, so
                         // the next load does not work on a context left in an unknown state.
                         oe = new KMLinqSQLDataContext();
-                        ႰႳ();
+                        populateAnimalDetailTab();
                     }
                 }
             }

@@ -125,7 +125,7 @@ namespace KennelMaster
                 if(ma_editFormIsOpen)
                     ma_localDataContext.ChargeObjects.InsertOnSubmit(ma_Charge);
 
-                NewBookingCharge();
+                UpdateChargeDatesFromBookings();
                 // SubmitChanges to the database. 
                 try
                     {
@@ -251,7 +251,7 @@ namespace KennelMaster
                 // Reached for non-EditBookingCharge updates and when the second editor attempt
                 // succeeds without returning.
                 im_loadBookingID = selectionReturnData;
-                LoadSelectedBooking();
+                IntelliSet();
                 return;
                 }
 
@@ -260,7 +260,7 @@ namespace KennelMaster
                 // A return value of 1 means the panel changed something; a refresh is only worth
                 // it with a booking loaded.
                 if(selectionReturnData == 1 && im_loadBookingID != 0)
-                    RefreshCurrentBooking();
+                    IntelliSet();
                 else
                     ReturnToForm();
                 return;
@@ -325,7 +325,7 @@ namespace KennelMaster
                 // or not a client came back.
                 Enabled = true;
                 if(returning)
-                    LoadClient(selectionReturnData);
+                    SelectClient(selectionReturnData);
                 return;
                 }
 
@@ -334,10 +334,10 @@ namespace KennelMaster
                 Enabled = true;
                 if(returning)
                     {
-                    // Entry 0 holds the client ID for LoadClient, and its SecondInteger is then
+                    // Entry 0 holds the client ID for SelectClient, and its SecondInteger is then
                     // matched as an AnimalID in the loaded animal list. A FindIndex result of -1
                     // or any error leaves the selection as it was.
-                    LoadClient(selectionReturnDataMultiple[0].Integer);
+                    SelectClient(selectionReturnDataMultiple[0].Integer);
                     try
                         {
                         clientBookingCombO.SelectedIndex =
@@ -361,7 +361,7 @@ namespace KennelMaster
             ReturnToForm();
 
             if(selectionFormType == ServantFormTypes.ClientDetail && returning)
-                LoadClient(selectionReturnData);
+                SelectClient(selectionReturnData);
 
             if(selectionFormType == ServantFormTypes.AnimalDetails && returning)
                 {
@@ -386,8 +386,8 @@ namespace KennelMaster
         /// </summary>
         private void ReloadClientAndBooking()
             {
-            LoadClient(cldManagedClient.ClientID);
-            OnClientLoaded(this, new EventArgs());
+            SelectClient(cldManagedClient.ClientID);
+            deleteButtonClick(this, new EventArgs());
             if(im_loadBookingID != 0)
                 {
                 LoadBooking(im_loadBookingID);
@@ -396,7 +396,7 @@ namespace KennelMaster
 
             // Read before LoadBooking because loading may change ma_destinationEditingID.
             var tabIndex = ma_destinationEditingID;
-            if(IsValidBooking(ma_editingBooking))
+            if(IsBookingInDatabase(ma_editingBooking))
                 {
                 LoadBooking(ma_editingBooking.BookingID);
                 ma_tabControl.SelectedIndex = tabIndex;
@@ -410,7 +410,7 @@ namespace KennelMaster
                 return;
                 }
 
-            ClearBooking();
+            setFormControlsToInitLoadState();
             }
         }
     }

@@ -28,7 +28,7 @@ namespace KennelMaster
 					}
 					else if (im_loadBookingID != 0)
 					{
-						ႰႠ();
+						ReturnToTaskPanel();
 					}
 				}
 				catch (Exception)
@@ -37,7 +37,7 @@ namespace KennelMaster
 			}
 			else
 			{
-				ႰႠ();
+				ReturnToTaskPanel();
 			}
 		}
 		private void LoadSelectedClient()
@@ -46,7 +46,7 @@ namespace KennelMaster
 			ns = mx[BookingEditSuite.ႰႼ(hf, 997, 1022)].Discount.Value;
 			com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.ႨႳ
 				(gs, cldManagedClient.ClientID.ToString(), 521, 517);
-			Ⴈ();
+			setFormControlsToInitLoadState();
 			LookupClientsAnimals();
 			oc = null;
 			AnimalChargesTableAdapter.ႣႨ(hl, true, 137, 178);
@@ -68,7 +68,7 @@ namespace KennelMaster
 			}
 			else
 			{
-				ႰႷ();
+				resetAnimalDetailTabTextBox();
 				ky.Enabled = false;
 				jj.Enabled = false;
 				kz.Enabled = false;
@@ -141,7 +141,7 @@ namespace KennelMaster
 				return;
 			}
 
-			BookingObject thirdBooking = clientBookings.Find(ႨႨ);
+			BookingObject thirdBooking = clientBookings.Find(IsChargeBooking);
 			thirdBooking.Linked = new bool?(true);
 			DateTime thirdIn = thirdBooking.DateIn;
 			DateTime thirdInDate = BookingChargeForm.ႭႠႠ(ref thirdIn, 846, 879);

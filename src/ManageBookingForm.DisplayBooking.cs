@@ -213,7 +213,7 @@ namespace KennelMaster
                 try
                 {
                     // Any exception from the prompt or from building the panel is swallowed, and
-                    // the form falls back to Ⴓ().
+                    // the form falls back to ToolTipLoader().
                     DialogResult =
                     KennelMaster.KMDataSetTableAdapters.ClientAccountPaymentsTableAdapter.Ⴈ(
                                     KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653669066, 1),
@@ -224,7 +224,7 @@ namespace KennelMaster
                     {
                         // The new panel shares oe, im_loadBookingID and nr with this form, so it sees the same
                         // unsaved changes.
-                        myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, im_loadBookingID, nr, 1);
+                        myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), oe, im_loadBookingID, nr, 1);
                         KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(myTaskPanel,
                                         new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 684, 720);
                         Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 215, 242);
@@ -241,14 +241,14 @@ namespace KennelMaster
                     }
                     else if (im_loadBookingID != 0)
                     {
-                        // Answering No with im_loadBookingID set calls ႰႥ() without trimming the task list,
+                        // Answering No with im_loadBookingID set calls openMedicationsOrChargeForm() without trimming the task list,
                         // unlike the branch without nr.
-                        ႰႥ();
+                        openMedicationsOrChargeForm();
                     }
                 }
                 catch (Exception)
                 {
-                    Ⴓ();
+                    ToolTipLoader();
                 }
             }
             else
@@ -266,7 +266,7 @@ namespace KennelMaster
                                         MessageBoxIcon.Question, 1012, 992);
                         if (DialogResult == System.Windows.Forms.DialogResult.Yes)
                         {
-                            myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, im_loadBookingID, nr, 1);
+                            myTaskPanel = new TaskPanel(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), oe, im_loadBookingID, nr, 1);
                             KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(myTaskPanel,
                                 new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 600, 548);
                             Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 941, 904);
@@ -281,14 +281,14 @@ namespace KennelMaster
                         }
                         else
                         {
-                            // Answering No trims the booking's task list in oe before ႰႥ() runs.
+                            // Answering No trims the booking's task list in oe before openMedicationsOrChargeForm() runs.
                             StaticMethods.TrimBookingsTaskList(oe, im_loadBookingID);
-                            ႰႥ();
+                            openMedicationsOrChargeForm();
                         }
                     }
                     catch (Exception)
                     {
-                        Ⴓ();
+                        ToolTipLoader();
                     }
                 }
             }

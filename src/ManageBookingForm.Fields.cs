@@ -47,7 +47,7 @@ namespace KennelMaster
         private KMLinqSQLDataContext ma_localDataContext { get { return oe; } set { oe = value; } }
         private bool im_controlledClosure { get { return nr; } set { nr = value; } }
         private bool isOverview { get { return nr; } set { nr = value; } }
-        private CloseServantFormCallBackDelegate CloseServantFormCallBackDelegate { get { return new CloseServantFormCallBackDelegate(Ⴀ); } }
+        private CloseServantFormCallBackDelegate CloseServantFormCallBackDelegate { get { return new CloseServantFormCallBackDelegate(CloseFormWithPassback); } }
         private ScrollEventListBox bookingIDScrollEventListBox { get { return jh; } }
         private TextBox txtNotes { get { return ႷႼ; } }
         private Label txtOwnerAgentObject { get { return ႤႤ; } }

@@ -16,7 +16,7 @@ namespace KennelMaster
             {
                 im_loadBookingID = 0;
                 KMDataSetTableAdapters.AnimalChargesTableAdapter.ႣႨ(ma_tabControl, true, 378, 321);
-                Ⴈ();
+                setFormControlsToInitLoadState();
                 ClientDetailForm.ႠႤ(tpMain, true, 334, 276);
                 KMDataSetTableAdapters.VacTypesTableAdapter.Ⴓ(tpMain, global::Ⴀ.Ⴈ.Ⴐ(216, 216, 191, 761, 678), 919, 974);
                 BookingEditSuite.ႰႷ(cbKennel, true, 233, 214);
@@ -42,7 +42,7 @@ namespace KennelMaster
                 nr = true;
                 // The close callback passed here is the one that must re-enable this form, since
                 // nothing else in this screen sets Enabled back to true after a successful Show.
-                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(Ⴀ), cldManagedClient);
+                ma_destinationSuiteinstance = new BookingEditSuite(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), cldManagedClient);
                 KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(ma_destinationSuiteinstance, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 290, 350);
                 Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 739, 710);
                 // Places the booking editor 75 pixels right of the parent's child-form X offset
@@ -65,7 +65,7 @@ namespace KennelMaster
                 return;
             try
             {
-                nb = new FindAnimalDialog(this, new CloseServantFormCallBackDelegate(Ⴀ));
+                nb = new FindAnimalDialog(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback));
                 KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nb, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 748, 656);
                 Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 515, 550);
                 // The dialog sits 40 pixels right and 40 pixels below the parent's child-form
@@ -93,7 +93,7 @@ namespace KennelMaster
                 {
                     // All four incident buttons share nq, so opening one replaces the reference
                     // held for any earlier incidents dialog.
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myClickedBooking.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), oe, myClickedBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 157, 225);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 723, 758);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 425, 384) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -117,7 +117,7 @@ namespace KennelMaster
                 // Same rule as booking 1, applied to the second linked booking.
                 if (StaticMethods.CheckBookingArchiveStatus(oe, myInBooking.BookingID))
                 {
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myInBooking.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), oe, myInBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 451, 447);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 137, 172);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 967, 1006) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -141,7 +141,7 @@ namespace KennelMaster
                 // Same rule as booking 1, applied to the third linked booking.
                 if (StaticMethods.CheckBookingArchiveStatus(oe, myOutBooking.BookingID))
                 {
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myOutBooking.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), oe, myOutBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 110, 18);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 336, 373);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 581, 620) + Global.AppParentForm.ChildFormXCoord + 40;
@@ -165,7 +165,7 @@ namespace KennelMaster
                 // Same rule as booking 1, applied to the fourth linked booking.
                 if (StaticMethods.CheckBookingArchiveStatus(oe, myOtherBooking.BookingID))
                 {
-                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(Ⴀ), oe, myOtherBooking.BookingID, nr);
+                    nq = new ManageIncidents(this, new CloseServantFormCallBackDelegate(CloseFormWithPassback), oe, myOtherBooking.BookingID, nr);
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(nq, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 509, 385);
                     Point parentLocation = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 988, 1017);
                     int x = MailoutWizard.Ⴜ(ref parentLocation, 839, 878) + Global.AppParentForm.ChildFormXCoord + 40;

@@ -16,7 +16,7 @@ namespace KennelMaster
             BookingObject booking = null;
             List<BookingObject> bookings = null;
 
-            this.Ⴈ();
+            this.setFormControlsToInitLoadState();
             // Every booking is loaded into memory, so each slot lookup below is a List.Find on
             // this same list. Find returns null, not an exception, when myOutBooking booking has the id.
             IQueryable<BookingObject> bookingQuery = from x in this.oe.BookingObjects select x;
@@ -33,7 +33,7 @@ namespace KennelMaster
 
             // Ⴓ decides whether the looked-up booking, which may be null, can be shown. A false
             // result stops here before any field is changed.
-            if (!this.Ⴓ(booking))
+            if (!this.IsBookingInDatabase(booking))
                 return false;
 
             // This is set before the charge search, so it keeps the new id even if a later step
@@ -70,7 +70,7 @@ namespace KennelMaster
                 if (this.ma_Charge.Booking1ID == booking.BookingID)
                 {
                     this.myClickedBooking = booking;
-                    this.Ⴃ(this.myClickedBooking);
+                    this.ShowBooking(this.myClickedBooking);
                     // The slot that holds the chosen booking gets its own controls set up here.
                     // Linked slots in the same branch either get the same setup or are only
                     // loaded.
@@ -86,7 +86,7 @@ namespace KennelMaster
                         // The linked booking may be absent from the list, in which case Find
                         // passes null to Ⴐ.
                         this.myInBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking2ID);
-                        this.Ⴐ(this.myInBooking);
+                        this.UpdateBooking(this.myInBooking);
                         ClientDetailForm.ႠႤ(this.kk, true, 295, 381);
                         BookingEditSuite.ႰႷ(this.lc, true, 469, 490);
                         BookingEditSuite.ႰႷ(this.lb, false, 204, 243);
@@ -95,7 +95,7 @@ namespace KennelMaster
                     if (this.ma_Charge.Booking3ID.HasValue && this.ma_Charge.Booking3ID != 0)
                     {
                         this.myOutBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking3ID);
-                        this.Ⴍ(this.myOutBooking);
+                        this.DisplayBooking(this.myOutBooking);
                         ClientDetailForm.ႠႤ(this.le, true, 1001, 947);
                         BookingEditSuite.ႰႷ(this.lg, true, 808, 791);
                         BookingEditSuite.ႰႷ(this.lf, false, 170, 149);
@@ -104,7 +104,7 @@ namespace KennelMaster
                     if (this.ma_Charge.Booking4ID.HasValue && this.ma_Charge.Booking4ID != 0)
                     {
                         this.myOtherBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking4ID);
-                        this.Ⴄ(this.myOtherBooking);
+                        this.PopLV1(this.myOtherBooking);
                     }
                     // The tab index is the slot number minus one, so slot 1 selects tab 0.
                     SplitBookingTransfers.ႳႳ(this.ma_tabControl, 0, 846, 780);
@@ -115,7 +115,7 @@ namespace KennelMaster
                 else if (this.ma_Charge.Booking2ID == booking.BookingID)
                 {
                     this.myInBooking = booking;
-                    this.Ⴐ(this.myInBooking);
+                    this.UpdateBooking(this.myInBooking);
                     ClientDetailForm.ႠႤ(this.kk, true, 734, 644);
                     BookingEditSuite.ႰႷ(this.lc, true, 443, 388);
                     BookingEditSuite.ႰႷ(this.lb, false, 697, 646);
@@ -123,12 +123,12 @@ namespace KennelMaster
                     if (this.ma_Charge.Booking1ID.HasValue && this.ma_Charge.Booking1ID != 0)
                     {
                         this.myClickedBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking1ID);
-                        this.Ⴃ(this.myClickedBooking);
+                        this.ShowBooking(this.myClickedBooking);
                     }
                     if (this.ma_Charge.Booking3ID.HasValue && this.ma_Charge.Booking3ID != 0)
                     {
                         this.myOutBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking3ID);
-                        this.Ⴍ(this.myOutBooking);
+                        this.DisplayBooking(this.myOutBooking);
                         ClientDetailForm.ႠႤ(this.le, true, 268, 342);
                         BookingEditSuite.ႰႷ(this.lg, true, 355, 348);
                         BookingEditSuite.ႰႷ(this.lf, false, 172, 147);
@@ -137,7 +137,7 @@ namespace KennelMaster
                     if (this.ma_Charge.Booking4ID.HasValue && this.ma_Charge.Booking4ID != 0)
                     {
                         this.myOtherBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking4ID);
-                        this.Ⴄ(this.myOtherBooking);
+                        this.PopLV1(this.myOtherBooking);
                     }
                     // Booking 2 is the chosen one, so tab 1 is selected.
                     SplitBookingTransfers.ႳႳ(this.ma_tabControl, 1, 774, 836);
@@ -146,7 +146,7 @@ namespace KennelMaster
                 else if (this.ma_Charge.Booking3ID == booking.BookingID)
                 {
                     this.myOutBooking = booking;
-                    this.Ⴍ(this.myOutBooking);
+                    this.DisplayBooking(this.myOutBooking);
                     ClientDetailForm.ႠႤ(this.le, true, 164, 254);
                     BookingEditSuite.ႰႷ(this.lg, true, 959, 896);
                     BookingEditSuite.ႰႷ(this.lf, false, 345, 358);
@@ -154,17 +154,17 @@ namespace KennelMaster
                     if (this.ma_Charge.Booking1ID.HasValue && this.ma_Charge.Booking1ID != 0)
                     {
                         this.myClickedBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking1ID);
-                        this.Ⴃ(this.myClickedBooking);
+                        this.ShowBooking(this.myClickedBooking);
                     }
                     if (this.ma_Charge.Booking2ID.HasValue && this.ma_Charge.Booking2ID != 0)
                     {
                         this.myInBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking2ID);
-                        this.Ⴐ(this.myInBooking);
+                        this.UpdateBooking(this.myInBooking);
                     }
                     if (this.ma_Charge.Booking4ID.HasValue && this.ma_Charge.Booking4ID != 0)
                     {
                         this.myOtherBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking4ID);
-                        this.Ⴄ(this.myOtherBooking);
+                        this.PopLV1(this.myOtherBooking);
                     }
                     // Booking 3 is the chosen one, so tab 2 is selected.
                     SplitBookingTransfers.ႳႳ(this.ma_tabControl, 2, 82, 16);
@@ -174,21 +174,21 @@ namespace KennelMaster
                 {
                     // Slot 4 is loaded without the extra control setup the other slots receive.
                     this.myOtherBooking = booking;
-                    this.Ⴄ(this.myOtherBooking);
+                    this.PopLV1(this.myOtherBooking);
                     if (this.ma_Charge.Booking1ID.HasValue && this.ma_Charge.Booking1ID != 0)
                     {
                         this.myClickedBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking1ID);
-                        this.Ⴃ(this.myClickedBooking);
+                        this.ShowBooking(this.myClickedBooking);
                     }
                     if (this.ma_Charge.Booking2ID.HasValue && this.ma_Charge.Booking2ID != 0)
                     {
                         this.myInBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking2ID);
-                        this.Ⴐ(this.myInBooking);
+                        this.UpdateBooking(this.myInBooking);
                     }
                     if (this.ma_Charge.Booking3ID.HasValue && this.ma_Charge.Booking3ID != 0)
                     {
                         this.myOutBooking = bookings.Find(x => x.BookingID == this.ma_Charge.Booking3ID);
-                        this.Ⴍ(this.myOutBooking);
+                        this.DisplayBooking(this.myOutBooking);
                     }
                     // The fourth tab is selected directly rather than through
                     // SplitBookingTransfers.

@@ -12,48 +12,22 @@ namespace KennelMaster
 
         private void Ⴀ(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e) { itemScrollHandler(sender, e); }
         private void Ⴀ(ServantFormTypes formType, bool returning, int returnData, string updateString, List<ReturnObject> returnDataMultiple) { CloseFormWithPassback(formType, returning, returnData, updateString, returnDataMultiple); }
-        private void CloseServantFormCallBack(ServantFormTypes formType, bool returning, int returnData, string updateString, List<ReturnObject> returnDataMultiple) { CloseFormWithPassback(formType, returning, returnData, updateString, returnDataMultiple); }
-        private void CloseServantForm(ServantFormTypes formType, bool returning, int returnData, string updateString, List<ReturnObject> returnDataMultiple) { CloseFormWithPassback(formType, returning, returnData, updateString, returnDataMultiple); }
-        private void Ⴃ(BookingObject booking) { ShowBooking(booking); }
         private void Ⴐ(BookingObject booking) { UpdateBooking(booking); }
-        private void Ⴍ(BookingObject booking) { DisplayBooking(booking); }
-        private void Ⴄ(BookingObject booking) { PopLV1(booking); }
         private bool Ⴓ(BookingObject booking) { return IsBookingInDatabase(booking); }
-        private bool IsValidBooking(BookingObject booking) { return IsBookingInDatabase(booking); }
         private void Ⴅ(int bookingIndex) { ClearBookingPanel(bookingIndex); }
         private void Ⴅ() { LoadSelectedClient(); }
-        private void Ⴈ() { setFormControlsToInitLoadState(); }
-        private void ClearBooking() { setFormControlsToInitLoadState(); }
-        private void ResetBookingPanels() { setFormControlsToInitLoadState(); }
-        private void LoadDates() { getListOfClients(); }
-        private void LoadData() { getKennelList(); }
-        private void LoadServantComboBox() { setFormControlsToInitLoadState(); }
-        private void LoadClient(int clientId) { SelectClient(clientId); }
         private void LoadBooking(int bookingId) { Ⴗ(bookingId); }
         private void Ⴐ() { IntelliSet(); }
-        private void RefreshCurrentBooking() { IntelliSet(); }
-        private void LoadSelectedBooking() { IntelliSet(); }
         private void Ⴓ() { ToolTipLoader(); }
         private void ReturnToForm() { ToolTipLoader(); }
-        private void ReloadBookingData() { ToolTipLoader(); }
-        private void ႰႠ() { ReturnToTaskPanel(); }
-        private void ႰႥ() { openMedicationsOrChargeForm(); }
-        private void ႰႰ() { populateAnimalList(); }
-        private void ႰႳ() { populateAnimalDetailTab(); }
-        private void ႰႷ() { resetAnimalDetailTabTextBox(); }
         private void Ⴜ() { clearAllBookingListBox(); }
-        private void NewBookingCharge() { UpdateChargeDatesFromBookings(); }
-        private void RefreshBookingSequence() { UpdateChargeDatesFromBookings(); }
         private bool Ⴜ(BookingObject booking) { return booking.BookingID == ma_Charge.Booking1ID; }
         private bool ႨႠ(BookingObject booking) { return booking.BookingID == ma_Charge.Booking2ID; }
-        private bool ႨႨ(BookingObject booking) { return IsChargeBooking(booking); }
         private bool ႨႥ(BookingObject booking) { return booking.BookingID == ma_Charge.Booking4ID; }
         private static string ႨႳ(Animal animal) { return animal.AnimalName; }
         private static string ႨႷ(Animal animal) { return animal.AnimalName; }
-        private void SaveDataFiles(object sender, EventArgs e) { PrintBoardSheetButton_Click(sender, e); }
         private void CloseMyForm() { createNewBooking(this, new EventArgs()); }
         private void SetVisible(bool visible, int key1, int key2) { Visible = visible; }
-        private void OnClientLoaded(object sender, EventArgs e) { deleteButtonClick(sender, e); }
         private void ႥႤ(object sender, EventArgs e) { ma_destinationEditingID = ma_tabControl.SelectedIndex; }
         private void ႠႼ(object sender, EventArgs e) { oe.SubmitChanges(); }
     }

@@ -17,7 +17,7 @@ namespace KennelMaster
 
             oe = new KMLinqSQLDataContext();
 
-            LoginDialog.SecureCallMethodWithDependancies(Global.AppParentForm, new EventHandler(SaveDataFiles), 266, 285);
+            LoginDialog.SecureCallMethodWithDependancies(Global.AppParentForm, new EventHandler(PrintBoardSheetButton_Click), 266, 285);
             global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(btn_DocumentsFormClosed), 1003, 964);
 
             nj = parentForm;
@@ -43,10 +43,10 @@ namespace KennelMaster
 
             // LanguagePacker reads nj, so it must run after nj is assigned from parentForm.
             LanguagePacker();
-            LoadData();
-            LoadDates();
+            getKennelList();
+            getListOfClients();
             hh.Visible = false;
-            LoadServantComboBox();
+            setFormControlsToInitLoadState();
         }
 
         public ManageBookingForm(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int clientID, int animalID, int bookingID)
@@ -57,7 +57,7 @@ namespace KennelMaster
 
             this.oe = new KMLinqSQLDataContext();
 
-            LoginDialog.SecureCallMethodWithDependancies(Global.AppParentForm, new EventHandler(SaveDataFiles), 694, 673);
+            LoginDialog.SecureCallMethodWithDependancies(Global.AppParentForm, new EventHandler(PrintBoardSheetButton_Click), 694, 673);
             global::Ⴀ.Ⴍ.ႣႥ(Global.AppParentForm.returnToMainMenuToolStripMenuItem, new EventHandler(btn_DocumentsFormClosed), 241, 222);
 
             nx = Global.AppParentForm.ChildScaleFactor;
@@ -81,13 +81,13 @@ namespace KennelMaster
             }
 
             LanguagePacker();
-            LoadData();
-            LoadDates();
-            LoadServantComboBox();
+            getKennelList();
+            getListOfClients();
+            setFormControlsToInitLoadState();
 
-            // LoadClient must run before the animal search, since the search reads AnimalList and
+            // SelectClient must run before the animal search, since the search reads AnimalList and
             // finds nothing while it is empty.
-            this.LoadClient(clientID);
+            this.SelectClient(clientID);
             // Only a matching AnimalID sets myManagedAnimal; if the client has myOutBooking such animal, myManagedAnimal stays null
             // and the animal combo keeps its default selection.
             this.myManagedAnimal = this.AnimalList.Find(a => a.AnimalID == animalID);
@@ -95,7 +95,7 @@ namespace KennelMaster
             if (this.myManagedAnimal != null)
             {
                 // The combo index is taken from AnimalList, so this only lines up while clientBookingCombO lists
-                // the animals in AnimalList order, which LoadClient is expected to fill.
+                // the animals in AnimalList order, which SelectClient is expected to fill.
                 KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.SetSelectedIndex(clientBookingCombO, this.AnimalList.IndexOf(myManagedAnimal), 159, 241);
             }
 
@@ -156,15 +156,15 @@ namespace KennelMaster
             }
 
             this.LanguagePacker();
-            LoadData();
-            this.LoadDates();
-            this.LoadServantComboBox();
+            getKennelList();
+            this.getListOfClients();
+            this.setFormControlsToInitLoadState();
 
             BookingEditSuite.SetOrUnsetFocus(this.hh, false, 845, 882);
 
             if (cldManagedClient != null)
             {
-                this.LoadClient(cldManagedClient.ClientID);
+                this.SelectClient(cldManagedClient.ClientID);
             }
 
             if (serviceType != BookingPopUp.ReturnString(180393329, 1))
@@ -208,15 +208,15 @@ namespace KennelMaster
             // A fresh data context is made before reloading, so rows are read again from the
             // database rather than from the old context's cache.
             this.oe = new KMLinqSQLDataContext();
-            LoadDates();
+            getListOfClients();
 
-            // The client and animal IDs are captured before LoadDates, and zero means none was
+            // The client and animal IDs are captured before getListOfClients, and zero means none was
             // selected, so the reload only runs when a client was selected.
             if (clientId != 0)
             {
                 try
                 {
-                    this.LoadClient(this.cldManagedClient.ClientID);
+                    this.SelectClient(this.cldManagedClient.ClientID);
 
                     if (animalId != 0)
                     {

@@ -72,7 +72,7 @@ namespace KennelMaster
             this.kennelListBox.Size = new System.Drawing.Size(108, 356);
             this.kennelListBox.TabIndex = 0;
             this.kennelListBox.Scroll += new KennelMaster.ScrollEventListBox.ScrollEventListBoxScrollDelegate(this.kennelListBox_Scroll);
-            this.kennelListBox.Click += new System.EventHandler(this.kennelListBox_Click);
+            this.kennelListBox.Click += new System.EventHandler(this.KennelListBox_SelectedIndexChanged);
             // 
             // column2ListBox
             // 
@@ -177,7 +177,7 @@ namespace KennelMaster
             this.kennelNameTextBox.Name = "kennelNameTextBox";
             this.kennelNameTextBox.Size = new System.Drawing.Size(108, 22);
             this.kennelNameTextBox.TabIndex = 1;
-            this.kennelNameTextBox.TextChanged += new System.EventHandler(this.kennelNameTextBox_TextChanged);
+            this.kennelNameTextBox.TextChanged += new System.EventHandler(this.KennelDetails_Changed);
             // 
             // column2ComboBox
             // 
@@ -191,7 +191,7 @@ namespace KennelMaster
             this.column2ComboBox.Name = "column2ComboBox";
             this.column2ComboBox.Size = new System.Drawing.Size(120, 24);
             this.column2ComboBox.TabIndex = 2;
-            this.column2ComboBox.SelectedIndexChanged += new System.EventHandler(this.column2ComboBox_SelectedIndexChanged);
+            this.column2ComboBox.SelectedIndexChanged += new System.EventHandler(this.SizeComboBox_SelectedIndexChanged);
             // 
             // kmDataSet
             // 
@@ -213,7 +213,7 @@ namespace KennelMaster
             this.column4ComboBox.Name = "column4ComboBox";
             this.column4ComboBox.Size = new System.Drawing.Size(110, 24);
             this.column4ComboBox.TabIndex = 4;
-            this.column4ComboBox.SelectedIndexChanged += new System.EventHandler(this.column4ComboBox_SelectedIndexChanged);
+            this.column4ComboBox.SelectedIndexChanged += new System.EventHandler(this.KennelOptionComboBox_SelectedIndexChanged);
             // 
             // column4BindingSource
             // 
@@ -234,7 +234,7 @@ namespace KennelMaster
             this.frequencyComboBox.Name = "frequencyComboBox";
             this.frequencyComboBox.Size = new System.Drawing.Size(135, 24);
             this.frequencyComboBox.TabIndex = 3;
-            this.frequencyComboBox.SelectedIndexChanged += new System.EventHandler(this.frequencyComboBox_SelectedIndexChanged);
+            this.frequencyComboBox.SelectedIndexChanged += new System.EventHandler(this.AnimalTypeComboBox_SelectedIndexChanged);
             // 
             // frequencyBindingSource
             // 
@@ -252,7 +252,7 @@ namespace KennelMaster
             this.firstActionButton.TabIndex = 0;
             this.firstActionButton.Text = "";
             this.firstActionButton.UseVisualStyleBackColor = true;
-            this.firstActionButton.Click += new System.EventHandler(this.firstActionButton_Click);
+            this.firstActionButton.Click += new System.EventHandler(this.newBtn_Click);
             // 
             // infoLabel
             // 
@@ -279,7 +279,7 @@ namespace KennelMaster
             this.secondActionButton.TabIndex = 8;
             this.secondActionButton.Text = "";
             this.secondActionButton.UseVisualStyleBackColor = true;
-            this.secondActionButton.Click += new System.EventHandler(this.secondActionButton_Click);
+            this.secondActionButton.Click += new System.EventHandler(this.DeleteKennelButton_Click);
             // 
             // thirdActionButton
             // 
@@ -293,7 +293,7 @@ namespace KennelMaster
             this.thirdActionButton.TabIndex = 7;
             this.thirdActionButton.Text = "";
             this.thirdActionButton.UseVisualStyleBackColor = true;
-            this.thirdActionButton.Click += new System.EventHandler(this.thirdActionButton_Click);
+            this.thirdActionButton.Click += new System.EventHandler(this.saveBtn_Click);
             // 
             // closeButton
             // 
@@ -307,7 +307,7 @@ namespace KennelMaster
             this.closeButton.TabIndex = 4;
             this.closeButton.Text = "";
             this.closeButton.UseVisualStyleBackColor = false;
-            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
+            this.closeButton.Click += new System.EventHandler(this.CancelKennelsButton_Click);
             // 
             // column3EditLabel
             // 
@@ -422,7 +422,7 @@ namespace KennelMaster
             this.column6ComboBox.Name = "column6ComboBox";
             this.column6ComboBox.Size = new System.Drawing.Size(52, 24);
             this.column6ComboBox.TabIndex = 6;
-            this.column6ComboBox.SelectedIndexChanged += new System.EventHandler(this.column6ComboBox_SelectedIndexChanged);
+            this.column6ComboBox.SelectedIndexChanged += new System.EventHandler(this.StatusComboBox_SelectedIndexChanged);
             // 
             // column6ListBox
             // 
@@ -480,7 +480,7 @@ namespace KennelMaster
             0,
             0,
             0});
-            this.column5NumericUpDown.ValueChanged += new System.EventHandler(this.column5NumericUpDown_ValueChanged);
+            this.column5NumericUpDown.ValueChanged += new System.EventHandler(this.KennelField_Changed);
             // 
             // column5ListBox
             // 
@@ -544,7 +544,7 @@ namespace KennelMaster
             this.recurringButton.TabIndex = 0;
             this.recurringButton.Text = "Recurring Every Day";
             this.recurringButton.UseVisualStyleBackColor = false;
-            this.recurringButton.Click += new System.EventHandler(this.recurringButton_Click);
+            this.recurringButton.Click += new System.EventHandler(this.MaintenanceButton_Click);
             // 
             // kennelStatusTableAdapter
             // 
@@ -579,7 +579,7 @@ namespace KennelMaster
             this.addNewButton.Text = "Add New";
             this.addNewButton.UseVisualStyleBackColor = false;
             this.addNewButton.Visible = false;
-            this.addNewButton.Click += new System.EventHandler(this.addNewButton_Click);
+            this.addNewButton.Click += new System.EventHandler(this.FinishButton_Click);
             // 
             // secondAddNewButton
             // 
@@ -594,7 +594,7 @@ namespace KennelMaster
             this.secondAddNewButton.Text = "Add New";
             this.secondAddNewButton.UseVisualStyleBackColor = false;
             this.secondAddNewButton.Visible = false;
-            this.secondAddNewButton.Click += new System.EventHandler(this.secondAddNewButton_Click);
+            this.secondAddNewButton.Click += new System.EventHandler(this.FinishAlternateButton_Click);
             // 
             // footnoteLabel
             // 

@@ -59,7 +59,7 @@ namespace KennelMaster
                                 BookingInformation.DeleteErrorMessage(), S.Kennel(222442161610, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             selectedKennel = null;
                             LoadKennels();
-                            DisplayKennels();
+                            TabulateKennels();
                             secondActionButton.Enabled = false;
                             return;
                         }
@@ -84,7 +84,7 @@ namespace KennelMaster
                 // Reloading before clearing the selection rebuilds the list without the deleted
                 // kennel, and disabling secondActionButton blocks another delete until a new kennel is picked.
                 LoadKennels();
-                DisplayKennels();
+                TabulateKennels();
                 secondActionButton.Enabled = false;
                 selectedKennel = null;
             }
@@ -149,8 +149,8 @@ namespace KennelMaster
 
             try
             {
-                var form = new MaintenanceSchedule(this, ServantFormClosed);
-                // This dialog is hidden while the schedule is open; ServantFormClosed is passed so
+                var form = new MaintenanceSchedule(this, CloseForm);
+                // This dialog is hidden while the schedule is open; CloseForm is passed so
                 // the schedule can report back when it closes.
                 this.Visible = false;
 

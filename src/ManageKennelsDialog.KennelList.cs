@@ -202,8 +202,8 @@ namespace KennelMaster
 
             // Sending index 1 then 0 forces the scroll handler to run even when the lists are
             // already at the top.
-            OnKennelAdded_Handler(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
-            OnKennelAdded_Handler(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
+            kennelListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(1, false));
+            kennelListBox_Scroll(this, new ScrollEventListBox.ScrollEventListBoxScrollArgs(0, false));
         }
 
         private void ClearKennelFields()

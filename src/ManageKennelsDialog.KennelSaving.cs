@@ -58,7 +58,7 @@ namespace KennelMaster
             // earlier are not carried over.
             dataContext = new KMLinqSQLDataContext();
             InitializeComponent();
-            fillList();
+            TabulateKennels();
         }
 
         private void kennelListBox_Scroll(object sender, ScrollEventListBox.ScrollEventListBoxScrollArgs e)
@@ -275,8 +275,8 @@ namespace KennelMaster
                             // This creates a new data context, which drops every entity and
                             // pending change tracked by the old one.
                             dataContext = new KMLinqSQLDataContext();
-                            fillList();
-                            loadForm();
+                            TabulateKennels();
+                            ClearKennelFields();
                             return;
                         }
                     }
@@ -291,7 +291,7 @@ namespace KennelMaster
                         KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().Warning, 
                         MessageBoxButtons.OK, 
                         MessageBoxIcon.Error);
-                    fillList();
+                    TabulateKennels();
                     return;
                 }
 
@@ -301,15 +301,15 @@ namespace KennelMaster
                         KMDataSetTableAdapters.VetDetailsTableAdapter.GetData().Request, 
                         MessageBoxButtons.OK, 
                         MessageBoxIcon.Error);
-                    fillList();
+                    TabulateKennels();
                     return;
                 }
 
                 // After a successful save the dialog returns to edit mode, so the next save
                 // updates rather than inserts.
                 cpz = false;
-                loadForm();
-                fillList();
+                ClearKennelFields();
+                TabulateKennels();
 
                 //scroll to kennel just added/updated
                 kennelListBox.TopIndex = cpx.IndexOf(selectedKennel);

@@ -12,10 +12,6 @@ namespace KennelMaster
         internal static void ႣႳ(ObjectChangeConflict conflict, RefreshMode mode, int key1, int key2) { conflict.Resolve(mode); }
         internal static Color GetColor(int key1, int key2) { return Color.Teal; }
 
-        private void btnAbout_Click(object sender, EventArgs e) { setupButton_Click(sender, e); }
-        private void txtServerName_TextChanged(object sender, EventArgs e) { highlightNextButton(sender, e); }
-        private void chkNetworkClient_CheckStateChanged(object sender, EventArgs e) { enterButton_Click(sender, e); }
-        private void btnConvert_Click(object sender, EventArgs e) { nextButton_Click(sender, e); }
         private void enterButton_Click(ServantFormTypes formType, bool check, int result, string text, List<ReturnObject> returnObjects) { ServantFormClosed(formType, check, result, text, returnObjects); }
     }
 }

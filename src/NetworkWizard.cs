@@ -92,7 +92,7 @@ namespace KennelMaster {
 			btnAbout.TabIndex = 1;
 			btnAbout.Text = "About Network Setup";
 			btnAbout.UseVisualStyleBackColor = false;
-			btnAbout.Click += btnAbout_Click;
+			btnAbout.Click += setupButton_Click;
 			txtServerName.BackColor = Color.FromArgb(216, 216, 191);
 			txtServerName.Enabled = false;
 			txtServerName.ForeColor = Color.Black;
@@ -100,7 +100,7 @@ namespace KennelMaster {
 			txtServerName.Name = "ServerName";
 			txtServerName.Size = new System.Drawing.Size(228, 22);
 			txtServerName.TabIndex = 0;
-			txtServerName.TextChanged += txtServerName_TextChanged;
+			txtServerName.TextChanged += highlightNextButton;
 			lblServer.AutoSize = true;
 			lblServer.BackColor = Color.Transparent;
 			lblServer.Enabled = false;
@@ -118,7 +118,7 @@ namespace KennelMaster {
 			chkNetworkClient.TabIndex = 51;
 			chkNetworkClient.Text = "Allow non-network PC(s) running KennelMaster to use data file";
 			chkNetworkClient.UseVisualStyleBackColor = true;
-			chkNetworkClient.CheckStateChanged += chkNetworkClient_CheckStateChanged;
+			chkNetworkClient.CheckStateChanged += enterButton_Click;
 			lblInfo.AutoSize = true;
 			lblInfo.BackColor = Color.FromArgb(255, 253, 233);
 			lblInfo.Font = new Font("Verdana", 13, FontStyle.Regular, GraphicsUnit.Pixel, 0);
@@ -149,7 +149,7 @@ namespace KennelMaster {
 			btnConvert.Text = "Convert to network edition";
 			btnConvert.UseVisualStyleBackColor = false;
 			btnConvert.Visible = false;
-			btnConvert.Click += btnConvert_Click;
+			btnConvert.Click += nextButton_Click;
 			lblTitle.AutoSize = true;
 			lblTitle.BackColor = Color.Transparent;
 			lblTitle.Font = new Font("Verdana", 17, FontStyle.Regular, GraphicsUnit.Pixel);

@@ -110,9 +110,9 @@ namespace KennelMaster
             {
                 if( LoadGlobalData() )
                 {
-                    Ⴓ();
+                    CloseAllChildForms();
                     Global.LoggedInUser = null;
-                    this.Ⴗ();
+                    this.SetUserAccess();
                 }
             }
         }
@@ -212,7 +212,7 @@ namespace KennelMaster
             catch( Exception )
             {
             }
-            this.Ⴗ();
+            this.SetUserAccess();
             Application.DoEvents();
             // A missing kennel name, or one equal to the stored value compared here, keeps menus
             // disabled while the user is asked. Choosing Yes returns with them still disabled.
@@ -223,7 +223,7 @@ namespace KennelMaster
                 DialogResult DialogResult = MessageBox.Show( NetworkWizard.Ⴜ( 882804680, 6 ), KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႰႷ( 1200429933, 2 ), MessageBoxButtons.YesNo, MessageBoxIcon.Question );
                 if( DialogResult == DialogResult.Yes )
                 {
-                    ႠႰ( this, new EventArgs() );
+                    CompanyInfo( this, new EventArgs() );
                     return;
                 }
                 bxc.Enabled = true;
@@ -272,7 +272,7 @@ namespace KennelMaster
             {
                 try
                 {
-                    bxj = new NetworkWizard( new CloseServantFormCallBackDelegate( Ⴐ ), bxv );
+                    bxj = new NetworkWizard( new CloseServantFormCallBackDelegate( CloseServantFormCallBack ), bxv );
                     KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ( bxj, new SizeF( ChildScaleFactor, ChildScaleFactor ), 556, 592 );
                     bxj.Location = new Point( base.Location.X + ChildFormXCoord + 40, base.Location.Y + ChildFormYCoord + 40 );
                     bxj.Show( this );
@@ -290,7 +290,7 @@ namespace KennelMaster
             else
             {
                 MessageBox.Show( "Could not connect to database.\r\nMake sure the database service is running and try again.", MaintenanceSchedule.ႤႨ( 832476561, 8 ), MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
-                Ⴈ();
+                CloseApplication();
             }
             result = false;
             return result;
@@ -375,7 +375,7 @@ namespace KennelMaster
             {
                 // While the import dialog is open, menus and bxc are disabled. If it cannot be
                 // shown, they are enabled again.
-                bxi = new ClientImportDialog( new CloseServantFormCallBackDelegate( Ⴐ ) );
+                bxi = new ClientImportDialog( new CloseServantFormCallBackDelegate( CloseServantFormCallBack ) );
                 KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ( bxi, new SizeF( ChildScaleFactor, ChildScaleFactor ), 919, 1003 );
                 bxi.Location = new Point( base.Location.X + ChildFormXCoord + 40, base.Location.Y + ChildFormYCoord + 40 );
                 bxi.Show( this );

@@ -77,7 +77,7 @@ namespace KennelMaster
                     CloseAllChildForms();
                     // Clearing the logged in user forces a fresh login against the restored data.
                     Global.LoggedInUser = null;
-                    SetMenusForLoginState();
+                    SetUserAccess();
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace KennelMaster
                 //	Log Out
                 Global.LoggedInUser = null;
                 // The menus are reset to the logged-out state before returning.
-                SetMenusForLoginState();
+                SetUserAccess();
                 return;
             }
 
@@ -345,7 +345,7 @@ namespace KennelMaster
         private void CloseServantForm(Object sender, EventArgs e)
         {
             // Ⴐ is run before the main form is reopened and the menus are enabled.
-            this.Ⴐ();
+            this.CloseForms();
 
             OpenMainForm();
             EnableMenus();

@@ -13,18 +13,12 @@ namespace KennelMaster
         internal static string ႭႣ(string[] values, int key1, int key2) { return string.Concat(values); }
         internal static void ႨႠ(SqlCommand command, int key1, int key2) { command.ExecuteNonQuery(); }
 
-        private void Ⴗ() { SetUserAccess(); }
         private void Ⴍ() { DetermineChildSizeAndPosition(); }
         private void Ⴐ() { CloseForms(); }
-        private void ႠႰ(object sender, EventArgs e) { CompanyInfo(sender, e); }
 
         private void Ⴐ(ServantFormTypes TypeOfServantForm, bool ListMode, int ListModeIndicator, string FilePath, List<ReturnObject> UpdateTable) { CloseServantFormCallBack(TypeOfServantForm, ListMode, ListModeIndicator, FilePath, UpdateTable); }
-        private void Ⴈ() { CloseApplication(); }
-        private void Ⴓ() { CloseAllChildForms(); }
         private void CloseAllChildForms() { CloseServantForm(this, EventArgs.Empty); }
         private void CloseLoadForm() { CloseServantForm(this, EventArgs.Empty); }
-        private void SetMenusForLoginState() { SetUserAccess(); }
-        private void InitialiseMainForm() { SetUserAccess(); }
         private void CloseApplication() { exitToolStripMenuItem_Click(this, EventArgs.Empty); }
 
         // No maintenance routine is written in the program; the call does nothing.
@@ -49,15 +43,13 @@ namespace KennelMaster
             }
         }
 
-        private void Ⴜ(object sender, EventArgs e) { ParentForm_Load(sender, e); }
-        private void Ⴈ(object sender, FormClosingEventArgs e) { ParentForm_FormClosing(sender, e); }
         private void ႠႭ(object sender, EventArgs e) { CenterChildForm(); }
 
         private void Ⴅ(object sender, EventArgs e)
         {
             // Log out, as the log-in item does when a user is logged in.
             Global.LoggedInUser = null;
-            SetMenusForLoginState();
+            SetUserAccess();
         }
 
         /// <summary>
@@ -70,7 +62,7 @@ namespace KennelMaster
 
             try
             {
-                SecurityCentre securityCentre = new SecurityCentre(this, new CloseServantFormCallBackDelegate(Ⴐ));
+                SecurityCentre securityCentre = new SecurityCentre(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                 securityCentre.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 securityCentre.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
 
@@ -89,15 +81,8 @@ namespace KennelMaster
         private void ႠႣ(object sender, EventArgs e) { ႠႳ(sender, e); }
         private void Ⴄ(object sender, EventArgs e) { ႠႳ(sender, e); }
         private void Ⴀ(object sender, EventArgs e) { ႠႳ(sender, e); }
-        private void ႠႠ(object sender, EventArgs e) { ႠႰ(sender, e); }
-        private void ႳႣ(object sender, EventArgs e) { CloseServantForm(sender, e); }
+        private void ႠႠ(object sender, EventArgs e) { CompanyInfo(sender, e); }
         private void Ⴐ(object sender, EventArgs e) { CompanyDetails(sender, e); }
-        private void ႠႷ(object sender, EventArgs e) { backupBeforeRelocation_Click(sender, e); }
-        private void Ⴓ(object sender, EventArgs e) { CompanyDetails(sender, e); }
-        private void ႳႠ(object sender, EventArgs e) { ManageKennels(sender, e); }
-        private void ႳႳ(object sender, EventArgs e) { setupMenuItem_Click(sender, e); }
-        private void Ⴗ(object sender, EventArgs e) { manageTaskGoodsToolStripBtn_Click(sender, e); }
-        private void ႠႼ(object sender, EventArgs e) { manageTaskGoodsToolStripBtn_Click(sender, e); }
 
         /// <summary>
         /// Opens the task scheduler, which lists the scheduled tasks and exports the list.
@@ -109,7 +94,7 @@ namespace KennelMaster
 
             try
             {
-                TaskSchedulerForm taskScheduler = new TaskSchedulerForm(this, new CloseServantFormCallBackDelegate(Ⴐ));
+                TaskSchedulerForm taskScheduler = new TaskSchedulerForm(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                 taskScheduler.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 taskScheduler.Location = new Point(this.Location.X + ChildFormXCoord + 40, this.Location.Y + ChildFormYCoord + 40);
 

@@ -34,7 +34,7 @@ namespace KennelMaster
                     CloseApplication();
                     return;
                 }
-                InitialiseMainForm();
+                SetUserAccess();
             }
             else if (TypeOfServantForm == ServantFormTypes.SetupWizard && ListMode)
             {

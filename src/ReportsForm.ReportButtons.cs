@@ -34,7 +34,7 @@ namespace KennelMaster
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 337, 325);
                 MaintenancePeriodsTableAdapter.ႤႤ(110, 110);
                 // Each click creates a new window and keeps only the latest one in this field.
-                clu = new FinancialReports(this, Ⴓ);
+                clu = new FinancialReports(this, CloseReportsForm);
                 BookingCalendar.ႭႤ(clu, Global.AppParentForm, 813, 890);
                 // The child form is given a point far above the screen before it is shown, and
                 // only moved to its real place after Show, so it is not seen at an interim
@@ -48,7 +48,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                Ⴃ();
+                RefreshForm();
             }
         }
 
@@ -61,7 +61,7 @@ namespace KennelMaster
                 MaintenancePeriodsTableAdapter.ႤႤ(155, 155);
                 // The last argument picks which kind of graph GraphForm shows; the four graph
                 // buttons differ only in this number, 0 to 3.
-                clv = new GraphForm(this, Ⴓ, 0);
+                clv = new GraphForm(this, CloseReportsForm, 0);
                 BookingCalendar.ႭႤ(clv, Global.AppParentForm, 126, 41);
                 global::Ⴀ.Ⴄ.apz(clv, new Point(0, -1000), 451, 490);
                 TaskTypesTableAdapter.Ⴃ(clv, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 613, 537);
@@ -70,7 +70,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                Ⴃ();
+                RefreshForm();
             }
         }
 
@@ -82,7 +82,7 @@ namespace KennelMaster
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 86, 66);
                 MaintenancePeriodsTableAdapter.ႤႤ(799, 799);
                 // Same steps as the Graphs button, with graph kind 1.
-                clv = new GraphForm(this, Ⴓ, 1);
+                clv = new GraphForm(this, CloseReportsForm, 1);
                 BookingCalendar.ႭႤ(clv, Global.AppParentForm, 284, 331);
                 global::Ⴀ.Ⴄ.apz(clv, new Point(0, -1000), 677, 652);
                 TaskTypesTableAdapter.Ⴃ(clv, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 418, 478);
@@ -91,7 +91,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                Ⴃ();
+                RefreshForm();
             }
         }
 
@@ -103,7 +103,7 @@ namespace KennelMaster
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 913, 901);
                 MaintenancePeriodsTableAdapter.ႤႤ(700, 700);
                 // Same steps as the Graphs button, with graph kind 2.
-                clv = new GraphForm(this, Ⴓ, 2);
+                clv = new GraphForm(this, CloseReportsForm, 2);
                 BookingCalendar.ႭႤ(clv, Global.AppParentForm, 828, 875);
                 global::Ⴀ.Ⴄ.apz(clv, new Point(0, -1000), 528, 569);
                 TaskTypesTableAdapter.Ⴃ(clv, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 300, 336);
@@ -112,7 +112,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                Ⴃ();
+                RefreshForm();
             }
         }
 
@@ -124,7 +124,7 @@ namespace KennelMaster
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 180, 160);
                 MaintenancePeriodsTableAdapter.ႤႤ(999, 999);
                 // Same steps as the Graphs button, with graph kind 3.
-                clv = new GraphForm(this, Ⴓ, 3);
+                clv = new GraphForm(this, CloseReportsForm, 3);
                 BookingCalendar.ႭႤ(clv, Global.AppParentForm, 84, 3);
                 global::Ⴀ.Ⴄ.apz(clv, new Point(0, -1000), 563, 538);
                 TaskTypesTableAdapter.Ⴃ(clv, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 559, 595);
@@ -133,7 +133,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                Ⴃ();
+                RefreshForm();
             }
         }
 
@@ -144,7 +144,7 @@ namespace KennelMaster
             {
                 global::Ⴀ.Ⴀ.Ⴈ(this, false, 66, 86);
                 MaintenancePeriodsTableAdapter.ႤႤ(845, 845);
-                clw = new ListReportForm(this, Ⴓ, 0, false, null, ႠႰ(936, 1015));
+                clw = new ListReportForm(this, CloseReportsForm, 0, false, null, ႠႰ(936, 1015));
                 BookingCalendar.ႭႤ(clw, Global.AppParentForm, 375, 288);
                 global::Ⴀ.Ⴄ.apz(clw, new Point(0, -1000), 783, 806);
                 TaskTypesTableAdapter.Ⴃ(clw, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 750, 658);
@@ -153,7 +153,7 @@ namespace KennelMaster
             }
             catch (Exception)
             {
-                Ⴃ();
+                RefreshForm();
             }
         }
 

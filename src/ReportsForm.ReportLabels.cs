@@ -47,7 +47,7 @@ namespace KennelMaster
 			{
                 // Any failure while building or showing the list ends up here, including one from
                 // the calendar data step.
-                DisplayHistoricReportError();
+                RefreshForm();
             }
 		}
 
@@ -82,7 +82,7 @@ namespace KennelMaster
 				{
 					clw.Dispose();
 				}
-				DisplayHistoricReportError();
+				RefreshForm();
             }
         }
 		
@@ -110,7 +110,7 @@ namespace KennelMaster
 				{
 					clw.Dispose();
 				}
-				DisplayHistoricReportError();
+				RefreshForm();
             }
         }
 		
@@ -141,7 +141,7 @@ namespace KennelMaster
 				{
 					clw.Dispose();
 				}
-				DisplayHistoricReportError();
+				RefreshForm();
             }
         }
 
@@ -174,7 +174,7 @@ namespace KennelMaster
 				{
 					clw.Dispose();
 				}
-				DisplayHistoricReportError();
+				RefreshForm();
             }
         }
 
@@ -227,7 +227,7 @@ namespace KennelMaster
 
                 // m_BookingSummary.FileName is read only after OK, so it holds the path the user picked rather
                 // than the default name set above.
-                SaveMasterAccountsReport(reportPath, m_BookingSummary.FileName);
+                WriteChargesToFile(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {                
@@ -284,7 +284,7 @@ namespace KennelMaster
                     return;
                 }
 
-                SaveVetReport(reportPath, m_BookingSummary.FileName);
+                exportAnimalInfo(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {
@@ -337,7 +337,7 @@ namespace KennelMaster
                     return;
                 }
 
-                SaveKennelReport(reportPath, m_BookingSummary.FileName);
+                WriteBookingsToFile(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {
@@ -384,7 +384,7 @@ namespace KennelMaster
 			{
 				// Any exception during setup is swallowed, so the screen still opens, possibly
 				// only partly initialised.
-				InitialiseForm();
+				LoadBookingNumbers();
 			}
 			catch (System.Exception)
 			{
@@ -431,7 +431,7 @@ namespace KennelMaster
                     return;
                 }
 
-                SaveEmailReport(reportPath, m_BookingSummary.FileName);
+                exportClientInfo(reportPath, m_BookingSummary.FileName);
             }
 			catch (System.Exception)
             {
@@ -479,7 +479,7 @@ namespace KennelMaster
             }
 			catch (System.Exception)
             {
-                DisplayHistoricReportError();
+                RefreshForm();
             }
 
 		}
@@ -517,7 +517,7 @@ namespace KennelMaster
 			}
 			catch (System.Exception)
             {
-                DisplayHistoricReportError();
+                RefreshForm();
             }
         }
 

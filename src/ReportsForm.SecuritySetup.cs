@@ -17,7 +17,7 @@ namespace KennelMaster
             Global.AppParentForm.returnToMainMenuToolStripMenuItem.Click += new System.EventHandler(CloseReports);
             clq = parentForm;
             clr = masterFormCallBack;
-            SystemSetup();
+            LoadBookingNumbers();
             Application.DoEvents();
             SecuritySetup();
         }
@@ -50,7 +50,7 @@ namespace KennelMaster
             // A fresh data context means the reload builds nothing from entities loaded before the
             // child screen ran.
             cls = new KMLinqSQLDataContext();
-            SystemSetup();
+            LoadBookingNumbers();
             SecuritySetup();
             SystemSetupDialog.OpenSystemSetupForm(this, true, 166, 142);
             StaticMethods.LiftUpForm(this, true, 686, 698);

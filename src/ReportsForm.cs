@@ -131,7 +131,7 @@ namespace KennelMaster
 			this.MainMenu.TabIndex = 2;
 			this.MainMenu.Text = "";
 			this.MainMenu.UseVisualStyleBackColor = false;
-			this.MainMenu.Click += new System.EventHandler(this.MainMenu_Click);
+			this.MainMenu.Click += new System.EventHandler(this.CloseForm);
 			this.m_ReportsGroup1.Controls.Add(this.m_StatsDetailBtn);
 			this.m_ReportsGroup1.Controls.Add(this.m_StatCaption13);
 			this.m_ReportsGroup1.Controls.Add(this.m_StatCaption11);
@@ -533,7 +533,7 @@ namespace KennelMaster
 			this.m_MaintenanceSumEndBtn.Size = new System.Drawing.Size(30, 25);
 			this.m_MaintenanceSumEndBtn.TabIndex = 68;
 			this.m_MaintenanceSumEndBtn.UseVisualStyleBackColor = false;
-			this.m_MaintenanceSumEndBtn.Click += new System.EventHandler(this.ScheduleSelectStart_Click);
+			this.m_MaintenanceSumEndBtn.Click += new System.EventHandler(this.btnPreview_Click);
 			this.m_DateLabel4.AutoSize = true;
 			this.m_DateLabel4.Font = new System.Drawing.Font("Ubuntu", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
 			this.m_DateLabel4.ForeColor = System.Drawing.Color.Black;
@@ -554,7 +554,7 @@ namespace KennelMaster
 			this.m_MaintenanceSumStartBtn.Size = new System.Drawing.Size(30, 25);
 			this.m_MaintenanceSumStartBtn.TabIndex = 66;
 			this.m_MaintenanceSumStartBtn.UseVisualStyleBackColor = false;
-			this.m_MaintenanceSumStartBtn.Click += new System.EventHandler(this.MaintSumStart_Click);
+			this.m_MaintenanceSumStartBtn.Click += new System.EventHandler(this.btnPrint_Click);
 			this.m_DateLabel1.AutoSize = true;
 			this.m_DateLabel1.Font = new System.Drawing.Font("Ubuntu", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
 			this.m_DateLabel1.ForeColor = System.Drawing.Color.Black;
@@ -584,7 +584,7 @@ namespace KennelMaster
 			this.m_KennelReportDateReportEndBtn.Size = new System.Drawing.Size(30, 25);
 			this.m_KennelReportDateReportEndBtn.TabIndex = 5;
 			this.m_KennelReportDateReportEndBtn.UseVisualStyleBackColor = false;
-			this.m_KennelReportDateReportEndBtn.Click += new System.EventHandler(this.KennelReportEnd_Click);
+			this.m_KennelReportDateReportEndBtn.Click += new System.EventHandler(this.lblCalRept_Click);
 			this.m_KennelReportStartBtn.BackColor = System.Drawing.Color.Transparent;
 			this.m_KennelReportStartBtn.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_KennelReportStartBtn.BackgroundImage")));
 			this.m_KennelReportStartBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -596,7 +596,7 @@ namespace KennelMaster
 			this.m_KennelReportStartBtn.Size = new System.Drawing.Size(30, 25);
 			this.m_KennelReportStartBtn.TabIndex = 4;
 			this.m_KennelReportStartBtn.UseVisualStyleBackColor = false;
-			this.m_KennelReportStartBtn.Click += new System.EventHandler(this.ChangeKennelDateStart_Click);
+			this.m_KennelReportStartBtn.Click += new System.EventHandler(this.ListsButton_Click);
 			this.m_ReportStatus4.AutoSize = true;
 			this.m_ReportStatus4.Font = new System.Drawing.Font("Ubuntu", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
 			this.m_ReportStatus4.ForeColor = System.Drawing.Color.Black;
@@ -644,7 +644,7 @@ namespace KennelMaster
 			this.m_MaintenanceGenerateSummary.Size = new System.Drawing.Size(30, 25);
 			this.m_MaintenanceGenerateSummary.TabIndex = 3;
 			this.m_MaintenanceGenerateSummary.UseVisualStyleBackColor = false;
-			this.m_MaintenanceGenerateSummary.Click += new System.EventHandler(this.GenerateMaintenanceSummary_Click);
+			this.m_MaintenanceGenerateSummary.Click += new System.EventHandler(this.PaymentsGraphButton_Click);
 			this.m_KennelReportDetailEndBtn.BackColor = System.Drawing.Color.Transparent;
 			this.m_KennelReportDetailEndBtn.BackgroundImage = Properties.Resources.reportsTiny;
 			this.m_KennelReportDetailEndBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -656,7 +656,7 @@ namespace KennelMaster
 			this.m_KennelReportDetailEndBtn.Size = new System.Drawing.Size(30, 25);
 			this.m_KennelReportDetailEndBtn.TabIndex = 2;
 			this.m_KennelReportDetailEndBtn.UseVisualStyleBackColor = false;
-			this.m_KennelReportDetailEndBtn.Click += new System.EventHandler(this.DetailUtilisationReport_Click);
+			this.m_KennelReportDetailEndBtn.Click += new System.EventHandler(this.AnimalsInCareGraphButton_Click);
 			this.m_NewDetailReportBtn.BackColor = System.Drawing.Color.Transparent;
 			this.m_NewDetailReportBtn.BackgroundImage = Properties.Resources.reportsTiny;
 			this.m_NewDetailReportBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -668,7 +668,7 @@ namespace KennelMaster
 			this.m_NewDetailReportBtn.Size = new System.Drawing.Size(30, 25);
 			this.m_NewDetailReportBtn.TabIndex = 1;
 			this.m_NewDetailReportBtn.UseVisualStyleBackColor = false;
-			this.m_NewDetailReportBtn.Click += new System.EventHandler(this.NewDetailReport_Click);
+			this.m_NewDetailReportBtn.Click += new System.EventHandler(this.BookingsGraphButton_Click);
 			this.m_NewSummaryReportBtn.BackColor = System.Drawing.Color.Transparent;
 			this.m_NewSummaryReportBtn.BackgroundImage = Properties.Resources.reportsTiny;
 			this.m_NewSummaryReportBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -680,7 +680,7 @@ namespace KennelMaster
 			this.m_NewSummaryReportBtn.Size = new System.Drawing.Size(30, 25);
 			this.m_NewSummaryReportBtn.TabIndex = 0;
 			this.m_NewSummaryReportBtn.UseVisualStyleBackColor = false;
-			this.m_NewSummaryReportBtn.Click += new System.EventHandler(this.NewSummaryReport_Click);
+			this.m_NewSummaryReportBtn.Click += new System.EventHandler(this.GraphsButton_Click);
 			this.m_ReportStatus3.AutoSize = true;
 			this.m_ReportStatus3.Font = new System.Drawing.Font("Ubuntu", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
 			this.m_ReportStatus3.ForeColor = System.Drawing.Color.Black;
@@ -766,7 +766,7 @@ namespace KennelMaster
 			this.m_FinanceBtn.Size = new System.Drawing.Size(50, 46);
 			this.m_FinanceBtn.TabIndex = 6;
 			this.m_FinanceBtn.UseVisualStyleBackColor = false;
-			this.m_FinanceBtn.Click += new System.EventHandler(this.FinanceBtn_Click);
+			this.m_FinanceBtn.Click += new System.EventHandler(this.FinancialReportsButton_Click);
 			this.m_formGroup.Controls.Add(this.button8);
 			this.m_formGroup.Controls.Add(this.m_LabelMgmtReports);
 			this.m_formGroup.Controls.Add(this.m_LabelListReports);
@@ -810,7 +810,7 @@ namespace KennelMaster
 			this.button8.Size = new System.Drawing.Size(30, 25);
 			this.button8.TabIndex = 63;
 			this.button8.UseVisualStyleBackColor = false;
-			this.button8.Click += new System.EventHandler(this.ExcelButton_Click);
+			this.button8.Click += new System.EventHandler(this.lblEmail_Click);
 			this.m_LabelMgmtReports.AutoSize = true;
 			this.m_LabelMgmtReports.Font = new System.Drawing.Font("Ubuntu", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
 			this.m_LabelMgmtReports.ForeColor = System.Drawing.Color.Black;
@@ -849,7 +849,7 @@ namespace KennelMaster
 			this.button9.Size = new System.Drawing.Size(30, 25);
 			this.button9.TabIndex = 7;
 			this.button9.UseVisualStyleBackColor = false;
-			this.button9.Click += new System.EventHandler(this.NewDetailKennelReport_Click);
+			this.button9.Click += new System.EventHandler(this.lblKennel_Click);
 			this.KennelReportButton.BackColor = System.Drawing.Color.Transparent;
 			this.KennelReportButton.BackgroundImage = Properties.Resources.export;
 			this.KennelReportButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -861,7 +861,7 @@ namespace KennelMaster
 			this.KennelReportButton.Size = new System.Drawing.Size(30, 25);
 			this.KennelReportButton.TabIndex = 6;
 			this.KennelReportButton.UseVisualStyleBackColor = false;
-			this.KennelReportButton.Click += new System.EventHandler(this.LayoutReport_Click);
+			this.KennelReportButton.Click += new System.EventHandler(this.lblVetRept_Click);
 			this.m_KennelReportOut2Btn.BackColor = System.Drawing.Color.Transparent;
 			this.m_KennelReportOut2Btn.BackgroundImage = Properties.Resources.export;
 			this.m_KennelReportOut2Btn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -873,7 +873,7 @@ namespace KennelMaster
 			this.m_KennelReportOut2Btn.Size = new System.Drawing.Size(30, 25);
 			this.m_KennelReportOut2Btn.TabIndex = 5;
 			this.m_KennelReportOut2Btn.UseVisualStyleBackColor = false;
-			this.m_KennelReportOut2Btn.Click += new System.EventHandler(this.Report_Click);
+			this.m_KennelReportOut2Btn.Click += new System.EventHandler(this.lblMasterAccountsReport_Click);
 			this.m_NewSummaryReportOut1Btn.BackColor = System.Drawing.Color.Transparent;
 			this.m_NewSummaryReportOut1Btn.BackgroundImage = Properties.Resources.printerTINY;
 			this.m_NewSummaryReportOut1Btn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -885,7 +885,7 @@ namespace KennelMaster
 			this.m_NewSummaryReportOut1Btn.Size = new System.Drawing.Size(30, 25);
 			this.m_NewSummaryReportOut1Btn.TabIndex = 4;
 			this.m_NewSummaryReportOut1Btn.UseVisualStyleBackColor = false;
-			this.m_NewSummaryReportOut1Btn.Click += new System.EventHandler(this.SummaryReportOut1Btn_Click);
+			this.m_NewSummaryReportOut1Btn.Click += new System.EventHandler(this.lblMedRept_Click);
 			this.m_KennelReportOut1Btn1.BackColor = System.Drawing.Color.Transparent;
 			this.m_KennelReportOut1Btn1.BackgroundImage = Properties.Resources.printerTINY;
 			this.m_KennelReportOut1Btn1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -897,7 +897,7 @@ namespace KennelMaster
 			this.m_KennelReportOut1Btn1.Size = new System.Drawing.Size(30, 25);
 			this.m_KennelReportOut1Btn1.TabIndex = 3;
 			this.m_KennelReportOut1Btn1.UseVisualStyleBackColor = false;
-			this.m_KennelReportOut1Btn1.Click += new System.EventHandler(this.SummaryReportOutBtn_Click);
+			this.m_KennelReportOut1Btn1.Click += new System.EventHandler(this.lblVacRept_Click);
 			this.m_NewDetailReportOut1Btn.BackColor = System.Drawing.Color.Transparent;
 			this.m_NewDetailReportOut1Btn.BackgroundImage = Properties.Resources.printerTINY;
 			this.m_NewDetailReportOut1Btn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -909,7 +909,7 @@ namespace KennelMaster
 			this.m_NewDetailReportOut1Btn.Size = new System.Drawing.Size(30, 25);
 			this.m_NewDetailReportOut1Btn.TabIndex = 2;
 			this.m_NewDetailReportOut1Btn.UseVisualStyleBackColor = false;
-			this.m_NewDetailReportOut1Btn.Click += new System.EventHandler(this.DetailReportOut1Btn_Click);
+			this.m_NewDetailReportOut1Btn.Click += new System.EventHandler(this.lblMaintRept_Click);
 			this.m_NewDetailReportOut2Btn.BackColor = System.Drawing.Color.Transparent;
 			this.m_NewDetailReportOut2Btn.BackgroundImage = Properties.Resources.printerTINY;
 			this.m_NewDetailReportOut2Btn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
@@ -921,7 +921,7 @@ namespace KennelMaster
 			this.m_NewDetailReportOut2Btn.Size = new System.Drawing.Size(30, 25);
 			this.m_NewDetailReportOut2Btn.TabIndex = 0;
 			this.m_NewDetailReportOut2Btn.UseVisualStyleBackColor = false;
-			this.m_NewDetailReportOut2Btn.Click += new System.EventHandler(this.NewDetailReportOut2Btn_Click);
+			this.m_NewDetailReportOut2Btn.Click += new System.EventHandler(this.lblAnimRept_Click);
 			this.m_LabelNewSummaryRep.AutoSize = true;
 			this.m_LabelNewSummaryRep.Font = new System.Drawing.Font("Ubuntu", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.m_LabelNewSummaryRep.ForeColor = System.Drawing.Color.Black;

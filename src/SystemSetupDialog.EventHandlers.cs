@@ -20,7 +20,7 @@ namespace KennelMaster
 
         private void buttonCancel_Click(System.Object eventSender, System.EventArgs eventArgs)
         {
-            if (Ⴓ())
+            if (SaveSettings())
             {
                 // The callback runs before Dispose so the owner can react while this dialog still
                 // exists.
@@ -37,7 +37,7 @@ namespace KennelMaster
             {
                 if (KennelMaster.KMDataSetTableAdapters.UserLoginsTableAdapter.Ⴜ(bus, 581, 601))
                 {
-                    if (Ⴅ())
+                    if (HasAdminUser())
                     {
                         // The informational message is shown only when isManager is false; isManager gates the
                         // same message in the outer else branch.
@@ -73,12 +73,12 @@ namespace KennelMaster
                 return;
             }
 
-            if (Ⴓ())
+            if (SaveSettings())
             {
                 try
                 {
                     // The callback passed here lets the security window close this dialog later.
-                    _security = new SecurityCentre(this, new CloseServantFormCallBackDelegate(Ⴄ));
+                    _security = new SecurityCentre(this, new CloseServantFormCallBackDelegate(ServantFormClosed));
                     KennelMaster.KMDataSetTableAdapters.TaskTypesTableAdapter.Ⴃ(_security, new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor), 571, 583);
                     Point parentLocationX = ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 136, 173);
                     // Places the security window 40 pixels right of the main window's position

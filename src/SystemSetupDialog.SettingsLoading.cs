@@ -12,7 +12,7 @@ namespace KennelMaster
         /// </summary>
         public SystemSetupDialog(CloseServantFormCallBackDelegate masterFormCallBack, Boolean wizard)
         {
-            Ⴗ();
+            InitializeComponent();
             
             isManager = wizard; //needs to be set before SetWizardMode() method is called below
                                 

@@ -14,7 +14,7 @@ namespace KennelMaster
             System.Collections.Generic.List<AccountType> at = default;
             int a = default, b = default, c = default;
 
-            Ⴃ();
+            ResetEmptyValues();
 
             try  // and submit changes here...
             {

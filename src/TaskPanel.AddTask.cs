@@ -156,8 +156,8 @@ namespace KennelMaster
 
                 priorityComboBox.Visible = true;
                 aty.Visible = false;
-                Ⴈ();
-                Ⴐ();
+                TaskPanel_LoadInventoryItemsList();
+                TaskPanel_EnableControls();
 
                 // set up the rest of the form
                 submitButton.Enabled = false;
@@ -276,14 +276,14 @@ namespace KennelMaster
                         try
                         {
                             // If one conflict cannot be resolved, the rest are skipped, and the
-                            // panel is reset through Ⴍ and Ⴈ before returning.
+                            // panel is reset through TaskPanel_LoadTasks and TaskPanel_LoadInventoryItemsList before returning.
                             occ.Resolve(RefreshMode.KeepChanges);
                         }
                         catch (InvalidOperationException)
                         {
                             MessageBox.Show(VetDetailsTableAdapter.Ⴈ(886221949, 5), VetDetailsTableAdapter.Ⴈ(886230489, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            Ⴍ();
-                            Ⴈ();
+                            TaskPanel_LoadTasks();
+                            TaskPanel_LoadInventoryItemsList();
                             return;
                         }
                     }
@@ -304,9 +304,9 @@ namespace KennelMaster
 
                 // These calls run after a failed save too, because the general catch above shows a
                 // message and does not return.
-                Ⴍ();
-                Ⴈ();
-                this.Ⴐ();
+                TaskPanel_LoadTasks();
+                TaskPanel_LoadInventoryItemsList();
+                this.TaskPanel_EnableControls();
             }
             catch (Exception)
             {

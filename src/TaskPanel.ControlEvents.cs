@@ -14,7 +14,7 @@ namespace KennelMaster
 			{
 				if (taskListBox.SelectedIndex >= 0)
 				{
-					this.Ⴐ();
+					this.TaskPanel_EnableControls();
 					// changingGroveInfo is raised while the controls are filled from the task, so the change
 					// handlers that fire now leave the task and the save button alone; it is
 					// lowered only at the end, so an exception part way leaves it raised.
@@ -149,7 +149,7 @@ namespace KennelMaster
 						finishBy.Value = ImagePopUp.Ⴃ(dueDate, 327, 290);
 					}
 					auv.StartDate = dueDate.Value.Date;
-					ႷႤ();
+					CalcOccurrence();
 					submitButton.Enabled = true;
 					submitButton.ForeColor = Color.DarkRed;
 				}
@@ -190,7 +190,7 @@ namespace KennelMaster
 						}
 						submitButton.Enabled = true;
 						submitButton.ForeColor = Color.DarkRed;
-						ႷႤ();
+						CalcOccurrence();
 					}
 				}
 			}
@@ -233,7 +233,7 @@ namespace KennelMaster
 								catch (System.InvalidOperationException)
 								{
 									MessageBox.Show(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102288502, 3), KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter.Ⴈ(886230494, 7), MessageBoxButtons.OK, MessageBoxIcon.Stop);
-									 this.Ⴍ(); this.Ⴈ();
+									 this.TaskPanel_LoadTasks(); this.TaskPanel_LoadInventoryItemsList();
 									return;
 								}
 							}
@@ -254,8 +254,8 @@ namespace KennelMaster
 						}
 						// Reload runs after a successful delete and also after a failed one, so
 						// the form always reflects the database.
-						this.Ⴍ(); this.Ⴈ();
-						Ⴐ();
+						this.TaskPanel_LoadTasks(); this.TaskPanel_LoadInventoryItemsList();
+						TaskPanel_EnableControls();
 					}
 				}
 			}
@@ -268,7 +268,7 @@ namespace KennelMaster
 				if (changingGroveInfo != true)
 				{
 					auv.EndDate = finishBy.Value.Date;
-					ႷႤ();
+					CalcOccurrence();
 					submitButton.Enabled = true;
 					submitButton.ForeColor = Color.DarkRed;
 				}
@@ -283,9 +283,9 @@ namespace KennelMaster
 			}
 			try
 			{
-				// The manager window is modeless; this form stays disabled until the callback Ⴀ
+				// The manager window is modeless; this form stays disabled until the callback TaskPanel_ServantFormCallBack
 				// runs when it closes, and is enabled again if opening fails.
-				managingInventory = new ManageGoodsTasksInventory(this, new KennelMaster.CloseServantFormCallBackDelegate(Ⴀ), linqDataSource);
+				managingInventory = new ManageGoodsTasksInventory(this, new KennelMaster.CloseServantFormCallBackDelegate(TaskPanel_ServantFormCallBack), linqDataSource);
 				managingInventory.Scale(new SizeF(Global.AppParentForm.ChildScaleFactor, Global.AppParentForm.ChildScaleFactor));
 				managingInventory.Location = new Point(Global.AppParentForm.ChildFormXCoord + 80 + ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 197, 224).X, Global.AppParentForm.ChildFormYCoord + 40 + ManageVaccinationsDialog.Ⴜ(Global.AppParentForm, 841, 876).Y);
 				managingInventory.Show(Global.AppParentForm);

@@ -75,9 +75,9 @@ namespace KennelMaster.Tests
         // and the button's handler shows its message and gives the menus back, with no booking
         // screen left open.
         [Theory]
-        [InlineData("bookingButton_Click")]
-        [InlineData("requestKennelButton_Click")]
-        [InlineData("documentsButton_Click")]
+        [InlineData("ManageButton_Click")]
+        [InlineData("btnPostBookingMailout_Click")]
+        [InlineData("btnArrivalsDepartures_Click")]
         public void BookingScreenButtonsEndInTheirErrorHandling(string handler)
         {
             using (var parent = TestProgram.Start())

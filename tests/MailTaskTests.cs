@@ -34,7 +34,7 @@ namespace KennelMaster.Tests
             using (var dialogs = new ModalDialogs())
             {
                 MainForm main = parent.bxc;
-                TestProgram.Call(main, "mailMergeButton_Click", main, EventArgs.Empty);
+                TestProgram.Call(main, "btnSplitBookings_Click", main, EventArgs.Empty);
 
                 MailoutWizard wizard = Application.OpenForms.OfType<MailoutWizard>().Single();
                 try
@@ -110,7 +110,7 @@ namespace KennelMaster.Tests
             using (var dialogs = new ModalDialogs())
             {
                 MainForm main = parent.bxc;
-                TestProgram.Call(main, "maintenanceButton_Click", main, EventArgs.Empty);
+                TestProgram.Call(main, "btnTaskManager_Click", main, EventArgs.Empty);
 
                 Assert.Single(dialogs.Shown);
                 Assert.Empty(Application.OpenForms.OfType<TaskSchedulerForm>());

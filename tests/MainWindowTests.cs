@@ -105,7 +105,7 @@ namespace KennelMaster.Tests
                 try
                 {
                     Point corner = parent.Location;
-                    Click(parent.bxc, "settingsbutton_Click");
+                    Click(parent.bxc, "loginToolStripMenuItem_Click");
 
                     LoginDialog login = Assert.IsType<LoginDialog>(Assert.Single(parent.OwnedForms));
                     Assert.Equal(new Point(corner.X + parent.ChildFormXCoord + 40, corner.Y + parent.ChildFormYCoord + 40), login.Location);
@@ -114,7 +114,7 @@ namespace KennelMaster.Tests
                     login.Dispose();
 
                     Global.LoggedInUser = new UserLogin { ID = 2, UserName = "anne", AdminLevel = true };
-                    Click(parent.bxc, "settingsbutton_Click");
+                    Click(parent.bxc, "loginToolStripMenuItem_Click");
 
                     Assert.Null(Global.LoggedInUser);
                     Assert.Empty(parent.OwnedForms);
@@ -250,7 +250,7 @@ namespace KennelMaster.Tests
             using (var parent = TestProgram.Start())
             {
                 MainForm first = parent.bxc;
-                Click(first, "kennelsButton_Click");
+                Click(first, "BookingCalendarButton_Click");
                 Assert.Contains(parent.MdiChildren, f => f is BookingCalendar);
                 Assert.False(parent.byc.Enabled);
 

@@ -35,7 +35,7 @@ namespace KennelMaster.Tests
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
             {
-                TestProgram.Call(parent.bxc, "chargesButton_Click", parent.bxc, EventArgs.Empty);
+                TestProgram.Call(parent.bxc, "btnClientAccounts_Click", parent.bxc, EventArgs.Empty);
 
                 Assert.Single(dialogs.Shown);
                 Assert.True(parent.byc.Enabled);
@@ -51,7 +51,7 @@ namespace KennelMaster.Tests
             using (var parent = TestProgram.Start())
             using (var dialogs = new ModalDialogs())
             {
-                TestProgram.Call(parent.bxc, "reportsButton_Click", parent.bxc, EventArgs.Empty);
+                TestProgram.Call(parent.bxc, "btnReports_Click", parent.bxc, EventArgs.Empty);
 
                 Assert.Single(dialogs.Shown);
                 Assert.True(parent.byc.Enabled);
