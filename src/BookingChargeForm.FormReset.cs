@@ -88,7 +88,7 @@ namespace KennelMaster
             avz.Text = BookingPopUp.ႰႳ(180393328, 0);
             // Setting Value can fire ValueChanged handlers, so recalculated totals may briefly
             // reflect partly reset inputs until every control below is cleared.
-            linked1BoardingRateUpDown.Value = new decimal(0);
+            boardingRateUpDown.Value = new decimal(0);
             collectionDayDiscountUpDown.Value = new decimal(0);
             halfDayDiscountUpDown.Value = new decimal(0);
             dayCareRateUpDown.Value = new decimal(0);
@@ -112,8 +112,6 @@ namespace KennelMaster
             ayr.Text = BookingPopUp.ႰႳ(180393335, 7);
             ayt.Text = BookingPopUp.ႰႳ(180393336, 8);
             bcx.Text = BookingPopUp.ႰႳ(180393330, 2);
-            // linked1BoardingRateUpDown was already zeroed above; setting it again to the same value makes no
-            // difference.
             linked1BoardingRateUpDown.Value = new decimal(0);
             linked1CollectionDayDiscountUpDown.Value = new decimal(0);
             linked1HalfDayDiscountUpDown.Value = new decimal(0);

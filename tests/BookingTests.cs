@@ -58,6 +58,26 @@ namespace KennelMaster.Tests
             Assert.False(form.awi.Enabled);
         }
 
+        // Resetting the charges (answered Yes) zeroes every stay's amounts: the first stay's
+        // boarding rate as well as the second stay's.
+        [Fact]
+        public void ResetChargesZeroesEachStaysBoardingRate()
+        {
+            using (var parent = TestProgram.Start())
+            using (var dialogs = new ModalDialogs(DialogResult.Yes))
+            using (var context = new KMLinqSQLDataContext(new SqlConnection()))
+            using (var form = TestProgram.Built<BookingChargeForm>(parent.bxc, new CloseServantFormCallBackDelegate((type, done, id, text, list) => { }), context, 1, false, 0))
+            {
+                form.boardingRateUpDown.Value = 20;
+                form.linked1BoardingRateUpDown.Value = 15;
+
+                TestProgram.Call(form, "ConfirmResetCharges", form, EventArgs.Empty);
+
+                Assert.Equal(0m, form.boardingRateUpDown.Value);
+                Assert.Equal(0m, form.linked1BoardingRateUpDown.Value);
+            }
+        }
+
         // The booking editor's rules need no screen, but every constructor opens its own data
         // context first, which cannot be built here; the rules run on an editor built without
         // its constructor, given only the fields they read.
