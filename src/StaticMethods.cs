@@ -178,9 +178,9 @@ namespace KennelMaster
             try
             {
                 // how many days are there between the first and last checked dates?
-                TimeSpan CheckDateSpan = endDate - startDate;
+                TimeSpan CheckDateSpan = endDate.Date - startDate.Date;
                 // The range counts both ends. Start on the 1st and end on the 3rd gives Days = 2,
-                // so dateSpan = 3. A time-of-day gap under 24 hours is truncated by Days.
+                // so dateSpan = 3, whatever the times of day.
                 int dateSpan = CheckDateSpan.Days+1;
                 switch (selectedTask.Freq)
                 {
@@ -240,7 +240,6 @@ namespace KennelMaster
                             result = 4 * dateSpan;
                             break;
                         }
-                    // These frequencies always count 1, whatever the length of the range.
                     case "Once":
                         {
                             result = 1;
@@ -248,27 +247,62 @@ namespace KennelMaster
                         }
                     case "Weekly on a Friday":
                         {
-                            result = 1;
+                            for (int count = 0; count < dateSpan; count++)
+                            {
+                                DateTime ThisDay = startDate.AddDays(1 * count);
+                                if (ThisDay.DayOfWeek == DayOfWeek.Friday)
+                                {
+                                    result++;
+                                }
+                            }
                             break;
                         }
                     case "Weekly on a Sunday":
                         {
-                            result = 1;
+                            for (int count = 0; count < dateSpan; count++)
+                            {
+                                DateTime ThisDay = startDate.AddDays(1 * count);
+                                if (ThisDay.DayOfWeek == DayOfWeek.Sunday)
+                                {
+                                    result++;
+                                }
+                            }
                             break;
                         }
                     case "Weekly on a Wednesday":
                         {
-                            result = 1;
+                            for (int count = 0; count < dateSpan; count++)
+                            {
+                                DateTime ThisDay = startDate.AddDays(1 * count);
+                                if (ThisDay.DayOfWeek == DayOfWeek.Wednesday)
+                                {
+                                    result++;
+                                }
+                            }
                             break;
                         }
                     case "Every 2 weeks":
                         {
-                            result = 1;
+                            for (int count = 0; count < dateSpan; count++)
+                            {
+                                DateTime ThisDay = startDate.AddDays(14 * count);
+                                if (ThisDay.Date <= endDate.Date)
+                                {
+                                    result++;
+                                }
+                            }
                             break;
                         }
                     case "Every 4 weeks":
                         {
-                            result = 1;
+                            for (int count = 0; count < dateSpan; count++)
+                            {
+                                DateTime ThisDay = startDate.AddDays(28 * count);
+                                if (ThisDay.Date <= endDate.Date)
+                                {
+                                    result++;
+                                }
+                            }
                             break;
                         }
                     // A frequency text not listed above counts 0. Matching is exact and

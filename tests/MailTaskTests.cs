@@ -243,9 +243,10 @@ namespace KennelMaster.Tests
             }
         }
 
-        // A task's occurrences over its dates, counting both ends: every day once a day, doses
-        // two to four times a day, single and fortnightly or monthly tasks once whatever the
-        // length, and nothing for a frequency written any other way or dates the wrong way round.
+        // A task's occurrences over its dates, counting both ends whatever the times of day:
+        // every day once a day, doses two to four times a day, a single task once, a weekday task
+        // on each of that weekday, a four-weekly task every 28 days, and nothing for a frequency
+        // written any other way or dates the wrong way round.
         [Fact]
         public void TaskOccurrencesCountBothEndsOfTheDates()
         {
@@ -258,7 +259,9 @@ namespace KennelMaster.Tests
             Assert.Equal(9, count("3 times daily", start, end));
             Assert.Equal(12, count("4 times daily", start, end));
             Assert.Equal(1, count("Once", start, end));
-            Assert.Equal(1, count("Every 4 weeks", start, end.AddDays(60)));
+            Assert.Equal(3, count("Every day", start.AddHours(14), end.AddHours(10)));
+            Assert.Equal(3, count("Weekly on a Friday", start, end.AddDays(14)));
+            Assert.Equal(3, count("Every 4 weeks", start, end.AddDays(60)));
             Assert.Equal(0, count("every day", start, end));
             Assert.Equal(0, count("Every day", end, start));
         }
