@@ -107,8 +107,9 @@ namespace KennelMaster
                     }
                     catch (Exception)
                     {
-                        // If the booking form cannot be opened, a fresh data context is created
-                        // and the bookings are reloaded instead.
+                        // If the booking form cannot be opened, the calendar is shown again, a
+                        // fresh data context is created and the bookings are reloaded instead.
+                        Visible = true;
                         dataContext = new KMLinqSQLDataContext();
                         RefreshForm();
                     }
@@ -262,12 +263,13 @@ namespace KennelMaster
         {
             try
             {
-                // Any tab other than calendarTabPage means view 1. Each view hides the other view's scrollbar
-                // and copies its position across, so the scroll offset carries over.
+                // Any tab other than calendarTabPage means view 1. Each view hides the other view's scrollbar,
+                // shows its own and copies the position across, so the scroll offset carries over.
                 if (tabControl.SelectedTab != calendarTabPage)
                 {
                     CurrentView = 1; 
-                    kennelScrollBar.Visible = false;
+                    weekScrollBar.Visible = false;
+                    kennelScrollBar.Visible = true;
                     dateLabel.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818199135, 0);
                     kennelScrollBar.Value = weekScrollBar.Value;
 
@@ -278,7 +280,8 @@ namespace KennelMaster
                 else
                 {
                     CurrentView = 2;
-                    weekScrollBar.Visible = false;
+                    kennelScrollBar.Visible = false;
+                    weekScrollBar.Visible = true;
                     dateLabel.Text = KennelMaster.KMDataSetTableAdapters.ChargeObjectsTableAdapter.Ⴄ(818199081, 4);
                     weekScrollBar.Value = kennelScrollBar.Value;
 

@@ -68,6 +68,18 @@ namespace KennelMaster.Tests
         }
 
         /// <summary>
+        /// A calendar on the screen without its Load handler, which reads the animal types from
+        /// the database and closes the calendar when it cannot.
+        /// </summary>
+        private static BookingCalendar ShownCalendar(ParentForm parent)
+        {
+            BookingCalendar calendar = NewCalendar(parent);
+            calendar.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), calendar, "BookingCalendar_Load");
+            calendar.Show();
+            return calendar;
+        }
+
+        /// <summary>
         /// The month view of March 2025 (a 31-day month) laid out as UpdateCalendar leaves it:
         /// the shown kennels, the month's bookings and the month's first and last day.
         /// </summary>
@@ -115,6 +127,47 @@ namespace KennelMaster.Tests
                     Assert.Equal(DateTime.Today.Year, calendar.ViewedYear);
                     Assert.Equal(DateTime.Today.Month, calendar.ViewedMonth);
                 }
+            }
+        }
+
+        // Switching between the month and week tabs shows each view's own scroll bar, the month
+        // view's again after a trip to the week view.
+        [Fact]
+        public void EachViewShowsItsOwnScrollBar()
+        {
+            using (var parent = TestProgram.Start())
+            using (BookingCalendar calendar = ShownCalendar(parent))
+            {
+                var tabs = (TabControl)Get(calendar, "tabControl");
+                tabs.SelectedTab = (TabPage)Get(calendar, "calendarTabPage");
+                Assert.Equal(2, calendar.CurrentView);
+                Assert.True(((ScrollBar)Get(calendar, "weekScrollBar")).Visible);
+
+                tabs.SelectedTab = (TabPage)Get(calendar, "weekTabPage");
+                Assert.Equal(1, calendar.CurrentView);
+                Assert.True(((ScrollBar)Get(calendar, "kennelScrollBar")).Visible);
+            }
+        }
+
+        // A booking edited from its pop-up is reopened in the booking form; when that form cannot
+        // be opened (the booking's animal is not loaded) the calendar, hidden for it, is shown
+        // again. The reload after it needs the database, which is not here.
+        [Fact]
+        public void CalendarIsShownAgainWhenTheBookingFormCannotOpen()
+        {
+            using (var parent = TestProgram.Start())
+            using (BookingCalendar calendar = ShownCalendar(parent))
+            {
+                Set(calendar, "bookings", new List<BookingObject> { Booking(7, 1, new DateTime(2025, 3, 3), new DateTime(2025, 3, 5)) });
+                try
+                {
+                    TestProgram.Call(calendar, "CloseServantFormCallBack", ServantFormTypes.BookingPopUp, true, 7, "Booked", null);
+                }
+                catch (TargetInvocationException)
+                {
+                }
+
+                Assert.True(calendar.Visible);
             }
         }
 
