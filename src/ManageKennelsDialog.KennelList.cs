@@ -58,14 +58,14 @@ namespace KennelMaster
             IQueryable<AnimalType> types = (from d in dataContext.AnimalTypes select d);
 
             // With archived data hidden, types whose Archived is false are kept; a null Archived
-            // throws on .Value.
+            // is left out, as the other archived-type queries leave it.
             if (!Global.ShowArchivedData)
             {
                 animalTypes = new List<AnimalType>();
                 List<AnimalType> ananymousList = types.ToList<AnimalType>();
                 for (int ananymousIndex = 0; ananymousIndex < ananymousList.Count; ananymousIndex++)
                 {
-                    if (ananymousList[ananymousIndex].Archived.Value == false)
+                    if (ananymousList[ananymousIndex].Archived == false)
                         animalTypes.Add(ananymousList[ananymousIndex]);
                 }
             }
@@ -84,8 +84,9 @@ namespace KennelMaster
                 column2ComboBox.Items.Add(type.AnimalTypeName);
             }
 
-            // Throws if no animal types are loaded, since index 0 then does not exist.
-            column2ComboBox.SelectedIndex = 0;
+            // With no animal types loaded there is no index 0, and nothing is selected.
+            if (column2ComboBox.Items.Count > 0)
+                column2ComboBox.SelectedIndex = 0;
         }
 
         private void LoadKennels()
@@ -186,9 +187,9 @@ namespace KennelMaster
                     column3ListBox.Items.Add(kennel.Size);
                     column4ListBox.Items.Add(kennel.Status);
                     column5ListBox.Items.Add(kennel.SharingLimit);
-                    // TypeSurcharge is nullable; .Value throws on null, which the catch turns into
-                    // skipping the kennel.
-                    if (kennel.TypeSurcharge.Value == true)
+                    // TypeSurcharge is nullable; a null one shows as no surcharge, so all six lists
+                    // and cpy get the row.
+                    if (kennel.TypeSurcharge == true)
                         column6ListBox.Items.Add(MaintenanceSchedule.ႤႨ(832476552, 2));
                     else
                         column6ListBox.Items.Add(KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293664, 4));
@@ -248,7 +249,7 @@ namespace KennelMaster
             frequencyComboBox.Text = cpy[selectedIndex].Size;
             column5NumericUpDown.Value = KennelMaster.KMDataSetTableAdapters.MaintenancePeriodsTableAdapter.ႤႭ((int)cpy[selectedIndex].SharingLimit, 419, 495);
             bool? ananymousValue = cpy[selectedIndex].TypeSurcharge;
-            if (ananymousValue.Value)
+            if (ananymousValue == true)
                 column6ComboBox.Text = MaintenanceSchedule.ႤႨ(832476559, 5);
             else
                 column6ComboBox.Text = KennelMaster.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102293665, 5);
