@@ -346,9 +346,10 @@ namespace KennelMaster
                 //  Save any changes
                 try
                 {
-                    // The result is ignored, so the form closes even when the save failed or was
-                    // refused.
-                    performUpdates();
+                    // A save that is refused or fails keeps the form open with the user's edits;
+                    // performUpdates has already said why.
+                    if (!performUpdates())
+                        return;
                 }
                 catch (Exception) { }
 

@@ -243,6 +243,37 @@ namespace KennelMaster.Tests
             }
         }
 
+        private sealed class NoVetDetails : KennelMaster.KMDataSetTableAdapters.VetDetailsTableAdapter
+        {
+            public override bool CheckVetDetails()
+            {
+                return false;
+            }
+        }
+
+        // Closing the animal screen saves it first; a save refused because no vet details are
+        // entered says so and keeps the screen open with its edits, telling its caller nothing.
+        [Fact]
+        public void AnimalScreenStaysOpenWhenItsSaveIsRefused()
+        {
+            using (var parent = TestProgram.Start())
+            using (var dialogs = new ModalDialogs())
+            using (AnimalDetailsForm screen = TestProgram.Built<AnimalDetailsForm>(parent.bxc, NoCallback))
+            using (var context = new KMLinqSQLDataContext(new System.Data.SqlClient.SqlConnection()))
+            {
+                var told = new List<ServantFormTypes>();
+                screen.callbackInstance = (type, done, id, text, list) => told.Add(type);
+                screen.vetDetailsTableAdapter = new NoVetDetails();
+                screen.bsKM = context;
+
+                Click(screen, "closeMenuItem_Click");
+
+                Assert.Single(dialogs.Shown);
+                Assert.Empty(told);
+                Assert.False(screen.IsDisposed);
+            }
+        }
+
         // Split availability is offered only once an animal type is chosen: without one the
         // button does nothing; with one it builds the split check for the chosen dates, which
         // cannot load its kennels here, and the availability screen is enabled again.
