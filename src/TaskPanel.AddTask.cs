@@ -99,23 +99,26 @@ namespace KennelMaster
                             }
                         }
 
-                        // The retry stops at the first conflict, so a second failure is caught
-                        // here and the task charges are not saved on this pass.
+                        // The retry stops at the first conflict; a second failure is reported
+                        // like any other save error and the panel stays open.
                         try
                         {
                             linqDataSource.SubmitChanges(ConflictMode.FailOnFirstConflict);
                         }
                         catch (Exception)
                         {
+                            MessageBox.Show(ManageKennelsDialog.ႰႣ(1754887829, 4), VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
                         }
                     }
                     catch (Exception)
                     {
+                        MessageBox.Show(ManageKennelsDialog.ႰႣ(1754887829, 4), VetDetailsTableAdapter.Ⴈ(886230492, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
                     }
                     try
                     {
-                        // This runs even when the submit above failed, because each catch block
-                        // lets the flow continue.
+                        // Runs only once the charges are saved.
                         StaticMethods.TrimBookingsTaskList(linqDataSource, booking.BookingID);
                     }
                     catch (Exception)

@@ -119,6 +119,32 @@ namespace KennelMaster.Tests
             }
         }
 
+        // OK on the task panel saves the booking's task charges; a save the database cannot take
+        // is reported and the panel stays open, telling the booking screen nothing.
+        [Fact]
+        public void TaskPanelStaysOpenWhenItsChargesCannotBeSaved()
+        {
+            using (var dialogs = new ModalDialogs())
+            using (var context = new KMLinqSQLDataContext(new System.Data.SqlClient.SqlConnection()))
+            {
+                var panel = (TaskPanel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(TaskPanel));
+                GC.SuppressFinalize(panel);
+                var booking = new BookingObject { BookingID = 3, DateIn = new DateTime(2024, 3, 1), DateOut = new DateTime(2024, 3, 4), TaskCharges = 5m };
+                context.BookingObjects.Attach(booking);
+                var told = new List<ServantFormTypes>();
+                Action<string, object> set = (name, value) => typeof(TaskPanel).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(panel, value);
+                set("allTasks", new List<TaskObject>());
+                set("booking", booking);
+                set("linqDataSource", context);
+                set("closeForm", new CloseServantFormCallBackDelegate((type, done, id, text, list) => told.Add(type)));
+
+                TestProgram.Call(panel, "btnOk_Click", panel, EventArgs.Empty);
+
+                Assert.Single(dialogs.Shown);
+                Assert.Empty(told);
+            }
+        }
+
         // The client e-mail drafts one message through the mailer, as MainForm's e-mail run does:
         // to the kennel's own address with the clients in the blind copy, saved as a draft rather
         // than sent; an attachment is added only when a path is given.
