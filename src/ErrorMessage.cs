@@ -8,7 +8,6 @@ namespace KennelMaster
     {
         internal const string SomethingWrongWithMasterAccountErrMess = "Something went wrong with the master account report.";
         internal const string VetMaintReptWriteError = "The vet maintenance report could not be written.";
-        internal const string NoVetRecordAvail = "No vet record available.";
         internal const string ReportWriteError = "The report could not be written.";
         internal const string ReportDisplay = "Report Display";
     }

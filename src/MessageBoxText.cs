@@ -5,8 +5,9 @@ namespace KennelMaster
     /// </summary>
     internal static class MessageBoxText
     {
-        internal const string NoReportAvailable = "No report available.";
         internal const string KennelReportSaved = "Kennel report saved.";
         internal const string EmailReportSaved = "Email report saved.";
+        internal const string AccountsReportSaved = "Accounts report saved.";
+        internal const string VetReportSaved = "Vet report saved.";
     }
 }

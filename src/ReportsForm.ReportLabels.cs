@@ -240,7 +240,7 @@ namespace KennelMaster
 			}
 
             // Reached only when the save returned without throwing.
-            System.Windows.Forms.MessageBox.Show(MessageBoxText.NoReportAvailable,
+            System.Windows.Forms.MessageBox.Show(MessageBoxText.AccountsReportSaved,
                 "", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -293,7 +293,7 @@ namespace KennelMaster
                 return;
 			}
 
-			System.Windows.Forms.MessageBox.Show(ErrorMessage.NoVetRecordAvail, ErrorMessage.ReportDisplay,
+			System.Windows.Forms.MessageBox.Show(MessageBoxText.VetReportSaved, ErrorMessage.ReportDisplay,
 				MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
