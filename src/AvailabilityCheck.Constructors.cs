@@ -252,14 +252,12 @@ namespace KennelMaster
             {
             }
             
-            // Re-ordering by KennelRef after the comparer sort uses LINQ's ordinary string order,
-            // so the custom order from KennelRefComparer does not survive here.
+            // The list keeps the order KennelRefComparer left it in.
             var unsorted = from s in kennels
-                           orderby s.KennelRef ascending
                            select s;
 
-            // The second orderby restarts the ordering on DescriptionSummary alone, so the final
-            // list is grouped by description and the KennelRef order only decides ties.
+            // The orderby is stable, so the final list is grouped by size and the KennelRef
+            // order only decides ties.
             var sorted = from s in unsorted
                          orderby s.Size ascending
                          select s;

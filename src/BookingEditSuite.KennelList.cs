@@ -25,9 +25,8 @@ namespace KennelMaster
             }
             catch (Exception e)
             {}
-            // OrderBy on the in-memory list is a stable sort, so _kennels with equal Ref keep the
-            // order KennelRefComparer left them in.
-            var OrderedList = from Kennel2 in k orderby Kennel2.KennelRef select Kennel2;
+            // _kennels keeps the order KennelRefComparer left them in.
+            var OrderedList = from Kennel2 in k select Kennel2;
             _kennels = OrderedList.ToList<Kennel>();
         }
     }
