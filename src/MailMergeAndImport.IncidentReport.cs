@@ -60,9 +60,9 @@ namespace KennelMaster
             Data.Add("IssueTime", thisIncident.Occurred.Value.ToString());
             var dlate = thisIncident.Occurred.Value;
             TimeSpan DayTime = dlate.TimeOfDay;
-            // TimeSpan.ToString shows a "." only for a nonzero fractional second, so IssueDaytime
-            // is added only when that part is present; otherwise the key is absent.
-            if (DayTime.ToString().Contains(".") )
+            // IssueDaytime is added whenever a time of day is recorded; a bare date (midnight)
+            // leaves the key absent.
+            if (DayTime != TimeSpan.Zero)
             {
                 Data.Add("IssueDaytime", dlate.ToString("hh:mm tt"));
             }
