@@ -374,8 +374,8 @@ namespace KennelMaster {
                 }
 
                 // Second section heading, drawn at most once. It adds 13 before and 13 after the
-                // text, and the first group under it adds no gap. That gives 39 units in total,
-                // the same as the 13 + 26 that UpdateAnimalLines adds.
+                // text, and the first group under it adds no gap, the same 26 + 13 that
+                // UpdateAnimalLines adds, with or without that first group.
                 foreach (Kennel _istrKennelRow in kennels)
                 {
                     if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292956, 4)) continue;
@@ -680,7 +680,7 @@ namespace KennelMaster {
             foreach (Kennel _istrKennelRow in kennels)
             {
                 if (_istrKennelRow.Status != AldaDor.KMDataSetTableAdapters.AnimalChargesTableAdapter.Ⴈ(1102292957, 5)) continue;
-                lineY += 13;
+                lineY += 26;
                 break;
             }
 
@@ -693,9 +693,9 @@ namespace KennelMaster {
             }
             if (kennelRows7.Count() > 0)
             {
-                // 26 units cover both the second section heading and the first group heading under
-                // it (13 + 13).
-                lineY += 26;
+                // The second section heading has its 26 units above, so the first group heading
+                // under it takes 13, as in the kennel column.
+                lineY += 13;
                 g.DrawLine(AboutBox.Ⴜ(625, 541), new Point((int)(scale * lineX), lineY), new Point((int)(scale * (lineX + (daysTotal * 34))), lineY));
                 foreach (Kennel _istrKennelRow in kennelRows7)
                 {
