@@ -250,8 +250,9 @@ namespace KennelMaster
                         {
                             // Bookings are created in order, and the first animal sets
                             // additionalAnimal to false. Only a failure on the first animal aborts
-                            // the save. A later failure still adds a ReturnObject, with ID 0, and
-                            // the success message is still shown.
+                            // the save. A later failure, already reported by saveBooking, adds no
+                            // ReturnObject and no success message, so the caller is told only of
+                            // the bookings made.
                             returnObjects = new List<ReturnObject>();
                             _savedValue = 0;
                             for (int AnimalIndex = 0; AnimalIndex < _lastKnownAnimals.Count; AnimalIndex++)
@@ -261,11 +262,14 @@ namespace KennelMaster
                                 resultBookingID = saveBooking(_lastKnownAnimals[AnimalIndex], _numberOfAnimalsRequired, true);
                                 if (resultBookingID == 0 && AnimalIndex == 0)
                                     return;
+                                if (resultBookingID == 0)
+                                    continue;
 
                                 ReturnObject CreatedBooking = new ReturnObject(resultBookingID, true, 0, DateTime.Today);
                                 returnObjects.Add(CreatedBooking);
                             }
-                            MessageBox.Show(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653681328, 6), ManageKennelsDialog.ႰႣ(1754880198, 8), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            if (returnObjects.Count == _lastKnownAnimals.Count)
+                                MessageBox.Show(KMDataSetTableAdapters.ChargeObjectsTableAdapter.ႨႥ(653681328, 6), ManageKennelsDialog.ႰႣ(1754880198, 8), MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         else
                         {
